@@ -474,7 +474,7 @@ public static class DisplayEventHandler
 		// the logic side released with method id 2, only once the move finishes.
 		UIManager.Instance.ShowUI(UIElement.BlockInteract);
 		UI_Worldmap worldmap = UIElement.WorldMap.UiBaseAs<UI_Worldmap>();
-		worldmap.MoveCameraTo(targetLocation, instant: true, delegate
+		worldmap.MoveCameraTo(targetLocation, doTween: true, delegate
 		{
 			GameData.GameDataBridge.GameDataBridge.AddMethodCall(-1, 12, 2, string.Empty, 0);
 			UIManager.Instance.HideUI(UIElement.BlockInteract);

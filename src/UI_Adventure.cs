@@ -338,11 +338,11 @@ public partial class UI_Adventure:
             var notification = notificationWrapper.Notification;
             switch (notification.Type)
             {
-                case Notification.NotificationType.MethodReturn:
+                case NotificationType.MethodReturn:
                     FetchMethodReturnValue(notification.DomainId, notification.MethodId,
                         notification.ValueOffset, notificationWrapper.DataPool);
                     break;
-                case Notification.NotificationType.FieldModification:
+                case NotificationType.DataModification:
                     HandData(notification.Uid, notification.ValueOffset, notificationWrapper.DataPool);
                     break;
                 default:

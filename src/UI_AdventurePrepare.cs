@@ -417,10 +417,10 @@ public partial class UI_AdventurePrepare : UIBase
 		foreach (NotificationWrapper notificationWrapper in notifications)
 		{
 			Notification notification = notificationWrapper.Notification;
-			NotificationType type = notification.Type;
-			if (type != NotificationType.Invocation)
+			byte type = notification.Type;
+			if (type != NotificationType.MethodReturn)
 			{
-				if (type == NotificationType.DataModify)
+				if (type == NotificationType.DataModification)
 				{
 					this.HandData(notification.Uid, notification.ValueOffset, notificationWrapper.DataPool);
 				}

@@ -28,7 +28,6 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using GameData.Domains.Map;
 using UnityEngine.Rendering;
-using TreeNode = GameData.GameDataBridge.TreeNode;
 
 public partial class UI_BuildingManage : UIBase
 {
@@ -203,7 +202,7 @@ public partial class UI_BuildingManage : UIBase
                 // is updated either way so later comparisons see the new value.
                 if (togNew.Key != _buildingModel.GetCollectBuildingResourceType(_blockKey, _blockData))
                 {
-                    GameDataBridge.AddMethodCall(Element.GameDataListenerId, (ushort)DomainIds.Building, nameof(BuildingDomain.ChangeCollectBuildingResourceType), _blockKey, key);
+                    GameDataBridge.AddMethodCall(Element.GameDataListenerId, (ushort)DomainIds.Building, BuildingDomain.ChangeCollectBuildingResourceType, _blockKey, key);
                 }
 
                 if (_buildingModel.CollectBuildingResourceType.ContainsKey(_blockKey))
@@ -363,7 +362,7 @@ public partial class UI_BuildingManage : UIBase
             Notification wrappedNotification = notification.Notification;
             switch (wrappedNotification.Type)
             {
-                case DataInstanceChange.ECollectionType.DataModification:
+                case NotificationType.DataModification:
                     DataUid currDataUid = wrappedNotification.Uid;
                     if (currDataUid.DomainId == DomainIds.Character && currDataUid.DataId == 0 &&
                         (int)currDataUid.SubId0 == _taiwuCharId) //ps:无需处理数据的新增与删除
@@ -386,7 +385,7 @@ public partial class UI_BuildingManage : UIBase
                         {
                             GameDataBridge.AddMethodCall(Element.GameDataListenerId, (ushort)5, (ushort)3);
                             GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Character,
-                                nameof(CharacterDomain.GetBasicCharacterDisplayData),
+                                CharacterDomain.GetBasicCharacterDisplayData,
                                 _villagerList);
                         }
                         else
@@ -412,7 +411,7 @@ public partial class UI_BuildingManage : UIBase
                             // GetAllLifeSkillAttainment handler).
                             _lifeSkillAttainmentDict.Clear();
                             for (int i = 0; i < _villagerList.Count; i++)
-                                GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Character, nameof(CharacterDomain.GetAllLifeSkillAttainment), _villagerList[i]);
+                                GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Character, CharacterDomain.GetAllLifeSkillAttainment, _villagerList[i]);
                         }
                     }
                     else if (currDataUid.DomainId == 5)
@@ -476,7 +475,7 @@ public partial class UI_BuildingManage : UIBase
                                                 buttonRefer.GetComponent<ItemResourceButton>().SetButtonFunc(displayData, ItemResourceButton.ItemResourceButtonState.Reveive, null, null,
                                                     () =>
                                                     {
-                                                        GameDataBridge.AddMethodCall(-1, DomainIds.Building, nameof(BuildingDomain.CollectItem), _blockKey, index, true, true);
+                                                        GameDataBridge.AddMethodCall(-1, DomainIds.Building, BuildingDomain.CollectItem, _blockKey, index, true, true);
                                                         ShowGetItemAnimation();
                                                     });
                                             }
@@ -491,7 +490,7 @@ public partial class UI_BuildingManage : UIBase
                                             buttonRefer.GetComponent<ItemResourceButton>().SetButtonFunc(displayData, ItemResourceButton.ItemResourceButtonState.Reveive, null, null,
                                                 () =>
                                                 {
-                                                    GameDataBridge.AddMethodCall(-1, DomainIds.Building, nameof(BuildingDomain.CollectItem), _blockKey, index);
+                                                    GameDataBridge.AddMethodCall(-1, DomainIds.Building, BuildingDomain.CollectItem, _blockKey, index);
                                                     ShowGetItemAnimation();
                                                 });
                                         }
@@ -504,7 +503,7 @@ public partial class UI_BuildingManage : UIBase
                                         // the item count.
                                         buttonRefer.GetComponent<ItemResourceButton>().SetSpecialFunc(resourceList[index - itemKeyList.Count], ItemResourceButton.ItemResourceButtonState.Reveive, null, null, () =>
                                         {
-                                            GameDataBridge.AddMethodCall(-1, DomainIds.Building, nameof(BuildingDomain.CollectItem), _blockKey, index);
+                                            GameDataBridge.AddMethodCall(-1, DomainIds.Building, BuildingDomain.CollectItem, _blockKey, index);
                                             ShowGetItemAnimation();
                                         });
                                     }
@@ -555,7 +554,7 @@ public partial class UI_BuildingManage : UIBase
                                             buttonRefer.GetComponent<ItemResourceButton>().SetRecruitFunc(ItemResourceButton.ItemResourceButtonState.Reveive, null, null,
                                                 () =>
                                                 {
-                                                    GameDataBridge.AddMethodCall(-1, DomainIds.Building, nameof(BuildingDomain.RecruitPeople), _blockKey, index);
+                                                    GameDataBridge.AddMethodCall(-1, DomainIds.Building, BuildingDomain.RecruitPeople, _blockKey, index);
                                                     ShowGetItemAnimation();
                                                 });
                                         }
@@ -570,7 +569,7 @@ public partial class UI_BuildingManage : UIBase
                                         buttonRefer.GetComponent<ItemResourceButton>().SetRecruitFunc(ItemResourceButton.ItemResourceButtonState.Reveive, null, null,
                                             () =>
                                             {
-                                                GameDataBridge.AddMethodCall(-1, DomainIds.Building, nameof(BuildingDomain.RecruitPeople), _blockKey, index);
+                                                GameDataBridge.AddMethodCall(-1, DomainIds.Building, BuildingDomain.RecruitPeople, _blockKey, index);
                                                 ShowGetItemAnimation();   
                                             });
                                     }
@@ -620,7 +619,7 @@ public partial class UI_BuildingManage : UIBase
                                         buttonRefer.GetComponent<ItemResourceButton>().SetSoldItemFunc(null, _earningsData.ShopSoldItemEarnList[i], ItemResourceButton.ItemResourceButtonState.Reveive,
                                             null, null, () =>
                                             {
-                                                GameDataBridge.AddMethodCall(-1, DomainIds.Building, nameof(BuildingDomain.CollectExchangeableItemEarning), _blockKey, index);
+                                                GameDataBridge.AddMethodCall(-1, DomainIds.Building, BuildingDomain.CollectExchangeableItemEarning, _blockKey, index);
                                                 ShowGetItemAnimation();
                                             });
                                     }
@@ -632,7 +631,7 @@ public partial class UI_BuildingManage : UIBase
                                                 OpenSelectItemWindow((itemKey) =>
                                                 {
                                                     if (!itemKey.IsValid()) return;
-                                                    GameDataBridge.AddMethodCall(-1, DomainIds.Building, nameof(BuildingDomain.AddExchangeableItem), _blockKey, index, itemKey);
+                                                    GameDataBridge.AddMethodCall(-1, DomainIds.Building, BuildingDomain.AddExchangeableItem, _blockKey, index, itemKey);
                                                     FreshCanSoldItemList();
                                                 });
                                             }, null, null);
@@ -651,7 +650,7 @@ public partial class UI_BuildingManage : UIBase
                                             OpenSelectItemWindow((itemKey) =>
                                             {
                                                 if (!itemKey.IsValid()) return;
-                                                GameDataBridge.AddMethodCall(-1, DomainIds.Building, nameof(BuildingDomain.AddExchangeableItem), _blockKey, index, itemKey);
+                                                GameDataBridge.AddMethodCall(-1, DomainIds.Building, BuildingDomain.AddExchangeableItem, _blockKey, index, itemKey);
                                                 FreshCanSoldItemList();
                                             });
                                         }, null, null);
@@ -672,7 +671,7 @@ public partial class UI_BuildingManage : UIBase
                     }
 
                     break;
-                case DataInstanceChange.ECollectionType.MethodCall:
+                case NotificationType.MethodReturn:
                     if (wrappedNotification.DomainId == DomainIds.Character)
                     {
                         if (wrappedNotification.MethodId == (ushort)CharacterDomain.GetBasicCharacterDisplayData)
@@ -933,7 +932,7 @@ public partial class UI_BuildingManage : UIBase
                                 {
                                     OpenSelectItemWindow((itemKey) =>
                                     {
-                                        GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Building, nameof(BuildingDomain.ChangeFixingBuildingBook), _blockKey, itemKey);
+                                        GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Building, BuildingDomain.ChangeFixingBuildingBook, _blockKey, itemKey);
                                         FreshCanSoldItemList();
                                     });
                                 },
@@ -966,7 +965,7 @@ public partial class UI_BuildingManage : UIBase
                     OpenSelectItemWindow((itemKey) =>
                     {
                         if (!itemKey.IsValid()) return;
-                        GameDataBridge.AddMethodCall(-1, DomainIds.Building, nameof(BuildingDomain.StartFixingBook), _blockKey, itemKey);
+                        GameDataBridge.AddMethodCall(-1, DomainIds.Building, BuildingDomain.StartFixingBook, _blockKey, itemKey);
                         FreshCanSoldItemList();
                     });
                 }, null, null);
@@ -1085,7 +1084,7 @@ public partial class UI_BuildingManage : UIBase
             case "QuickCollectItemBtn":
                 // Nothing is requested when there is nothing to collect.
                 if (_earningsData.CollectionItemList.Count == 0 && _earningsData.CollectionResourceList.Count == 0) return;
-                GameDataBridge.AddMethodCall(-1, DomainIds.Building, nameof(BuildingDomain.CollectAllItems), _blockKey);
+                GameDataBridge.AddMethodCall(-1, DomainIds.Building, BuildingDomain.CollectAllItems, _blockKey);
                 ShowGetItemAnimation();
                 break;
             case "QuickSoldCollectBtn":
@@ -1097,11 +1096,11 @@ public partial class UI_BuildingManage : UIBase
                         canCollect = true;
                 }
                 if (!canCollect) return;
-                GameDataBridge.AddMethodCall(-1, DomainIds.Building, nameof(BuildingDomain.CollectAllExchangeableItemEarning), _blockKey);
+                GameDataBridge.AddMethodCall(-1, DomainIds.Building, BuildingDomain.CollectAllExchangeableItemEarning, _blockKey);
                 ShowGetItemAnimation();
                 break;
             case "QuickRecruitPeopleBtn":
-                GameDataBridge.AddMethodCall(-1, DomainIds.Building, nameof(BuildingDomain.RecruitAllPeople), _blockKey);
+                GameDataBridge.AddMethodCall(-1, DomainIds.Building, BuildingDomain.RecruitAllPeople, _blockKey);
                 break;
             case "ResidentViewQuickBtn":
                 GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Building, (ushort)48, new BuildingBlockKey(_areaId, _blockId, _buildingBlockIndex));
@@ -1135,7 +1134,7 @@ public partial class UI_BuildingManage : UIBase
                 UIManager.Instance.ShowUI(UIElement.Dialog);
                 break;
             case "RepairBuildingBtn":
-                GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Building, nameof(BuildingDomain.OpenRepairingSubPage), GetCurrentBuildingBlockKey());
+                GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Building, BuildingDomain.OpenRepairingSubPage, GetCurrentBuildingBlockKey());
                 break;
             case "Close":
                 QuickHide();
@@ -1231,14 +1230,14 @@ public partial class UI_BuildingManage : UIBase
         else
         {
             GameDataBridge.AddMethodCall<BuildingBlockKey, sbyte, int>(Element.GameDataListenerId,DomainIds.Building,
-                nameof(BuildingDomain.SetOperator), GetCurrentBuildingBlockKey(),(sbyte)_selectingOperatorIndex, charId);
+                BuildingDomain.SetOperator, GetCurrentBuildingBlockKey(),(sbyte)_selectingOperatorIndex, charId);
         }
     }
 
     public void SelectShopManager(int charId)
     {
         GameDataBridge.AddMethodCall<BuildingBlockKey, sbyte, int>(Element.GameDataListenerId, DomainIds.Building,
-            nameof(BuildingDomain.SetShopManager), GetCurrentBuildingBlockKey(), (sbyte)_selectingShopManagerIndex, charId);
+            BuildingDomain.SetShopManager, GetCurrentBuildingBlockKey(), (sbyte)_selectingShopManagerIndex, charId);
     }
 
     public override void QuickHide()
@@ -1523,10 +1522,10 @@ public partial class UI_BuildingManage : UIBase
             {
                 if (configData.RequireLifeSkillType >= 0)
                     GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Character,
-                        nameof(CharacterDomain.GetOneLifeSkillAttainment), charId, configData.RequireLifeSkillType);
+                        CharacterDomain.GetOneLifeSkillAttainment, charId, configData.RequireLifeSkillType);
                 else if (configData.RequireCombatSkillType >= 0)
                     GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Character,
-                        nameof(CharacterDomain.GetOneSkillAttainment), charId, configData.RequireCombatSkillType);
+                        CharacterDomain.GetOneSkillAttainment, charId, configData.RequireCombatSkillType);
                 else throw new Exception($"Require skill of building {configData.TemplateId} not filled");
             }
         }
@@ -2749,14 +2748,14 @@ public partial class UI_BuildingManage : UIBase
         {
             if (replaceResidentIndex != -1)
             {
-                GameDataBridge.AddMethodCall(Element.GameDataListenerId, (ushort)DomainIds.Building, nameof(BuildingDomain.ReplaceCharacterInRemieHousing), charId, _blockKey, replaceResidentIndex);
+                GameDataBridge.AddMethodCall(Element.GameDataListenerId, (ushort)DomainIds.Building, BuildingDomain.ReplaceCharacterInRemieHousing, charId, _blockKey, replaceResidentIndex);
                 replaceResidentIndex = -1;
             }
             else
             {
                 if (charId < 0) return;
                 GameDataBridge.AddMethodCall(Element.GameDataListenerId, (ushort)DomainIds.Building,
-                    nameof(BuildingDomain.AddCharacterInRemieHousing), charId, _blockKey);
+                    BuildingDomain.AddCharacterInRemieHousing, charId, _blockKey);
             }
             GameDataBridge.AddMethodCall(Element.GameDataListenerId, (ushort)DomainIds.Building,
                 (ushort)BuildingDomain.GetResidentsAtComfortableHouse, _blockKey);
@@ -2851,7 +2850,7 @@ public partial class UI_BuildingManage : UIBase
     public void Rename()
     {
         TMP_InputField inputField = _fixedInfoRefers.CGet<TMP_InputField>("CustomNameInput");
-        GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Building, nameof(BuildingDomain.SetCustomBuildingName), _blockKey, inputField.text);
+        GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Building, BuildingDomain.SetCustomBuildingName, _blockKey, inputField.text);
         _fixedInfoRefers.CGet<GameObject>("Rename").SetActive(true);
         inputField.gameObject.SetActive(false);
         _fixedInfoRefers.CGet<TextMeshProUGUI>("BuildingName").gameObject.SetActive(true);

@@ -601,7 +601,7 @@ public class UI_CharacterMenuCombatSkill : UI_CharacterMenuSubPageBase
             Notification node = notification.Notification;
             switch (node.Type)
             {
-                case Notification.NotificationType.DataHandlerChange:
+                case NotificationType.DataModification:
                 {
                     DataUid uid = node.Uid;
                     if (uid.DomainId == 5)
@@ -639,7 +639,7 @@ public class UI_CharacterMenuCombatSkill : UI_CharacterMenuSubPageBase
                     }
                     break;
                 }
-                case Notification.NotificationType.MethodCall:
+                case NotificationType.MethodReturn:
                 {
                     if (node.DomainId == 7 && node.MethodId == 0)
                     {

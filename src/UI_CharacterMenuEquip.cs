@@ -218,7 +218,7 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
                         // call.
                         if (!_equipPlanInited)
                         {
-                            _equipPlanTogGroup.Set(preset, autoInvoke: true, ignorePreSelect: false);
+                            _equipPlanTogGroup.Set(preset, invokeOnToggle: true, ignorePreSelect: false);
                             _equipPlanInited = true;
                         }
                     }

@@ -227,7 +227,7 @@ public partial class UI_Combat : UIBase
             // delay; only then is the combat ended and the panel closed.
             killProgress.DOFillAmount(1, 1).SetDelay(1).SetEase(Ease.Linear).OnComplete(() =>
             {
-                GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainHelper.DomainIds.Combat, CombatDomainHelper.MethodIds.EndCombat, false, false);
+                GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Combat, CombatDomainHelper.MethodIds.EndCombat, false, false);
                 CloseMercyPanel();
             });
         }

@@ -105,7 +105,7 @@ public class UI_CombatAiConsole : Refers
             var notification = wrapper.Notification;
             switch (notification.Type)
             {
-                case Notification.NotificationType.Invoke:
+                case NotificationType.MethodReturn:
                 {
                     DataUid uid = notification.Uid;
                     if (notification.MethodId == 41)

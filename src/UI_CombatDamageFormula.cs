@@ -65,7 +65,7 @@ public class UI_CombatDamageFormula : UIBase
             Notification notification = notificationWrapper.Notification;
             switch (notification.Type)
             {
-            case Notification.NotificationType.Field:
+            case NotificationType.DataModification:
             {
                 DataUid uid = notification.Uid;
                 if ((uid.DomainId == 8) && (uid.DataId == 6))

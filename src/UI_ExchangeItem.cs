@@ -234,7 +234,7 @@ public class UI_ExchangeItem : UIBase
             Notification n = wrapper.Notification;
             switch (n.Type)
             {
-                case Notification.NotificationType.FieldChange:
+                case NotificationType.DataModification:
                     {
                         DataUid uid = n.Uid;
                         if (uid.DomainId == DomainIds.Taiwu)
@@ -270,7 +270,7 @@ public class UI_ExchangeItem : UIBase
                         }
                         break;
                     }
-                case Notification.NotificationType.MethodReturn:
+                case NotificationType.MethodReturn:
                     {
                         if (n.DomainId == DomainIds.Character)
                         {

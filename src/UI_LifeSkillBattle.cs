@@ -198,7 +198,7 @@ public partial class UI_LifeSkillBattle : UIBase
 			
 			switch (n.Type)
 			{
-				case Notification.ENotificationType.DataChanged:
+				case NotificationType.DataModification:
 				{
 					switch (n.Uid.DomainId)
 					{
@@ -242,7 +242,7 @@ public partial class UI_LifeSkillBattle : UIBase
 					}
 					break;
 				}
-				case Notification.ENotificationType.MethodReturned:
+				case NotificationType.MethodReturn:
 				{
 					switch (n.DomainId)
 					{

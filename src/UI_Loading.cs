@@ -6,7 +6,6 @@ using GameData.Domains.Item.Display;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using Audio;
 using FrameWork;
 
 /// <summary>

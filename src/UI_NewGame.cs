@@ -50,7 +50,7 @@ public partial class UI_NewGame : UIBase
         argsBox.Get("Index", out _dataIndex);
         // 检查是否可以使用已铭刻角色
         argsBox.Get("UseInscribedChar", out _canUseInscribedChar);
-        GlobalOperations.EnterNewWorld(_dataIndex);
+        GameDataBridge.GlobalOperations.EnterNewWorld(_dataIndex);
     }
     #endregion
 
@@ -217,11 +217,11 @@ public partial class UI_NewGame : UIBase
         foreach (NotificationWrapper wrapper in notifications)
         {
             Notification notification = wrapper.Notification;
-            if (notification.Type != (byte) EDataNotificationType.MethodReturn)
+            if (notification.Type != NotificationType.MethodReturn)
                 continue;
 
             // Method 5 is the random-name reply requested by RandomName.
-            if (notification.DomainId == DomainManager.Character.GetDomainId() && notification.MethodId == 5)
+            if (notification.DomainId == DomainIds.Character && notification.MethodId == 5)
             {
                 FullName name = default;
                 Serializer.Deserialize(wrapper.DataPool, notification.ValueOffset, ref name);
@@ -230,10 +230,10 @@ public partial class UI_NewGame : UIBase
                 // re-checked here.
                 UpdateStartButton(CGet<Refers>("NameView").CGet<TMP_InputField>("SurnameInputField").text, CGet<Refers>("NameView").CGet<TMP_InputField>("NameInputField").text);
             }
-            else if (notification.DomainId == DomainManager.Character.GetDomainId() && notification.MethodId == 0)
+            else if (notification.DomainId == DomainIds.Character && notification.MethodId == 0)
             {
                 Game.ClockAndLogInfo("Protagonist created");
-                GlobalOperations.OnWorldDataReady();
+                GameDataBridge.GlobalOperations.OnWorldDataReady();
                 // This screen is destroyed only after the world data is reported ready.
                 base.Element.Destroy();
             }
@@ -613,7 +613,7 @@ public partial class UI_NewGame : UIBase
             return;
         // Method 5 of the Character domain; its reply is handled in OnNotifyGameData under the
         // same method id.
-        GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainManager.Character.GetDomainId(), 5, -1, (short)-1, _gender);
+        GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Character, 5, -1, (short)-1, _gender);
         _randomNameSendFlag = true;
     }
 
@@ -1364,7 +1364,7 @@ public partial class UI_NewGame : UIBase
 
         // The world must be requested before the protagonist; the reply to the character call is
         // what ends this screen.
-        GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainManager.World.GetDomainId(), 0, worldCreationInfo);
+        GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.World, 0, worldCreationInfo);
 
         // 太吾角色数据
         var protagonistCreationInfo = new ProtagonistCreationInfo();
@@ -1406,10 +1406,10 @@ public partial class UI_NewGame : UIBase
                 .SetObject("OnLoadingStart", new Action(OnLoadStart)));
 
         //发武侠创建消息
-        GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainManager.Character.GetDomainId(), 0, protagonistCreationInfo);
+        GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Character, 0, protagonistCreationInfo);
 
         //保存输入内容
-        GlobalOperations.SaveWorld();
+        GameDataBridge.GlobalOperations.SaveWorld();
         string savePath = Path.Combine(Game.GetArchiveDirPath(), SaveFileName);
         AvatarDataSaveLoadHelper.Save(protagonistCreationInfo.Avatar, savePath, creationInfoMap);
         Game.ClockAndLogInfo("UI_NewGame.DoStartNewGame end");

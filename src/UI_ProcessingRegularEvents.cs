@@ -30,7 +30,7 @@ public class UI_ProcessingRegularEvents : UIBase
         foreach (var wrapper in notifications)
         {
             var notification = wrapper.Notification;
-            if (notification.Type == GameData.GameDataBridge.NotificationType.Collection)
+            if (notification.Type == GameData.GameDataBridge.NotificationType.MethodReturn)
             {
                 if (notification.DomainId == 12 && notification.MethodId == 12)
                 {

@@ -139,7 +139,7 @@ public class UI_SkillBreakPlate : UIBase
 			Notification notification2 = notification.Notification;
 			switch (notification2.Type)
 			{
-			case Notification.NotificationType.Modify:
+			case NotificationType.DataModification:
 			{
 				DataUid uid = notification2.Uid;
 				if (uid.DomainId == 5 && uid.DataId == 19)
@@ -182,7 +182,7 @@ public class UI_SkillBreakPlate : UIBase
 
 				break;
 			}
-			case Notification.NotificationType.Method:
+			case NotificationType.MethodReturn:
 				if (notification2.DomainId == 5 && notification2.MethodId == 48)
 				{
 					Serializer.Deserialize(notification.DataPool, notification2.ValueOffset, ref _plate);

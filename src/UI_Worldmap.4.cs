@@ -511,7 +511,7 @@ public partial class UI_Worldmap : UIBase
 					cmd.Yes = delegate
 					{
 						// The move targets the last area of the route, which is the destination.
-						GameDataBridge.AddMethodCall(Element.GameDataListenerId, 2, "CrossAreaMove", info.Route.AreaList[info.Route.AreaList.Count - 1]);
+						GameDataBridge.AddMethodCall(Element.GameDataListenerId, 2, 12, info.Route.AreaList[info.Route.AreaList.Count - 1]);
 						RefreshShowingArea();
 					};
 					cmd.Title = LocalStringManager.Get(287);
@@ -526,7 +526,7 @@ public partial class UI_Worldmap : UIBase
 					cmd.Type = 1;
 					cmd.Yes = delegate
 					{
-						GameDataBridge.AddMethodCall(Element.GameDataListenerId, 2, "CrossAreaMove", info.Route.AreaList[info.Route.AreaList.Count - 1]);
+						GameDataBridge.AddMethodCall(Element.GameDataListenerId, 2, 12, info.Route.AreaList[info.Route.AreaList.Count - 1]);
 						RefreshShowingArea();
 					};
 					if (info.AuthorityCost > 0)

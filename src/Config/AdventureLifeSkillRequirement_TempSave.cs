@@ -2,7 +2,6 @@ using System;
 using Config.Common;
 namespace Config
 {
-    [Serializable]
     public partial class AdventureLifeSkillRequirement
     {
         /// <summary>

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using UnityEngine;
 using Config.Common;
-using static DataConstraintChecker;
 
 namespace Config
 {

@@ -34,63 +34,63 @@ namespace Config
 			// Flagging a new preset outfit means changing three rows together. In the 34 to 64
 			// run, the flagged numbers are exactly those whose Cloth row has 40 in the fifth
 			// argument: 35, 38, 41 and so on up to 62.
-			_dataArray.Add(new AvatarElementsItem(104u, 1, EAvatarElementsType.Cloth, 35, 40, 1f, new float[2], false, 0, "avatar_1_cloth_35", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(105u, 1, EAvatarElementsType.ClothColor, 35, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_35", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(106u, 1, EAvatarElementsType.ClothSkin, 35, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_35", new short[2] { 360, 440 }, 0, presetSuit: true));
+			_dataArray.Add(new AvatarElementsItem(104u, 1, EAvatarElementsType.Cloth, 35, 40, 1f, new float[2], false, 0, "avatar_1_cloth_35", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(105u, 1, EAvatarElementsType.ClothColor, 35, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_35", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(106u, 1, EAvatarElementsType.ClothSkin, 35, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_35", new short[2] { 360, 440 }, 0, true));
 			_dataArray.Add(new AvatarElementsItem(107u, 1, EAvatarElementsType.Cloth, 36, 80, 1f, new float[2], false, 0, "avatar_1_cloth_36", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(108u, 1, EAvatarElementsType.ClothColor, 36, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_36", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(109u, 1, EAvatarElementsType.ClothSkin, 36, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_36", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(110u, 1, EAvatarElementsType.Cloth, 37, 125, 1f, new float[2], false, 0, "avatar_1_cloth_37", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(111u, 1, EAvatarElementsType.ClothColor, 37, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_37", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(112u, 1, EAvatarElementsType.ClothSkin, 37, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_37", new short[2] { 360, 440 }));
-			_dataArray.Add(new AvatarElementsItem(113u, 1, EAvatarElementsType.Cloth, 38, 40, 1f, new float[2], false, 0, "avatar_1_cloth_38", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(114u, 1, EAvatarElementsType.ClothColor, 38, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_38", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(115u, 1, EAvatarElementsType.ClothSkin, 38, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_38", new short[2] { 360, 440 }, 0, presetSuit: true));
+			_dataArray.Add(new AvatarElementsItem(113u, 1, EAvatarElementsType.Cloth, 38, 40, 1f, new float[2], false, 0, "avatar_1_cloth_38", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(114u, 1, EAvatarElementsType.ClothColor, 38, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_38", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(115u, 1, EAvatarElementsType.ClothSkin, 38, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_38", new short[2] { 360, 440 }, 0, true));
 			_dataArray.Add(new AvatarElementsItem(116u, 1, EAvatarElementsType.Cloth, 39, 80, 1f, new float[2], false, 0, "avatar_1_cloth_39", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(117u, 1, EAvatarElementsType.ClothColor, 39, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_39", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(118u, 1, EAvatarElementsType.ClothSkin, 39, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_39", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(119u, 1, EAvatarElementsType.Cloth, 40, 125, 1f, new float[2], false, 0, "avatar_1_cloth_40", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(120u, 1, EAvatarElementsType.ClothColor, 40, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_40", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(121u, 1, EAvatarElementsType.ClothSkin, 40, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_40", new short[2] { 360, 440 }));
-			_dataArray.Add(new AvatarElementsItem(122u, 1, EAvatarElementsType.Cloth, 41, 40, 1f, new float[2], false, 0, "avatar_1_cloth_41", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(123u, 1, EAvatarElementsType.ClothColor, 41, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_41", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(124u, 1, EAvatarElementsType.ClothSkin, 41, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_41", new short[2] { 360, 440 }, 0, presetSuit: true));
+			_dataArray.Add(new AvatarElementsItem(122u, 1, EAvatarElementsType.Cloth, 41, 40, 1f, new float[2], false, 0, "avatar_1_cloth_41", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(123u, 1, EAvatarElementsType.ClothColor, 41, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_41", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(124u, 1, EAvatarElementsType.ClothSkin, 41, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_41", new short[2] { 360, 440 }, 0, true));
 			_dataArray.Add(new AvatarElementsItem(125u, 1, EAvatarElementsType.Cloth, 42, 80, 1f, new float[2], false, 0, "avatar_1_cloth_42", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(126u, 1, EAvatarElementsType.ClothColor, 42, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_42", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(127u, 1, EAvatarElementsType.ClothSkin, 42, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_42", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(128u, 1, EAvatarElementsType.Cloth, 43, 125, 1f, new float[2], false, 0, "avatar_1_cloth_43", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(129u, 1, EAvatarElementsType.ClothColor, 43, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_43", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(130u, 1, EAvatarElementsType.ClothSkin, 43, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_43", new short[2] { 360, 440 }));
-			_dataArray.Add(new AvatarElementsItem(131u, 1, EAvatarElementsType.Cloth, 44, 40, 1f, new float[2], false, 0, "avatar_1_cloth_44", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(132u, 1, EAvatarElementsType.ClothColor, 44, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_44", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(133u, 1, EAvatarElementsType.ClothSkin, 44, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_44", new short[2] { 360, 440 }, 0, presetSuit: true));
+			_dataArray.Add(new AvatarElementsItem(131u, 1, EAvatarElementsType.Cloth, 44, 40, 1f, new float[2], false, 0, "avatar_1_cloth_44", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(132u, 1, EAvatarElementsType.ClothColor, 44, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_44", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(133u, 1, EAvatarElementsType.ClothSkin, 44, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_44", new short[2] { 360, 440 }, 0, true));
 			_dataArray.Add(new AvatarElementsItem(134u, 1, EAvatarElementsType.Cloth, 45, 80, 1f, new float[2], false, 0, "avatar_1_cloth_45", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(135u, 1, EAvatarElementsType.ClothColor, 45, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_45", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(136u, 1, EAvatarElementsType.ClothSkin, 45, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_45", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(137u, 1, EAvatarElementsType.Cloth, 46, 125, 1f, new float[2], false, 0, "avatar_1_cloth_46", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(138u, 1, EAvatarElementsType.ClothColor, 46, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_46", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(139u, 1, EAvatarElementsType.ClothSkin, 46, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_46", new short[2] { 360, 440 }));
-			_dataArray.Add(new AvatarElementsItem(140u, 1, EAvatarElementsType.Cloth, 47, 40, 1f, new float[2], false, 0, "avatar_1_cloth_47", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(141u, 1, EAvatarElementsType.ClothColor, 47, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_47", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(142u, 1, EAvatarElementsType.ClothSkin, 47, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_47", new short[2] { 360, 440 }, 0, presetSuit: true));
+			_dataArray.Add(new AvatarElementsItem(140u, 1, EAvatarElementsType.Cloth, 47, 40, 1f, new float[2], false, 0, "avatar_1_cloth_47", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(141u, 1, EAvatarElementsType.ClothColor, 47, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_47", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(142u, 1, EAvatarElementsType.ClothSkin, 47, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_47", new short[2] { 360, 440 }, 0, true));
 			_dataArray.Add(new AvatarElementsItem(143u, 1, EAvatarElementsType.Cloth, 48, 80, 1f, new float[2], false, 0, "avatar_1_cloth_48", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(144u, 1, EAvatarElementsType.ClothColor, 48, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_48", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(145u, 1, EAvatarElementsType.ClothSkin, 48, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_48", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(146u, 1, EAvatarElementsType.Cloth, 49, 125, 1f, new float[2], false, 0, "avatar_1_cloth_49", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(147u, 1, EAvatarElementsType.ClothColor, 49, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_49", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(148u, 1, EAvatarElementsType.ClothSkin, 49, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_49", new short[2] { 360, 440 }));
-			_dataArray.Add(new AvatarElementsItem(149u, 1, EAvatarElementsType.Cloth, 50, 40, 1f, new float[2], false, 0, "avatar_1_cloth_50", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(150u, 1, EAvatarElementsType.ClothColor, 50, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_50", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(151u, 1, EAvatarElementsType.ClothSkin, 50, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_50", new short[2] { 360, 440 }, 0, presetSuit: true));
+			_dataArray.Add(new AvatarElementsItem(149u, 1, EAvatarElementsType.Cloth, 50, 40, 1f, new float[2], false, 0, "avatar_1_cloth_50", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(150u, 1, EAvatarElementsType.ClothColor, 50, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_50", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(151u, 1, EAvatarElementsType.ClothSkin, 50, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_50", new short[2] { 360, 440 }, 0, true));
 			_dataArray.Add(new AvatarElementsItem(152u, 1, EAvatarElementsType.Cloth, 51, 80, 1f, new float[2], false, 0, "avatar_1_cloth_51", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(153u, 1, EAvatarElementsType.ClothColor, 51, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_51", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(154u, 1, EAvatarElementsType.ClothSkin, 51, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_51", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(155u, 1, EAvatarElementsType.Cloth, 52, 125, 1f, new float[2], false, 0, "avatar_1_cloth_52", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(156u, 1, EAvatarElementsType.ClothColor, 52, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_52", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(157u, 1, EAvatarElementsType.ClothSkin, 52, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_52", new short[2] { 360, 440 }));
-			_dataArray.Add(new AvatarElementsItem(158u, 1, EAvatarElementsType.Cloth, 53, 40, 1f, new float[2], false, 0, "avatar_1_cloth_53", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(159u, 1, EAvatarElementsType.ClothColor, 53, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_53", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(160u, 1, EAvatarElementsType.ClothSkin, 53, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_53", new short[2] { 360, 440 }, 0, presetSuit: true));
+			_dataArray.Add(new AvatarElementsItem(158u, 1, EAvatarElementsType.Cloth, 53, 40, 1f, new float[2], false, 0, "avatar_1_cloth_53", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(159u, 1, EAvatarElementsType.ClothColor, 53, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_53", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(160u, 1, EAvatarElementsType.ClothSkin, 53, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_53", new short[2] { 360, 440 }, 0, true));
 			_dataArray.Add(new AvatarElementsItem(161u, 1, EAvatarElementsType.Cloth, 54, 80, 1f, new float[2], false, 0, "avatar_1_cloth_54", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(162u, 1, EAvatarElementsType.ClothColor, 54, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_54", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(163u, 1, EAvatarElementsType.ClothSkin, 54, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_54", new short[2] { 360, 440 }));
@@ -105,8 +105,8 @@ namespace Config
 			_dataArray.Add(new AvatarElementsItem(167u, 1, EAvatarElementsType.Cloth, 56, 40, 1f, new float[2], false, 0, "avatar_1_cloth_56", new short[2] { 360, 440 }, 0, true, null, 6, false, false, false, null));
 			// Even though the Cloth row above is written differently, this ClothColor row keeps
 			// the same preset flag as the other two layers of 56.
-			_dataArray.Add(new AvatarElementsItem(168u, 1, EAvatarElementsType.ClothColor, 56, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_56", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(169u, 1, EAvatarElementsType.ClothSkin, 56, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_56", new short[2] { 360, 440 }, 0, presetSuit: true));
+			_dataArray.Add(new AvatarElementsItem(168u, 1, EAvatarElementsType.ClothColor, 56, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_56", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(169u, 1, EAvatarElementsType.ClothSkin, 56, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_56", new short[2] { 360, 440 }, 0, true));
 			// Numbers 57 and 58 also use the full overload, passing 7 and 8 in the same later
 			// position as the 6 of number 56. They pass false where 56 passes true, and their
 			// ClothColor and ClothSkin rows carry no presetSuit flag.
@@ -120,18 +120,18 @@ namespace Config
 			_dataArray.Add(new AvatarElementsItem(175u, 1, EAvatarElementsType.ClothSkin, 58, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_58", new short[2] { 360, 440 }));
 			// From number 59 the rows return to the short named form, and the 125, 40, 80 cycle
 			// continues unchanged: 59 has 40 and is a preset suit.
-			_dataArray.Add(new AvatarElementsItem(176u, 1, EAvatarElementsType.Cloth, 59, 40, 1f, new float[2], false, 0, "avatar_1_cloth_59", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(177u, 1, EAvatarElementsType.ClothColor, 59, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_59", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(178u, 1, EAvatarElementsType.ClothSkin, 59, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_59", new short[2] { 360, 440 }, 0, presetSuit: true));
+			_dataArray.Add(new AvatarElementsItem(176u, 1, EAvatarElementsType.Cloth, 59, 40, 1f, new float[2], false, 0, "avatar_1_cloth_59", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(177u, 1, EAvatarElementsType.ClothColor, 59, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_59", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(178u, 1, EAvatarElementsType.ClothSkin, 59, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_59", new short[2] { 360, 440 }, 0, true));
 			_dataArray.Add(new AvatarElementsItem(179u, 1, EAvatarElementsType.Cloth, 60, 80, 1f, new float[2], false, 0, "avatar_1_cloth_60", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(180u, 1, EAvatarElementsType.ClothColor, 60, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_60", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(181u, 1, EAvatarElementsType.ClothSkin, 60, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_60", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(182u, 1, EAvatarElementsType.Cloth, 61, 125, 1f, new float[2], false, 0, "avatar_1_cloth_61", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(183u, 1, EAvatarElementsType.ClothColor, 61, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_61", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(184u, 1, EAvatarElementsType.ClothSkin, 61, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_61", new short[2] { 360, 440 }));
-			_dataArray.Add(new AvatarElementsItem(185u, 1, EAvatarElementsType.Cloth, 62, 40, 1f, new float[2], false, 0, "avatar_1_cloth_62", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(186u, 1, EAvatarElementsType.ClothColor, 62, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_62", new short[2] { 360, 440 }, 0, presetSuit: true));
-			_dataArray.Add(new AvatarElementsItem(187u, 1, EAvatarElementsType.ClothSkin, 62, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_62", new short[2] { 360, 440 }, 0, presetSuit: true));
+			_dataArray.Add(new AvatarElementsItem(185u, 1, EAvatarElementsType.Cloth, 62, 40, 1f, new float[2], false, 0, "avatar_1_cloth_62", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(186u, 1, EAvatarElementsType.ClothColor, 62, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_62", new short[2] { 360, 440 }, 0, true));
+			_dataArray.Add(new AvatarElementsItem(187u, 1, EAvatarElementsType.ClothSkin, 62, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_62", new short[2] { 360, 440 }, 0, true));
 			_dataArray.Add(new AvatarElementsItem(188u, 1, EAvatarElementsType.Cloth, 63, 80, 1f, new float[2], false, 0, "avatar_1_cloth_63", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(189u, 1, EAvatarElementsType.ClothColor, 63, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_63", new short[2] { 360, 440 }));
 			_dataArray.Add(new AvatarElementsItem(190u, 1, EAvatarElementsType.ClothSkin, 63, 0, 1f, new float[2] { 180f, 290f }, false, 1, "avatar_1_clothskin_63", new short[2] { 360, 440 }));

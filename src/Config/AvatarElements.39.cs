@@ -5,7 +5,6 @@ using Config.Common;
 
 namespace Config
 {
-[Serializable]
 public partial class AvatarElements : IEnumerable<AvatarElementsItem>, IEnumerable, IConfigData
 {
 	/// <summary>

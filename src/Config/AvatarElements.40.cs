@@ -9,7 +9,6 @@ namespace Config
     /// <summary>
     ///形象元素
     /// </summary>
-    [Serializable]
     public partial class AvatarElements : IEnumerable<AvatarElementsItem>, Common.IConfigData
     {
         /// <summary>

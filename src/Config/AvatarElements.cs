@@ -44,7 +44,7 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         // ClothColor for variant 1 is id 3, one past its Cloth entry, and the ClothSkin follows at
         // id 4. From here on each variant v has Cloth at id 3v-1, ClothColor at 3v and ClothSkin
         // at 3v+1; for example, variant 20 uses ids 59, 60 and 61.
@@ -52,7 +52,7 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(4u, 1, EAvatarElementsType.ClothSkin, 1, 0, 1f, new float[2]
         {
             180f,
@@ -61,17 +61,17 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(5u, 1, EAvatarElementsType.Cloth, 2, 25, 1f, new float[2], false, 0, "avatar_1_cloth_2", new short[2]
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(6u, 1, EAvatarElementsType.ClothColor, 2, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_2", new short[2]
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(7u, 1, EAvatarElementsType.ClothSkin, 2, 0, 1f, new float[2]
         {
             180f,
@@ -80,7 +80,7 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         // Variant 3 is the first one without the isMale flag to have all three kinds present, and
         // the variants from 3 to 9 share the same pattern apart from the offset value.
         _dataArray.Add(new AvatarElementsItem(8u, 1, EAvatarElementsType.Cloth, 3, 0, 1f, new float[2], false, 0, "avatar_1_cloth_3", new short[2]
@@ -222,12 +222,12 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(30u, 1, EAvatarElementsType.ClothColor, 10, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_10", new short[2]
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(31u, 1, EAvatarElementsType.ClothSkin, 10, 0, 1f, new float[2]
         {
             180f,
@@ -236,17 +236,17 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(32u, 1, EAvatarElementsType.Cloth, 11, 25, 1f, new float[2], false, 0, "avatar_1_cloth_11", new short[2]
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(33u, 1, EAvatarElementsType.ClothColor, 11, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_11", new short[2]
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(34u, 1, EAvatarElementsType.ClothSkin, 11, 0, 1f, new float[2]
         {
             180f,
@@ -255,7 +255,7 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(35u, 1, EAvatarElementsType.Cloth, 12, 0, 1f, new float[2], false, 0, "avatar_1_cloth_12", new short[2]
         {
             360,
@@ -395,12 +395,12 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(57u, 1, EAvatarElementsType.ClothColor, 19, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_19", new short[2]
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(58u, 1, EAvatarElementsType.ClothSkin, 19, 0, 1f, new float[2]
         {
             180f,
@@ -409,7 +409,7 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(59u, 1, EAvatarElementsType.Cloth, 20, 80, 1f, new float[2], false, 0, "avatar_1_cloth_20", new short[2]
         {
             360,
@@ -452,12 +452,12 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(66u, 1, EAvatarElementsType.ClothColor, 22, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_22", new short[2]
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(67u, 1, EAvatarElementsType.ClothSkin, 22, 0, 1f, new float[2]
         {
             180f,
@@ -466,7 +466,7 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(68u, 1, EAvatarElementsType.Cloth, 23, 80, 1f, new float[2], false, 0, "avatar_1_cloth_23", new short[2]
         {
             360,
@@ -509,12 +509,12 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(75u, 1, EAvatarElementsType.ClothColor, 25, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_25", new short[2]
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(76u, 1, EAvatarElementsType.ClothSkin, 25, 0, 1f, new float[2]
         {
             180f,
@@ -523,7 +523,7 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(77u, 1, EAvatarElementsType.Cloth, 26, 80, 1f, new float[2], false, 0, "avatar_1_cloth_26", new short[2]
         {
             360,
@@ -566,12 +566,12 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(84u, 1, EAvatarElementsType.ClothColor, 28, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_28", new short[2]
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(85u, 1, EAvatarElementsType.ClothSkin, 28, 0, 1f, new float[2]
         {
             180f,
@@ -580,7 +580,7 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(86u, 1, EAvatarElementsType.Cloth, 29, 80, 1f, new float[2], false, 0, "avatar_1_cloth_29", new short[2]
         {
             360,
@@ -642,12 +642,12 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(96u, 1, EAvatarElementsType.ClothColor, 32, 0, 1f, new float[2], false, 4, "avatar_1_clothcolor_32", new short[2]
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(97u, 1, EAvatarElementsType.ClothSkin, 32, 0, 1f, new float[2]
         {
             180f,
@@ -656,7 +656,7 @@ public partial class AvatarElements: IEnumerable<AvatarElementsItem>, IEnumerabl
         {
             360,
             440
-        }, 0, isMale: true));
+        }, 0, true));
         _dataArray.Add(new AvatarElementsItem(98u, 1, EAvatarElementsType.Cloth, 33, 80, 1f, new float[2], false, 0, "avatar_1_cloth_33", new short[2]
         {
             360,

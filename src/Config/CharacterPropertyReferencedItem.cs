@@ -2,21 +2,12 @@ using System;
 using Config.Common;
 using GameData.Domains.Character;
 using GameData.Domains.Character.AvatarSystem;
-using GameData.Domains.Character.Relation;
-using GameData.Domains.CharacterCalculation;
 using GameData.Domains.Combat;
 using GameData.Domains.Map;
 using GameData.Domains.Organization;
 using GameData.Domains.Item;
-using GameData.ArchiveData;
-using GameData.ChineseCharacter;
-using GameData.DomainEvents;
-using GameData.Domains.Combat.Others;
-using GameData.Domains.Item.Recipe;
-using GameData.Networking;
 using GameData.Utilities;
 using GameData.Domains;
-using ConfigData;
 namespace Config
 {
     /// <summary>

@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 
 namespace Config
 {
-    [Serializable]
     public partial class SecretInformationAppliedResult : IEnumerable<SecretInformationAppliedResultItem>, IConfigData
     {
         private List<SecretInformationAppliedResultItem> _dataArray = null;

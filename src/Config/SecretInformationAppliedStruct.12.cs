@@ -5,7 +5,6 @@ using Config.Common;
 
 namespace Config
 {
-    [System.Serializable]
     public partial class SecretInformationAppliedStruct : IEnumerable<SecretInformationAppliedStructItem>, IEnumerable, IConfigData
     {
         /// <summary>

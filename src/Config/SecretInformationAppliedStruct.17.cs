@@ -9,8 +9,7 @@ namespace Config
 	/// Configuration table for how secret information applies to characters. The items are stored
 	/// in the shared _dataArray list, and this class enumerates them.
 	/// </summary>
-	[Serializable]
-	public class SecretInformationAppliedStruct : IEnumerable<SecretInformationAppliedStructItem>, IEnumerable, IConfigData
+	public partial class SecretInformationAppliedStruct : IEnumerable<SecretInformationAppliedStructItem>, IEnumerable, IConfigData
 	{
 		/// <summary>
 		/// Appends one block of 101 items, with templateId 2121 through 2221, one after another in

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 
 namespace Config
 {
-    [Serializable]
     public partial class SecretInformationAppliedStruct : IEnumerable<SecretInformationAppliedStructItem>, Common.IConfigData
 
     {

@@ -4,8 +4,6 @@ using Config;
 using Config.Common;
 using Config.ConfigCells;
 using Config.ConfigCells.Character;
-using Config.ConfigCells.Character.CharacterEvent;
-using Config.EventConfig;
 
 namespace Config 
 {

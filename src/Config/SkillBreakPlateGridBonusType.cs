@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Config.ConfigCells;
 using Config.Common;
-using Config.EventConfig;
 using GameData.Domains.Map;
 using GameData.Domains.World;
 using GameData.Utilities;

@@ -3,7 +3,6 @@ using Character;
 using FrameWork;
 using GameData.Domains.Character;
 using GameData.GameDataBridge;
-using GameData.GameDataBridge.AdaptableLog;
 using TMPro;
 using UnityEngine;
 

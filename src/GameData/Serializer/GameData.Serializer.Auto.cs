@@ -13,35 +13,16 @@ namespace GameData.Serializer
     using GameData.Domains.Global;
     using GameData.Domains.Character.Relation;
     using GameData.Domains.Combat;
-    using GameData.Domains.Combat.AI;
-    using GameData.Domains.Combat.AI.BehaviorDecision;
     using GameData.Domains.CombatSkill;
     using GameData.Domains.Item;
-    using GameData.Domains.Item.SpecialEffect;
-    using GameData.Domains.Item.SpecialEffect.Weapon;
     using GameData.Domains.Map;
     using GameData.Domains.World;
     using GameData.Domains.Information;
     using GameData.Domains.Character.AvatarSystem;
     using GameData.Domains.Organization;
-    using GameData.Domains.Combat.Traffic;
-    using GameData.Domains.GameplayNews;
-    using GameData.Domains.Adventure.MonoBehaviors;
-    using GameData.Domains.Adventure.Traffic;
     using GameData.Domains.Taiwu;
     using GameData.Domains.Item.Display;
-    using GameData.Domains.World.MonoBehaviors;
-    using GameData.Domains.World.SpecialEvent;
-    using GameData.Domains.Character.Creation;
-    using GameData.Domains.Character.SolarTermChange;
-    using GameData.Domains.CombatSkill.Display;
-    using GameData.Domains.Map.SettlementTraffic;
-    using GameData.Domains.Extra;
-    using GameData.Domains.DomainEvent;
-    using GameData.Domains.Character.AvatarSystem.Display;
     using GameData.Domains.TaiwuEvent.DisplayEvent;
-    using GameData.Domains.TaiwuEvent.EventHelper;
-    using GameData.Domains.TaiwuEvent.Requirement;
     using GameData.Domains.SpecialEffect;
 
 

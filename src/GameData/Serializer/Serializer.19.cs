@@ -8,7 +8,7 @@ namespace GameData.Serializer
     using System.Collections.Generic;
     using System.Text;
 
-    public static class Serializer
+    public static partial class Serializer
     {
         /// <summary>
         /// A header value of 0 means the record was written as null, and item is set to null.

@@ -96,7 +96,7 @@ namespace GameData.Serializer
                 int length = item.Count;
                 int byteLength = 1 * length;
                 byte* tempTargetAddress;
-                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, copy: true);
+                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, true);
                 for (int i = 0; i < length; i++)
                     ((sbyte*)tempTargetAddress)[i] = item[i];
                 return startOffset;
@@ -193,7 +193,7 @@ namespace GameData.Serializer
                 int length = item.Count;
                 int byteLength = 1 * length;
                 byte* tempTargetAddress;
-                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, copy: true);
+                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, true);
                 for (int i = 0; i < length; i++)
                     tempTargetAddress[i] = item[i];
                 return startOffset;
@@ -287,7 +287,7 @@ namespace GameData.Serializer
                 int length = item.Count;
                 int byteLength = 2 * length;
                 byte* tempTargetAddress;
-                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, copy: true);
+                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, true);
                 for (int i = 0; i < length; i++)
                     ((short*)tempTargetAddress)[i] = item[i];
                 return startOffset;
@@ -384,7 +384,7 @@ namespace GameData.Serializer
                 int length = item.Count;
                 int byteLength = 2 * length;
                 byte* tempTargetAddress;
-                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, copy: true);
+                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, true);
                 for (int i = 0; i < length; i++)
                     ((ushort*)tempTargetAddress)[i] = item[i];
                 return startOffset;
@@ -481,7 +481,7 @@ namespace GameData.Serializer
                 int length = item.Count;
                 int byteLength = 4 * length;
                 byte* tempTargetAddress;
-                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, copy: true);
+                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, true);
                 for (int i = 0; i < length; i++)
                     ((int*)tempTargetAddress)[i] = item[i];
                 return startOffset;
@@ -578,7 +578,7 @@ namespace GameData.Serializer
                 int length = item.Count;
                 int byteLength = 4 * length;
                 byte* tempTargetAddress;
-                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, copy: true);
+                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, true);
                 for (int i = 0; i < length; i++)
                     ((uint*)tempTargetAddress)[i] = item[i];
                 return startOffset;
@@ -672,7 +672,7 @@ namespace GameData.Serializer
                 int length = item.Count;
                 int byteLength = 8 * length;
                 byte* tempTargetAddress;
-                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, copy: true);
+                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, true);
                 for (int i = 0; i < length; i++)
                     ((long*)tempTargetAddress)[i] = item[i];
                 return startOffset;
@@ -769,7 +769,7 @@ namespace GameData.Serializer
                 int length = item.Count;
                 int byteLength = 8 * length;
                 byte* tempTargetAddress;
-                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, copy: true);
+                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, true);
                 for (int i = 0; i < length; i++)
                     ((ulong*)tempTargetAddress)[i] = item[i];
                 return startOffset;
@@ -863,7 +863,7 @@ namespace GameData.Serializer
                 int length = item.Count;
                 int byteLength = 2 * length;
                 byte* tempTargetAddress;
-                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, copy: true);
+                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, true);
                 for (int i = 0; i < length; i++)
                     ((char*)tempTargetAddress)[i] = item[i];
                 return startOffset;
@@ -960,7 +960,7 @@ namespace GameData.Serializer
                 int length = item.Count;
                 int byteLength = 4 * length;
                 byte* tempTargetAddress;
-                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, copy: true);
+                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, true);
                 for (int i = 0; i < length; i++)
                     ((float*)tempTargetAddress)[i] = item[i];
                 return startOffset;
@@ -1057,7 +1057,7 @@ namespace GameData.Serializer
                 int length = item.Count;
                 int byteLength = 8 * length;
                 byte* tempTargetAddress;
-                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, copy: true);
+                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, true);
                 for (int i = 0; i < length; i++)
                     ((double*)tempTargetAddress)[i] = item[i];
                 return startOffset;
@@ -1154,7 +1154,7 @@ namespace GameData.Serializer
                 int length = item.Count;
                 int byteLength = 16 * length;
                 byte* tempTargetAddress;
-                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, copy: true);
+                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, true);
                 for (int i = 0; i < length; i++)
                     ((decimal*)tempTargetAddress)[i] = item[i];
                 return startOffset;
@@ -1248,7 +1248,7 @@ namespace GameData.Serializer
                 int length = item.Count;
                 int byteLength = 1 * length;
                 byte* tempTargetAddress;
-                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, copy: true);
+                int startOffset = dataPool.AllocateWithHeader(byteLength, &tempTargetAddress, (uint)length, true);
                 for (int i = 0; i < length; i++)
                     ((bool*)tempTargetAddress)[i] = item[i];
                 return startOffset;

@@ -4,6 +4,8 @@ using GameData.Domains.Character;
 using GameData.Domains.Information;
 using GameData.Domains.Taiwu;
 using GameData.Utilities;
+using ShortList = Config.ShortList;
+using SingleValueCollection = GameData.Common.SingleValueCollection;
 
 namespace GameData.Serializer
 {

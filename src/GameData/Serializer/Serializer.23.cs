@@ -13,6 +13,8 @@ namespace GameData.Serializer
 {
     public static partial class Serializer
     {
+        private static readonly List<OriginalDataFragment> Fragments = new List<OriginalDataFragment>();
+
         /// <summary>
         /// Writes a full snapshot of a Chicken table: a zero mode word, then per entry the raw key
         /// bytes followed by the value. The entry count is not written here; it goes in the

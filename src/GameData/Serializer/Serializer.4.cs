@@ -10,32 +10,22 @@ using GameData.Domains.Information;
 using GameData.Domains.World.Notification;
 using GameData.Domains.World.MonthlyEvent;
 using GameData.Domains.Global;
-using GameData.Domains.LevelSealing.DestinyInfluence;
 using GameData.Domains.Character;
 using GameData.Domains.Item.Display;
 using GameData.Domains.Character.AvatarSystem;
 using GameData.Domains.Taiwu;
-using GameData.Domains.Taiwu.HouseAvatarEvent;
 using GameData.Domains.Taiwu.ReadingBooks;
-using GameData.Domains.Taiwu.SecretInformation;
-using GameData.Domains.Taiwu.KongfuBooks;
 using GameData.Domains.Combat;
 using GameData.Domains.Map;
 using GameData.Domains.Mod;
-using GameData.Domains.Character.ParallelModify;
-using GameData.Domains.Misc;
-using GameData.Domains.Extra;
-using GameData.Domains.LunarPhenomenon;
 using GameData.Domains.Organization;
 using GameData.Domains.Item;
-using GameData.Domains.Taiwu.Profession;
-using GameData.Domains.Taiwu.ProfessionSkill;
 using GameData.Domains.CombatSkill;
 using GameData.Domains.TaiwuEvent;
 using GameData.Domains.TaiwuEvent.DisplayEvent;
-using GameData.Domains.TutorialSpecial;
 using GameData.Serializer;
 using GameData.Utilities;
+using SkillBreakPlate = GameData.Domains.Taiwu.SkillBreakPlate;
 
 namespace GameData.Serializer
 {

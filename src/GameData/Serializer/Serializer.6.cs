@@ -2,7 +2,7 @@
 
 namespace GameData.Serializer
 {
-    public static class Serializer
+    public static partial class Serializer
     {
         /// <summary>
         /// Writes a list whose entries may be null. The header holds the entry count, and each

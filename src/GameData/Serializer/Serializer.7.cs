@@ -12,7 +12,7 @@ namespace GameData.Serializer
     /// consumed at that offset, so a caller can step past the value. Each Serialize overload must
     /// match its Deserialize counterpart byte for byte.
     /// </summary>
-    public static class Serializer
+    public static partial class Serializer
     {
         /// <summary>
         /// Wire layout for fixed-size element arrays: a 4-byte header holding the element count,

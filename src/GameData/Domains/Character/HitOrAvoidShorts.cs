@@ -60,6 +60,17 @@ public struct HitOrAvoidShorts : ISerializableGameData, ISerializable
 		public short FixedElementField;
 	}
 
+	public unsafe HitOrAvoidShorts(short[] items)
+	{
+		fixed (short* ptr = &Items.FixedElementField)
+		{
+			for (int i = 0; i < 4; i++)
+			{
+				ptr[i] = items[i];
+			}
+		}
+	}
+
 	public unsafe HitOrAvoidShorts(SerializationInfo info, StreamingContext context)
 	{
 		fixed (short* ptr = &Items.FixedElementField)

@@ -18,6 +18,24 @@ public struct LifeSkillInts : ISerializableGameData
 		return 64;
 	}
 
+	public unsafe int Serialize(byte* pData)
+	{
+		fixed (int* ptr = &Items.FixedElementField)
+		{
+			System.Buffer.MemoryCopy(ptr, pData, 64, 64);
+		}
+		return 64;
+	}
+
+	public unsafe int Deserialize(byte* pData)
+	{
+		fixed (int* ptr = &Items.FixedElementField)
+		{
+			System.Buffer.MemoryCopy(pData, ptr, 64, 64);
+		}
+		return 64;
+	}
+
 	/// <summary>
 	/// Sixteen ints in 64 bytes. GetSerializedSize must stay equal to this size.
 	/// </summary>

@@ -61,6 +61,17 @@ public struct MainAttributes : ISerializableGameData, ISerializable
 		public short FixedElementField;
 	}
 	
+	public unsafe MainAttributes(short[] items)
+	{
+		fixed (short* ptr = &Items.FixedElementField)
+		{
+			for (int i = 0; i < 6; i++)
+			{
+				ptr[i] = items[i];
+			}
+		}
+	}
+
 	public unsafe MainAttributes(SerializationInfo info, StreamingContext context)
 	{
 		fixed (short* ptr = &Items.FixedElementField)

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Config;
-using GameData.DomainEventArg;
-using GameData.DomainJson;
-using GameData.DomainModel.Character;
 using GameData.GameDataBridge;
 using UnityEngine;
 

@@ -1,0 +1,22 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// The game's image: sprites are set by name.
+/// </summary>
+public class CImage : Image
+{
+	public void SetSprite(string spriteName, bool reset = false, Action<Sprite> onLoaded = null)
+	{
+		sprite = string.IsNullOrEmpty(spriteName) ? null : Resources.Load<Sprite>(spriteName);
+		if (reset && sprite != null)
+			SetNativeSize();
+		onLoaded?.Invoke(sprite);
+	}
+
+	public void SetEnable(bool enable)
+	{
+		enabled = enable;
+	}
+}

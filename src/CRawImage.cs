@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// The game's raw image.
+/// </summary>
+public class CRawImage : RawImage
+{
+}

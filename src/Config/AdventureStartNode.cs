@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+
+namespace Config
+{
+	[Serializable]
+	public class AdventureStartNode
+	{
+		public readonly string EventId;
+		public readonly string Key;
+		public readonly string NodeTitle;
+		public readonly short TerrainId;
+
+		public AdventureStartNode(string arg0, string arg1, string arg2, short arg3)
+		{
+			EventId = arg0;
+			Key = arg1;
+			NodeTitle = arg2;
+			TerrainId = arg3;
+		}
+	}
+}

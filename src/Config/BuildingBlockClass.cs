@@ -1,0 +1,7 @@
+namespace Config
+{
+	public enum BuildingBlockClass : sbyte
+	{
+		Invalid
+	}
+}

@@ -1,0 +1,8 @@
+namespace Config
+{
+	public enum EMonthlyEventType : sbyte
+	{
+		NormalEvent,
+		SpecialEvent
+	}
+}

@@ -1,0 +1,14 @@
+namespace Config
+{
+	public enum ERefiningEffectWeaponType : sbyte
+	{
+		EquipmentDefense,
+		HitRateSpeed,
+		EquipmentAttack,
+		HitRateStrength,
+		Penetration,
+		HitRateMind,
+		Weight,
+		HitRateTechnique
+	}
+}

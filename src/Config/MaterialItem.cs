@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+
+namespace Config
+{
+	[Serializable]
+	public class MaterialItem
+	{
+		public readonly short TemplateId;
+		public readonly sbyte Grade;
+		public readonly sbyte RequiredLifeSkillType;
+		public readonly sbyte RefiningEffect;
+		public readonly List<short> CraftableItemTypes;
+
+		public MaterialItem(short arg0, sbyte arg1, sbyte arg2, sbyte arg3, List<short> arg4)
+		{
+			TemplateId = arg0;
+			Grade = arg1;
+			RequiredLifeSkillType = arg2;
+			RefiningEffect = arg3;
+			CraftableItemTypes = arg4;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Config
+{
+	[Serializable]
+	public class TrickDistanceAdjust
+	{
+	}
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+
+namespace GameData.Common.SingleValueCollection
+{
+	public class SingleValueCollectionModificationCollection<TKey>
+	{
+		public readonly List<SingleValueCollectionModification<TKey>> Items = new List<SingleValueCollectionModification<TKey>>();
+
+		public void Add(sbyte type, TKey id)
+		{
+			Items.Add(new SingleValueCollectionModification<TKey>(type, id));
+		}
+	}
+}

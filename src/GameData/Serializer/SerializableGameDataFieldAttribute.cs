@@ -1,0 +1,9 @@
+using System;
+
+namespace GameData.Serializer
+{
+	[AttributeUsage(AttributeTargets.Field)]
+	public class SerializableGameDataFieldAttribute : Attribute
+	{
+	}
+}

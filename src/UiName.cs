@@ -1,0 +1,7 @@
+/// <summary>
+/// Element names used by [UIRegister].
+/// </summary>
+public static class UiName
+{
+	public const string ResourceBar = "ResourceBar";
+}

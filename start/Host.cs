@@ -1,0 +1,385 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using System.Threading;
+using FrameWork;
+using TMPro;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+namespace Start
+{
+	/// <summary>
+	/// The engine host's part: makes the first scene's root object with Game on it, runs frames, and carries out
+	/// the start's commands (tree, click, hover, type, key, wait, show, quit), one a line.
+	/// </summary>
+	public class Host
+	{
+		/// <summary>
+		/// Wall-clock seconds the start waits for the boot to reach the first screen.
+		/// </summary>
+		private const double BootSeconds = 60;
+
+		private readonly TextWriter _output;
+		private GameObject _hovered;
+
+		public Host(TextWriter output)
+		{
+			_output = output;
+		}
+
+		public bool Quitting { get; private set; }
+
+		/// <summary>
+		/// Starts the backend stand-in on loopback with the data file (none: handshake only), runs the game
+		/// with the commands, and stops everything.
+		/// </summary>
+		public static int Run(string dataPath, TextReader commands, TextWriter output)
+		{
+			Backend.BackendServer server = new Backend.BackendServer(dataPath, 0);
+			server.Start();
+			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString(CultureInfo.InvariantCulture));
+			Host host = new Host(output);
+			try
+			{
+				host.Start();
+				host.RunCommands(commands);
+			}
+			finally
+			{
+				host.Stop();
+				server.Stop();
+			}
+			return 0;
+		}
+
+		/// <summary>
+		/// Makes the first scene (Game on its root object) and runs frames until the boot has opened the first
+		/// screen.
+		/// </summary>
+		public void Start()
+		{
+			GEvent.Add(UiEvents.OnUIElementShow, box => Report("show", box));
+			GEvent.Add(UiEvents.OnUIElementHide, box => Report("hide", box));
+			new GameObject("Game").AddComponent<Game>();
+			Stopwatch clock = Stopwatch.StartNew();
+			do
+			{
+				EngineLoop.Frame();
+				Thread.Sleep(1);
+			}
+			while (!(Game.Instance != null && Game.Instance.Booted && !UIElement.Loading.Exist) && clock.Elapsed.TotalSeconds < BootSeconds);
+		}
+
+		public void Stop()
+		{
+			EngineLoop.Reset();
+			SingletonObject.DestroyAll();
+			UIElement.ResetAll();
+			GEvent.Clear();
+		}
+
+		public void RunCommands(TextReader commands)
+		{
+			string line;
+			while (!Quitting && (line = commands.ReadLine()) != null)
+				Execute(line);
+		}
+
+		/// <summary>
+		/// Carries out one command line; false once the game is quitting.
+		/// </summary>
+		public bool Execute(string line)
+		{
+			line = line.Trim();
+			if (line.Length == 0 || line.StartsWith("#"))
+				return !Quitting;
+			_output.WriteLine("> " + line);
+			int space = line.IndexOf(' ');
+			string command = space < 0 ? line : line.Substring(0, space);
+			string rest = space < 0 ? "" : line.Substring(space + 1).Trim();
+			try
+			{
+				switch (command.ToLowerInvariant())
+				{
+					case "tree":
+						Tree();
+						break;
+					case "click":
+						Click(rest);
+						break;
+					case "hover":
+						Hover(rest);
+						break;
+					case "type":
+						Type(rest);
+						break;
+					case "key":
+						Key(rest);
+						break;
+					case "wait":
+						EngineLoop.Run(float.Parse(rest, CultureInfo.InvariantCulture));
+						break;
+					case "show":
+						Show(rest);
+						break;
+					case "quit":
+						Quitting = true;
+						break;
+					default:
+						_output.WriteLine("unknown command " + command);
+						break;
+				}
+			}
+			catch (Exception e)
+			{
+				_output.WriteLine($"error {e.GetType().Name}: {e.Message}");
+			}
+			if (Application.QuitRequested)
+				Quitting = true;
+			return !Quitting;
+		}
+
+		private void Report(string what, ArgumentBox box)
+		{
+			if (box != null && box.Get("Element", out UIElement element))
+				_output.WriteLine($"{what} {element.Name}");
+		}
+
+		private void Tree()
+		{
+			List<string> levels = new List<string>();
+			if (UIManager.Instance != null)
+				foreach (List<UIElement> level in UIManager.Instance.GetStack())
+					levels.Add(string.Join(", ", level.ConvertAll(e => e.Name)));
+			_output.WriteLine("screens: " + string.Join(" | ", levels));
+			foreach (GameObject root in EngineLoop.Roots)
+				if (root.activeInHierarchy)
+					TreeOf(root.transform, root.name);
+		}
+
+		private void TreeOf(Transform node, string path)
+		{
+			string shows = Describe(node.gameObject);
+			_output.WriteLine(shows.Length == 0 ? path : path + " " + shows);
+			foreach (Transform child in node)
+				if (child.gameObject.activeSelf)
+					TreeOf(child, path + "/" + child.name);
+		}
+
+		/// <summary>
+		/// What an object shows: its text, input, on/off, value, and whether it can be used.
+		/// </summary>
+		private static string Describe(GameObject go)
+		{
+			StringBuilder shows = new StringBuilder();
+			foreach (Component component in go.GetComponents<Component>())
+			{
+				switch (component)
+				{
+					case TMP_InputField input:
+						shows.Append($" input=\"{Escape(input.text)}\"");
+						break;
+					case InputField input:
+						shows.Append($" input=\"{Escape(input.text)}\"");
+						break;
+					case TMP_Text text:
+						shows.Append($" text=\"{Escape(text.text)}\"");
+						break;
+					case Text text:
+						shows.Append($" text=\"{Escape(text.text)}\"");
+						break;
+					case Toggle toggle:
+						shows.Append(toggle.isOn ? " on" : " off");
+						break;
+					case Slider slider:
+						shows.Append(" value=" + slider.value.ToString(CultureInfo.InvariantCulture));
+						break;
+					case Scrollbar scrollbar:
+						shows.Append(" value=" + scrollbar.value.ToString(CultureInfo.InvariantCulture));
+						break;
+					case TMP_Dropdown dropdown:
+						shows.Append($" value={dropdown.value}");
+						break;
+					case Dropdown dropdown:
+						shows.Append($" value={dropdown.value}");
+						break;
+				}
+				if (component is Selectable selectable && !selectable.interactable)
+					shows.Append(" disabled");
+			}
+			return shows.ToString().Trim();
+		}
+
+		private static string Escape(string text) => (text ?? "").Replace("\\", "\\\\").Replace("\n", "\\n").Replace("\"", "\\\"");
+
+		/// <summary>
+		/// An active object by name or by (the end of) its path, looked for in the focused screens first.
+		/// </summary>
+		private static GameObject FindActive(string nameOrPath)
+		{
+			List<Transform> roots = new List<Transform>();
+			if (UIManager.Instance != null)
+			{
+				List<List<UIElement>> stack = UIManager.Instance.GetStack();
+				for (int i = stack.Count - 1; i >= 0; i--)
+				{
+					List<UIElement> level = new List<UIElement>(stack[i]);
+					level.Sort((a, b) => b.Layer.CompareTo(a.Layer));
+					foreach (UIElement element in level)
+						if (element.UiBase != null)
+							roots.Add(element.UiBase.transform);
+				}
+			}
+			foreach (GameObject root in EngineLoop.Roots)
+				roots.Add(root.transform);
+			foreach (Transform root in roots)
+			{
+				Transform found = FindUnder(root, PathOf(root), nameOrPath);
+				if (found != null)
+					return found.gameObject;
+			}
+			return null;
+		}
+
+		private static Transform FindUnder(Transform node, string path, string nameOrPath)
+		{
+			if (!node.gameObject.activeInHierarchy)
+				return null;
+			if (nameOrPath.Contains("/") ? path == nameOrPath || path.EndsWith("/" + nameOrPath) : node.name == nameOrPath)
+				return node;
+			foreach (Transform child in node)
+			{
+				Transform found = FindUnder(child, path + "/" + child.name, nameOrPath);
+				if (found != null)
+					return found;
+			}
+			return null;
+		}
+
+		private static string PathOf(Transform node) => node.parent == null ? node.name : PathOf(node.parent) + "/" + node.name;
+
+		/// <summary>
+		/// The active object of that name or path; on a screen whose prefab is a placeholder, a part that
+		/// nothing asked for yet is made like the code would make it (CGet), with the given component.
+		/// </summary>
+		private GameObject Target(string nameOrPath, Type part = null)
+		{
+			GameObject go = FindActive(nameOrPath);
+			if (go == null && part != null && UIManager.Instance != null)
+			{
+				UIElement focus = null;
+				List<List<UIElement>> stack = UIManager.Instance.GetStack();
+				if (stack.Count > 0)
+					foreach (UIElement element in stack[stack.Count - 1])
+						if (element.UiBase != null && (focus == null || element.Layer >= focus.Layer))
+							focus = element;
+				if (focus != null && focus.UiBase.gameObject.isPlaceholder)
+				{
+					go = focus.UiBase.CGet<GameObject>(nameOrPath);
+					go?.GetComponent(part);
+				}
+			}
+			if (go == null)
+				_output.WriteLine("no active object " + nameOrPath);
+			return go;
+		}
+
+		private static PointerEventData Pointer() => new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left };
+
+		private void Click(string nameOrPath)
+		{
+			GameObject go = Target(nameOrPath, typeof(CButton));
+			if (go == null)
+				return;
+			Selectable selectable = go.GetComponent<Selectable>();
+			if (selectable != null && !selectable.IsInteractable())
+				_output.WriteLine(nameOrPath + " is not interactable");
+			else if (!ExecuteEvents.Execute(go, Pointer(), ExecuteEvents.pointerClickHandler))
+				_output.WriteLine("nothing to click on " + nameOrPath);
+			EngineLoop.Frame();
+		}
+
+		private void Hover(string nameOrPath)
+		{
+			GameObject go = Target(nameOrPath);
+			if (go == null)
+				return;
+			if (_hovered != null && _hovered != go)
+				ExecuteEvents.Execute(_hovered, Pointer(), ExecuteEvents.pointerExitHandler);
+			_hovered = go;
+			EventSystem.current.pointerOverGameObject = go;
+			ExecuteEvents.Execute(go, Pointer(), ExecuteEvents.pointerEnterHandler);
+			EngineLoop.Frame();
+		}
+
+		private void Type(string rest)
+		{
+			int space = rest.IndexOf(' ');
+			string nameOrPath = space < 0 ? rest : rest.Substring(0, space);
+			string text = space < 0 ? "" : rest.Substring(space + 1);
+			GameObject go = Target(nameOrPath, typeof(TMP_InputField));
+			if (go == null)
+				return;
+			TMP_InputField tmpInput = go.GetComponent<TMP_InputField>();
+			InputField input = tmpInput == null ? go.GetComponent<InputField>() : null;
+			if (tmpInput != null)
+			{
+				tmpInput.ActivateInputField();
+				tmpInput.text = text;
+				tmpInput.DeactivateInputField();
+			}
+			else if (input != null)
+			{
+				input.ActivateInputField();
+				input.text = text;
+				input.DeactivateInputField();
+			}
+			else
+				_output.WriteLine("no input field " + nameOrPath);
+			EngineLoop.Frame();
+		}
+
+		private void Key(string keyName)
+		{
+			Input.HoldKeyForOneFrame((KeyCode)Enum.Parse(typeof(KeyCode), keyName, true));
+			EngineLoop.Frame();
+		}
+
+		/// <summary>
+		/// show ELEMENT key=value...: numbers become int or float, true/false bool, anything else a string.
+		/// </summary>
+		private void Show(string rest)
+		{
+			string[] parts = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+			UIElement element = parts.Length > 0 ? UIElement.Find(parts[0]) : null;
+			if (element == null)
+			{
+				_output.WriteLine("no element " + rest);
+				return;
+			}
+			ArgumentBox box = new ArgumentBox();
+			for (int i = 1; i < parts.Length; i++)
+			{
+				int eq = parts[i].IndexOf('=');
+				string key = eq < 0 ? parts[i] : parts[i].Substring(0, eq);
+				string value = eq < 0 ? "true" : parts[i].Substring(eq + 1);
+				if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int number))
+					box.Set(key, number);
+				else if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float real))
+					box.Set(key, real);
+				else if (bool.TryParse(value, out bool flag))
+					box.Set(key, flag);
+				else
+					box.Set(key, value);
+			}
+			element.SetOnInitArgs(box);
+			UIManager.Instance.ShowUI(element);
+			EngineLoop.Frame();
+		}
+	}
+}

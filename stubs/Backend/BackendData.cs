@@ -1,0 +1,226 @@
+// Stands in for the game-data backend process: the data file, its values serialized with the project's Serializer.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using GameData.GameDataBridge;
+using GameData.Utilities;
+using Newtonsoft.Json.Linq;
+
+namespace Backend
+{
+	internal class BackendData
+	{
+		private class DisplayEvent
+		{
+			public byte Type;
+			public int OnCallDomain = -1;
+			public int OnCallMethod = -1;
+			public byte[] Args;
+		}
+
+		public readonly Dictionary<(ushort, ushort), byte[]> MethodReturns = new Dictionary<(ushort, ushort), byte[]>();
+		private readonly List<(DataUid Uid, byte[] Value)> _fields = new List<(DataUid, byte[])>();
+		private readonly List<DisplayEvent> _displayEvents = new List<DisplayEvent>();
+
+		private static readonly Dictionary<string, Type> Keywords = new Dictionary<string, Type>
+		{
+			{ "bool", typeof(bool) }, { "sbyte", typeof(sbyte) }, { "byte", typeof(byte) }, { "short", typeof(short) },
+			{ "ushort", typeof(ushort) }, { "int", typeof(int) }, { "uint", typeof(uint) }, { "long", typeof(long) },
+			{ "ulong", typeof(ulong) }, { "float", typeof(float) }, { "double", typeof(double) }, { "char", typeof(char) },
+			{ "string", typeof(string) }
+		};
+
+		public static BackendData Load(string path)
+		{
+			BackendData data = new BackendData();
+			JObject root = JObject.Parse(File.ReadAllText(path));
+			foreach (JToken entry in root["methods"] ?? new JArray())
+			{
+				data.MethodReturns[((ushort)entry["domain"], (ushort)entry["method"])] = SerializeValue(entry);
+			}
+			foreach (JToken entry in root["fields"] ?? new JArray())
+			{
+				DataUid uid = new DataUid((ushort)entry["domain"], (ushort)entry["data"], (ulong?)entry["subId0"] ?? ulong.MaxValue, (uint?)entry["subId1"] ?? uint.MaxValue);
+				data.SetField(uid, SerializeValue(entry));
+			}
+			foreach (JToken entry in root["displayEvents"] ?? new JArray())
+			{
+				JToken type = entry["event"];
+				DisplayEvent displayEvent = new DisplayEvent
+				{
+					Type = type.Type == JTokenType.Integer ? (byte)type : (byte)Enum.Parse<DisplayEventType>((string)type),
+					Args = SerializeValues((JArray)entry["args"] ?? new JArray())
+				};
+				if (entry["onCall"] != null)
+				{
+					displayEvent.OnCallDomain = (ushort)entry["onCall"]["domain"];
+					displayEvent.OnCallMethod = (ushort)entry["onCall"]["method"];
+				}
+				data._displayEvents.Add(displayEvent);
+			}
+			return data;
+		}
+
+		/// <summary>
+		/// The display events sent after the handshake (-1, -1) or after a call of (domainId, methodId).
+		/// </summary>
+		public void AddDisplayEvents(Batch batch, int domainId, int methodId)
+		{
+			foreach (DisplayEvent displayEvent in _displayEvents)
+			{
+				if (displayEvent.OnCallDomain == domainId && displayEvent.OnCallMethod == methodId)
+				{
+					batch.Add(NotificationType.DisplayEvent, -1, 0, 0, default, displayEvent.Type, displayEvent.Args);
+				}
+			}
+		}
+
+		public void SetField(DataUid uid, byte[] value)
+		{
+			lock (_fields)
+			{
+				int index = _fields.FindIndex(field => field.Uid.Equals(uid));
+				if (index >= 0)
+				{
+					_fields[index] = (uid, value);
+				}
+				else
+				{
+					_fields.Add((uid, value));
+				}
+			}
+		}
+
+		public List<(DataUid Uid, byte[] Value)> GetFields(DataUid monitor)
+		{
+			lock (_fields)
+			{
+				return _fields.FindAll(field => monitor.Covers(field.Uid));
+			}
+		}
+
+		private static byte[] SerializeValue(JToken entry)
+		{
+			return entry["type"] == null ? Array.Empty<byte>() : SerializeValues(new JArray(entry));
+		}
+
+		/// <summary>
+		/// Serializes the values of { "type", "value" } entries one after another into one pool.
+		/// </summary>
+		private static unsafe byte[] SerializeValues(JArray entries)
+		{
+			RawDataPool pool = new RawDataPool();
+			int start = -1;
+			foreach (JToken entry in entries)
+			{
+				string typeName = (string)entry["type"];
+				Type type = ResolveType(typeName);
+				JToken token = entry["value"];
+				object value = token == null || token.Type == JTokenType.Null ? null : token.ToObject(type);
+				MethodInfo method = typeof(GameData.Serializer.Serializer).GetMethods(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(m => m.Name == "Serialize" && !m.IsGenericMethodDefinition && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(new[] { type, typeof(RawDataPool) }));
+				if (method == null)
+				{
+					throw new InvalidDataException($"the Serializer has no Serialize overload for {typeName} ({type})");
+				}
+				int offset = (int)method.Invoke(null, new[] { value, pool });
+				if (start < 0)
+				{
+					start = offset;
+				}
+			}
+			int size = start < 0 ? 0 : pool.RawDataSize - start;
+			byte[] bytes = new byte[size];
+			if (size > 0)
+			{
+				Marshal.Copy((IntPtr)pool.GetPointer(start), bytes, 0, size);
+			}
+			return bytes;
+		}
+
+		private static Type ResolveType(string name)
+		{
+			name = name.Trim();
+			if (Keywords.TryGetValue(name, out Type keyword))
+			{
+				return keyword;
+			}
+			if (name.EndsWith("[]"))
+			{
+				return ResolveType(name.Substring(0, name.Length - 2)).MakeArrayType();
+			}
+			if (name.StartsWith("(") && name.EndsWith(")"))
+			{
+				Type[] items = SplitArguments(name.Substring(1, name.Length - 2)).Select(ResolveType).ToArray();
+				return Type.GetType("System.ValueTuple`" + items.Length).MakeGenericType(items);
+			}
+			int open = name.IndexOf('<');
+			if (open > 0 && name.EndsWith(">"))
+			{
+				Type[] arguments = SplitArguments(name.Substring(open + 1, name.Length - open - 2)).Select(ResolveType).ToArray();
+				string outer = name.Substring(0, open).Trim();
+				Type definition = outer == "List" ? typeof(List<>) : outer == "Dictionary" ? typeof(Dictionary<,>) : FindType(outer + "`" + arguments.Length);
+				return definition.MakeGenericType(arguments);
+			}
+			return FindType(name);
+		}
+
+		private static Type FindType(string name)
+		{
+			List<Type> types = new List<Type>();
+			foreach (Assembly assembly in new[] { typeof(GameData.Serializer.Serializer).Assembly, typeof(object).Assembly })
+			{
+				try
+				{
+					types.AddRange(assembly.GetTypes());
+				}
+				catch (ReflectionTypeLoadException e)
+				{
+					types.AddRange(e.Types.Where(type => type != null));
+				}
+			}
+			List<Type> found = types.FindAll(type => type.FullName?.Replace('+', '.') == name);
+			if (found.Count == 0)
+			{
+				found = types.FindAll(type => type.Name == name);
+			}
+			if (found.Count > 1)
+			{
+				found = found.FindAll(type => type.Namespace != null && type.Namespace.StartsWith("GameData"));
+			}
+			if (found.Count != 1)
+			{
+				throw new InvalidDataException($"type name {name}: {(found.Count == 0 ? "no such type" : "ambiguous, give the full name")}");
+			}
+			return found[0];
+		}
+
+		private static List<string> SplitArguments(string text)
+		{
+			List<string> parts = new List<string>();
+			int depth = 0;
+			int start = 0;
+			for (int i = 0; i < text.Length; i++)
+			{
+				char c = text[i];
+				if (c == '<' || c == '(')
+				{
+					depth++;
+				}
+				else if (c == '>' || c == ')')
+				{
+					depth--;
+				}
+				else if (c == ',' && depth == 0)
+				{
+					parts.Add(text.Substring(start, i - start));
+					start = i + 1;
+				}
+			}
+			parts.Add(text.Substring(start));
+			return parts;
+		}
+	}
+}
