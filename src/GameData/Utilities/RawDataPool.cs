@@ -15,12 +15,6 @@ namespace GameData.Utilities
 
 		public int RawDataSize => _size;
 
-		public void Clear()
-		{
-			_size = 0;
-			_streamReadingOffset = 0;
-		}
-
 		public int GetWritingOffset()
 		{
 			return _size;

@@ -13,7 +13,6 @@ namespace DG.Tweening
 		public static float defaultEaseOvershootOrAmplitude = 1.70158f;
 		public static float defaultEasePeriod;
 
-
 		public static TweenerCore<float, float, FloatOptions> To(DOGetter<float> getter, DOSetter<float> setter, float endValue, float duration) => new TweenerCore<float, float, FloatOptions>(getter, setter, endValue, duration, FloatPlugin.Instance);
 		public static TweenerCore<Vector2, Vector2, VectorOptions> To(DOGetter<Vector2> getter, DOSetter<Vector2> setter, Vector2 endValue, float duration) => new TweenerCore<Vector2, Vector2, VectorOptions>(getter, setter, endValue, duration, Vector2Plugin.Instance);
 		public static TweenerCore<Vector3, Vector3, VectorOptions> To(DOGetter<Vector3> getter, DOSetter<Vector3> setter, Vector3 endValue, float duration) => new TweenerCore<Vector3, Vector3, VectorOptions>(getter, setter, endValue, duration, Vector3Plugin.Instance);
@@ -53,7 +52,6 @@ namespace DG.Tweening
 			return found.Count;
 		}
 
-
 		public static int Pause(object targetOrId) { List<Tween> found = TweenManager.Filter(targetOrId); foreach (Tween t in found) t.Pause(); return found.Count; }
 		public static int Play(object targetOrId) { List<Tween> found = TweenManager.Filter(targetOrId); foreach (Tween t in found) t.Play(); return found.Count; }
 		public static int Restart(object targetOrId, bool includeDelay = true, float changeDelayTo = -1f) { List<Tween> found = TweenManager.Filter(targetOrId); foreach (Tween t in found) t.Restart(includeDelay, changeDelayTo); return found.Count; }
@@ -65,7 +63,6 @@ namespace DG.Tweening
 					return true;
 			return false;
 		}
-
 	}
 
 	public static class DOVirtual

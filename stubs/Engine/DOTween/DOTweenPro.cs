@@ -6,26 +6,11 @@ namespace DG.Tweening.Core
 {
 	public abstract class ABSAnimationComponent : MonoBehaviour
 	{
-		public UpdateType updateType;
-		public bool isSpeedBased;
-		public bool hasOnStart;
-		public bool hasOnPlay;
-		public bool hasOnUpdate;
-		public bool hasOnStepComplete;
-		public bool hasOnComplete;
-		public bool hasOnTweenCreated;
-		public bool hasOnRewind;
 		[System.NonSerialized] public Tween tween;
 
 		public virtual void DOPlay() => tween?.Play();
-		public virtual void DOPlayBackwards() => tween?.PlayBackwards();
-		public virtual void DOPlayForward() => tween?.PlayForward();
-		public virtual void DOPause() => tween?.Pause();
-		public virtual void DOTogglePause() => tween?.TogglePause();
-		public virtual void DORewind() => tween?.Rewind();
 		public virtual void DORestart() => DORestart(false);
 		public virtual void DORestart(bool fromHere) => tween?.Restart();
-		public virtual void DOComplete() => tween?.Complete();
 		public virtual void DOKill() { tween?.Kill(); tween = null; }
 	}
 }
@@ -86,7 +71,7 @@ namespace DG.Tweening
 			RectTransform rt = t as RectTransform;
 			switch (animationType)
 			{
-				case DOTweenAnimationType.Move: tween = rt != null ? (Tween)rt.DOAnchorPos3D(endValueV3, duration) : t.DOMove(endValueV3, duration); break;
+				case DOTweenAnimationType.Move: tween = rt != null ? (Tween)rt.DOAnchorPos(endValueV3, duration) : t.DOMove(endValueV3, duration); break;
 				case DOTweenAnimationType.LocalMove: tween = t.DOLocalMove(endValueV3, duration); break;
 				case DOTweenAnimationType.Rotate: tween = t.DORotate(endValueV3, duration, optionalRotationMode); break;
 				case DOTweenAnimationType.LocalRotate: tween = t.DOLocalRotate(endValueV3, duration, optionalRotationMode); break;
@@ -106,18 +91,6 @@ namespace DG.Tweening
 					if (gr != null) tween = gr.DOColor(endValueColor, duration);
 					break;
 				}
-				case DOTweenAnimationType.Text:
-				{
-					TMPro.TMP_Text tmp = UnityEngine.UI.ComponentLookup.Existing<TMPro.TMP_Text>(this);
-					UnityEngine.UI.Text text = UnityEngine.UI.ComponentLookup.Existing<UnityEngine.UI.Text>(this);
-					if (tmp != null) tween = tmp.DOText(endValueString, duration);
-					else if (text != null) tween = text.DOText(endValueString, duration);
-					break;
-				}
-				case DOTweenAnimationType.PunchScale: tween = t.DOPunchScale(endValueV3, duration); break;
-				case DOTweenAnimationType.PunchPosition: tween = t.DOPunchPosition(endValueV3, duration); break;
-				case DOTweenAnimationType.ShakePosition: tween = t.DOShakePosition(duration, endValueV3.x); break;
-				case DOTweenAnimationType.ShakeScale: tween = t.DOShakeScale(duration, endValueV3.x); break;
 			}
 			if (tween == null)
 				return;
@@ -127,7 +100,7 @@ namespace DG.Tweening
 				tween.SetRelative(isRelative);
 			tween.SetTarget(gameObject).SetDelay(delay).SetLoops(loops, loopType).SetAutoKill(autoKill).SetUpdate(isIndependentUpdate).SetEase(easeType);
 			if (!string.IsNullOrEmpty(id))
-				tween.SetId(id);
+				tween.stringId = id;
 			if (!(andPlay && autoPlay))
 				tween.Pause();
 		}
@@ -160,8 +133,6 @@ namespace DG.Tweening
 		public bool relative;
 		public bool autoKill = true;
 		public bool autoPlay = true;
-		public PathType pathType;
-		public PathMode pathMode = PathMode.Full3D;
 		public List<Vector3> wps = new List<Vector3>();
 
 		void Awake()
@@ -184,7 +155,7 @@ namespace DG.Tweening
 				: new Core.TweenerCore<Vector3, Vector3[], Plugins.Options.Vector3ArrayOptions>(() => t.position, x => t.position = x, points.ToArray(), duration, PathPlugin.Instance);
 			tween = path.SetRelative(relative).SetTarget(this).SetDelay(delay).SetLoops(loops, loopType).SetAutoKill(autoKill).SetEase(easeType);
 			if (!string.IsNullOrEmpty(id))
-				tween.SetId(id);
+				tween.stringId = id;
 			if (!autoPlay)
 				tween.Pause();
 		}

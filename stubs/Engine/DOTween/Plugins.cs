@@ -1,4 +1,4 @@
-// Stand-in for DOTween: the value plugins (float, int, vectors, color, rotation, string, path).
+// Stand-in for DOTween: the value plugins (float, vectors, color, rotation, path).
 using System;
 using System.Collections.Generic;
 using DG.Tweening.Plugins.Options;
@@ -17,15 +17,6 @@ namespace DG.Tweening
 			float v = start + change * (eased + inc);
 			return options is FloatOptions o && o.snapping ? (float)Math.Round(v) : v;
 		}
-	}
-
-	internal sealed class IntPlugin : TweenPlugin<int, int>
-	{
-		internal static readonly IntPlugin Instance = new IntPlugin();
-		internal override int FromValue(int value, object options) => value;
-		internal override int Add(int a, int b) => a + b;
-		internal override int Change(int start, int end, object options) => end - start;
-		internal override int Evaluate(int current, int start, int change, float eased, int inc, object options) => (int)Math.Round(start + change * (eased + inc));
 	}
 
 	internal sealed class Vector2Plugin : TweenPlugin<Vector2, Vector2>
@@ -64,15 +55,6 @@ namespace DG.Tweening
 			if (o.snapping) { v.x = (float)Math.Round(v.x); v.y = (float)Math.Round(v.y); v.z = (float)Math.Round(v.z); }
 			return v;
 		}
-	}
-
-	internal sealed class Vector4Plugin : TweenPlugin<Vector4, Vector4>
-	{
-		internal static readonly Vector4Plugin Instance = new Vector4Plugin();
-		internal override Vector4 FromValue(Vector4 value, object options) => value;
-		internal override Vector4 Add(Vector4 a, Vector4 b) => a + b;
-		internal override Vector4 Change(Vector4 start, Vector4 end, object options) => end - start;
-		internal override Vector4 Evaluate(Vector4 current, Vector4 start, Vector4 change, float eased, int inc, object options) => start + change * (eased + inc);
 	}
 
 	internal sealed class ColorPlugin : TweenPlugin<Color, Color>
@@ -132,31 +114,6 @@ namespace DG.Tweening
 			if (o.rotateMode == RotateMode.WorldAxisAdd)
 				return Quaternion.Euler(step) * Quaternion.Euler(start);
 			return Quaternion.Euler(start + step);
-		}
-	}
-
-	/// <summary>Text typed out: the end text replaces the start text from the left.</summary>
-	internal sealed class StringPlugin : TweenPlugin<string, string>
-	{
-		internal static readonly StringPlugin Instance = new StringPlugin();
-		internal override string FromValue(string value, object options) => value ?? string.Empty;
-		internal override string Add(string a, string b) => a + b;
-		internal override string Change(string start, string end, object options) => end;
-
-		internal override string Evaluate(string current, string start, string change, float eased, int inc, object options)
-		{
-			string end = change ?? string.Empty;
-			if (eased >= 1f)
-				return end;
-			int count = (int)Math.Round(end.Length * Math.Max(0f, eased));
-			bool rich = options is StringOptions o && o.richTextEnabled;
-			if (rich)
-			{
-				while (count < end.Length && count > 0 && end.LastIndexOf('<', count - 1) > end.LastIndexOf('>', count - 1))
-					count++;
-			}
-			string shown = end.Substring(0, count);
-			return start.Length > count ? shown + start.Substring(count) : shown;
 		}
 	}
 

@@ -147,6 +147,5 @@ namespace DG.Tweening
 
 		public static Sequence DOJumpAnchorPos(this RectTransform target, Vector2 endValue, float jumpPower, int numJumps, float duration, bool snapping = false) =>
 			ShortcutExtensions.Jump(() => target.anchoredPosition, x => target.anchoredPosition = x, endValue, jumpPower, numJumps, duration, target);
-
 	}
 }

@@ -212,10 +212,6 @@ namespace DG.Tweening
 	{
 		internal Tweener() => tweenType = TweenType.Tweener;
 
-		public abstract Tweener ChangeStartValue(object newStartValue, float newDuration = -1f);
-		public abstract Tweener ChangeEndValue(object newEndValue, float newDuration = -1f, bool snapStartValue = false);
-		public abstract Tweener ChangeEndValue(object newEndValue, bool snapStartValue);
-		public abstract Tweener ChangeValues(object newStartValue, object newEndValue, float newDuration = -1f);
 		internal abstract void SetFrom(bool relative);
 	}
 
@@ -277,15 +273,6 @@ namespace DG.Tweening
 			lastTweenInsertTime = atPosition;
 			sequencedObjs.Add(t);
 			Sort();
-		}
-
-		internal void DoPrepend(Tween t)
-		{
-			if (!CanAdd(t))
-				return;
-			float span = t.SequencedSpan;
-			Shift(span);
-			DoInsert(0f, t);
 		}
 
 		internal void Shift(float amount)
@@ -544,46 +531,6 @@ namespace DG.Tweening.Core
 			changeValue = plugin.Change(startValue, endValue, plugOptions);
 			if (setImmediately)
 				setter(plugin.Evaluate(getter(), startValue, changeValue, 0f, 0, plugOptions));
-		}
-
-		public override Tweener ChangeStartValue(object newStartValue, float newDuration = -1f)
-		{
-			startValue = (T2)newStartValue;
-			startSet = true;
-			if (newDuration > 0f)
-				duration = newDuration;
-			if (startupDone)
-				changeValue = plugin.Change(startValue, endValue, plugOptions);
-			return this;
-		}
-
-		public override Tweener ChangeEndValue(object newEndValue, bool snapStartValue) => ChangeEndValue(newEndValue, -1f, snapStartValue);
-
-		public override Tweener ChangeEndValue(object newEndValue, float newDuration = -1f, bool snapStartValue = false)
-		{
-			endValue = (T2)newEndValue;
-			if (newDuration > 0f)
-				duration = newDuration;
-			if (snapStartValue)
-			{
-				startValue = plugin.FromValue(getter(), plugOptions);
-				startSet = true;
-			}
-			if (startupDone)
-				changeValue = plugin.Change(startValue, endValue, plugOptions);
-			return this;
-		}
-
-		public override Tweener ChangeValues(object newStartValue, object newEndValue, float newDuration = -1f)
-		{
-			startValue = (T2)newStartValue;
-			endValue = (T2)newEndValue;
-			startSet = true;
-			if (newDuration > 0f)
-				duration = newDuration;
-			if (startupDone)
-				changeValue = plugin.Change(startValue, endValue, plugOptions);
-			return this;
 		}
 	}
 }

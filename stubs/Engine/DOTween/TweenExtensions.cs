@@ -11,10 +11,6 @@ namespace DG.Tweening
 	{
 		public static T SetAutoKill<T>(this T t) where T : Tween => SetAutoKill(t, true);
 		public static T SetAutoKill<T>(this T t, bool autoKillOnCompletion) where T : Tween { if (t != null && t.active) t.autoKill = autoKillOnCompletion; return t; }
-		public static T SetId<T>(this T t, object objectId) where T : Tween { if (t != null && t.active) t.id = objectId; return t; }
-		public static T SetId<T>(this T t, string stringId) where T : Tween { if (t != null && t.active) t.stringId = stringId; return t; }
-		public static T SetId<T>(this T t, int intId) where T : Tween { if (t != null && t.active) t.intId = intId; return t; }
-		public static T SetLink<T>(this T t, GameObject gameObject) where T : Tween { if (t != null && t.active && t.target == null) t.target = gameObject; return t; }
 		public static T SetTarget<T>(this T t, object target) where T : Tween { if (t != null && t.active) t.target = target; return t; }
 		public static T SetLoops<T>(this T t, int loops) where T : Tween => SetLoops(t, loops, null);
 		public static T SetLoops<T>(this T t, int loops, LoopType loopType) where T : Tween => SetLoops(t, loops, (LoopType?)loopType);
@@ -30,55 +26,12 @@ namespace DG.Tweening
 		}
 
 		public static T SetEase<T>(this T t, Ease ease) where T : Tween { if (t != null && t.active) { t.easeType = ease; t.customEase = null; } return t; }
-		public static T SetEase<T>(this T t, Ease ease, float overshoot) where T : Tween { if (t != null && t.active) { t.easeType = ease; t.easeOvershootOrAmplitude = overshoot; } return t; }
-		public static T SetEase<T>(this T t, Ease ease, float amplitude, float period) where T : Tween { if (t != null && t.active) { t.easeType = ease; t.easeOvershootOrAmplitude = amplitude; t.easePeriod = period; } return t; }
-		public static T SetEase<T>(this T t, AnimationCurve animCurve) where T : Tween
-		{
-			if (t != null && t.active)
-			{
-				t.easeType = Ease.INTERNAL_Custom;
-				t.customEase = (time, duration, a, p) => animCurve.Evaluate(duration <= 0f ? 1f : time / duration);
-			}
-			return t;
-		}
-		public static T SetEase<T>(this T t, EaseFunction customEase) where T : Tween { if (t != null && t.active) { t.easeType = Ease.INTERNAL_Custom; t.customEase = customEase; } return t; }
-		public static T SetRecyclable<T>(this T t) where T : Tween => t;
-		public static T SetRecyclable<T>(this T t, bool recyclable) where T : Tween => t;
 		public static T SetUpdate<T>(this T t, bool isIndependentUpdate) where T : Tween { if (t != null && t.active) t.isIndependentUpdate = isIndependentUpdate; return t; }
-		public static T SetUpdate<T>(this T t, UpdateType updateType) where T : Tween => t;
 		public static T SetUpdate<T>(this T t, UpdateType updateType, bool isIndependentUpdate) where T : Tween => SetUpdate(t, isIndependentUpdate);
-		public static T SetInverted<T>(this T t) where T : Tween => t;
 		public static T OnStart<T>(this T t, TweenCallback action) where T : Tween { if (t != null && t.active) t.onStart = action; return t; }
-		public static T OnPlay<T>(this T t, TweenCallback action) where T : Tween { if (t != null && t.active) t.onPlay = action; return t; }
-		public static T OnPause<T>(this T t, TweenCallback action) where T : Tween { if (t != null && t.active) t.onPause = action; return t; }
-		public static T OnRewind<T>(this T t, TweenCallback action) where T : Tween { if (t != null && t.active) t.onRewind = action; return t; }
 		public static T OnUpdate<T>(this T t, TweenCallback action) where T : Tween { if (t != null && t.active) t.onUpdate = action; return t; }
 		public static T OnStepComplete<T>(this T t, TweenCallback action) where T : Tween { if (t != null && t.active) t.onStepComplete = action; return t; }
 		public static T OnComplete<T>(this T t, TweenCallback action) where T : Tween { if (t != null && t.active) t.onComplete = action; return t; }
-		public static T OnKill<T>(this T t, TweenCallback action) where T : Tween { if (t != null && t.active) t.onKill = action; return t; }
-		public static T OnWaypointChange<T>(this T t, TweenCallback<int> action) where T : Tween { if (t != null && t.active) t.onWaypointChange = action; return t; }
-
-		public static T SetAs<T>(this T t, Tween asTween) where T : Tween
-		{
-			if (t == null || !t.active || asTween == null)
-				return t;
-			t.timeScale = asTween.timeScale;
-			t.isBackwards = asTween.isBackwards;
-			t.target = asTween.target;
-			t.id = asTween.id;
-			t.onStart = asTween.onStart;
-			t.onPlay = asTween.onPlay;
-			t.onUpdate = asTween.onUpdate;
-			t.onComplete = asTween.onComplete;
-			t.onKill = asTween.onKill;
-			t.isIndependentUpdate = asTween.isIndependentUpdate;
-			t.delay = asTween.delay;
-			t.loops = asTween.loops;
-			t.loopType = asTween.loopType;
-			t.easeType = asTween.easeType;
-			t.customEase = asTween.customEase;
-			return t;
-		}
 
 		public static T SetDelay<T>(this T t, float delay) where T : Tween
 		{
@@ -89,30 +42,14 @@ namespace DG.Tweening
 			return t;
 		}
 
-		public static T SetDelay<T>(this T t, float delay, bool asPrependedIntervalIfSequence) where T : Tween
-		{
-			if (t is Sequence s && asPrependedIntervalIfSequence)
-			{
-				s.PrependInterval(delay);
-				return t;
-			}
-			return SetDelay(t, delay);
-		}
-
 		public static T SetRelative<T>(this T t) where T : Tween => SetRelative(t, true);
 		public static T SetRelative<T>(this T t, bool isRelative) where T : Tween { if (t != null && t.active && !t.startupDone) t.isRelative = isRelative; return t; }
-		public static T SetSpeedBased<T>(this T t) where T : Tween => SetSpeedBased(t, true);
-		public static T SetSpeedBased<T>(this T t, bool isSpeedBased) where T : Tween { if (t != null && t.active && !t.startupDone) t.isSpeedBased = isSpeedBased; return t; }
 
 		public static Sequence Append(this Sequence s, Tween t) { if (s != null && s.active) s.DoInsert(s.duration, t); return s; }
-		public static Sequence Prepend(this Sequence s, Tween t) { if (s != null && s.active) s.DoPrepend(t); return s; }
 		public static Sequence Join(this Sequence s, Tween t) { if (s != null && s.active) s.DoInsert(s.lastTweenInsertTime, t); return s; }
 		public static Sequence Insert(this Sequence s, float atPosition, Tween t) { if (s != null && s.active) s.DoInsert(atPosition, t); return s; }
 		public static Sequence AppendInterval(this Sequence s, float interval) { if (s != null && s.active && !s.startupDone) s.duration += interval; return s; }
-		public static Sequence PrependInterval(this Sequence s, float interval) { if (s != null && s.active && !s.startupDone) s.Shift(interval); return s; }
 		public static Sequence AppendCallback(this Sequence s, TweenCallback callback) { if (s != null && s.active && callback != null) s.DoInsertCallback(s.duration, callback); return s; }
-		public static Sequence PrependCallback(this Sequence s, TweenCallback callback) { if (s != null && s.active && callback != null) s.DoInsertCallback(0f, callback); return s; }
-		public static Sequence InsertCallback(this Sequence s, float atPosition, TweenCallback callback) { if (s != null && s.active && callback != null) s.DoInsertCallback(atPosition, callback); return s; }
 
 		public static Tweener From(this Tweener t) => From(t, false);
 		public static Tweener From(this Tweener t, bool isRelative) { if (t != null && t.active && !t.startupDone) t.SetFrom(isRelative); return t; }
@@ -127,15 +64,6 @@ namespace DG.Tweening
 		public static TweenerCore<Color, Color, ColorOptions> From(this TweenerCore<Color, Color, ColorOptions> t, float fromAlphaValue, bool setImmediately = true, bool isRelative = false) => From(t, new Color(0f, 0f, 0f, fromAlphaValue), setImmediately, isRelative);
 		public static TweenerCore<Vector3, Vector3, VectorOptions> From(this TweenerCore<Vector3, Vector3, VectorOptions> t, float fromValue, bool setImmediately = true, bool isRelative = false) => From(t, new Vector3(fromValue, fromValue, fromValue), setImmediately, isRelative);
 		public static TweenerCore<Vector2, Vector2, VectorOptions> From(this TweenerCore<Vector2, Vector2, VectorOptions> t, float fromValue, bool setImmediately = true, bool isRelative = false) => From(t, new Vector2(fromValue, fromValue), setImmediately, isRelative);
-
-		public static Tweener SetOptions(this TweenerCore<float, float, FloatOptions> t, bool snapping) { if (t != null && t.active) t.plugOptions.snapping = snapping; return t; }
-		public static Tweener SetOptions(this TweenerCore<Vector2, Vector2, VectorOptions> t, bool snapping) { if (t != null && t.active) t.plugOptions.snapping = snapping; return t; }
-		public static Tweener SetOptions(this TweenerCore<Vector2, Vector2, VectorOptions> t, AxisConstraint axisConstraint, bool snapping = false) { if (t != null && t.active) { t.plugOptions.axisConstraint = axisConstraint; t.plugOptions.snapping = snapping; } return t; }
-		public static Tweener SetOptions(this TweenerCore<Vector3, Vector3, VectorOptions> t, bool snapping) { if (t != null && t.active) t.plugOptions.snapping = snapping; return t; }
-		public static Tweener SetOptions(this TweenerCore<Vector3, Vector3, VectorOptions> t, AxisConstraint axisConstraint, bool snapping = false) { if (t != null && t.active) { t.plugOptions.axisConstraint = axisConstraint; t.plugOptions.snapping = snapping; } return t; }
-		public static Tweener SetOptions(this TweenerCore<Color, Color, ColorOptions> t, bool alphaOnly) { if (t != null && t.active) t.plugOptions.alphaOnly = alphaOnly; return t; }
-		public static Tweener SetOptions(this TweenerCore<Quaternion, Vector3, QuaternionOptions> t, bool useShortest360Route = true) { if (t != null && t.active) t.plugOptions.rotateMode = useShortest360Route ? RotateMode.Fast : RotateMode.FastBeyond360; return t; }
-		public static Tweener SetOptions(this TweenerCore<string, string, StringOptions> t, bool richTextEnabled, ScrambleMode scrambleMode = ScrambleMode.None, string scrambleChars = null) { if (t != null && t.active) { t.plugOptions.richTextEnabled = richTextEnabled; t.plugOptions.scrambleMode = scrambleMode; } return t; }
 	}
 
 	public static class TweenExtensions
@@ -152,19 +80,6 @@ namespace DG.Tweening
 			t.Goto(t.FullDuration, true);
 			if (s != null)
 				s.suppressInner = false;
-		}
-
-		public static void Flip(this Tween t) { if (t != null && t.active && !t.isSequenced) t.isBackwards = !t.isBackwards; }
-		public static void ForceInit(this Tween t) { if (t != null && t.active && !t.startupDone && t.Startup()) t.startupDone = true; }
-
-		public static void Goto(this Tween t, float to, bool andPlay = false)
-		{
-			if (t == null || !t.active || t.isSequenced)
-				return;
-			t.delayComplete = true;
-			t.Goto(to, false);
-			if (t.active)
-				t.isPlaying = andPlay && !t.isComplete;
 		}
 
 		public static void Kill(this Tween t, bool complete = false)
@@ -195,7 +110,6 @@ namespace DG.Tweening
 			return t;
 		}
 
-		public static void PlayBackwards(this Tween t) { if (t != null && t.active && !t.isSequenced) { t.isBackwards = true; t.isComplete = false; t.isPlaying = t.fullPosition > 0f; } }
 		public static void PlayForward(this Tween t) { if (t != null && t.active && !t.isSequenced) { t.isBackwards = false; if (!t.isComplete) t.isPlaying = true; } }
 
 		public static void Restart(this Tween t, bool includeDelay = true, float changeDelayTo = -1f)
@@ -229,21 +143,7 @@ namespace DG.Tweening
 			t.isComplete = false;
 		}
 
-		public static void SmoothRewind(this Tween t) => Rewind(t);
-		public static void TogglePause(this Tween t) { if (t != null && t.active) { if (t.isPlaying) Pause(t); else Play(t); } }
-		public static int CompletedLoops(this Tween t) => t != null && t.active ? t.completedLoops : 0;
-		public static float Delay(this Tween t) => t != null && t.active ? t.delay : 0f;
-		public static float ElapsedDelay(this Tween t) => t != null && t.active ? t.elapsedDelay : 0f;
-		public static float Duration(this Tween t, bool includeLoops = true) => t == null || !t.active ? 0f : includeLoops ? t.FullDuration : t.duration;
-		public static float Elapsed(this Tween t, bool includeLoops = true) => t == null || !t.active ? 0f : includeLoops ? t.fullPosition : t.fullPosition - t.completedLoops * t.duration;
-		public static float ElapsedPercentage(this Tween t, bool includeLoops = true) => t == null || !t.active ? 0f : Duration(t, includeLoops) <= 0f ? 1f : Elapsed(t, includeLoops) / Duration(t, includeLoops);
-		public static float ElapsedDirectionalPercentage(this Tween t) => ElapsedPercentage(t, false);
 		public static bool IsActive(this Tween t) => t != null && t.active;
-		public static bool IsBackwards(this Tween t) => t != null && t.active && t.isBackwards;
 		public static bool IsComplete(this Tween t) => t != null && t.active && t.isComplete;
-		public static bool IsInitialized(this Tween t) => t != null && t.active && t.startupDone;
-		public static bool IsPlaying(this Tween t) => t != null && t.active && t.isPlaying;
-		public static int Loops(this Tween t) => t != null && t.active ? t.loops : 0;
-
 	}
 }

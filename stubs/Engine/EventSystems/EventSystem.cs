@@ -12,11 +12,6 @@ namespace UnityEngine.EventSystems
 		protected virtual void OnDestroy() { }
 		public virtual bool IsActive() => isActiveAndEnabled;
 		protected virtual void OnRectTransformDimensionsChange() { }
-		protected virtual void OnBeforeTransformParentChanged() { }
-		protected virtual void OnTransformParentChanged() { }
-		protected virtual void OnDidApplyAnimationProperties() { }
-		protected virtual void OnCanvasGroupChanged() { }
-		protected virtual void OnCanvasHierarchyChanged() { }
 		public bool IsDestroyed() => this == null;
 	}
 
@@ -37,9 +32,6 @@ namespace UnityEngine.EventSystems
 			set => s_Current = value;
 		}
 
-		public bool sendNavigationEvents { get; set; } = true;
-		public int pixelDragThreshold { get; set; } = 10;
-		public GameObject firstSelectedGameObject { get; set; }
 		public GameObject currentSelectedGameObject => m_CurrentSelected;
 		public bool alreadySelecting { get; private set; }
 		public BaseInputModule currentInputModule => UnityEngine.UI.ComponentLookup.Existing<BaseInputModule>(this);
@@ -82,41 +74,17 @@ namespace UnityEngine.EventSystems
 				raycastResults.Add(new RaycastResult { gameObject = pointerOverGameObject, module = null, distance = 0f, screenPosition = eventData?.position ?? Vector2.zero });
 		}
 
-		public void UpdateModules() { }
 	}
 
 	public abstract class BaseInputModule : UIBehaviour
 	{
 		protected EventSystem eventSystem => EventSystem.current;
-		public BaseInput input => UnityEngine.UI.ComponentLookup.Existing<BaseInput>(this) ?? gameObject.AddComponent<BaseInput>();
 		public virtual void Process() { }
 		public virtual bool IsPointerOverGameObject(int pointerId) => EventSystem.current != null && EventSystem.current.IsPointerOverGameObject();
 	}
 
-	public abstract class PointerInputModule : BaseInputModule
-	{
-		public const int kMouseLeftId = -1;
-		public const int kMouseRightId = -2;
-		public const int kMouseMiddleId = -3;
-		public const int kFakeTouchesId = -4;
-	}
 
-	public class StandaloneInputModule : PointerInputModule
-	{
-		public string horizontalAxis { get; set; } = "Horizontal";
-		public string verticalAxis { get; set; } = "Vertical";
-		public string submitButton { get; set; } = "Submit";
-		public string cancelButton { get; set; } = "Cancel";
-	}
 
-	public class BaseInput : UIBehaviour
-	{
-		public virtual Vector2 mousePosition => Input.mousePosition;
-		public virtual Vector2 mouseScrollDelta => Input.mouseScrollDelta;
-		public virtual bool GetMouseButtonDown(int button) => Input.GetMouseButtonDown(button);
-		public virtual bool GetMouseButtonUp(int button) => Input.GetMouseButtonUp(button);
-		public virtual bool GetMouseButton(int button) => Input.GetMouseButton(button);
-	}
 
 	public abstract class BaseRaycaster : UIBehaviour
 	{
@@ -126,14 +94,7 @@ namespace UnityEngine.EventSystems
 		public virtual int renderOrderPriority => int.MinValue;
 	}
 
-	public class PhysicsRaycaster : BaseRaycaster
-	{
-		public override Camera eventCamera => GetComponent<Camera>();
-		public LayerMask eventMask { get; set; }
-		public override void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList) { }
-	}
 
-	public class Physics2DRaycaster : PhysicsRaycaster { }
 
 	public struct RaycastResult
 	{

@@ -381,7 +381,6 @@ namespace Spine
 		public void SetToSetupPose() { SetBonesToSetupPose(); SetSlotsToSetupPose(); }
 		public void SetBonesToSetupPose() { }
 		public void SetSlotsToSetupPose() { foreach (Slot s in slots) s.SetToSetupPose(); }
-		public void UpdateWorldTransform() { }
 		public void Update(float delta) => Time += delta;
 	}
 
@@ -439,7 +438,6 @@ namespace Spine
 		internal void OnComplete() => Complete?.Invoke(this);
 		internal void OnEvent(Event e) => Event?.Invoke(this, e);
 
-		public void ResetRotationDirections() { }
 		public override string ToString() => Animation == null ? "<none>" : Animation.Name;
 	}
 
@@ -448,7 +446,6 @@ namespace Spine
 		public delegate void TrackEntryDelegate(TrackEntry trackEntry);
 		public delegate void TrackEntryEventDelegate(TrackEntry trackEntry, Event e);
 
-		static readonly Animation EmptyAnimation = new Animation("<empty>", 0f);
 		readonly ExposedList<TrackEntry> tracks = new ExposedList<TrackEntry>();
 
 		public AnimationState(AnimationStateData data) => Data = data ?? throw new ArgumentNullException(nameof(data));
@@ -561,29 +558,6 @@ namespace Spine
 			return entry;
 		}
 
-		public TrackEntry SetEmptyAnimation(int trackIndex, float mixDuration)
-		{
-			TrackEntry entry = SetAnimation(trackIndex, EmptyAnimation, false);
-			entry.MixDuration = mixDuration;
-			entry.TrackEnd = mixDuration;
-			return entry;
-		}
-
-		public TrackEntry AddEmptyAnimation(int trackIndex, float mixDuration, float delay)
-		{
-			TrackEntry entry = AddAnimation(trackIndex, EmptyAnimation, false, delay <= 0f ? delay - mixDuration : delay);
-			entry.MixDuration = mixDuration;
-			entry.TrackEnd = mixDuration;
-			return entry;
-		}
-
-		public void SetEmptyAnimations(float mixDuration)
-		{
-			for (int i = 0; i < tracks.Count; i++)
-				if (tracks.Items[i] != null)
-					SetEmptyAnimation(i, mixDuration);
-		}
-
 		void DisposeNext(TrackEntry entry)
 		{
 			for (TrackEntry next = entry.Next; next != null; next = next.Next)
@@ -592,23 +566,6 @@ namespace Spine
 				Dispose?.Invoke(next);
 			}
 			entry.Next = null;
-		}
-
-		public void ClearTrack(int trackIndex)
-		{
-			TrackEntry current = GetCurrent(trackIndex);
-			if (current == null)
-				return;
-			DisposeNext(current);
-			tracks.Items[trackIndex] = null;
-			FireEnd(current);
-		}
-
-		public void ClearTracks()
-		{
-			for (int i = 0; i < tracks.Count; i++)
-				ClearTrack(i);
-			tracks.Clear();
 		}
 
 		/// <summary>Advances every track: fires key events, Complete at the end of each loop, and moves on to queued entries.</summary>

@@ -10,15 +10,6 @@ namespace Spine.Unity
 		public abstract Atlas GetAtlas(bool onlyMetaData = false);
 	}
 
-	public class SpineAtlasAsset : AtlasAssetBase
-	{
-		public TextAsset atlasFile;
-		public Material[] materials = new Material[0];
-		[NonSerialized] Atlas atlas;
-		public override Material PrimaryMaterial => materials.Length > 0 ? materials[0] : null;
-		public override Atlas GetAtlas(bool onlyMetaData = false) => atlas ?? (atlas = new Atlas());
-	}
-
 	public class SkeletonDataAsset : ScriptableObject
 	{
 		public AtlasAssetBase[] atlasAssets = new AtlasAssetBase[0];
@@ -88,40 +79,7 @@ namespace Spine.Unity
 		}
 
 		public static SkeletonData ReadSkeletonData(string text, AttachmentLoader attachmentLoader, float scale) => SkeletonData.ReadJson(text, scale);
-
-		public static SkeletonDataAsset CreateRuntimeInstance(TextAsset skeletonDataFile, AtlasAssetBase atlasAsset, bool initialize, float scale = 0.01f)
-		{
-			SkeletonDataAsset asset = CreateInstance<SkeletonDataAsset>();
-			asset.skeletonJSON = skeletonDataFile;
-			asset.atlasAssets = new[] { atlasAsset };
-			asset.scale = scale;
-			if (initialize)
-				asset.GetSkeletonData(true);
-			return asset;
-		}
 	}
-
-	public interface ISkeletonComponent
-	{
-		SkeletonDataAsset SkeletonDataAsset { get; }
-		Skeleton Skeleton { get; }
-	}
-
-	public interface IAnimationStateComponent
-	{
-		AnimationState AnimationState { get; }
-	}
-
-	public interface ISkeletonAnimation
-	{
-		event UpdateBonesDelegate UpdateLocal;
-		event UpdateBonesDelegate UpdateWorld;
-		event UpdateBonesDelegate UpdateComplete;
-		Skeleton Skeleton { get; }
-	}
-
-	public delegate void UpdateBonesDelegate(ISkeletonAnimation animated);
-	public delegate void SkeletonRendererDelegate(SkeletonRenderer skeletonRenderer);
 
 	/// <summary>Skeleton, animation state and starting animation shared by the two components.</summary>
 	internal sealed class SkeletonPlayer
@@ -147,7 +105,7 @@ namespace Spine.Unity
 		}
 	}
 
-	public class SkeletonRenderer : MonoBehaviour, ISkeletonComponent
+	public class SkeletonRenderer : MonoBehaviour
 	{
 		public SkeletonDataAsset skeletonDataAsset;
 		public string initialSkinName;
@@ -168,8 +126,6 @@ namespace Spine.Unity
 			}
 		}
 
-		public event SkeletonRendererDelegate OnRebuild;
-
 		public virtual void Awake() => Initialize(false);
 
 		public virtual void ClearState()
@@ -189,7 +145,6 @@ namespace Spine.Unity
 			skeleton = player.skeleton;
 			valid = true;
 			AfterInitialize();
-			OnRebuild?.Invoke(this);
 		}
 
 		internal virtual string StartingAnimation => null;
@@ -198,7 +153,7 @@ namespace Spine.Unity
 		public virtual void LateUpdate() { }
 	}
 
-	public class SkeletonAnimation : SkeletonRenderer, ISkeletonAnimation, IAnimationStateComponent
+	public class SkeletonAnimation : SkeletonRenderer
 	{
 		[NonSerialized] public AnimationState state;
 		[SerializeField] protected string _animationName;
@@ -206,33 +161,12 @@ namespace Spine.Unity
 		public float timeScale = 1f;
 		public bool unscaledTime;
 
-		public event UpdateBonesDelegate UpdateLocal;
-		public event UpdateBonesDelegate UpdateWorld;
-		public event UpdateBonesDelegate UpdateComplete;
-
 		public AnimationState AnimationState
 		{
 			get
 			{
 				Initialize(false);
 				return state;
-			}
-		}
-
-		public string AnimationName
-		{
-			get
-			{
-				TrackEntry entry = AnimationState?.GetCurrent(0);
-				return entry?.Animation?.Name;
-			}
-			set
-			{
-				_animationName = value;
-				if (string.IsNullOrEmpty(value))
-					AnimationState.ClearTrack(0);
-				else
-					AnimationState.SetAnimation(0, value, loop);
 			}
 		}
 
@@ -246,14 +180,6 @@ namespace Spine.Unity
 			state = null;
 		}
 
-		public static SkeletonAnimation NewSkeletonAnimationGameObject(SkeletonDataAsset skeletonDataAsset)
-		{
-			SkeletonAnimation sa = new GameObject("New Spine GameObject").AddComponent<SkeletonAnimation>();
-			sa.skeletonDataAsset = skeletonDataAsset;
-			sa.Initialize(true);
-			return sa;
-		}
-
 		public virtual void Update() => Update(unscaledTime ? Time.unscaledDeltaTime : Time.deltaTime);
 
 		public virtual void Update(float deltaTime)
@@ -264,13 +190,10 @@ namespace Spine.Unity
 			skeleton.Update(deltaTime);
 			state.Update(deltaTime);
 			state.Apply(skeleton);
-			UpdateLocal?.Invoke(this);
-			UpdateWorld?.Invoke(this);
-			UpdateComplete?.Invoke(this);
 		}
 	}
 
-	public class SkeletonGraphic : UnityEngine.UI.MaskableGraphic, ISkeletonComponent, IAnimationStateComponent, ISkeletonAnimation
+	public class SkeletonGraphic : UnityEngine.UI.MaskableGraphic
 	{
 		public SkeletonDataAsset skeletonDataAsset;
 		public string initialSkinName;
@@ -284,10 +207,6 @@ namespace Spine.Unity
 		public bool allowMultipleCanvasRenderers;
 		[NonSerialized] protected Skeleton skeleton;
 		[NonSerialized] protected AnimationState state;
-
-		public event UpdateBonesDelegate UpdateLocal;
-		public event UpdateBonesDelegate UpdateWorld;
-		public event UpdateBonesDelegate UpdateComplete;
 
 		public SkeletonDataAsset SkeletonDataAsset => skeletonDataAsset;
 		public bool IsValid => skeleton != null;
@@ -350,27 +269,10 @@ namespace Spine.Unity
 			skeleton.Update(deltaTime);
 			state.Update(deltaTime);
 			state.Apply(skeleton);
-			UpdateLocal?.Invoke(this);
-			UpdateWorld?.Invoke(this);
-			UpdateComplete?.Invoke(this);
 		}
 
 		public virtual void LateUpdate() { }
-		public void UpdateMesh() { }
-		public bool MatchRectTransformWithBounds() => true;
 		public override Texture mainTexture => null;
-
-		public static SkeletonGraphic NewSkeletonGraphicGameObject(SkeletonDataAsset skeletonDataAsset, Transform parent, Material material)
-		{
-			GameObject go = new GameObject("New Spine GameObject");
-			if (parent != null)
-				go.transform.SetParent(parent, false);
-			SkeletonGraphic g = go.AddComponent<SkeletonGraphic>();
-			g.skeletonDataAsset = skeletonDataAsset;
-			g.material = material;
-			g.Initialize(true);
-			return g;
-		}
 	}
 
 	public class SkeletonUtility : MonoBehaviour
@@ -378,23 +280,5 @@ namespace Spine.Unity
 		public SkeletonRenderer skeletonRenderer;
 		public SkeletonGraphic skeletonGraphic;
 		public Transform boneRoot;
-	}
-
-	public class BoneFollower : MonoBehaviour
-	{
-		public SkeletonRenderer skeletonRenderer;
-		public string boneName;
-		public bool followXYPosition = true;
-		public bool followZPosition = true;
-		public bool followBoneRotation = true;
-		public bool followLocalScale;
-		public bool SetBone(string name) { boneName = name; return true; }
-	}
-
-	public class BoneFollowerGraphic : MonoBehaviour
-	{
-		public SkeletonGraphic skeletonGraphic;
-		public string boneName;
-		public bool SetBone(string name) { boneName = name; return true; }
 	}
 }

@@ -17,15 +17,11 @@ namespace TMPro
 		Converted = 65535
 	}
 
-	public enum HorizontalAlignmentOptions { Left = 1, Center = 2, Right = 4, Justified = 8, Flush = 16, Geometry = 32 }
-	public enum VerticalAlignmentOptions { Top = 256, Middle = 512, Bottom = 1024, Baseline = 2048, Geometry = 4096, Capline = 8192 }
 
 	[Flags]
 	public enum FontStyles { Normal = 0, Bold = 1, Italic = 2, Underline = 4, LowerCase = 8, UpperCase = 16, SmallCaps = 32, Strikethrough = 64, Superscript = 128, Subscript = 256, Highlight = 512 }
 
-	public enum FontWeight { Thin = 100, ExtraLight = 200, Light = 300, Regular = 400, Medium = 500, SemiBold = 600, Bold = 700, Heavy = 800, Black = 900 }
 	public enum TextOverflowModes { Overflow, Ellipsis, Masking, Truncate, ScrollRect, Page, Linked }
-	public enum TextureMappingOptions { Character, Line, Paragraph, MatchAspect }
 
 	public class TMP_Asset : ScriptableObject
 	{
@@ -42,7 +38,6 @@ namespace TMPro
 		public bool HasCharacters(string text, out System.Collections.Generic.List<char> missingCharacters) { missingCharacters = new System.Collections.Generic.List<char>(); return true; }
 	}
 
-	public class TMP_SpriteAsset : TMP_Asset { }
 
 	public struct TMP_LinkInfo
 	{
@@ -59,17 +54,6 @@ namespace TMPro
 		public string GetLinkText() => linkText ?? string.Empty;
 	}
 
-	public struct TMP_CharacterInfo
-	{
-		public char character;
-		public int index;
-		public bool isVisible;
-		public int lineNumber;
-		public int pageNumber;
-		public float pointSize;
-		public FontStyles style;
-		public Color32 color;
-	}
 
 	public class TMP_TextInfo
 	{
@@ -82,7 +66,6 @@ namespace TMPro
 		public int lineCount;
 		public int pageCount;
 		public int materialCount;
-		public TMP_CharacterInfo[] characterInfo = new TMP_CharacterInfo[0];
 		public TMP_LinkInfo[] linkInfo = new TMP_LinkInfo[0];
 
 		public TMP_TextInfo() { }
@@ -93,10 +76,6 @@ namespace TMPro
 	{
 		/// <summary>With no glyph geometry no point is over a link.</summary>
 		public static int FindIntersectingLink(TMP_Text text, Vector3 position, Camera camera) => -1;
-		public static int FindIntersectingCharacter(TMP_Text text, Vector3 position, Camera camera, bool visibleOnly) => -1;
-		public static int FindIntersectingWord(TMP_Text text, Vector3 position, Camera camera) => -1;
-		public static int FindNearestCharacter(TMP_Text text, Vector3 position, Camera camera, bool visibleOnly) => -1;
-		public static bool IsIntersectingRectTransform(RectTransform rectTransform, Vector3 position, Camera camera) => false;
 	}
 
 	public abstract class TMP_Text : MaskableGraphic, ILayoutElement
@@ -133,17 +112,13 @@ namespace TMPro
 		public virtual Material fontSharedMaterial { get; set; }
 		public virtual Material fontMaterial { get => fontSharedMaterial; set => fontSharedMaterial = value; }
 		public float fontSize { get => m_fontSize; set { m_fontSize = value; havePropertiesChanged = true; } }
-		public FontWeight fontWeight { get; set; } = FontWeight.Regular;
 		public FontStyles fontStyle { get => m_fontStyle; set => m_fontStyle = value; }
 		public bool isUsingBold => (m_fontStyle & FontStyles.Bold) != 0;
 		public TextAlignmentOptions alignment { get => m_textAlignment; set => m_textAlignment = value; }
-		public HorizontalAlignmentOptions horizontalAlignment { get => (HorizontalAlignmentOptions)((int)m_textAlignment & 0xFF); set => m_textAlignment = (TextAlignmentOptions)(((int)m_textAlignment & 0xFF00) | (int)value); }
-		public VerticalAlignmentOptions verticalAlignment { get => (VerticalAlignmentOptions)((int)m_textAlignment & 0xFF00); set => m_textAlignment = (TextAlignmentOptions)(((int)m_textAlignment & 0xFF) | (int)value); }
 		public bool enableAutoSizing { get; set; }
 		public float fontSizeMin { get; set; }
 		public float fontSizeMax { get; set; }
 		public bool enableWordWrapping { get; set; } = true;
-		public TextWrappingModes textWrappingMode { get => enableWordWrapping ? TextWrappingModes.Normal : TextWrappingModes.NoWrap; set => enableWordWrapping = value != TextWrappingModes.NoWrap; }
 		public TextOverflowModes overflowMode { get; set; }
 		public bool richText { get; set; } = true;
 		public bool parseCtrlCharacters { get; set; } = true;
@@ -163,9 +138,6 @@ namespace TMPro
 		public Color32 faceColor { get; set; } = new Color32(255, 255, 255, 255);
 		public Color32 outlineColor { get; set; } = new Color32(0, 0, 0, 255);
 		public float outlineWidth { get; set; }
-		public bool enableVertexGradient { get; set; }
-		public VertexGradient colorGradient { get; set; }
-		public TMP_SpriteAsset spriteAsset { get; set; }
 		public bool isTextOverflowing => false;
 		public bool isTextTruncated => false;
 		public float preferredWidth => TextSizeOf(GetParsedText(), true);
@@ -204,15 +176,11 @@ namespace TMPro
 			m_textInfo = m_textInfo ?? new TMP_TextInfo(this);
 			string parsed = GetParsedText();
 			m_textInfo.characterCount = parsed.Length;
-			m_textInfo.characterInfo = new TMP_CharacterInfo[parsed.Length];
-			int line = 0;
-			for (int i = 0; i < parsed.Length; i++)
-			{
-				m_textInfo.characterInfo[i] = new TMP_CharacterInfo { character = parsed[i], index = i, isVisible = !char.IsWhiteSpace(parsed[i]), lineNumber = line, pointSize = m_fontSize, style = m_fontStyle, color = color };
-				if (parsed[i] == '\n')
-					line++;
-			}
-			m_textInfo.lineCount = parsed.Length == 0 ? 0 : line + 1;
+			int lines = 0;
+			foreach (char c in parsed)
+				if (c == '\n')
+					lines++;
+			m_textInfo.lineCount = parsed.Length == 0 ? 0 : lines + 1;
 			m_textInfo.pageCount = 1;
 			m_textInfo.wordCount = parsed.Split(new[] { ' ', '\n', '\t' }, StringSplitOptions.RemoveEmptyEntries).Length;
 			MatchCollection links = richText ? LinkPattern.Matches(m_text ?? string.Empty) : null;
@@ -263,7 +231,6 @@ namespace TMPro
 		}
 
 		public void ForceMeshUpdate(bool ignoreActiveState = false, bool forceTextReparsing = false) { m_infoDirty = true; havePropertiesChanged = false; }
-		public TMP_TextInfo GetTextInfo(string text) { string old = m_text; m_text = text; BuildTextInfo(); TMP_TextInfo info = m_textInfo; m_textInfo = null; m_text = old; m_infoDirty = true; return info; }
 		public Vector2 GetPreferredValues() => new Vector2(preferredWidth, preferredHeight);
 		public Vector2 GetPreferredValues(float width, float height) => GetPreferredValues();
 		public Vector2 GetPreferredValues(string text) { string parsed = richText ? TagPattern.Replace(text ?? string.Empty, string.Empty) : text ?? string.Empty; return new Vector2(TextSizeOf(parsed, true), TextSizeOf(parsed, false)); }
@@ -282,18 +249,7 @@ namespace TMPro
 		public virtual int layoutPriority => 0;
 	}
 
-	public enum TextWrappingModes { NoWrap = 0, Normal = 1, PreserveWhitespace = 2, PreserveWhitespaceNoWrap = 3 }
 
-	[Serializable]
-	public struct VertexGradient
-	{
-		public Color topLeft;
-		public Color topRight;
-		public Color bottomLeft;
-		public Color bottomRight;
-		public VertexGradient(Color color) { topLeft = topRight = bottomLeft = bottomRight = color; }
-		public VertexGradient(Color color0, Color color1, Color color2, Color color3) { topLeft = color0; topRight = color1; bottomLeft = color2; bottomRight = color3; }
-	}
 
 	public class TextMeshProUGUI : TMP_Text
 	{

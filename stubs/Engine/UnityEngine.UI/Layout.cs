@@ -115,14 +115,6 @@ namespace UnityEngine.UI
 		public virtual void SetLayoutVertical() { }
 	}
 
-	public class AspectRatioFitter : UIBehaviour, ILayoutSelfController
-	{
-		public enum AspectMode { None, WidthControlsHeight, HeightControlsWidth, FitInParent, EnvelopeParent }
-		public AspectMode aspectMode { get; set; }
-		public float aspectRatio { get; set; } = 1f;
-		public virtual void SetLayoutHorizontal() { }
-		public virtual void SetLayoutVertical() { }
-	}
 
 	public class LayoutRebuilder
 	{
@@ -130,52 +122,5 @@ namespace UnityEngine.UI
 		public static void MarkLayoutForRebuild(RectTransform rect) { }
 	}
 
-	public static class LayoutUtility
-	{
-		static float Get(RectTransform rect, System.Func<ILayoutElement, float> property, float defaultValue)
-		{
-			if (rect == null)
-				return 0f;
-			float value = defaultValue;
-			int priority = int.MinValue;
-			foreach (Component c in rect.GetComponents<Component>())
-			{
-				if (!(c is ILayoutElement e) || (c is Behaviour b && !b.isActiveAndEnabled))
-					continue;
-				float v = property(e);
-				if (v < 0f)
-					continue;
-				if (e.layoutPriority > priority)
-				{
-					priority = e.layoutPriority;
-					value = v;
-				}
-				else if (e.layoutPriority == priority && v > value)
-					value = v;
-			}
-			return value;
-		}
 
-		public static float GetMinWidth(RectTransform rect) => Get(rect, e => e.minWidth, 0f);
-		public static float GetPreferredWidth(RectTransform rect) => Mathf.Max(GetMinWidth(rect), Get(rect, e => e.preferredWidth, 0f));
-		public static float GetFlexibleWidth(RectTransform rect) => Get(rect, e => e.flexibleWidth, 0f);
-		public static float GetMinHeight(RectTransform rect) => Get(rect, e => e.minHeight, 0f);
-		public static float GetPreferredHeight(RectTransform rect) => Mathf.Max(GetMinHeight(rect), Get(rect, e => e.preferredHeight, 0f));
-		public static float GetFlexibleHeight(RectTransform rect) => Get(rect, e => e.flexibleHeight, 0f);
-		public static float GetMinSize(RectTransform rect, int axis) => axis == 0 ? GetMinWidth(rect) : GetMinHeight(rect);
-		public static float GetPreferredSize(RectTransform rect, int axis) => axis == 0 ? GetPreferredWidth(rect) : GetPreferredHeight(rect);
-		public static float GetFlexibleSize(RectTransform rect, int axis) => axis == 0 ? GetFlexibleWidth(rect) : GetFlexibleHeight(rect);
-	}
-
-	public class CanvasUpdateRegistry
-	{
-		public static CanvasUpdateRegistry instance { get; } = new CanvasUpdateRegistry();
-		public static void RegisterCanvasElementForLayoutRebuild(ICanvasElement element) { }
-		public static bool TryRegisterCanvasElementForLayoutRebuild(ICanvasElement element) => true;
-		public static void RegisterCanvasElementForGraphicRebuild(ICanvasElement element) { }
-		public static bool TryRegisterCanvasElementForGraphicRebuild(ICanvasElement element) => true;
-		public static void UnRegisterCanvasElementForRebuild(ICanvasElement element) { }
-		public static bool IsRebuildingLayout() => false;
-		public static bool IsRebuildingGraphics() => false;
-	}
 }

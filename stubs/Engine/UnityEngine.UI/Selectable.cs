@@ -39,15 +39,6 @@ namespace UnityEngine.UI
 		public Sprite disabledSprite { get; set; }
 	}
 
-	[Serializable]
-	public class AnimationTriggers
-	{
-		public string normalTrigger { get; set; } = "Normal";
-		public string highlightedTrigger { get; set; } = "Highlighted";
-		public string pressedTrigger { get; set; } = "Pressed";
-		public string selectedTrigger { get; set; } = "Selected";
-		public string disabledTrigger { get; set; } = "Disabled";
-	}
 
 	[Serializable]
 	public struct Navigation
@@ -86,7 +77,6 @@ namespace UnityEngine.UI
 		public Transition transition { get; set; } = Transition.ColorTint;
 		public ColorBlock colors { get; set; } = ColorBlock.defaultColorBlock;
 		public SpriteState spriteState { get; set; }
-		public AnimationTriggers animationTriggers { get; set; } = new AnimationTriggers();
 		public Graphic targetGraphic { get => m_TargetGraphic; set => m_TargetGraphic = value; }
 		public Image image { get => m_TargetGraphic as Image; set => m_TargetGraphic = value; }
 		public Animator animator => GetComponent<Animator>();

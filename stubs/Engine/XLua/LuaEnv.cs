@@ -11,20 +11,12 @@ namespace XLua
 		public LuaEnv() { }
 
 		public LuaTable Global { get; } = new LuaTable();
-		public int Memroy => 0;
 
 		public LuaTable NewTable() => new LuaTable();
 
 		/// <summary>Runs a chunk made of `return` and comma-separated values (the data files the program writes); other code is not run.</summary>
 		public object[] DoString(string chunk, string chunkName = "chunk", LuaTable env = null) => new LuaDataReader(chunk, chunkName).ReadChunk();
 
-		public object[] DoString(byte[] chunk, string chunkName = "chunk", LuaTable env = null) => DoString(Encoding.UTF8.GetString(chunk), chunkName, env);
-
-		public LuaTable LoadString(string chunk, string chunkName = "chunk", LuaTable env = null) => throw new LuaException(chunkName + ": loading code is not supported by the stand-in");
-
-		public void Tick() { }
-		public void GC() { }
-		public void FullGc() { }
 		public void Dispose() { }
 	}
 

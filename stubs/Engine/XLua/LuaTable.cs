@@ -76,28 +76,6 @@ namespace XLua
 
 		public TValue Get<TValue>(string key) => Cast<TValue>(RawGet(key));
 		public TValue Get<TKey, TValue>(TKey key) => Cast<TValue>(RawGet(key));
-		public void Get<TKey, TValue>(TKey key, out TValue value) => value = Cast<TValue>(RawGet(key));
-		public TValue GetInPath<TValue>(string path)
-		{
-			object current = this;
-			foreach (string part in path.Split('.'))
-				current = (current as LuaTable)?.RawGet(part);
-			return Cast<TValue>(current);
-		}
-
-		public void SetInPath<TValue>(string path, TValue value)
-		{
-			string[] parts = path.Split('.');
-			LuaTable t = this;
-			for (int i = 0; i < parts.Length - 1; i++)
-			{
-				LuaTable next = t.RawGet(parts[i]) as LuaTable;
-				if (next == null)
-					t.RawSet(parts[i], next = new LuaTable());
-				t = next;
-			}
-			t.RawSet(parts[parts.Length - 1], value);
-		}
 
 		/// <summary>Converts a stored value as XLua does when C# reads it: numbers to the asked number type, nil to default.</summary>
 		internal static T Cast<T>(object value)
@@ -193,12 +171,5 @@ namespace XLua
 			}
 		}
 
-		public object[] Call(object[] args, Type[] returnTypes) => Call(args);
-		public void Action() => Call();
-		public void Action<T>(T a) => Call(a);
-		public TResult Func<T, TResult>(T a) => LuaTable.Cast<TResult>(First(Call(a)));
-		public TResult Func<T1, T2, TResult>(T1 a1, T2 a2) => LuaTable.Cast<TResult>(First(Call(a1, a2)));
-
-		static object First(object[] r) => r.Length > 0 ? r[0] : null;
 	}
 }

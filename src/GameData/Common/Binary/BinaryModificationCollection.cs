@@ -12,10 +12,5 @@ namespace GameData.Common.Binary
 		{
 			OriSize = oriSize;
 		}
-
-		public void Add(sbyte type, int offset, int size)
-		{
-			Items.Add(new BinaryModification(type, offset, size));
-		}
 	}
 }

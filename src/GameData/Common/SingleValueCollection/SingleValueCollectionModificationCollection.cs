@@ -5,10 +5,5 @@ namespace GameData.Common.SingleValueCollection
 	public class SingleValueCollectionModificationCollection<TKey>
 	{
 		public readonly List<SingleValueCollectionModification<TKey>> Items = new List<SingleValueCollectionModification<TKey>>();
-
-		public void Add(sbyte type, TKey id)
-		{
-			Items.Add(new SingleValueCollectionModification<TKey>(type, id));
-		}
 	}
 }

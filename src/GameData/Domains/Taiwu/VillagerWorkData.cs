@@ -14,11 +14,13 @@ public class VillagerWorkData : ISerializableGameData
 
 	public short BlockId;
 
+	public short BlockTemplateId;
+
 	public short BuildingBlockIndex;
 
 	public int StartDate;
 
-	public int ArrangementTemplateId;
+	public short ArrangementTemplateId;
 
 	public bool IsSerializedSizeFixed()
 	{
@@ -36,9 +38,10 @@ public class VillagerWorkData : ISerializableGameData
 		*(sbyte*)(pData + 4) = WorkType;
 		*(short*)(pData + 5) = AreaId;
 		*(short*)(pData + 7) = BlockId;
-		*(short*)(pData + 9) = BuildingBlockIndex;
-		*(int*)(pData + 11) = StartDate;
-		*(int*)(pData + 15) = ArrangementTemplateId;
+		*(short*)(pData + 9) = BlockTemplateId;
+		*(short*)(pData + 11) = BuildingBlockIndex;
+		*(int*)(pData + 13) = StartDate;
+		*(short*)(pData + 17) = ArrangementTemplateId;
 		pData[19] = 0;
 		return 20;
 	}
@@ -49,9 +52,10 @@ public class VillagerWorkData : ISerializableGameData
 		WorkType = *(sbyte*)(pData + 4);
 		AreaId = *(short*)(pData + 5);
 		BlockId = *(short*)(pData + 7);
-		BuildingBlockIndex = *(short*)(pData + 9);
-		StartDate = *(int*)(pData + 11);
-		ArrangementTemplateId = *(int*)(pData + 15);
+		BlockTemplateId = *(short*)(pData + 9);
+		BuildingBlockIndex = *(short*)(pData + 11);
+		StartDate = *(int*)(pData + 13);
+		ArrangementTemplateId = *(short*)(pData + 17);
 		return 20;
 	}
 }
