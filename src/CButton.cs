@@ -24,11 +24,11 @@ public class CButton : Button
 			screen.ClickFromButton(this);
 	}
 
-	public void ClearAndAddListener(UnityAction call)
+	public void ClearAndAddListener(System.Action call)
 	{
 		_ownListener = true;
 		onClick.RemoveAllListeners();
-		onClick.AddListener(call);
+		onClick.AddListener(new UnityAction(call));
 	}
 
 	public void SetSprite(string spriteName, bool reset = false)

@@ -21,16 +21,19 @@ public class CToggleGroup : MonoBehaviour
 		set => AllowSwitchOff = value;
 	}
 
-	public int Count => _toggles.Count;
+	public int Count() => _toggles.Count;
 
 	/// <summary>
-	/// Takes in the toggles under the group and tells the owner which one the prefab has on.
+	/// Takes in the toggles under the group and tells the owner which one the prefab has on (a placeholder group
+	/// without toggles, the one of key 0).
 	/// </summary>
 	public void InitPreOnToggle()
 	{
 		if (!_collected)
 			AddAllChildToggles();
 		CToggle preOn = GetActive();
+		if (preOn == null && !AllowSwitchOff && _toggles.Count == 0 && gameObject.isPlaceholder)
+			Get(0);
 		if (preOn == null && !AllowSwitchOff && _toggles.Count > 0)
 		{
 			preOn = _toggles[0];
@@ -61,6 +64,8 @@ public class CToggleGroup : MonoBehaviour
 			toggle.Group = null;
 	}
 
+	public void Remove(int key) => Remove(_toggles.Find(t => t != null && t.Key == key));
+
 	public void Clear()
 	{
 		foreach (CToggle toggle in _toggles)
@@ -69,7 +74,20 @@ public class CToggleGroup : MonoBehaviour
 		_toggles.Clear();
 	}
 
-	public CToggle Get(int key) => _toggles.Find(t => t != null && t.Key == key);
+	/// <summary>
+	/// The toggle of that key; a placeholder group (its prefab is missing) makes it, named by the key, on the first ask.
+	/// </summary>
+	public CToggle Get(int key)
+	{
+		CToggle toggle = _toggles.Find(t => t != null && t.Key == key);
+		if (toggle == null && key >= 0 && gameObject.isPlaceholder)
+		{
+			toggle = transform.Find(key.ToString()).GetComponent<CToggle>();
+			toggle.Key = key;
+			Add(toggle);
+		}
+		return toggle;
+	}
 
 	public List<CToggle> GetAll() => new List<CToggle>(_toggles);
 

@@ -8,6 +8,14 @@ public class CharacterMenuSubPageElement : UIElement
         private set;
     }
 
+    /// <summary>
+    /// Makes the page (once) and runs its whole show: OnInit, its monitors and data listener.
+    /// </summary>
+    public void Load()
+    {
+        base.Show();
+    }
+
     public void RawHide()
     {
         // Runs this class's hiding first, then the base hide with quickHide true.

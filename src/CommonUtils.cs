@@ -234,6 +234,12 @@ public static class CommonUtils
 		image.transform.localScale = Vector3.one * scale;
 	}
 
+	public static void SetResourceImage(sbyte resourceType, int count, CRawImage image, float scale = 1f)
+	{
+		image.texture = Resources.Load<Texture>($"sp_icon_resource_{resourceType}_{GetResourceCountLevel(resourceType, count)}");
+		image.transform.localScale = Vector3.one * scale;
+	}
+
 	public static void SetSkeletonDataAsset(SkeletonGraphic skeletonGraphic, SkeletonDataAsset asset, string skin, string animation, bool loop)
 	{
 		skeletonGraphic.skeletonDataAsset = asset;

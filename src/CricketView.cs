@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using Config;
+using DG.Tweening;
 using GameData.Domains.Item.Display;
 using Spine.Unity;
 using UnityEngine;
@@ -13,7 +14,7 @@ using UnityEngine;
 /// from the grade. CricketData holds the injuries to HP, SP, Vigor, Strength and Bite (0 to 4),
 /// then wins, losses, the last opponent beaten and the age.
 /// </summary>
-public class CricketView : MonoBehaviour
+public class CricketView : Refers
 {
 	private const string SingSound = "cricket_sing";
 
@@ -113,6 +114,16 @@ public class CricketView : MonoBehaviour
 		HP = Mathf.Max(MaxHP - CricketData[0], 0);
 		SP = Mathf.Max(MaxSP - CricketData[1], 0);
 		Durability = durability;
+	}
+
+	/// <summary>
+	/// Fades the whole cricket in or out over half a second.
+	/// </summary>
+	public void Fade(bool isFadeIn)
+	{
+		CanvasGroup group = GetComponent<CanvasGroup>() ?? gameObject.AddComponent<CanvasGroup>();
+		group.DOKill();
+		group.DOFade(isFadeIn ? 1f : 0f, 0.5f);
 	}
 
 	public void PlayAnimation(ECricketAnim anim, bool loop = true, bool keepIfPlaying = false)

@@ -14,6 +14,13 @@ public class DialogCmd
     /// Defaults to 1 when the caller leaves it unset.
     /// </summary>
     public sbyte Type = 1;
+    /// <summary>
+    /// The Type values: 1 asks yes or no.
+    /// </summary>
+    public static class DialogType
+    {
+        public const sbyte YesNo = 1;
+    }
     public string Title;
     public string Content;
     [Obsolete("Disabled Attribute")]

@@ -17,6 +17,15 @@ public class DisableStyleRoot : MonoBehaviour
 		Refresh();
 	}
 
+	/// <summary>
+	/// Marks the part disabled (enable) or not, whatever its Selectable says.
+	/// </summary>
+	public void SetStyleEffect(bool enable, bool isSetColorChange = true)
+	{
+		_follow = false;
+		Disabled = enable;
+	}
+
 	private void LateUpdate()
 	{
 		if (_follow)

@@ -58,6 +58,15 @@ public static class Extentions
 	/// <summary>
 	/// Sets the size whatever the anchors are.
 	/// </summary>
+	/// <summary>
+	/// Sets the local scale so that the world (lossy) scale becomes the given one.
+	/// </summary>
+	public static void SetGlobalScale(this Transform transform, Vector3 globalScale)
+	{
+		Vector3 parent = transform.parent != null ? transform.parent.lossyScale : Vector3.one;
+		transform.localScale = new Vector3(parent.x != 0f ? globalScale.x / parent.x : globalScale.x, parent.y != 0f ? globalScale.y / parent.y : globalScale.y, parent.z != 0f ? globalScale.z / parent.z : globalScale.z);
+	}
+
 	public static void SetSize(this RectTransform rectTransform, Vector2 size)
 	{
 		rectTransform.SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, size.x);
@@ -74,6 +83,18 @@ public static class Extentions
 		rectTransform.pivot = pivot;
 		rectTransform.anchoredPosition += new Vector2(delta.x * size.x, delta.y * size.y);
 	}
+
+	public static void SetAnchor(this RectTransform rectTransform, Vector2 anchorMin, Vector2 anchorMax)
+	{
+		rectTransform.anchorMin = anchorMin;
+		rectTransform.anchorMax = anchorMax;
+	}
+
+	public static bool IsNullOrEmpty(this string text) => string.IsNullOrEmpty(text);
+
+	public static bool CheckIndex<T>(this IList<T> list, int index) => list != null && index >= 0 && index < list.Count;
+
+	public static TResult[] ChangeArrType<T, TResult>(this T[] array, Func<T, TResult> convert) => Array.ConvertAll(array, new Converter<T, TResult>(convert));
 
 	/// <summary>
 	/// Components of T on the direct children only, in sibling order.
@@ -107,6 +128,8 @@ public static class Extentions
 				break;
 		}
 	}
+
+	public static List<T> FindAll<T>(this T[] array, Predicate<T> match) => new List<T>(Array.FindAll(array, match));
 
 	public static bool Exist<T>(this IEnumerable<T> source, Func<T, bool> predicate)
 	{
@@ -180,6 +203,16 @@ public static class Extentions
 	}
 
 	/// <summary>
+	/// A skill value (qualification, attainment) as text in the grade colour it reaches: one grade each 20 from
+	/// 20, the best from 180.
+	/// </summary>
+	public static string SetValueColor(this short value)
+	{
+		int grade = Mathf.Clamp(value / 20 - 1, 0, Colors.Instance.GradeColors.Length - 1);
+		return value.ToString().SetColor(Colors.Instance.GradeColors[grade]);
+	}
+
+	/// <summary>
 	/// Turns colour names in colour tags ("&lt;color=#lightblue&gt;") into their hex values.
 	/// </summary>
 	public static string ColorReplace(this string text)
@@ -187,5 +220,20 @@ public static class Extentions
 		if (string.IsNullOrEmpty(text))
 			return text;
 		return ColorTagRegex.Replace(text, match => Colors.Instance.TryGetColor(match.Groups[1].Value, out Color color) ? $"<color=#{ColorToHexString(color)}>" : match.Value);
+	}
+
+	/// <summary>
+	/// Where this rect sits in the target's space (its pivot position there) and its size measured in the
+	/// target's scale.
+	/// </summary>
+	public static (Vector3, Vector2) TransformRectInfo(this RectTransform rectTrans, RectTransform target)
+	{
+		Vector3 position = target.InverseTransformPoint(rectTrans.position);
+		Vector3 scale = rectTrans.lossyScale;
+		Vector3 targetScale = target.lossyScale;
+		Vector2 size = rectTrans.rect.size;
+		size.x *= targetScale.x != 0 ? scale.x / targetScale.x : 1f;
+		size.y *= targetScale.y != 0 ? scale.y / targetScale.y : 1f;
+		return (position, size);
 	}
 }

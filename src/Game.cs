@@ -6,6 +6,7 @@ using System.IO;
 using System.Threading.Tasks;
 using Config;
 using FrameWork;
+using FrameWork.ModSystem;
 using GameData.GameDataBridge;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
@@ -15,7 +16,7 @@ using Debug = UnityEngine.Debug;
 /// backend) under the loading screen, then opens the main menu; afterwards it runs the bridge and
 /// the current state each frame.
 /// </summary>
-public class Game : MonoBehaviour
+public partial class Game : MonoBehaviour
 {
 	public static Game Instance { get; private set; }
 
@@ -85,6 +86,7 @@ public class Game : MonoBehaviour
 			Debug.LogException(initConfig.Exception);
 		LocalStringManager.Release();
 		ClockAndLogInfo("Config tables ready");
+		ModManager.LoadAllEnabledMods();
 
 		ChangeGameState(EGameState.Loading, EasyPool.Get<ArgumentBox>().SetObject("OnLoadingFinish", (Action)(() => ChangeGameState(EGameState.MainMenu))));
 		SetLoadingProgress(30);
@@ -102,13 +104,18 @@ public class Game : MonoBehaviour
 		}
 		else
 			Debug.LogError("Game: no connection to the game-data backend");
-		DisplayEventHandler.Initialize();
+		InitializeDisplayEventHandler();
 		ClockAndLogInfo("Boot end");
 		Booted = true;
 		SetLoadingProgress(100);
 		if (!UIElement.Loading.Exist)
 			ChangeGameState(EGameState.MainMenu);
 	}
+
+	/// <summary>
+	/// Hands the backend's display events to DisplayEventHandler (Game.DisplayEvents.cs; without it they are dropped).
+	/// </summary>
+	partial void InitializeDisplayEventHandler();
 
 	private static void SetLoadingProgress(int progress)
 	{
@@ -118,6 +125,7 @@ public class Game : MonoBehaviour
 	private void Update()
 	{
 		GameDataBridge.Update();
+		CommandKitBase.Update();
 		if (_states.TryGetValue(_currentState, out IState state))
 			state.OnUpdate(Time.deltaTime);
 	}

@@ -240,6 +240,12 @@ public class InfinityScroll : MonoBehaviour
         if (null == _scroll) return;
         _container = _scroll.Content;
         _viewPort = _scroll.Viewport;
+        // A placeholder scroll (its prefab is missing) gets a blank, inactive cell template.
+        if (null == SrcPrefab && gameObject.isPlaceholder)
+        {
+            SrcPrefab = _viewPort.Find("SrcPrefab").GetComponent<Refers>();
+            SrcPrefab.gameObject.SetActive(false);
+        }
         if (Application.isPlaying)
         {
             // The pool key is derived from the prefab, so scrolls sharing a prefab share a pool

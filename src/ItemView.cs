@@ -49,6 +49,17 @@ public class ItemView : Refers
 	/// Shows the item; amount -1 shows the item's own amount, 0 hides it. With showPrice the
 	/// price line shows the item's value.
 	/// </summary>
+	/// <summary>
+	/// Shows the item with the given amount (hidden without showCount), the durability line with showDurability.
+	/// </summary>
+	public void SetData(ItemDisplayData data, bool showCount, int amount, bool showBagIcon, bool showDurability)
+	{
+		SetData(data, showDurability, showCount ? amount : 0);
+		GameObject bagIcon = CGet<GameObject>("BagIcon");
+		if (bagIcon != null)
+			bagIcon.SetActive(showBagIcon);
+	}
+
 	public void SetData(ItemDisplayData data, bool isDetailView = false, int amount = -1, bool showPrice = false, bool showTips = true, Action onRendered = null)
 	{
 		Data = data;

@@ -1076,6 +1076,7 @@ public class LifeSkillBattleLogic
 		var basePoint = player.GetSelectedBookStates().Sum(bookState => bookState.BasePoint);
 		var positiveCoordinatesCache = new HashSet<SByteCoordinate>();
 		var negitiveCoordinatesCache = new HashSet<SByteCoordinate>();
+		var rhetoricalTargets = new Dictionary<SByteCoordinate, Operation.Question>();
 		// 遍历计算可用的操作：分布为 落子答题，落子提问，反问追问
 		for (var byteCoordinateIndex = 0; byteCoordinateIndex < Cells.Length; ++byteCoordinateIndex)
 		{
@@ -1118,6 +1119,7 @@ public class LifeSkillBattleLogic
 							foreach (var (tx, ty) in _Offset8)
 							{
 								negitiveCoordinatesCache.Add(new SByteCoordinate((sbyte) (coordinate.X + tx), (sbyte) (coordinate.Y + ty)));
+								rhetoricalTargets[new SByteCoordinate((sbyte) (coordinate.X + tx), (sbyte) (coordinate.Y + ty))] = question;
 							}
 						}
 
@@ -1165,9 +1167,8 @@ public class LifeSkillBattleLogic
 				continue;
 			usableEffectCardDump.Clear();
 			usableEffectCardDump.UnionWith(usableEffectCards);
-			// This point is reached only when ActiveOperation is null, so the target passed here
-			// is always null.
-			operations.Add((new Operation.RhetoricalQuestion(player, cell.Coordinate, player.GetSelectedBookStates(), ref usableEffectCardSelfAssignDump, cell.ActiveOperation as Operation.Question), basePoint + Random.Next(-100, 100)));
+			// The target is the adversary's active question next to this cell.
+			operations.Add((new Operation.RhetoricalQuestion(player, cell.Coordinate, player.GetSelectedBookStates(), ref usableEffectCardSelfAssignDump, rhetoricalTargets[generalCoordinate]), basePoint + Random.Next(-100, 100)));
 		}
 
 		// 添加特殊提问

@@ -11,6 +11,18 @@ public class PointerTrigger : MonoBehaviour, IPointerEnterHandler, IPointerExitH
 
 	public UnityEvent ExitEvent = new UnityEvent();
 
+	private UIElement _bindElement;
+
+	/// <summary>
+	/// Ties the trigger to the screen it belongs to (its wheel and pointer work only while that screen shows).
+	/// </summary>
+	public void SetBindElement(UIElement element)
+	{
+		_bindElement = element;
+	}
+
+	public bool IsBindElementShown => _bindElement == null || _bindElement.Exist;
+
 	public void OnPointerEnter(PointerEventData eventData)
 	{
 		EnterEvent.Invoke();

@@ -45,6 +45,17 @@ public static class PoolManager
 		return copy;
 	}
 
+	/// <summary>
+	/// A pooled copy's component of type T (the copy itself for GameObject).
+	/// </summary>
+	public static T GetObject<T>(string key) where T : Object
+	{
+		GameObject go = GetObject(key);
+		if (go == null)
+			return null;
+		return typeof(T) == typeof(GameObject) ? go as T : go.GetComponent<T>();
+	}
+
 	public static void Destroy(string key, GameObject obj)
 	{
 		if (obj == null)

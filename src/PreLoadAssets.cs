@@ -1,8 +1,6 @@
 using Coffee.UIExtensions;
 using DG.Tweening;
 using GameData;
-using MenuHomeviews.DirectorViews;
-using MenuHomeviews.HomeMenu;
 using Spine.Unity;
 using TMPro;
 using UnityEngine;

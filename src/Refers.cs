@@ -27,6 +27,9 @@ public class Refers : MonoBehaviour
 			if (child == null)
 				return default;
 			found = child.gameObject;
+			// Like a prefab's reference, the part is kept as the component first asked for (a text, a button...).
+			if (typeof(Component).IsAssignableFrom(typeof(T)) && As<T>(found) is Object part && part != null)
+				found = part;
 			if (index >= 0 && index < Objects.Count)
 				Objects[index] = found;
 			else

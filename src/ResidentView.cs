@@ -24,6 +24,15 @@ public class ResidentView : Refers
 		Render(charId, true);
 	}
 
+	/// <summary>
+	/// The plain form, with the mark of a completely infected character.
+	/// </summary>
+	public void RenderCharInfo(int charId, bool completelyInfected)
+	{
+		Render(charId, false);
+		SetActive("InfectedIcon", charId >= 0 && completelyInfected);
+	}
+
 	private void Render(int charId, bool expand)
 	{
 		_charId = charId;

@@ -144,6 +144,11 @@ public class UIBase : Refers
 		SingletonObject.getInstance<AsynchMethodDispatcher>().AsynchMethodCall(domainId, methodId, arg1, arg2, arg3, arg4, WhileAlive(callback));
 	}
 
+	public void AsynchMethodCall<T1, T2, T3, T4, T5>(ushort domainId, ushort methodId, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, Action<int, RawDataPool> callback)
+	{
+		SingletonObject.getInstance<AsynchMethodDispatcher>().AsynchMethodCall(domainId, methodId, arg1, arg2, arg3, arg4, arg5, WhileAlive(callback));
+	}
+
 	/// <summary>
 	/// A reply that comes after the screen was destroyed is dropped.
 	/// </summary>

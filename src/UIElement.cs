@@ -148,11 +148,11 @@ public class UIElement
 	public UIElement[] Children { get; }
 	public string PrefabPath => "RemakeResources/Prefab/Views/UI_" + Name;
 
-	public event Action OnShowed;
-	public event Action OnHide;
-	public event Action OnActive;
-	public event Action OnDeActive;
-	public event Action OnListenerIdReady;
+	public Action OnShowed;
+	public Action OnHide;
+	public Action OnActive;
+	public Action OnDeActive;
+	public Action OnListenerIdReady;
 
 	private ArgumentBox _onInitArgs;
 	private UIBase _uiBase;
@@ -304,6 +304,7 @@ public class UIElement
 			go.transform.SetParent(layerRoot, false);
 		_uiBase = (UIBase)(go.GetComponent(UiType) ?? go.AddComponent(UiType));
 		_uiBase.Element = this;
+		NodeProxyLibrary.PanelBinder.Bind(_uiBase);
 	}
 
 	public virtual void ShowAfterRefresh()

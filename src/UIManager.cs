@@ -188,13 +188,16 @@ public class UIManager : MonoBehaviour
 		GEvent.OnEvent(UiEvents.TopUiChanged, EasyPool.Get<ArgumentBox>().SetObject("Element", focus));
 	}
 
+	/// <summary>
+	/// The last shown screen of the highest layer; tips and the bars that sit on a screen (LayerPart) take no focus.
+	/// </summary>
 	private UIElement FocusElement()
 	{
 		if (_stack.Count == 0)
 			return null;
 		UIElement focus = null;
 		foreach (UIElement shown in Top().Shown)
-			if (shown.Exist && shown.Layer != UILayer.LayerTips && (focus == null || shown.Layer >= focus.Layer))
+			if (shown.Exist && shown.Layer != UILayer.LayerTips && shown.Layer != UILayer.LayerPart && (focus == null || shown.Layer >= focus.Layer))
 				focus = shown;
 		return focus;
 	}

@@ -5,8 +5,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using GameData.Utilities;
 using Config;
-using YSGame;
 
+[UIRegister("TutorialVideoPlayer")]
 public class UITutorialVideoPlayer : UIBase
 {
 	private const string TutorialVideoFolder = "TutorialVideos";

@@ -1080,7 +1080,7 @@ public partial class UI_Adventure:
                                 argBox.Set("ShowNone", true);
                                 argBox.Set("skillType", connectData.EnterLifeSkillType);
                                 argBox.Set("isLifeSkill", true);
-                                argBox.Set("charPrefabType", (byte) Character_ImageNameWithBorder_Prefab.Skill);
+                                argBox.Set("charPrefabType", (byte) UI_SelectChar.SelectCharType.Building);
                                 argBox.Set("isDeadCharScroll", false);
                                 argBox.SetObject("charIdList", charIdCandidates);
                                 argBox.SetObject("skillValueDict", _propertyValueDict);

@@ -6,7 +6,7 @@ using GameData.Domains.Character;
 using TaiwuModdingLib.Core.RuntimeAPI;
 using UnityEngine;
 
-public class UI_AdventureInfo : UIBase
+public partial class UI_AdventureInfo : UIBase
 {
 	[SerializeField]
 	private Refers[] personalityRefers;
@@ -149,7 +149,7 @@ public class UI_AdventureInfo : UIBase
 				// resource types, so it is shown with CharacterPropertyDisplay entry 104 instead
 				// of a ResourceType row; indexing ResourceType with it would go out of range.
 				var resWeight = eventLog.ContentCfg.NormalResWeights[(int)eventLog.NodeContentIndex];
-				if (resWeight.Item1 == ResourceType.Instance.Count)
+				if (resWeight.Item1 == Config.ResourceType.Instance.Count)
 				{
 					var item = CharacterPropertyDisplay.Instance[104];
 					refers.CGet<CImage>("Icon").SetSprite(item.Icon);
@@ -157,7 +157,7 @@ public class UI_AdventureInfo : UIBase
 				}
 				else
 				{
-					var item = ResourceType.Instance[resWeight.Item1];
+					var item = Config.ResourceType.Instance[resWeight.Item1];
 					refers.CGet<CImage>("Icon").SetSprite(item.Icon);
 					refers.CGet<TMPro.TextMeshProUGUI>("Name").text = item.Name;
 				}

@@ -19,9 +19,7 @@ using GameData.Domains.Character.Display;
 using GameData.Domains.Organization;
 using GameData.Serializer;
 using GameData.Utilities;
-using Reporter;
 using TMPro;
-using UI.MessageBox;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
@@ -1628,7 +1626,7 @@ public partial class UI_BuildingManage : UIBase
         if (_configData.CanMakeItem)
         {
             CreateBtnGo(btnGo2, "building_icon_zhizao", () => { ShowUIMake(_configData, UI_Make.UIMakeTab.Make); },
-                _blockData.TemplateId == 257 || _blockData.TemplateId == 258 ? 904 : 1036);
+                (ushort)(_blockData.TemplateId == 257 || _blockData.TemplateId == 258 ? 904 : 1036));
         }
 
         if (_configData.AddReadingLifeSkillBookEfficiency == 9)
@@ -2427,8 +2425,8 @@ public partial class UI_BuildingManage : UIBase
         CImage resourceIcon = resourceRefers.CGet<CImage>("ResourceIcon");
         TextMeshProUGUI resourceName = resourceRefers.CGet<TextMeshProUGUI>("ResourceName");
         TextMeshProUGUI resourceCount = resourceRefers.CGet<TextMeshProUGUI>("ResourceCount");
-        resourceIcon.SetSprite(ResourceType.Instance[resourceType].Icon);
-        resourceName.SetText(ResourceType.Instance[resourceType].Name);
+        resourceIcon.SetSprite(Config.ResourceType.Instance[resourceType].Icon);
+        resourceName.SetText(Config.ResourceType.Instance[resourceType].Name);
         AsynchMethodCall<BuildingBlockKey>(DomainIds.Building, (ushort)BuildingDomain.GetUncollectResourceAmount, _blockKey, (_, dataPool) => {
             Dictionary<BuildingBlockKey, Dictionary<sbyte, int>> earning = new ();
             Serializer.Deserialize(dataPool, 0, ref earning);
@@ -2682,7 +2680,7 @@ public partial class UI_BuildingManage : UIBase
             sbyte resourceType = _buildingModel.GetCollectBuildingResourceType(new BuildingBlockKey(_areaId, _blockId, _buildingBlockIndex),_blockData);
             // For collecting buildings the skill follows the chosen resource: types below 6 use
             // the resource's own skill, and others use 9.
-            skillId = resourceType < 6 ? ResourceType.Instance[resourceType].LifeSkillType : (sbyte)9; 
+            skillId = resourceType < 6 ? Config.ResourceType.Instance[resourceType].LifeSkillType : (sbyte)9; 
         }
         else
         {

@@ -1341,7 +1341,7 @@ public partial class UI_BuildingManageOld : UIBase
         var typeKey = (sbyte)_buildingModel.GetCollectBuildingResourceType(new BuildingBlockKey(_areaId, _blockId, _buildingBlockIndex), _blockData);
         // Resource types below 6 take their life skill from the ResourceType config; any other
         // type uses life skill 9.
-        sbyte requireLifeSkillType = (sbyte)(typeKey < 6 ? ResourceType.Instance[typeKey].LifeSkillType : 9);
+        sbyte requireLifeSkillType = (sbyte)(typeKey < 6 ? Config.ResourceType.Instance[typeKey].LifeSkillType : 9);
         for (int i = 0; i < _shopManagerList.Length; i++)
         {
             int opId = _shopManagerList[i];
@@ -1588,7 +1588,7 @@ public partial class UI_BuildingManageOld : UIBase
             var typeKey = (sbyte)_buildingModel.GetCollectBuildingResourceType(new BuildingBlockKey(_areaId, _blockId, _buildingBlockIndex), _blockData);
             // The same resource-to-skill rule as in UpdateCollectResourceInfo. Buildings that do
             // not collect resources use their own required life skill.
-            type = (sbyte)(typeKey < 6 ? ResourceType.Instance[typeKey].LifeSkillType : 9);
+            type = (sbyte)(typeKey < 6 ? Config.ResourceType.Instance[typeKey].LifeSkillType : 9);
         }
         else
         {

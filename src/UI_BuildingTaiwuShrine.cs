@@ -34,7 +34,7 @@ public partial class UI_BuildingTaiwuShrine : global::UIBase
         }
         this._taiwuCharId = SingletonObject.getInstance<BasicGameData>().TaiwuCharId;
         // The data request needs a listener id, which may not exist yet during init.
-        global::Element.OnListenerIdReady += this.OnListenerIdReady;
+        base.Element.OnListenerIdReady += this.OnListenerIdReady;
     }
 
     private void Awake()
@@ -73,7 +73,7 @@ public partial class UI_BuildingTaiwuShrine : global::UIBase
 
     private void OnListenerIdReady()
     {
-        GameDataBridge.AddMethodCall<short, short, short>(global::Element.GameDataListenerId, 9, 14, this._areaId, this._blockId, this._buildingBlockIndex);
+        GameDataBridge.AddMethodCall<short, short, short>(base.Element.GameDataListenerId, 9, 14, this._areaId, this._blockId, this._buildingBlockIndex);
     }
 
     private void OnDisable()
@@ -359,7 +359,7 @@ public partial class UI_BuildingTaiwuShrine : global::UIBase
             }
         }
         SkillQualificationBonus skillQualificationBonus = new SkillQualificationBonus(type, b, (sbyte)inheritAttainmentAdiitionRate, skillTemplateId);
-        GameDataBridge.AddMethodCall<int, SkillQualificationBonus>(global::Element.GameDataListenerId, 9, 15, this._studentGroupCharDataList[this._selectingSkillCharIndex].CharacterId, skillQualificationBonus);
+        GameDataBridge.AddMethodCall<int, SkillQualificationBonus>(base.Element.GameDataListenerId, 9, 15, this._studentGroupCharDataList[this._selectingSkillCharIndex].CharacterId, skillQualificationBonus);
         // Local state is updated at once so the cost shown next and the interactable state match
         // the server call just sent. The buy count must rise after the price is read for the
         // subtraction below, since NeedAuthority reads the new count.

@@ -4,15 +4,12 @@ using System.IO;
 using System.Text;
 using Assets.Scripts.Game;
 using Assets.Scripts.Game.Model;
-using Assets.SharedCode.Serializer;
-using Assets.Scripts.Game.CharacterModel;
 using Config;
 using DG.Tweening;
 using DG.Tweening.Core;
 using FrameWork;
 using GameData.Common;
 using GameData.Domains.Character;
-using GameData.Domains.Character.ProfessionSkillHandle;
 using GameData.Domains.CombatSkill;
 using GameData.Domains.Item;
 using GameData.Domains.Taiwu;
@@ -20,13 +17,10 @@ using GameData.GameDataBridge;
 using GameData.Serializer;
 using GameData.Utilities;
 using UnityEngine;
+using Material = UnityEngine.Material;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using GameData.Domains.CharacterCreation;
 using GameData.Domains;
-using Assets.Scripts.Game.PelviVik;
-using Assets.Scripts.Framework.Event;
-using DilemmaEvent;
 using TMPro;
 
 public class UI_CharacterMenuCombatSkill : UI_CharacterMenuSubPageBase
@@ -725,7 +719,7 @@ public class UI_CharacterMenuCombatSkill : UI_CharacterMenuSubPageBase
                     }
                     CombatSkillView view = _practiceSelectSkillScroll.FindActiveItem(_currPracticeSelectedSkillId);
                     view?.SetData(skillData, true, false, false);
-                    UIElement.CharacterMenuEquipCombatSkill.UiBaseAs<UI_CharacterMenuEquipCombatSkill>().UpdateSkillDisplayData(skillData);
+                    UIElement.CharacterMenuEquipCombatSkill.UiBaseAs<UI_CharacterMenuEquipCombatSkill>()?.UpdateSkillDisplayData(skillData);
                 }
             });
         }
@@ -811,15 +805,15 @@ public class UI_CharacterMenuCombatSkill : UI_CharacterMenuSubPageBase
         tipText.Clear();
         switch (_dataMonitor.GrowthType)
         {
-            case GrowthAffectedValueType.Average:
+            case SkillQualificationGrowthType.Average:
                 tipText.Append(LocalStringManager.Get("LK_Qualification_Growth_Average"));
                 addValue = ageEffect.SkillQualificationAverage;
                 break;
-            case GrowthAffectedValueType.Precocious:
+            case SkillQualificationGrowthType.Precocious:
                 tipText.Append(LocalStringManager.Get("LK_Qualification_Growth_Precocious"));
                 addValue = ageEffect.SkillQualificationPrecocious;
                 break;
-            case GrowthAffectedValueType.LateBlooming:
+            case SkillQualificationGrowthType.LateBlooming:
                 tipText.Append(LocalStringManager.Get("LK_Qualification_Growth_LateBlooming"));
                 addValue = ageEffect.SkillQualificationLateBlooming;
                 break;
@@ -1915,7 +1909,7 @@ public class UI_CharacterMenuCombatSkill : UI_CharacterMenuSubPageBase
             UpdateTypeRefers(type, _midViewSkillTypeHolder.GetChild(type).GetComponent<Refers>());
             UpdateTypeRefers(type, _bigViewSkillTypeHolder.GetChild(type).GetComponent<Refers>(), true);
             UpdateAttainmentPanel();
-            UIElement.CharacterMenuEquipCombatSkill.UiBaseAs<UI_CharacterMenuEquipCombatSkill>().UpdateSkillDisplayData(skillData);
+            UIElement.CharacterMenuEquipCombatSkill.UiBaseAs<UI_CharacterMenuEquipCombatSkill>()?.UpdateSkillDisplayData(skillData);
         });
         EasyPool.Free(skillList);
     }

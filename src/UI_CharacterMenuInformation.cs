@@ -13,13 +13,10 @@ using GameData.Domains.Character.Display;
 using GameData.Domains.Character.Relation;
 using GameData.Domains.Map;
 using System.Collections;
-using Utils;
 using NodeProxyLibrary;
 using GameData.Domains.Item;
 using TMPro;
-using Nodes.MainUI.Character;
 using UICommon.Character.Avatar;
-using Nodes.MainUI;
 
 [PanelDefinition(Explain = "角色菜单-信息页面", SamplePanel = "Assets/Prefab/Main/CharacterInformationView.prefab")]
 public class UI_CharacterMenuInformation : UI_CharacterMenuSubPageBase
@@ -45,7 +42,7 @@ public class UI_CharacterMenuInformation : UI_CharacterMenuSubPageBase
     {
         get
         {
-            return (sbyte)CharacterMenu.SubMenuType.Informations;
+            return (sbyte)UI_CharacterMenu.SubMenuType.Informations;
         }
     }
 
@@ -517,7 +514,7 @@ public class UI_CharacterMenuInformation : UI_CharacterMenuSubPageBase
                         {
                             // The 8 bytes are reinterpreted as an ItemKey, so the packed layout of
                             // ItemKey must match the writer's.
-                            ulong sourceData = (UInt64)*(Int64*)p;
+                            ulong sourceData = (UInt64)(*(Int64*)p);
                             ItemKey itemKey = (ItemKey)sourceData;
                             Parameters.Add(ItemTemplateHelper.GetName(itemKey.ItemType, itemKey.TemplateId));
                             p += 8;

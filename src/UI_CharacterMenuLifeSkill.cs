@@ -10,6 +10,7 @@ using GameData.GameDataBridge;
 using GameData.Serializer;
 using TMPro;
 using UnityEngine;
+using Material = UnityEngine.Material;
 using UnityEngine.UI;
 
 public class UI_CharacterMenuLifeSkill : UI_CharacterMenuSubPageBase

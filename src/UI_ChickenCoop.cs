@@ -67,7 +67,7 @@ public class UI_ChickenCoop : UIBase
         _contentGroup.OnActiveToggleChange = (CToggle newTog,CToggle preTog) => ShowChickenMessage();
         // The view toggle and the chicken list are set up only once the listener id exists,
         // because feeding sends calls through Element.GameDataListenerId.
-        Element.OnListenerIdReady = ()=>
+        Element.OnListenerIdReady += ()=>
         {
             CGet<CToggleGroup>("ToggleGroup").InitPreOnToggle();
             CGet<CToggleGroup>("ToggleGroup").OnActiveToggleChange = (CToggle newTog,CToggle preTog) => Refresh();

@@ -6,7 +6,6 @@ using DG.Tweening.Core;
 using DG.Tweening.Core.Easing;
 using DG.Tweening.Plugins.Options;
 using FrameWork;
-using FrameWork.EventSystem;
 using GameData.Common;
 using GameData.Domains.Adventure;
 using GameData.Domains.Character;
@@ -16,7 +15,6 @@ using GameData.Domains.Combat;
 using GameData.Domains.CombatSkill;
 using GameData.Domains.Item;
 using GameData.Domains.Item.Display;
-using GameData.Domains.Magic;
 using GameData.Domains.Map;
 using GameData.Domains.Taiwu;
 using GameData.GameDataBridge;
@@ -52,6 +50,13 @@ public partial class UI_Combat : UIBase
 						{
 							StartCoroutine(CombatOver(_combatStatus));
 						}
+						break;
+					}
+					if (uid2.DataId == 1)
+					{
+						sbyte combatType = 0;
+						Serializer.Deserialize(dataPool, notification.ValueOffset, ref combatType);
+						SetCombatType(combatType);
 						break;
 					}
 					if (uid2.DataId == 0)
@@ -175,8 +180,8 @@ public partial class UI_Combat : UIBase
 						// Attack and defend ranges depend on it, so all range displays refresh
 						// together.
 						CGet<TextMeshProUGUI>("Distance").text = (_distance / 10f).ToString("f1");
-						UpdateAttackRange(isSelf: true);
-						UpdateAttackRange(isSelf: false);
+						UpdateAttackRange(isAlly: true);
+						UpdateAttackRange(isAlly: false);
 						UpdateDefendSkillRangeText(_selfAffectingDefendSkillId, _selfInfoChar.CGet<Refers>("AffectingDefendSkill"));
 						UpdateDefendSkillRangeText(_enemyAffectingDefendSkillId, _enemyInfoChar.CGet<Refers>("AffectingDefendSkill"));
 						// Teammate defend skills are refreshed only while shown; their skill id is
@@ -356,11 +361,11 @@ public partial class UI_Combat : UIBase
 						// only when it belongs to a current fighter on either side.
 						if (_selfCurrCharId == charId2)
 						{
-							UpdateWeaponInnerRatioChange(isSelf: true);
+							UpdateWeaponInnerRatioChange(isAlly: true);
 						}
 						else if (_enemyCurrCharId == charId2)
 						{
-							UpdateWeaponInnerRatioChange(isSelf: false);
+							UpdateWeaponInnerRatioChange(isAlly: false);
 						}
 						break;
 					}
@@ -388,11 +393,11 @@ public partial class UI_Combat : UIBase
 						_neiliTypeDict[charId] = value;
 						if (_selfCurrCharId == charId)
 						{
-							UpdateNeiliTypeAndAllocationTips(isSelf: true);
+							UpdateNeiliTypeAndAllocationTips(isAlly: true);
 						}
 						else if (_enemyCurrCharId == charId)
 						{
-							UpdateNeiliTypeAndAllocationTips(isSelf: false);
+							UpdateNeiliTypeAndAllocationTips(isAlly: false);
 						}
 						break;
 					}
@@ -404,11 +409,11 @@ public partial class UI_Combat : UIBase
 						_consummateLevelDict[charId3] = value3;
 						if (_selfCurrCharId == charId3)
 						{
-							UpdateConsummateLevelTips(isSelf: true);
+							UpdateConsummateLevelTips(isAlly: true);
 						}
 						else if (_enemyCurrCharId == charId3)
 						{
-							UpdateConsummateLevelTips(isSelf: false);
+							UpdateConsummateLevelTips(isAlly: false);
 						}
 						break;
 					}
@@ -606,8 +611,8 @@ public partial class UI_Combat : UIBase
 						CharacterDisplayData displayData = characterDisplayData[cIndex7];
 						_charDisplayDataDict.Add(displayData.CharacterId, displayData);
 					}
-					InitTeam(isSelf: true, _selfTeam, _selfCharAvatar, _selfName, _selfTeammateCharAvatarList, _selfPetSkeleton, out _selfBossConfig, out _selfAnimalConfig);
-					InitTeam(isSelf: false, _enemyTeam, _enemyCharAvatar, _enemyName, _enemyTeammateCharAvatarList, _enemyPetSkeleton, out _enemyBossConfig, out _enemyAnimalConfig);
+					InitTeam(isAlly: true, _selfTeam, _selfCharAvatar, _selfName, _selfTeammateCharAvatarList, _selfPetSkeleton, ref _selfBossConfig, ref _selfAnimalConfig);
+					InitTeam(isAlly: false, _enemyTeam, _enemyCharAvatar, _enemyName, _enemyTeammateCharAvatarList, _enemyPetSkeleton, ref _enemyBossConfig, ref _enemyAnimalConfig);
 				}
 				else if (notification.MethodId == 19)
 				{
@@ -636,7 +641,7 @@ public partial class UI_Combat : UIBase
 			return;
 		}
 		Refers skillObject = GetSkillRefers(isSelf, skillId);
-		switch (uid.SubId1)
+		switch ((ulong)uid.SubId1)
 		{
 		case 1uL:
 		{
@@ -713,7 +718,7 @@ public partial class UI_Combat : UIBase
 		}
 		RectTransform holder = (isSelf ? _selfWeaponHolder : _enemyWeaponHolder);
 		Refers weapon = holder.GetChild(index).GetComponent<Refers>();
-		switch (uid.SubId1)
+		switch ((ulong)uid.SubId1)
 		{
 		case 2uL:
 		{

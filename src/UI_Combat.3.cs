@@ -5,7 +5,6 @@ using FrameWork;
 using GameData.Domains.Adventure;
 using GameData.Domains.Character;
 using GameData.Domains.Combat;
-using GameData.Domains.Combat.AI;
 using GameData.Domains.CombatSkill;
 using GameData.Domains.Item;
 using GameData.Domains.Item.Display;
@@ -22,7 +21,6 @@ using UnityEngine;
 using UnityEngine.Animations;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using UnityHelper;
 
 public partial class UI_Combat : UIBase
 {
@@ -562,7 +560,7 @@ public partial class UI_Combat : UIBase
 		// registered under its own name instead of the cast/prepare names.
 		if (_enemyBossConfig != null && _enemyBossConfig.FailPlayerAssetSkill == combatSkillConfig.TemplateId)
 		{
-			ExposedList<Animation> animations = skillAsset.SkeletonData.GetSkeletonData(throwIfMissingUnused: false).Animations;
+			ExposedList<Animation> animations = skillAsset.SkeletonData.GetSkeletonData(false).Animations;
 			for (int l = 0; l < animations.Count; l++)
 			{
 				_skillAniDict[animations.Items[l].Name] = skillAsset.SkeletonData;

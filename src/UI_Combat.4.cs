@@ -157,7 +157,7 @@ public partial class UI_Combat : UIBase
         int num3 = num2 / 10000;
         int num4 = num2 % 10000 / 100;
         int num5 = num2 % 100;
-        RectTransform objectFromPool = PoolManager.GetObject<RectTransform>(this.DefeatMarkPrefabKey);
+        RectTransform objectFromPool = PoolManager.GetObject<RectTransform>(DefeatMarkPrefabKey);
         Refers component = ((Component) objectFromPool).GetComponent<Refers>();
         CImage cimage = component.CGet<CImage>("Countdown");
         ParticleSystem particle = component.CGet<ParticleSystem>("Particle");
@@ -193,7 +193,7 @@ public partial class UI_Combat : UIBase
       RectTransform markObj = markAddQueue[index];
       markObjDict[((Component) markObj).GetComponent<Refers>().UserInt].Remove(markObj);
       markAddQueue.RemoveAt(index);
-      PoolManager.Destroy(this.DefeatMarkPrefabKey, ((Component) markObj).gameObject);
+      PoolManager.Destroy(DefeatMarkPrefabKey, ((Component) markObj).gameObject);
       ((Transform) markObj).SetParent(this.transform);
     }
     EasyPool.Free<List<int>>(intList);
@@ -681,7 +681,7 @@ public partial class UI_Combat : UIBase
         }
         else
         {
-          component1 = PoolManager.GetObject<RectTransform>(this.AssistSkillPrefab);
+          component1 = PoolManager.GetObject<RectTransform>(AssistSkillPrefab);
           ((Transform) component1).SetParent((Transform) result, false);
         }
         Refers component2 = ((Component) component1).GetComponent<Refers>();
@@ -697,7 +697,7 @@ public partial class UI_Combat : UIBase
     for (int childCount = ((Transform) result).childCount - 1; childCount >= assistSkill.Count; --childCount)
     {
       Transform child = ((Transform) result).GetChild(childCount);
-      PoolManager.Destroy(this.AssistSkillPrefab, ((Component) child).gameObject);
+      PoolManager.Destroy(AssistSkillPrefab, ((Component) child).gameObject);
       child.SetParent(((Component) this).transform);
     }
   }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using DG.Tweening;
 using FrameWork;
@@ -312,8 +313,8 @@ public partial class UI_Combat : UIBase
                 int cost = 0;
                 Serializer.Deserialize(rawDataPool, offset, ref cost);
                 bool hasMark = isHealInjury
-                    ? _selfDefeatMarks.OuterInjuryMarkList.Sum() > 0 || _selfDefeatMarks.InnerInjuryMarkList.Sum() > 0
-                    : _selfDefeatMarks.PoisonMarkList.Sum() > 0;
+                    ? _selfDefeatMarks.OuterInjuryMarkList.Sum(m => m) > 0 || _selfDefeatMarks.InnerInjuryMarkList.Sum(m => m) > 0
+                    : _selfDefeatMarks.PoisonMarkList.Sum(m => m) > 0;
                 StringBuilder builder = EasyPool.Get<StringBuilder>();
                 builder.Clear();
                 if (!isTeammateCmd)

@@ -288,7 +288,7 @@ public partial class UI_Combat : UIBase{
             // The holder's rotation is cleared before OnTrickHolderRotate runs, so that method
             // works from an unrotated wheel.
             rectTransform2.localRotation = Quaternion.identity;
-            OnTrickHolderRotate(isSelf: true);
+            OnTrickHolderRotate(isAlly: true);
         }
         HideAttackTips();
         _enemyAvatar.GetComponent<RectTransform>().anchoredPosition = new Vector2(0f, -223f);
@@ -310,7 +310,7 @@ public partial class UI_Combat : UIBase{
             component2.anchoredPosition = _enemyTrickAnchoredPos[userInt2];
             component2.localScale = Vector3.one;
             rectTransform3.localRotation = Quaternion.identity;
-            OnTrickHolderRotate(isSelf: false);
+            OnTrickHolderRotate(isAlly: false);
         }
         // This loop expects each teammate holder to have at least three children, which matches
         // the three-slot avatar arrays. Command icons are only hidden here. They are shown again

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Config;
 using DG.Tweening;
-using Framework;
 using FrameWork;
 using GameData;
 using GameData.Domains.Adventure;
@@ -22,12 +21,10 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using Debug = UnityEngine.Debug;
-using DomainManager = GameData.Domains.DomainManager;
 using Event = Spine.Event;
 using Rect = UnityEngine.Rect;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
-using YieldInstructions = Framework.YieldInstructions;
 
 public partial class UI_Combat : UIBase
 {

@@ -1026,7 +1026,7 @@ public class UI_CricketCombat : UIBase
 			// Listeners are rebuilt on every refresh because each one captures that loop's toggle
 			// and config.
 			toggle.onValueChanged.RemoveAllListeners();
-			Config.ResourceTypeItem config = ResourceType.Instance.GetItem(b);
+			Config.ResourceTypeItem config = Config.ResourceType.Instance.GetItem(b);
 			toggle.onValueChanged.AddListener(delegate(bool isOn)
 			{
 				if (isOn && _selfWager.WagerResourceType != config.TemplateId)
@@ -1274,7 +1274,7 @@ public class UI_CricketCombat : UIBase
 				anchoredPosition.x = ((resourceCountLevel <= 2) ? ((float)(self ? 38 : (-38))) : 0f);
 				anchoredPosition.y = ((resourceCountLevel <= 2) ? (-35f) : (-55f));
 				resourceImage.rectTransform.anchoredPosition = anchoredPosition;
-				ResourceTypeItem item = ResourceType.Instance.GetItem(wager.WagerResourceType);
+				ResourceTypeItem item = Config.ResourceType.Instance.GetItem(wager.WagerResourceType);
 				resourceInfo.CGet<CImage>("Icon").SetSprite(item.Icon);
 				resourceInfo.CGet<TextMeshProUGUI>("Name").text = item.Name;
 				resourceInfo.CGet<TextMeshProUGUI>("Count").text = wager.Count.ToString();
@@ -1684,7 +1684,7 @@ public class UI_CricketCombat : UIBase
 				ItemDisplayData defenderItem = (self ? _enemyCrickets[_currRound] : _inventoryItems.Find((ItemDisplayData data) => data.Key.Equals(_selfCricketKeys[_currRound])));
 				defenderItem.Durability--;
 				defender.Durability--;
-				defender.GetComponent<MouseTipDisplayer>().Refresh(isCombatWith: false);
+				defender.GetComponent<MouseTipDisplayer>().Refresh();
 				GetJarRefers(!self, _currRound).CGet<TextMeshProUGUI>("Durability").text = $"{defender.Durability}/{defenderItem.MaxDurability}";
 				ShowDamageInfo(defender.transform, 0, 0, 1);
 				durabilityHit = true;
@@ -1757,7 +1757,7 @@ public class UI_CricketCombat : UIBase
 				}
 				PlayRandomCricketHitSound();
 			});
-			seq.AppendInterval(attacker.GetEventTime(ECricketAnim.Anti, "act0"));
+			seq.AppendInterval(attacker.GetEventTime(ECricketAnim.Anti1, "act0"));
 			seq.AppendCallback(delegate
 			{
 				// Counters recurse with the roles swapped. counterTimes parity tracks who

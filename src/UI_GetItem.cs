@@ -20,24 +20,15 @@ using GameData.Utilities;
 using Newtonsoft.Json;
 using System.Net.Mime;
 using System.Runtime.CompilerServices;
-using GameData.ArchiveData;
 using GameData.Domains;
-using GameData.Domains.ExternalRelation;
-using GameData.Domains.Information.Enum;
 using Config;
 using Config.ConfigCells.Character;
-using Config.EventConfig;
 using GameData.Domains.Character;
 using GameData.Domains.Combat;
 using GameData.Domains.Item;
-using GameData.Domains.Item.Display.Extra.Entities;
-using GameData.Domains.Item.Extra.Entities;
 using GameData.Domains.Mod;
-using GameData.Domains.Mod.Adapter;
 using HarmonyLib;
-using NPOI.POIFS.CryptoAPI;
 using TMPro;
-using UI_Common;
 
 public class UI_GetItem : UIBase
 {

@@ -48,7 +48,7 @@ public partial class UI_Heal : UIBase
 		// characters are pushed back to this UI.
 		foreach (int num in this._doctorList)
 		{
-			this.MonitorFields.Add(new UIBase.MonitorDataField(4, 0U, (ulong)((long)num), new uint[]
+			this.MonitorFields.Add(new UIBase.MonitorDataField(4, 0, (ulong)((long)num), new uint[]
 			{
 				98U,
 				34U
@@ -56,7 +56,7 @@ public partial class UI_Heal : UIBase
 		}
 		foreach (int num2 in this._patientList)
 		{
-			this.MonitorFields.Add(new UIBase.MonitorDataField(4, 0U, (ulong)((long)num2), new uint[]
+			this.MonitorFields.Add(new UIBase.MonitorDataField(4, 0, (ulong)((long)num2), new uint[]
 			{
 				26U,
 				44U,

@@ -113,10 +113,12 @@ public partial class UI_LifeSkillBattle : UIBase
 	{
 		argsBox.Get("EnemyId", out _characterIdAdversary);
 		_characterIdSelf = SingletonObject.getInstance<BasicGameData>().TaiwuCharId;
-		if (!argsBox.Get("LifeSkillType", out _lifeSkillType) || _lifeSkillType == LifeSkillType.Total)
+		if (!argsBox.Get("LifeSkillType", out _lifeSkillType) || _lifeSkillType == Config.LifeSkillType.Total)
 		{
 			_lifeSkillType = -1;
 		}
+		// Self moves first unless the prepare screen picks otherwise.
+		_firstTurnPlayerId = 1;
 		
 		CloseButton.gameObject.SetActive(false);
 		_logic = null;
@@ -195,6 +197,7 @@ public partial class UI_LifeSkillBattle : UIBase
 		{
 			var pool = wrapper.DataPool;
 			var n = wrapper.Notification;
+			Debug.Log($"DBGLSB type={n.Type} uid={n.Uid.DomainId},{n.Uid.DataId},{n.Uid.SubId0},{n.Uid.SubId1} m={n.MethodId} prep={IsPreparing()}");
 			
 			switch (n.Type)
 			{

@@ -19,7 +19,6 @@ using GameData.Serializer;
 using GameData.Utilities;
 using Spine.Unity;
 using TMPro;
-using UIDefines;
 using UILogic;
 using UILogic.DisplayDataStructure;
 using UnityEngine;

@@ -14,7 +14,6 @@ using GameData.Domains.Combat;
 using GameData.Domains.Global;
 using GameData.Domains.Global.Inscription;
 using GameData.Domains.Map;
-using GameData.Domains.SpecialEffect.CombatSkill;
 using GameData.Domains.Taiwu;
 using GameData.Domains.World;
 using GameData.Domains.Character.Creation;

@@ -122,7 +122,7 @@ public class UI_RecordSelect : UIBase
 		// Collapsing is refused during an unlock showing or while any scroll tween is still
 		// running.
 		if (_showingUnlock || _scrollAniSeq != null) return;
-		if (_illustrationRefers.gameObject.activeSelf) HideIllustration();
+		if (_illustrationRefers.gameObject.activeSelf && _expandedScroll != null) HideIllustration();
 		else if (_expandedScroll != null)
         {
 			CollapseScroll(true);

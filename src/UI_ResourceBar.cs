@@ -14,10 +14,11 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using Debug = System.Diagnostics.Debug;
+using ResourceType = GameData.Domains.Character.ResourceType;
 
 // ReSharper disable once CheckNamespace
 [UIRegister(UiName.ResourceBar, CanReEnter = true)]
-public class UI_ResourceBar : UIBase
+public partial class UI_ResourceBar : UIBase
 {
     public static class ForceInteractableIndex
     {

@@ -13,6 +13,15 @@ using Assets.Scripts.Game.Model;
 
 public class UI_SelectChar : UIBase
 {
+    /// <summary>
+    /// The "charPrefabType" argument: plain cells, or cells with a skill value sorted by it.
+    /// </summary>
+    public enum SelectCharType : byte
+    {
+        Normal = 0,
+        Building = 1
+    }
+
     public override void OnInit(ArgumentBox argsBox)
     {
         _characterFeatureMonitors = new Dictionary<int, CharacterDataMonitor.FeatureMonitor>();
@@ -107,7 +116,7 @@ public class UI_SelectChar : UIBase
 
         _charIdList.ForEach(id =>
         {
-            var monitor = SingletonObject.getInstance<CharacterMonitorModel>().GetMonitorItem<CharacterDataMonitor.FeatureMonitor>(id, ECharacterPropertyReferencedType.IsInfected, _isDeadCharScroll);
+            var monitor = SingletonObject.getInstance<CharacterMonitorModel>().GetMonitorItem<CharacterDataMonitor.FeatureMonitor>(id, CharacterDataMonitor.MonitorType.Feature, _isDeadCharScroll);
             _characterFeatureMonitors.Add(id, monitor);
             monitor.AddFeatureListener(OnFeatureInit);
         });

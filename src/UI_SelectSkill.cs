@@ -598,7 +598,7 @@ public class UI_SelectSkill : UIBase {
             // equip level.
             if (selectable && !skillData.Revoked) {
                 if (_checkEquipRequirePracticeLevel) {
-                    int requirePracticeLevel = config.EquipType != 0 ? GlobalConfig.Instance.EquipCombatSkillRequirePracticeLevel : 100;
+                    int requirePracticeLevel = config.EquipType != 0 ? Config.GlobalConfig.Instance.EquipCombatSkillRequirePracticeLevel : 100;
                     selectable = skillData.PracticeLevel >= requirePracticeLevel;
                 } else {
                     selectable = true;

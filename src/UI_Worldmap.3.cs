@@ -9,7 +9,6 @@ using GameData.Domains.Adventure;
 using GameData.Domains.Character;
 using GameData.Domains.Item;
 using GameData.Domains.Map;
-using GameData.Domains.World.Event;
 using GameData.Utilities;
 using Map.RenderSystem;
 using TMPro;
@@ -202,7 +201,7 @@ public partial class UI_Worldmap : UIBase
 		// Exponent above 1 makes icons shrink less than the map: at scale 0.25, (1/0.25)^1.2 *
 		// 0.25 is about 1.32, so adventure icons grow when zoomed out.
 		float adventureBigScale = Mathf.Pow(1f / newScale, 1.2f) * newScale;
-		UpdateAdventureIcons(_adventureRefersDict, (Location location) => CGet<RectTransform>("AdventureRoot"), _adventureData, GetMapBlockUiPos, _mapModel, autoScaleLimit: false, adventureBigScale);
+		UpdateAdventureIcons(_adventureRefersDict, (Location location) => CGet<RectTransform>("AdventureRoot"), _adventureData, GetMapBlockUiPos, _mapModel, notAllowEnter: false, adventureBigScale);
 		// Same idea with a stronger exponent: at scale 0.25 the factor is about 1.68.
 		float gameNeedScale = Mathf.Pow(1f / newScale, 1.375f) * newScale;
 		foreach (RectTransform rectTransform in _cricketTransDict.Values)

@@ -5,13 +5,10 @@ using FrameWork;
 using DG.Tweening;
 using DG.Tweening.Core;
 using DG.Tweening.Plugins.Options;
-using GameData.ArchiveData;
-using GameData.DomainEvents;
 using GameData.Domains.Adventure;
 using GameData.Domains.Character;
 using GameData.Domains.Map;
 using GameData.GameDataBridge;
-using GameData.Network;
 using GameData.Serializer;
 using GameData.Utilities;
 using I2.Loc;
@@ -631,7 +628,7 @@ public partial class UI_Worldmap : UIBase
 			{
 				UIElement.MapBlockCharList.UiBaseAs<UI_MapBlockCharList>().OnSelectedBlockChange(new ArgumentBox().SetObject("block", block));
 			}
-			RefreshTradeCaravanPath();
+			RefreshTradeCaravanPath(-1);
 			// With teleport enabled and Ctrl held, the player is moved straight to the block and
 			// the path cleared; no route is walked.
 			if (GMFunc.TeleportMove && block != PlayerAtBlock && (Input.GetKey(KeyCode.LeftControl) || Input.GetKey(KeyCode.RightControl)))

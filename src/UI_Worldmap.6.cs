@@ -10,7 +10,6 @@ using GameData.Domains.Information;
 using GameData.Domains.Map;
 using GameData.Domains.Merchant;
 using GameData.Domains.World;
-using GameData.Domains.World.Fengshui;
 using GameData.GameDataBridge;
 using GameData.Serializer;
 using GameData.Utilities;
@@ -19,7 +18,6 @@ using UnityEngine.UI;
 using Config;
 using DG.Tweening;
 using TMPro;
-using WorldMapSystem.UILogic;
 
 public partial class UI_Worldmap : UIBase
 {

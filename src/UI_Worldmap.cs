@@ -9,17 +9,13 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Config;
-using Conch;
-using Conch.Cursor;
 using GameData.Domains;
 using GameData.Domains.Adventure;
 using GameData.Domains.Character;
 using GameData.Domains.Item;
 using GameData.Domains.Map;
 using GameData.Domains.World;
-using GameData.Domains.World.AvatarSystem;
 using GameData.Domains.World.MonthlyEvent;
-using GameData.Domains.World.SectMainStory;
 using GameData.Serializer;
 using GameData.Utilities;
 using TMPro;
@@ -219,7 +215,7 @@ public partial class UI_Worldmap : UIBase
 		GEvent.Add(EEvents.OnTaiwuCharIdChange, OnTaiwuCharIdChange);
 		MapClickReceiver.OnMapBlockClick = delegate(int x, int y)
 		{
-			MapBlockData blockData = GetMapBlockDataAt(x, y);
+			MapBlockData blockData = GetShowingBlockDataByPos(x, y);
 			// Clicks on blocks outside the current area are ignored, as are positions with no
 			// block data.
 			if (blockData != null && blockData.AreaId == this._mapModel.CurrentAreaId)
@@ -230,7 +226,7 @@ public partial class UI_Worldmap : UIBase
 		MapClickReceiver.OnMapBlockPointEnter = delegate(int x, int y)
 		{
 			MapClickReceiver.ScaleListening = true;
-			MapBlockData blockData = GetMapBlockDataAt(x, y);
+			MapBlockData blockData = GetShowingBlockDataByPos(x, y);
 			MouseTipDisplayer tipDisplayer = MapClickReceiver.TipDisplayer;
 			if (blockData != null && blockData.AreaId == this._mapModel.CurrentAreaId)
 			{
@@ -581,7 +577,7 @@ public partial class UI_Worldmap : UIBase
 		if (this._shouldRefreshPlayerVisible)
 		{
 			this._shouldRefreshPlayerVisible = false;
-			SingletonObject.getInstance<YieldHelper>().DelayFrameDo(2U, new Action(this.RefreshPlayerVisibleDelayed));
+			SingletonObject.getInstance<YieldHelper>().DelayFrameDo(2U, new Action(this.RefreshPlayerAtBlockVisible));
 		}
 		// While following a path, a right click, any direction key or ContinueMove stops it.
 		if (this._pathMoving && ((Input.GetMouseButtonDown(1) || MapCommandKit.MoveUp.Check(this.Element, true, false, true) || MapCommandKit.MoveDown.Check(this.Element, true, false, true) || MapCommandKit.MoveLeft.Check(this.Element, true, false, true) || MapCommandKit.MoveRight.Check(this.Element, true, false, true)) || MapCommandKit.ContinueMove.Check(this.Element, false, false, true)))
@@ -593,7 +589,7 @@ public partial class UI_Worldmap : UIBase
 			{
 				this._ignoreClick = true;
 				this.MapClickReceiver.StopDrag();
-				SingletonObject.getInstance<YieldHelper>().DelaySecondsDo(0.2f, new Action(this.EndIgnoreClick));
+				SingletonObject.getInstance<YieldHelper>().DelaySecondsDo(0.2f, new Action(this.ResetIgnoreClick));
 			}
 		}
 		// Hotkey movement is cleared while commands are disabled, before the player block is set

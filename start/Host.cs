@@ -122,7 +122,7 @@ namespace Start
 						Key(rest);
 						break;
 					case "wait":
-						EngineLoop.Run(float.Parse(rest, CultureInfo.InvariantCulture));
+						Wait(float.Parse(rest, CultureInfo.InvariantCulture));
 						break;
 					case "show":
 						Show(rest);
@@ -142,6 +142,24 @@ namespace Start
 			if (Application.QuitRequested)
 				Quitting = true;
 			return !Quitting;
+		}
+
+		/// <summary>
+		/// Runs frames for that much game time; each frame leaves background work (tasks the game polls) a
+		/// millisecond, as a real frame would leave it more.
+		/// </summary>
+		private static void Wait(float seconds)
+		{
+			Action pace = () => Thread.Sleep(1);
+			EngineLoop.OnFrame += pace;
+			try
+			{
+				EngineLoop.Run(seconds);
+			}
+			finally
+			{
+				EngineLoop.OnFrame -= pace;
+			}
 		}
 
 		private void Report(string what, ArgumentBox box)
@@ -204,9 +222,17 @@ namespace Start
 						break;
 					case TMP_Dropdown dropdown:
 						shows.Append($" value={dropdown.value}");
+						if (dropdown.value >= 0 && dropdown.value < dropdown.options.Count)
+							shows.Append($" option=\"{Escape(dropdown.options[dropdown.value].text)}\"");
 						break;
 					case Dropdown dropdown:
 						shows.Append($" value={dropdown.value}");
+						break;
+					case RectTransform rect when rect.anchoredPosition != Vector2.zero:
+						shows.Append(FormattableString.Invariant($" pos=({rect.anchoredPosition.x:0.##},{rect.anchoredPosition.y:0.##})"));
+						break;
+					case Graphic graphic when graphic.color.a < 1f:
+						shows.Append(FormattableString.Invariant($" alpha={graphic.color.a:0.##}"));
 						break;
 				}
 				if (component is Selectable selectable && !selectable.interactable)
@@ -265,7 +291,8 @@ namespace Start
 
 		/// <summary>
 		/// The active object of that name or path; on a screen whose prefab is a placeholder, a part that
-		/// nothing asked for yet is made like the code would make it (CGet), with the given component.
+		/// nothing asked for yet is made like the code would make it (CGet), with the given component; GROUP/KEY is the
+		/// toggle of that key in a placeholder toggle group.
 		/// </summary>
 		private GameObject Target(string nameOrPath, Type part = null)
 		{
@@ -278,7 +305,11 @@ namespace Start
 					foreach (UIElement element in stack[stack.Count - 1])
 						if (element.UiBase != null && (focus == null || element.Layer >= focus.Layer))
 							focus = element;
-				if (focus != null && focus.UiBase.gameObject.isPlaceholder)
+				int slash = nameOrPath.LastIndexOf('/');
+				CToggleGroup[] groups = slash > 0 && int.TryParse(nameOrPath.Substring(slash + 1), out _) ? FindActive(nameOrPath.Substring(0, slash))?.GetComponents<CToggleGroup>() : null;
+				if (groups != null && groups.Length > 0 && groups[0].gameObject.isPlaceholder)
+					go = groups[0].Get(int.Parse(nameOrPath.Substring(slash + 1), CultureInfo.InvariantCulture))?.gameObject;
+				else if (focus != null && focus.UiBase.gameObject.isPlaceholder)
 				{
 					go = focus.UiBase.CGet<GameObject>(nameOrPath);
 					go?.GetComponent(part);
@@ -296,6 +327,9 @@ namespace Start
 			GameObject go = Target(nameOrPath, typeof(CButton));
 			if (go == null)
 				return;
+			// A placeholder part that the code only asked as something else (a position, an image) is the button there.
+			if (go.isPlaceholder && go.GetComponents<IPointerClickHandler>().Length == 0)
+				go.GetComponent<CButton>();
 			Selectable selectable = go.GetComponent<Selectable>();
 			if (selectable != null && !selectable.IsInteractable())
 				_output.WriteLine(nameOrPath + " is not interactable");
@@ -323,8 +357,11 @@ namespace Start
 			string nameOrPath = space < 0 ? rest : rest.Substring(0, space);
 			string text = space < 0 ? "" : rest.Substring(space + 1);
 			GameObject go = Target(nameOrPath, typeof(TMP_InputField));
-			if (go == null)
+			if (go == null || SetValue(go, text))
+			{
+				EngineLoop.Frame();
 				return;
+			}
 			TMP_InputField tmpInput = go.GetComponent<TMP_InputField>();
 			InputField input = tmpInput == null ? go.GetComponent<InputField>() : null;
 			if (tmpInput != null)
@@ -348,6 +385,34 @@ namespace Start
 		{
 			Input.HoldKeyForOneFrame((KeyCode)Enum.Parse(typeof(KeyCode), keyName, true));
 			EngineLoop.Frame();
+		}
+
+		private static T Existing<T>(GameObject go) where T : class
+		{
+			T[] found = go.GetComponents<T>();
+			return found.Length > 0 ? found[0] : null;
+		}
+
+		/// <summary>
+		/// type on a slider, scrollbar or dropdown sets its value (a number; for a dropdown, an option's index or text).
+		/// </summary>
+		private bool SetValue(GameObject go, string text)
+		{
+			Slider slider = Existing<Slider>(go);
+			Scrollbar scrollbar = Existing<Scrollbar>(go);
+			TMP_Dropdown tmpDropdown = Existing<TMP_Dropdown>(go);
+			Dropdown dropdown = Existing<Dropdown>(go);
+			if (slider != null)
+				slider.value = float.Parse(text, CultureInfo.InvariantCulture);
+			else if (scrollbar != null)
+				scrollbar.value = float.Parse(text, CultureInfo.InvariantCulture);
+			else if (tmpDropdown != null)
+				tmpDropdown.value = int.TryParse(text, out int index) ? index : tmpDropdown.options.FindIndex(o => o.text == text);
+			else if (dropdown != null)
+				dropdown.value = int.Parse(text, CultureInfo.InvariantCulture);
+			else
+				return false;
+			return true;
 		}
 
 		/// <summary>

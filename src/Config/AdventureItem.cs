@@ -12,6 +12,10 @@ namespace Config
 		public readonly sbyte Type;
 		public readonly short TimeCost;
 		public readonly List<int[]> ItemCost;
+		public readonly int[] ResCost = new int[9];
+		public readonly sbyte CombatDifficulty = 1;
+		public readonly sbyte LifeSkillDifficulty = 1;
+		public readonly bool DifficultyAddXiangshuLevel;
 		public readonly List<(string,string,string,string)> AdventureParams;
 		public readonly List<AdventureBaseBranch> BaseBranches;
 		public readonly List<AdventureAdvancedBranch> AdvancedBranches;

@@ -8,6 +8,7 @@ namespace Config
 	{
 		public readonly short TemplateId;
 		public readonly string AssetFileName;
+		public readonly string AniPrefix;
 
 		public AnimalItem(short arg0, string arg1)
 		{

@@ -17,6 +17,8 @@ namespace Config
 		public readonly List<string> IllustrationUnlockParticle;
 		public readonly List<string> ShadowTexture;
 		public readonly List<short[]> ShadowPos;
+		public readonly List<string> AniPrefix;
+		public readonly string FailAnimation;
 
 		public BossItem(sbyte arg0, List<short> arg1, string arg2, string arg3, List<short> arg4, short arg5, List<string> arg6, List<string> arg7, List<string> arg8, List<string> arg9, List<short[]> arg10)
 		{

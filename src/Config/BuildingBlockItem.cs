@@ -33,8 +33,11 @@ namespace Config
 		public readonly sbyte[] CollectResourcePercent;
 		public readonly List<short> SuccesEvent;
 		public readonly sbyte MerchantId;
+		public readonly short[] BaseBuildCost;
+		public readonly short AddBuildCostPerLevel;
+		public readonly sbyte ResReturnPercent;
 
-		public BuildingBlockItem(short arg0, int arg1, int arg2, int arg3, string arg4, sbyte arg5, BuildingBlockClass arg6, sbyte arg7, sbyte arg8, short arg9, short[] arg10, sbyte arg11, sbyte arg12, List<short> arg13, bool arg14, bool arg15, bool arg16, bool arg17, bool arg18, short arg19, short arg20, short arg21, short arg22, sbyte arg23, sbyte[] arg24, List<short> arg25, sbyte arg26)
+		public BuildingBlockItem(short arg0, int arg1, int arg2, int arg3, string arg4, sbyte arg5, BuildingBlockClass arg6, sbyte arg7, sbyte arg8, short arg9, short[] arg10, sbyte arg11, sbyte arg12, List<short> arg13, bool arg14, bool arg15, bool arg16, bool arg17, bool arg18, short arg19, short arg20, short arg21, short arg22, sbyte arg23, sbyte[] arg24, List<short> arg25, sbyte arg26, short[] arg27 = null, short arg28 = 0, sbyte arg29 = 0)
 		{
 			TemplateId = arg0;
 			Name = LocalStringManager.GetConfig("BuildingBlock_language", arg1);
@@ -63,6 +66,9 @@ namespace Config
 			CollectResourcePercent = arg24;
 			SuccesEvent = arg25;
 			MerchantId = arg26;
+			BaseBuildCost = arg27;
+			AddBuildCostPerLevel = arg28;
+			ResReturnPercent = arg29;
 		}
 	}
 }

@@ -5,7 +5,7 @@ namespace Config
 {
 	/// <summary>
 	/// Single-row table of game constants. Its values are not in this source: every field keeps
-	/// its default (0, or an empty array) until something sets it.
+	/// its default (0, or an empty array) unless a file gives it (ConfigRows).
 	/// </summary>
 	[Serializable]
 	public class GlobalConfig : IConfigData
@@ -42,6 +42,7 @@ namespace Config
 
 		public void Init()
 		{
+			ConfigRows.Populate(this, nameof(GlobalConfig));
 		}
 	}
 }

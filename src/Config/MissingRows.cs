@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Config.Common;
 
 namespace Config
 {
@@ -11,9 +12,11 @@ namespace Config
 	{
 		public static void Fill<T>(List<T> dataArray, int nextId) where T : class
 		{
+			// Rows that a file gives (ConfigRows, by the table's name) fill their ids; the rest stay empty.
+			List<T> given = ConfigRows.Load<T>(typeof(T).Name.EndsWith("Item") ? typeof(T).Name.Substring(0, typeof(T).Name.Length - 4) : typeof(T).Name);
 			while (dataArray.Count < nextId)
 			{
-				dataArray.Add(null);
+				dataArray.Add(dataArray.Count < given.Count ? given[dataArray.Count] : null);
 			}
 		}
 	}

@@ -33,6 +33,11 @@ namespace FrameWork
         /// Pools by runtime type, so a derived instance goes to its own type's pool. Null is
         /// ignored.
         /// </summary>
+        /// <summary>
+        /// Free with the type named, as some callers write it.
+        /// </summary>
+        public static void Free<T>(T freeObj) where T : class => Free((object)freeObj);
+
         public static void Free(object freeObj)
         {
             if (freeObj == null) return;

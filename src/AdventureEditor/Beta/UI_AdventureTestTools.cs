@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Character;
 using FrameWork;
 using GameData.Domains.Character;
 using GameData.GameDataBridge;

@@ -7,7 +7,8 @@ namespace Config.Common
 {
 	/// <summary>
 	/// Body of the tables whose rows are not in this source: same lookups as the generated
-	/// tables (a row's id is its list position), but Init leaves the table empty.
+	/// tables (a row's id is its list position); Init reads the rows that a file gives (ConfigRows), else
+	/// leaves the table empty.
 	/// </summary>
 	[Serializable]
 	public abstract class ConfigTable<TItem, TKey> : IEnumerable<TItem> where TItem : class
@@ -18,7 +19,7 @@ namespace Config.Common
 
 		public void Init()
 		{
-			_dataArray = new List<TItem>();
+			_dataArray = ConfigRows.Load<TItem>(GetType().Name);
 		}
 
 		public TItem this[int id] => _dataArray[id];

@@ -8,7 +8,8 @@ namespace GameData.GameDataBridge
 	{
 		/// <summary>
 		/// Archives and worlds: calls to the global domain (0). The archive list and the inscribed characters
-		/// come back as that domain's method returns; ArchivesInfoReady is raised when the list arrives.
+		/// come back as that domain's method returns; ArchivesInfoReady is raised when the list arrives, and the
+		/// loading screen is told to finish when a loaded or new world is ready.
 		/// </summary>
 		public static class GlobalOperations
 		{
@@ -35,7 +36,7 @@ namespace GameData.GameDataBridge
 
 			public static void LoadWorld(sbyte archiveIndex, long backupTimestamp)
 			{
-				AddMethodCall(-1, GlobalDomainId, MethodIdLoadWorld, archiveIndex, backupTimestamp);
+				AddMethodCall(ListenerId, GlobalDomainId, MethodIdLoadWorld, archiveIndex, backupTimestamp);
 			}
 
 			public static void DeleteArchive(sbyte archiveIndex)
@@ -50,7 +51,7 @@ namespace GameData.GameDataBridge
 
 			public static void OnWorldDataReady()
 			{
-				AddMethodCall(-1, GlobalDomainId, MethodIdOnWorldDataReady);
+				AddMethodCall(ListenerId, GlobalDomainId, MethodIdOnWorldDataReady);
 			}
 
 			public static void SaveWorld()
@@ -75,6 +76,11 @@ namespace GameData.GameDataBridge
 					else if (notification.MethodId == MethodIdGetInscribedCharacters)
 					{
 						GameData.Serializer.Serializer.Deserialize(wrapper.DataPool, notification.ValueOffset, ref InscribedCharacters);
+					}
+					else if (notification.MethodId == MethodIdLoadWorld || notification.MethodId == MethodIdOnWorldDataReady)
+					{
+						// The world is in: the loading screen may finish.
+						GEvent.OnEvent(EEvents.LoadingProgress, FrameWork.EasyPool.Get<FrameWork.ArgumentBox>().Set("Progress", 100));
 					}
 				}
 			}

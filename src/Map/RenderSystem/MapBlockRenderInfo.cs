@@ -12,6 +12,8 @@ namespace Map.RenderSystem
     /// </summary>
     public class MapBlockRenderInfo
     {
+        public const int BaseMapBlockElementVertexCount = 6;
+
         //数据
         private MapRenderSystem _renderSystem;
         public bool Exist { get; private set; }

@@ -7,7 +7,6 @@ using GameData.Serializer;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using Map.MapSystem;
 
 namespace Map.RenderSystem
 {

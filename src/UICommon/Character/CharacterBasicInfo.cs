@@ -116,6 +116,6 @@ public class CharacterBasicInfo : CharacterUIElement
     {
         return SingletonObject
             .getInstance<CharacterMonitorModel>()
-            .GetMonitorItem<CharacterDataMonitor.BasicInfoMonitor>(charId, (int) CharacterPropertyReferencedType.BasicInfo, IsDead);
+            .GetMonitorItem<CharacterDataMonitor.BasicInfoMonitor>(charId, (int) CharacterDataMonitor.MonitorType.BasicInfo, IsDead);
     }
 }

@@ -369,12 +369,14 @@ namespace DG.Tweening
 	{
 		static readonly List<Tween> tweens = new List<Tween>();
 		static bool hooked;
+		static int lastFrame;
 
 		internal static int Count => tweens.Count;
 		internal static IEnumerable<Tween> Active => tweens.FindAll(t => t.active);
 
 		internal static void Add(Tween t)
 		{
+			DropAfterReset();
 			if (!hooked)
 			{
 				hooked = true;
@@ -385,10 +387,23 @@ namespace DG.Tweening
 
 		internal static void Remove(Tween t) => tweens.Remove(t);
 
+		/// <summary>After EngineLoop.Reset (the frame count went back) the tweens of the old run are dropped without callbacks.</summary>
+		static void DropAfterReset()
+		{
+			if (Time.frameCount < lastFrame)
+			{
+				foreach (Tween t in tweens)
+					t.active = t.isPlaying = false;
+				tweens.Clear();
+			}
+			lastFrame = Time.frameCount;
+		}
+
 		static bool TargetGone(Tween t) => t.target is UnityEngine.Object o && o == null;
 
 		static void Update()
 		{
+			DropAfterReset();
 			float dt = Time.deltaTime;
 			float udt = Time.unscaledDeltaTime;
 			foreach (Tween t in tweens.ToArray())

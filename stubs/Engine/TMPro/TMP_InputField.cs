@@ -36,8 +36,9 @@ namespace TMPro
 		[SerializeField] OnChangeEvent m_OnValueChanged = new OnChangeEvent();
 		bool m_Focused;
 
-		public TMP_Text textComponent { get => m_TextComponent; set => m_TextComponent = value; }
-		public Graphic placeholder { get => m_Placeholder; set => m_Placeholder = value; }
+		// A placeholder input (its prefab is missing) gets its text and placeholder text parts on first ask.
+		public TMP_Text textComponent { get => m_TextComponent != null || !gameObject.isPlaceholder ? m_TextComponent : m_TextComponent = transform.Find("Text").GetComponent<TextMeshProUGUI>(); set => m_TextComponent = value; }
+		public Graphic placeholder { get => m_Placeholder != null || !gameObject.isPlaceholder ? m_Placeholder : m_Placeholder = transform.Find("Placeholder").GetComponent<TextMeshProUGUI>(); set => m_Placeholder = value; }
 		public RectTransform textViewport { get => m_TextViewport; set => m_TextViewport = value; }
 		public SubmitEvent onEndEdit { get => m_OnEndEdit; set => m_OnEndEdit = value; }
 		public SubmitEvent onSubmit { get => m_OnSubmit; set => m_OnSubmit = value; }

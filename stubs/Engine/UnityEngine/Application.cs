@@ -10,7 +10,7 @@ namespace UnityEngine
 		public static string version => "0.0.0";
 		public static string persistentDataPath => Environment.GetEnvironmentVariable("GAME_PERSISTENT_PATH") ?? Path.Combine(Path.GetTempPath(), "game-client");
 
-		public static bool QuitRequested { get; private set; }
+		public static bool QuitRequested { get; internal set; }
 
 		public static void Quit() => QuitRequested = true;
 

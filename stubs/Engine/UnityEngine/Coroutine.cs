@@ -129,6 +129,8 @@ namespace UnityEngine
 
 	public sealed class WaitForEndOfFrame : YieldInstruction { }
 
+	public sealed class WaitForFixedUpdate : YieldInstruction { }
+
 	public abstract class CustomYieldInstruction : IEnumerator
 	{
 		public abstract bool keepWaiting { get; }

@@ -109,6 +109,7 @@ namespace UnityEngine
 			toDestroy.Clear();
 			Time.Reset();
 			Input.Reset();
+			Application.QuitRequested = false;
 			Resources.Clear();
 		}
 	}

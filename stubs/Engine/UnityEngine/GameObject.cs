@@ -138,8 +138,25 @@ namespace UnityEngine
 		{
 			Component found = GetComponentNoCreate(type);
 			if (found == null && isPlaceholder)
-				found = AddComponent(type);
+			{
+				Type kind = type.IsClass && type.IsAbstract ? PlaceholderKind(type) : type;
+				if (kind != null)
+					found = AddComponent(kind);
+			}
 			return found;
+		}
+
+		/// <summary>
+		/// The kind of part a placeholder makes for an abstract type: its UI kind (name ending in UGUI), else its
+		/// only concrete kind (null when there is none or several).
+		/// </summary>
+		static Type PlaceholderKind(Type type)
+		{
+			List<Type> kinds = new List<Type>();
+			foreach (Type t in type.Assembly.GetTypes())
+				if (!t.IsAbstract && type.IsAssignableFrom(t))
+					kinds.Add(t);
+			return kinds.Find(t => t.Name.EndsWith("UGUI")) ?? (kinds.Count == 1 ? kinds[0] : null);
 		}
 
 		public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);

@@ -39,6 +39,17 @@ namespace UnityEngine
 					c.Stop();
 		}
 
+		public void Invoke(string methodName, float time)
+		{
+			StartCoroutine(InvokeAfter(methodName, time));
+		}
+
+		private IEnumerator InvokeAfter(string methodName, float time)
+		{
+			yield return new WaitForSeconds(time);
+			GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null)?.Invoke(this, null);
+		}
+
 		public void StopAllCoroutines()
 		{
 			foreach (Coroutine c in coroutines.ToArray())

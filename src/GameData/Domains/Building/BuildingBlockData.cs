@@ -1,5 +1,4 @@
 using System;
-using Config;
 using GameData.Serializer;
 
 namespace GameData.Domains.Building

@@ -53,17 +53,14 @@ public struct MakeConditionArguments : ISerializableGameData
 
 	public unsafe int Deserialize(byte* pData)
 	{
-		BuildingBlockKey = new BuildingBlockKey();
 		BuildingBlockKey.Deserialize(pData);
 		CharId = *(int*)(pData + 8);
 		IsManual = *(bool*)(pData + 12);
 		MakeCount = *(short*)(pData + 13);
 		MakeItemSubTypeId = *(short*)(pData + 15);
 		MakeItemTypeId = *(short*)(pData + 17);
-		MaterialKey = new ItemKey();
 		MaterialKey.Deserialize(pData + 19);
 		ResourceCount.Deserialize(pData + 27);
-		ToolKey = new ItemKey();
 		ToolKey.Deserialize(pData + 59);
 		return 68;
 	}

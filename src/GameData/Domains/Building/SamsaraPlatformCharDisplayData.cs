@@ -12,7 +12,7 @@ public class SamsaraPlatformCharDisplayData : ISerializableGameData
 
 	public NameRelatedData NameData;
 
-	public AvatarRelatedData AvatarRelatedData;
+	public AvatarRelatedData AvatarRelatedData = new AvatarRelatedData();
 
 	public int BirthDate;
 
@@ -60,7 +60,6 @@ public class SamsaraPlatformCharDisplayData : ISerializableGameData
 	{
 		CharacterId = *(int*)pData;
 		NameData.Deserialize(pData + 4);
-		AvatarRelatedData = new AvatarRelatedData();
 		AvatarRelatedData.Deserialize(pData + 24);
 		BirthDate = *(int*)(pData + 108);
 		DeathDate = *(int*)(pData + 112);

@@ -64,6 +64,11 @@ namespace GameData.Domains.Character
 			return (int)(ptr - pData);
 		}
 
+		public int GetCount()
+		{
+			return _collection?.Count ?? 0;
+		}
+
 		public HashSet<int> GetCollection()
 		{
 			return _collection ??= new HashSet<int>();

@@ -11,6 +11,12 @@ public struct LifeSkillShorts : ISerializableGameData, ISerializable
 {
     public LifeSkillShorts.ItemsBuffer Items;
 
+	public unsafe short Get(int lifeSkillType)
+	{
+		fixed (short* ptr = &Items.FixedElementField)
+			return ptr[lifeSkillType];
+	}
+
 	public unsafe void Initialize()
 	{
 		// Offsets count in shorts, so ptr + 4, + 8 and + 12 are 8, 16 and 24 bytes in. Four long

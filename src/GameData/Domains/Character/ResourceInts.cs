@@ -11,6 +11,8 @@ public struct ResourceInts : ISerializableGameData
 {
 	public unsafe fixed int Items[8];
 
+	public unsafe int Get(int resourceType) => Items[resourceType];
+
 	public bool IsSerializedSizeFixed()
 	{
 		return true;

@@ -76,7 +76,6 @@ public struct Wager : ISerializableGameData
 		WagerResourceType = *(sbyte*)(pData + 1);
 		CharId = *(int*)(pData + 2);
 		Count = *(int*)(pData + 6);
-		ItemKey = new ItemKey();
 		ItemKey.Deserialize(pData + 10);
 		return 20;
 	}

@@ -49,6 +49,15 @@ namespace GameData.Domains.Character.AvatarSystem
 			return 76;
 		}
 
+		/// <summary>
+		/// A cloth switched off (negative id) is kept as none (0).
+		/// </summary>
+		public void FormatDisabledElements()
+		{
+			if (ClothDisplayId < 0)
+				ClothDisplayId = 0;
+		}
+
 		public void Copy(AvatarData other)
 		{
 			AvatarId = other.AvatarId;

@@ -43,7 +43,6 @@ public struct NameRelatedData : ISerializableGameData
 
 	public unsafe int Deserialize(byte* pData)
 	{
-		FullName = new FullName();
 		FullName.Deserialize(pData);
 		MonasticTitle.Deserialize(pData + 10);
 		CharTemplateId = *(short*)(pData + 14);

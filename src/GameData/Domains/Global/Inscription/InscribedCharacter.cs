@@ -14,6 +14,7 @@ namespace GameData.Domains.Global.Inscription
 		public short Morality;
 		public List<short> FeatureIds = new List<short>();
 		public AvatarData Avatar = new AvatarData();
+		public short CurrAge;
 
 		public bool IsSerializedSizeFixed()
 		{
@@ -22,7 +23,7 @@ namespace GameData.Domains.Global.Inscription
 
 		public int GetSerializedSize()
 		{
-			int size = 80;
+			int size = 82;
 			size += 4 + (Surname != null ? Surname.Length * 2 : 0);
 			size += 4 + (GivenName != null ? GivenName.Length * 2 : 0);
 			size += 2 + (FeatureIds != null ? 2 * FeatureIds.Count : 0);
@@ -90,6 +91,8 @@ namespace GameData.Domains.Global.Inscription
 				new Span<byte>(ptr, 76).Clear();
 				ptr += 76;
 			}
+			*(short*)ptr = CurrAge;
+			ptr += 2;
 			return (int)(ptr - pData);
 		}
 
@@ -141,6 +144,8 @@ namespace GameData.Domains.Global.Inscription
 			if (Avatar == null)
 				Avatar = new AvatarData();
 			ptr += Avatar.Deserialize(ptr);
+			CurrAge = *(short*)ptr;
+			ptr += 2;
 			return (int)(ptr - pData);
 		}
 	}

@@ -150,6 +150,14 @@ namespace GameData.Domains.Item.Display
 			return clone;
 		}
 
+		public ItemDisplayData Clone(int amount)
+		{
+			ItemDisplayData clone = Clone();
+			if (amount >= 0)
+				clone.Amount = amount;
+			return clone;
+		}
+
 		public static class ItemUsingType
 		{
 			public const sbyte Invalid = 0;

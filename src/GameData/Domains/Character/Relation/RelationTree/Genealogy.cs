@@ -9,6 +9,8 @@ namespace GameData.Domains.Character.Relation.RelationTree
 		public int GrandmotherId;
 		public int MaternalGrandfatherId;
 		public int MaternalGrandmotherId;
+		public int BloodFatherId;
+		public int BloodMotherId;
 		public List<RelatedCharacter> Parents = new List<RelatedCharacter>();
 		public List<RelatedCharacter> BrothersAndSisters = new List<RelatedCharacter>();
 		public List<SpouseInfo> Spouses = new List<SpouseInfo>();
@@ -20,7 +22,7 @@ namespace GameData.Domains.Character.Relation.RelationTree
 
 		public int GetSerializedSize()
 		{
-			int size = 16;
+			int size = 24;
 			size += 2 + (Parents != null ? 6 * Parents.Count : 0);
 			size += 2 + (BrothersAndSisters != null ? 6 * BrothersAndSisters.Count : 0);
 			size += 2;
@@ -44,6 +46,10 @@ namespace GameData.Domains.Character.Relation.RelationTree
 			*(int*)ptr = MaternalGrandfatherId;
 			ptr += 4;
 			*(int*)ptr = MaternalGrandmotherId;
+			ptr += 4;
+			*(int*)ptr = BloodFatherId;
+			ptr += 4;
+			*(int*)ptr = BloodMotherId;
 			ptr += 4;
 			if (Parents != null)
 			{
@@ -112,6 +118,10 @@ namespace GameData.Domains.Character.Relation.RelationTree
 			MaternalGrandfatherId = *(int*)ptr;
 			ptr += 4;
 			MaternalGrandmotherId = *(int*)ptr;
+			ptr += 4;
+			BloodFatherId = *(int*)ptr;
+			ptr += 4;
+			BloodMotherId = *(int*)ptr;
 			ptr += 4;
 			int count5 = *(ushort*)ptr;
 			ptr += 2;

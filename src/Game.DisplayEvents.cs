@@ -1,0 +1,7 @@
+public partial class Game
+{
+	partial void InitializeDisplayEventHandler()
+	{
+		DisplayEventHandler.Initialize();
+	}
+}

@@ -1,0 +1,386 @@
+using System;
+using System.Collections.Generic;
+using FrameWork;
+using GameData.Domains.Character;
+using GameData.Domains.Character.Display;
+using GameData.Domains.Item;
+using GameData.Serializer;
+using GameData.Utilities;
+using TMPro;
+using UICommon.Character;
+using UnityEngine;
+
+/// <summary>
+/// The character menu: the characters it was opened with (CharacterId, or CharacterIdList), the tabs of its pages
+/// (one CharacterMenuSubPageElement a SubMenuType, shown in "SubPageHolder" by Key) and the page's own tabs,
+/// the base attributes beside the pages that show them, and the drag-and-drop of items between them.
+/// Arguments: CharacterId (int), CharacterIdList (List&lt;int&gt;), IsTaiwuTeam (bool), CanOperate (bool, default:
+/// not in combat), IsChoosingSuccessor (bool), SubPage (SubMenuType as int).
+/// </summary>
+public class UI_CharacterMenu : UIBase
+{
+	public enum SubMenuType : sbyte
+	{
+		Info = 0,
+		Equip = 2,
+		LifeSkill = 4,
+		CombatSkill = 5,
+		Informations = 6,
+		RelationShip = 7,
+		LifeRecords = 8
+	}
+
+	/// <summary>
+	/// How many tabs each page has (pages without tabs: 0).
+	/// </summary>
+	private static readonly Dictionary<SubMenuType, int> SubPageCounts = new Dictionary<SubMenuType, int>
+	{
+		{ SubMenuType.LifeSkill, 3 },
+		{ SubMenuType.CombatSkill, 4 },
+		{ SubMenuType.RelationShip, 2 }
+	};
+
+	private const int MaxSubPageCount = 4;
+
+	private static readonly Dictionary<SubMenuType, CharacterMenuSubPageElement> SubPages = new Dictionary<SubMenuType, CharacterMenuSubPageElement>();
+
+	/// <summary>
+	/// The Key of the page in view (-1: none).
+	/// </summary>
+	public static sbyte CurSubPage = -1;
+
+	private readonly List<int> _charIdList = new List<int>();
+	private int _curSubPageIndex;
+	private bool _switchingSubPage;
+	private sbyte _baseAttributeState;
+	private DragDropGroup _dragDropController;
+
+	public int CurCharacterId { get; private set; } = -1;
+
+	public bool IsTaiwuTeam { get; private set; }
+
+	public bool CanOperate { get; private set; }
+
+	public bool IsChoosingSuccessor { get; private set; }
+
+	/// <summary>
+	/// Asked first when the player closes the menu (a page's popup closes instead); null: the menu closes.
+	/// </summary>
+	public Action OnTryClosePage;
+
+	public DragDropGroup DragDropController
+	{
+		get
+		{
+			if (_dragDropController == null)
+				_dragDropController = GetComponent<DragDropGroup>() ?? gameObject.AddComponent<DragDropGroup>();
+			return _dragDropController;
+		}
+	}
+
+	public static CharacterMenuSubPageElement GetSubPageElement(SubMenuType type)
+	{
+		if (!SubPages.TryGetValue(type, out CharacterMenuSubPageElement element))
+			SubPages[type] = element = new CharacterMenuSubPageElement { Name = type == SubMenuType.Informations ? "CharacterMenuInformation" : "CharacterMenu" + type, Layer = UILayer.LayerBack };
+		return element;
+	}
+
+	private UI_CharacterMenuSubPageBase CurPage => CurSubPage < 0 ? null : GetSubPageElement((SubMenuType)CurSubPage).UiBaseAs<UI_CharacterMenuSubPageBase>();
+
+	public override void OnInit(ArgumentBox argsBox)
+	{
+		_charIdList.Clear();
+		OnTryClosePage = null;
+		int charId = -1;
+		bool hasTeamFlag = false;
+		bool isTaiwuTeam = false;
+		bool canOperate = !UIElement.Combat.Exist;
+		bool choosingSuccessor = false;
+		int subPage = (int)SubMenuType.Info;
+		if (argsBox != null)
+		{
+			if (argsBox.Get("CharacterIdList", out List<int> idList) && idList != null)
+				_charIdList.AddRange(idList);
+			if (!argsBox.Get("CharacterId", out charId))
+				charId = -1;
+			hasTeamFlag = argsBox.Get("IsTaiwuTeam", out isTaiwuTeam);
+			if (argsBox.Get("CanOperate", out bool operate))
+				canOperate = operate;
+			argsBox.Get("IsChoosingSuccessor", out choosingSuccessor);
+			if (!argsBox.Get("SubPage", out subPage))
+				subPage = (int)SubMenuType.Info;
+		}
+		CharacterMonitorModel monitorModel = SingletonObject.getInstance<CharacterMonitorModel>();
+		if (charId < 0 && _charIdList.Count > 0)
+			charId = _charIdList[0];
+		if (charId < 0)
+			charId = SingletonObject.getInstance<BasicGameData>().TaiwuCharId;
+		IsTaiwuTeam = hasTeamFlag ? isTaiwuTeam : monitorModel.IsTaiwuTeamCharacter(charId);
+		if (_charIdList.Count == 0)
+		{
+			if (IsTaiwuTeam && monitorModel.IsTaiwuTeamCharacter(charId))
+				_charIdList.AddRange(monitorModel.GetTaiwuTeamCharIds());
+			if (!_charIdList.Contains(charId))
+				_charIdList.Insert(0, charId);
+		}
+		CanOperate = canOperate;
+		IsChoosingSuccessor = choosingSuccessor;
+		CurCharacterId = charId;
+		Element.OnHide += OnMenuHide;
+		InitPageTabs();
+		InitCharacterScroll();
+		SwitchPage(Enum.IsDefined(typeof(SubMenuType), (sbyte)subPage) ? (SubMenuType)subPage : SubMenuType.Info);
+	}
+
+	protected override void OnClick(CButton btn)
+	{
+		if (btn.name == "Close")
+			TryClose();
+	}
+
+	private void Update()
+	{
+		if (Element != null && Element.Ready && UIManager.Instance.IsFocusElement(Element) && Input.GetKeyDown(KeyCode.Escape))
+			TryClose();
+	}
+
+	private void TryClose()
+	{
+		if (OnTryClosePage != null)
+		{
+			OnTryClosePage();
+			return;
+		}
+		UIManager.Instance.HideUI(Element);
+	}
+
+	/// <summary>
+	/// The menu closes: its pages close with it and forget their character.
+	/// </summary>
+	private void OnMenuHide()
+	{
+		foreach (CharacterMenuSubPageElement page in SubPages.Values)
+		{
+			if (page.UiBase == null || page.State == EUiElementState.Sleep)
+				continue;
+			page.RawHide();
+			page.UiBaseAs<UI_CharacterMenuSubPageBase>().ResetCharId();
+		}
+		CurSubPage = -1;
+		DragDropController.EndDrag();
+		OnTryClosePage = null;
+	}
+
+	private void InitPageTabs()
+	{
+		CToggleGroup pageGroup = CGet<CToggleGroup>("PageTogGroup");
+		foreach (SubMenuType type in Enum.GetValues(typeof(SubMenuType)))
+		{
+			CToggle toggle = pageGroup.transform.Find("Tog" + type)?.GetComponent<CToggle>();
+			if (toggle == null)
+				continue;
+			toggle.Key = (int)type;
+			pageGroup.Add(toggle);
+		}
+		pageGroup.OnActiveToggleChange = (togNew, togOld) =>
+		{
+			if (togNew != null && togNew.Key != CurSubPage)
+				SwitchPage((SubMenuType)togNew.Key);
+		};
+		CToggleGroup subGroup = CGet<CToggleGroup>("SubPageTogGroup");
+		for (int i = 0; i < MaxSubPageCount; i++)
+		{
+			CToggle toggle = subGroup.transform.Find("SubTog" + i)?.GetComponent<CToggle>();
+			if (toggle == null)
+				continue;
+			toggle.Key = i;
+			subGroup.Add(toggle);
+		}
+		subGroup.OnActiveToggleChange = OnSubPageToggleChange;
+	}
+
+	/// <summary>
+	/// Shows the page of that type (made on first need), following the current character.
+	/// </summary>
+	public void SwitchPage(SubMenuType type)
+	{
+		CharacterMenuSubPageElement element = GetSubPageElement(type);
+		if (element.UiType == null)
+			return;
+		if (CurSubPage == (sbyte)type && element.Visible)
+			return;
+		if (CurSubPage >= 0)
+		{
+			CharacterMenuSubPageElement prev = GetSubPageElement((SubMenuType)CurSubPage);
+			if (prev.UiBase != null && prev.State != EUiElementState.Sleep)
+				prev.Hide();
+		}
+		DragDropController.EndDrag();
+		OnTryClosePage = null;
+		CurSubPage = -1;
+		if (element.UiBase == null || element.State == EUiElementState.Sleep)
+		{
+			element.Load();
+			if (element.UiBase == null)
+				return;
+			element.UiBase.transform.SetParent(CGet<RectTransform>("SubPageHolder"), false);
+		}
+		CurSubPage = (sbyte)type;
+		UI_CharacterMenuSubPageBase page = element.UiBaseAs<UI_CharacterMenuSubPageBase>();
+		_curSubPageIndex = 0;
+		UpdateSubPageTabs(type);
+		page.SetCharId(CurCharacterId);
+		element.Show();
+		CGet<CToggleGroup>("PageTogGroup").Set((int)type, false, false, false, false);
+		CGet<GameObject>("BaseAttribute").SetActive(page.ShowBaseAttribute);
+		if (page.ShowBaseAttribute)
+			RequestBaseAttribute();
+	}
+
+	private void UpdateSubPageTabs(SubMenuType type)
+	{
+		CToggleGroup subGroup = CGet<CToggleGroup>("SubPageTogGroup");
+		int count = SubPageCounts.TryGetValue(type, out int n) ? n : 0;
+		subGroup.gameObject.SetActive(count > 0);
+		foreach (CToggle toggle in subGroup.GetAll())
+			toggle.gameObject.SetActive(toggle.Key < count);
+	}
+
+	/// <summary>
+	/// Selects the current page's tab (a page tells which one it shows, or moves to another).
+	/// </summary>
+	public void SetCurPageSubpage(int index)
+	{
+		_curSubPageIndex = index;
+		CToggleGroup subGroup = CGet<CToggleGroup>("SubPageTogGroup");
+		if (subGroup.Get(index) != null)
+			subGroup.Set(index, false, false, false, false);
+		SwitchSubPage(index);
+	}
+
+	private void OnSubPageToggleChange(CToggle togNew, CToggle togOld)
+	{
+		if (togNew == null || _switchingSubPage)
+			return;
+		UI_CharacterMenuSubPageBase page = CurPage;
+		if (page != null && !page.CanSubpageShow(togNew.Key))
+		{
+			if (togOld != null)
+				CGet<CToggleGroup>("SubPageTogGroup").Set(togOld, false, false, false, false);
+			return;
+		}
+		_curSubPageIndex = togNew.Key;
+		SwitchSubPage(togNew.Key);
+	}
+
+	private void SwitchSubPage(int index)
+	{
+		UI_CharacterMenuSubPageBase page = CurPage;
+		if (page == null || _switchingSubPage || !page.CanSubpageShow(index))
+			return;
+		_switchingSubPage = true;
+		try
+		{
+			page.OnSwitchToSubpage(index);
+		}
+		finally
+		{
+			_switchingSubPage = false;
+		}
+	}
+
+	/// <summary>
+	/// Shows another of the menu's characters on the current page.
+	/// </summary>
+	public void SelectCharacter(int charId)
+	{
+		if (charId == CurCharacterId || !_charIdList.Contains(charId))
+			return;
+		CurCharacterId = charId;
+		DragDropController.EndDrag();
+		UI_CharacterMenuSubPageBase page = CurPage;
+		page?.SetCharId(charId);
+		if (page != null && page.ShowBaseAttribute)
+			RequestBaseAttribute();
+		CGet<InfinityScroll>("CharacterScroll").ReRender();
+	}
+
+	private void InitCharacterScroll()
+	{
+		InfinityScroll scroll = CGet<InfinityScroll>("CharacterScroll");
+		scroll.OnItemRender = OnRenderCharacter;
+		scroll.SetDataCount(_charIdList.Count);
+	}
+
+	private void OnRenderCharacter(int index, Refers cell)
+	{
+		int charId = _charIdList[index];
+		List<CharacterUIElement> elements = cell.UserObject as List<CharacterUIElement>;
+		if (elements == null)
+		{
+			elements = new List<CharacterUIElement>
+			{
+				new CharacterAvatar(cell.CGet<UICommon.Character.Avatar.Avatar>("Avatar"), true),
+				new CharacterName(cell.CGet<TextMeshProUGUI>("Name"))
+			};
+			cell.UserObject = elements;
+		}
+		elements.ForEach(e => e.CharacterId = charId);
+		cell.CGet<GameObject>("Selected").SetActive(charId == CurCharacterId);
+		cell.GetComponent<CButton>().ClearAndAddListener(() => SelectCharacter(charId));
+		DragDrop drop = cell.GetComponent<DragDrop>();
+		drop.Identify = charId;
+		drop.DragOn = false;
+		drop.Controller = DragDropController;
+		drop.CanDrop = data => CurPage != null && CurPage.CanItemDropToCharacter(charId, data);
+	}
+
+	/// <summary>
+	/// 0: the base attributes as they are; 1: with the compared change beside them.
+	/// </summary>
+	public void SetBaseAttributeState(sbyte state)
+	{
+		_baseAttributeState = state;
+		Refers panel = CGet<Refers>("BaseAttribute");
+		panel.CGet<GameObject>("Compare").SetActive(state == 1);
+	}
+
+	/// <summary>
+	/// Shows what the base attributes would become (an item moved between slots); null ends the comparing.
+	/// </summary>
+	public void SetEquipCompareResult(CharacterAttributeDisplayData result)
+	{
+		if (result == null)
+		{
+			SetBaseAttributeState(0);
+			return;
+		}
+		SetBaseAttributeState(1);
+		ShowAttributes(CGet<Refers>("BaseAttribute").CGet<Refers>("Compare"), result);
+	}
+
+	private void RequestBaseAttribute()
+	{
+		int charId = CurCharacterId;
+		AsynchMethodCall(4, 46, charId, (sbyte)-1, (sbyte)-1, ItemKey.Invalid, (offset, dataPool) =>
+		{
+			if (charId != CurCharacterId)
+				return;
+			CharacterAttributeDisplayData data = new CharacterAttributeDisplayData();
+			Serializer.Deserialize(dataPool, offset, ref data);
+			ShowAttributes(CGet<Refers>("BaseAttribute"), data);
+		});
+	}
+
+	private static unsafe void ShowAttributes(Refers panel, CharacterAttributeDisplayData data)
+	{
+		MainAttributes main = data.MainAttributes;
+		short* values = (short*)&main.Items;
+		for (int i = 0; i < 6; i++)
+			panel.CGet<TextMeshProUGUI>("MainAttribute" + i).text = values[i].ToString();
+		panel.CGet<TextMeshProUGUI>("MoveSpeed").text = data.MoveSpeed.ToString();
+		panel.CGet<TextMeshProUGUI>("AttackSpeed").text = data.AttackSpeed.ToString();
+		panel.CGet<TextMeshProUGUI>("CastSpeed").text = data.CastSpeed.ToString();
+		panel.CGet<TextMeshProUGUI>("RecoveryOfFlaw").text = data.RecoveryOfFlaw.ToString();
+	}
+}
