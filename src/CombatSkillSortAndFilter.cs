@@ -65,8 +65,8 @@ public class CombatSkillSortAndFilter : Refers
 		OutputSkillList.Clear();
 		foreach (CombatSkillDisplayData skill in _source)
 		{
-			Config.CombatSkillItem config = Config.CombatSkill.Instance[skill.TemplateId];
-			if (config == null || (_type >= 0 && config.Type != _type) || (_sect >= 0 && config.SectId != _sect))
+			Config.CombatSkillItem config = Config.CombatSkill.Instance.GetItem(skill.TemplateId);
+			if (config == null ? _type >= 0 || _sect >= 0 : (_type >= 0 && config.Type != _type) || (_sect >= 0 && config.SectId != _sect))
 				continue;
 			OutputSkillList.Add(skill);
 		}
@@ -79,7 +79,7 @@ public class CombatSkillSortAndFilter : Refers
 		int aheadB = StaticAheadIdList.IndexOf(b.TemplateId);
 		if (aheadA != aheadB)
 			return aheadA < 0 ? 1 : aheadB < 0 ? -1 : aheadA.CompareTo(aheadB);
-		int grade = Config.CombatSkill.Instance[b.TemplateId].Grade.CompareTo(Config.CombatSkill.Instance[a.TemplateId].Grade);
+		int grade = (Config.CombatSkill.Instance.GetItem(b.TemplateId)?.Grade ?? 0).CompareTo(Config.CombatSkill.Instance.GetItem(a.TemplateId)?.Grade ?? 0);
 		return grade != 0 ? grade : a.TemplateId.CompareTo(b.TemplateId);
 	}
 }

@@ -81,7 +81,7 @@ public class MouseTipBase : Refers
 			SetText("MaxDurability", $"/{itemData.MaxDurability}");
 			SetText("Value", itemData.Value.ToString());
 			SetText("Amount", itemData.Amount.ToString());
-			if (!argsBox.Get("arg1", out string _))
+			if (!argsBox.Get("arg1", out string presetDesc) || string.IsNullOrEmpty(presetDesc))
 				SetText("Desc", ItemTemplateHelper.GetDesc(itemData.Key.ItemType, itemData.Key.TemplateId).ColorReplace());
 			CImage icon = CGet<CImage>("Icon");
 			if (icon != null)

@@ -13,7 +13,7 @@ public class MouseTipDisplayer : MonoBehaviour, IPointerEnterHandler, IPointerEx
 
 	public TipType Type;
 
-	public string[] PresetParam;
+	public string[] PresetParam = new string[2];
 
 	public ArgumentBox RuntimeParam;
 

@@ -1,6 +1,4 @@
 using Config;
-using GameData.Domains.Location.Display;
-using GameData.Domains.Information.Display;
 using GameData.Domains.Map;
 using UnityEngine;
 using FrameWork;
@@ -14,22 +12,15 @@ using GameData.Domains.Information;
 using static GameData.Domains.Character.CharacterDomain;
 using GameData.Domains.Adventure;
 using Config.ConfigCells.Character;
-using FrameWork.EventSystem;
 using GameData.Domains.Organization;
 using UnityEngine.UI;
-using Config.EventConfig;
 using GameData.Domains;
-using Config.CombatConfigData;
 using System.Runtime.CompilerServices;
 using GameData.Domains.Global;
 using GameData.Domains.Character.AvatarSystem;
 using GameData.Domains.Item.Display;
-using GameData.Domains.DLC;
-using GameData.Domains.ModSupport;
 using GameData.GameDataBridge;
-using GameData.Domains.Information.GeneralCalculate;
 using Cysharp.Threading.Tasks;
-using GameData.Domains.Adventure.GeneralShop;
 using GameData.Domains.Mod;
 
 /// <summary>

@@ -3,7 +3,6 @@ using UnityEngine;
 using FrameWork;
 using GameData.Domains.Item;
 using GameData.Domains.Information;
-using GameData.Domains.Information.Display;
 using TMPro;
 using GameData.Domains.Organization.Display;
 using Config;

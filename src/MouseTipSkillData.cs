@@ -16,7 +16,7 @@ public class MouseTipSkillData : MouseTipBase
         // Group 0 reads life skills, 1 combat skills; any other value leaves ptr null.
         if (v1 == 0)
         {
-            if (argsBox.Get("LifeSkill", out GameData.Domains.Character.LifeSkillShorts v2)) ptr = v2.Items;
+            if (argsBox.Get("LifeSkill", out GameData.Domains.Character.LifeSkillShorts v2)) ptr = &v2.Items.FixedElementField;
         }
         else if (v1 == 1)
         {

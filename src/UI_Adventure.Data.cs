@@ -51,7 +51,7 @@ public partial class UI_Adventure
 			}
 			case DataIdIndicatePath:
 				_indicatePath = DeserializeList(dataPool, offset);
-				RefreshIndicatePath();
+				RefreshIndicatePathIfShown();
 				RefreshNodesIfShown();
 				break;
 			case DataIdArrangeableNodes:
@@ -76,7 +76,7 @@ public partial class UI_Adventure
 				Serializer.Deserialize(dataPool, offset, ref state);
 				_adventureState = state;
 				RefreshMaskAndButtons();
-				RefreshIndicatePath();
+				RefreshIndicatePathIfShown();
 				break;
 			}
 		}
@@ -130,7 +130,7 @@ public partial class UI_Adventure
 		else
 		{
 			RenderNodes(trunk.Points);
-			RefreshIndicatePath();
+			RefreshIndicatePathIfShown();
 			RefreshNodes();
 		}
 	}
@@ -171,6 +171,16 @@ public partial class UI_Adventure
 			? playerTrans.parent.InverseTransformPoint(node.transform.position)
 			: node.transform.position;
 		_playerRefers.gameObject.SetActive(true);
+	}
+
+	private void RefreshIndicatePathIfShown()
+	{
+		if (_curTrunk == null || _inTrunkUnfoldAnim || (_playerPos >= 0 && !_nodeRefersDict.ContainsKey(_playerPos)))
+			return;
+		foreach (int pos in _indicatePath)
+			if (!_nodeRefersDict.ContainsKey(pos))
+				return;
+		RefreshIndicatePath();
 	}
 
 	private void RefreshNodesIfShown()

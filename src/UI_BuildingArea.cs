@@ -12,7 +12,7 @@ using UnityEngine;
 /// The building area screen of one map block: its grid of building blocks (Width by Width, by
 /// block index), from the monitored area and block data. Other screens use its way of drawing a
 /// building's icon and name, ask it for a block's neighbours, and tell it when a block changed so
-/// its cell ("Block{index}") shows the new state.
+/// its cell ("Block{index}") shows the new state; a cell opens that block's building screen.
 /// </summary>
 public class UI_BuildingArea : UIBase
 {
@@ -154,5 +154,28 @@ public class UI_BuildingArea : UIBase
 			return;
 		SetBuildingName(cell.CGet<TextMeshProUGUI>("Name"), config, key, -1);
 		cell.CGet<TextMeshProUGUI>("Level").text = block.Level.ToString();
+		cell.GetComponent<CButton>()?.ClearAndAddListener(() => OpenBuildingManage(key));
+	}
+
+	/// <summary>
+	/// A block's cell opens the building screen for that block.
+	/// </summary>
+	private void OpenBuildingManage(BuildingBlockKey key)
+	{
+		List<BuildingBlockData> blockList = new List<BuildingBlockData>();
+		foreach (KeyValuePair<BuildingBlockKey, BuildingBlockData> pair in _blocks)
+			if (pair.Key.AreaId == _areaId && pair.Key.BlockId == _blockId)
+				blockList.Add(pair.Value);
+		ArgumentBox box = EasyPool.Get<ArgumentBox>();
+		box.Clear();
+		box.Set("AreaId", _areaId);
+		box.Set("BlockId", _blockId);
+		box.Set("BlockTemplateId", (short)-1);
+		box.Set("BuildingBlockIndex", key.BuildingBlockIndex);
+		box.SetObject("BuildingBlockData", _blocks[key]);
+		box.SetObject("BuildingBlockList", blockList);
+		UIElement manage = UIElement.Find("BuildingManage");
+		manage.SetOnInitArgs(box);
+		UIManager.Instance.ShowUI(manage);
 	}
 }

@@ -42,6 +42,37 @@ public class UI_CharacterMenu : UIBase
 
 	private const int MaxSubPageCount = 4;
 
+	static UI_CharacterMenu()
+	{
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuCombatSkill)] = page =>
+		{
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Overview/TypeTogGroup", 14);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Overview/ViewTogGroup", 3);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Attainment/CombatSkillTypeTogGroup", 14);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Attainment/AttainmentPanel/BookHolder", 9);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Attainment/PresetTogGroup", 3);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Practice/OutlineTogGroup", 5);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Practice/OtherPageTogGroup", 10);
+		};
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuRelationShip)] = page =>
+		{
+			Transform content = page.transform.Find("ContentScroll/Viewport/ContentRoot");
+			UnityEngine.UI.ScrollRect scroll = content.parent.parent.GetComponent<UnityEngine.UI.ScrollRect>();
+			scroll.viewport = content.parent as RectTransform;
+			scroll.content = content as RectTransform;
+		};
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuLifeSkill)] = page =>
+		{
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Overview/SkillTypeTogGroup", 16);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Overview/ViewTogGroup", 3);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Detail/SkillTypeTogGroup", 16);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Attainment/AttainmentPanel/BookHolder", 9);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Attainment/SkillTypeTogGroupTop", 16);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Attainment/SkillTypeTogGroupSelect", 16);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Attainment/PresetTogGroup", 3);
+		};
+	}
+
 	private static readonly Dictionary<SubMenuType, CharacterMenuSubPageElement> SubPages = new Dictionary<SubMenuType, CharacterMenuSubPageElement>();
 
 	/// <summary>
@@ -50,6 +81,7 @@ public class UI_CharacterMenu : UIBase
 	public static sbyte CurSubPage = -1;
 
 	private readonly List<int> _charIdList = new List<int>();
+	private bool _listFromTeam;
 	private int _curSubPageIndex;
 	private bool _switchingSubPage;
 	private sbyte _baseAttributeState;
@@ -116,17 +148,16 @@ public class UI_CharacterMenu : UIBase
 		if (charId < 0)
 			charId = SingletonObject.getInstance<BasicGameData>().TaiwuCharId;
 		IsTaiwuTeam = hasTeamFlag ? isTaiwuTeam : monitorModel.IsTaiwuTeamCharacter(charId);
-		if (_charIdList.Count == 0)
-		{
-			if (IsTaiwuTeam && monitorModel.IsTaiwuTeamCharacter(charId))
-				_charIdList.AddRange(monitorModel.GetTaiwuTeamCharIds());
-			if (!_charIdList.Contains(charId))
-				_charIdList.Insert(0, charId);
-		}
+		_listFromTeam = _charIdList.Count == 0 && IsTaiwuTeam;
+		if (_listFromTeam)
+			FillTeamList(charId);
+		else if (_charIdList.Count == 0)
+			_charIdList.Add(charId);
 		CanOperate = canOperate;
 		IsChoosingSuccessor = choosingSuccessor;
 		CurCharacterId = charId;
 		Element.OnHide += OnMenuHide;
+		GEvent.Add(EEvents.TaiwuGroupChange, OnTeamChange);
 		InitPageTabs();
 		InitCharacterScroll();
 		SwitchPage(Enum.IsDefined(typeof(SubMenuType), (sbyte)subPage) ? (SubMenuType)subPage : SubMenuType.Info);
@@ -169,6 +200,38 @@ public class UI_CharacterMenu : UIBase
 		CurSubPage = -1;
 		DragDropController.EndDrag();
 		OnTryClosePage = null;
+		GEvent.Remove(EEvents.TaiwuGroupChange, OnTeamChange);
+	}
+
+	private void FillTeamList(int charId)
+	{
+		_charIdList.Clear();
+		CharacterMonitorModel monitorModel = SingletonObject.getInstance<CharacterMonitorModel>();
+		if (monitorModel.IsTaiwuTeamCharacter(charId))
+			_charIdList.AddRange(monitorModel.GetTaiwuTeamCharIds());
+		if (!_charIdList.Contains(charId))
+			_charIdList.Insert(0, charId);
+	}
+
+	/// <summary>
+	/// The Taiwu's team changed: a menu of the team lists it anew, and the page reads its character again
+	/// (what it may do depends on who is in the team).
+	/// </summary>
+	private void OnTeamChange(ArgumentBox argsBox)
+	{
+		if (!IsTaiwuTeam)
+			return;
+		if (_listFromTeam)
+		{
+			FillTeamList(CurCharacterId);
+			CGet<InfinityScroll>("CharacterScroll").SetDataCount(_charIdList.Count);
+		}
+		UI_CharacterMenuSubPageBase page = CurPage;
+		if (page != null && GetSubPageElement((SubMenuType)CurSubPage).Visible)
+		{
+			page.ResetCharId();
+			page.SetCharId(CurCharacterId);
+		}
 	}
 
 	private void InitPageTabs()

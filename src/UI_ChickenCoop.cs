@@ -452,6 +452,8 @@ public class UI_ChickenCoop : UIBase
         {//退出键
             QuickHide();
         }
+        else if (btn.name.Equals("FeedButton"))
+            FeedChicken();
     }
     public override void QuickHide()
     {

@@ -413,7 +413,7 @@ public partial class UI_Combat : UIBase
 		}
 		// The info panel follows the main skeleton. The constraint source is only replaced when it
 		// points elsewhere.
-		if (component.GetSource(0).sourceTransform != skeletonAnimation.GetComponent<RectTransform>())
+		if (component.sourceCount == 0 || component.GetSource(0).sourceTransform != skeletonAnimation.GetComponent<RectTransform>())
 		{
 			component.SetSource(0, new ConstraintSource
 			{

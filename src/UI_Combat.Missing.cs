@@ -39,15 +39,27 @@ public partial class UI_Combat : UIBase
 		_selfCurrCharId = _enemyCurrCharId = -1;
 		_selfPos = _enemyPos = _selfDisplayPos = _enemyDisplayPos = int.MinValue;
 		_selfWeaponIndex = _enemyWeaponIndex = -1;
+		_selfPreparingItem = _enemyPreparingItem = ItemKey.Invalid;
+		_selfPreparingSkillId = _enemyPreparingSkillId = _selfPerformingSkillId = _enemyPerformingSkillId = -1;
+		_selfPreparingOtherAction = _enemyPreparingOtherAction = -1;
+		_selfAffectingDefendSkillId = _enemyAffectingDefendSkillId = -1;
 		_selfDefeatMarkInited = _enemyDefeatMarkInited = _selfSkeletonInited = _enemySkeletonInited = false;
 		_selfBossConfig = _enemyBossConfig = null;
 		_selfAnimalConfig = _enemyAnimalConfig = null;
 		_showMercyOption = -1;
 		_maxDefeatMarkCount = (_combatType2MarkHolderWidth[_combatType] + 10) / 24;
+		_combatStatus = CombatStatusType.NotInCombat;
 		CGet<CanvasGroup>("CombatBeginTips").gameObject.SetActive(true);
-		Preload();
-		ResetCombat();
+		if (_commonAni == null)
+			Preload();
+		// The screen's references are taken in Awake, which runs when it is first activated (after OnInit).
+		if (_selfSkeletonList != null)
+			ResetCombat();
+		else
+			_resetOnEnable = true;
 	}
+
+	private bool _resetOnEnable;
 
 	/// <summary>
 	/// The combat type (8/1) decides how many defeat marks the bars hold (24 units a mark), then the begin tips run.
@@ -147,7 +159,6 @@ public partial class UI_Combat : UIBase
 			DefeatMarkCollection marks = new DefeatMarkCollection();
 			Serializer.Deserialize(dataPool, valueOffset, ref marks);
 			UpdateDefeatMarks(isAlly, marks);
-			UpdateMarkGroupTips();
 			break;
 		}
 		case CombatCharField.PreparingSkill:

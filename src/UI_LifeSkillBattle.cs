@@ -197,7 +197,6 @@ public partial class UI_LifeSkillBattle : UIBase
 		{
 			var pool = wrapper.DataPool;
 			var n = wrapper.Notification;
-			Debug.Log($"DBGLSB type={n.Type} uid={n.Uid.DomainId},{n.Uid.DataId},{n.Uid.SubId0},{n.Uid.SubId1} m={n.MethodId} prep={IsPreparing()}");
 			
 			switch (n.Type)
 			{

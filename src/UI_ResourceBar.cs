@@ -34,6 +34,18 @@ public partial class UI_ResourceBar : UIBase
         public const byte PresetAllInteractable              = 255;
         public const byte PresetSettingEncyclopediaOnly      = 3;
     }
+
+    /// <summary>
+    /// SetButtonForceInteractable masks by button: the system (status) panel, the information
+    /// (encyclopedia) button, and all the others.
+    /// </summary>
+    [System.Flags]
+    public enum ButtonTypes : byte
+    {
+        StatusPanel = 1 << ForceInteractableIndex.SystemSetting,
+        Info = 1 << ForceInteractableIndex.Encyclopedia,
+        Others = 1 << ForceInteractableIndex.AnythingElse
+    }
     
     private readonly int[] _resourceCount = new int[(int)ResourceType.Count];
     private int _taiwuCharId;

@@ -112,7 +112,7 @@ namespace CharacterDataMonitor
 					if (!called.Contains(listener))
 					{
 						called.Add(listener);
-						listener();
+						Call(listener);
 					}
 		}
 
@@ -129,7 +129,22 @@ namespace CharacterDataMonitor
 		{
 			if (_listeners.TryGetValue(fieldId, out List<Action> list))
 				foreach (Action listener in list.ToArray())
-					listener();
+					Call(listener);
+		}
+
+		/// <summary>
+		/// A listener that fails doesn't keep the others from hearing.
+		/// </summary>
+		private static void Call(Action listener)
+		{
+			try
+			{
+				listener();
+			}
+			catch (Exception e)
+			{
+				UnityEngine.Debug.LogError($"CharacterDataMonitor: a listener failed: {e}");
+			}
 		}
 	}
 }

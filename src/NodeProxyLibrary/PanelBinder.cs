@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 
@@ -12,6 +13,30 @@ namespace NodeProxyLibrary
 	public static class PanelBinder
 	{
 		/// <summary>
+		/// By panel type: what its missing prefab would hold that its code counts on before asking for it (the
+		/// toggles of its groups), made on a placeholder panel before anything else.
+		/// </summary>
+		public static readonly Dictionary<Type, Action<Refers>> PlaceholderLayouts = new Dictionary<Type, Action<Refers>>();
+
+		/// <summary>
+		/// Makes the toggle group at the path under the panel hold count toggles, keyed from firstKey on.
+		/// </summary>
+		public static void PlaceholderToggles(Refers panel, string groupPath, int count, int firstKey = 0)
+		{
+			Transform group = panel.transform.Find(groupPath);
+			if (group == null)
+				return;
+			CToggleGroup toggleGroup = group.GetComponent<CToggleGroup>() ?? group.gameObject.AddComponent<CToggleGroup>();
+			for (int i = 0; i < count; i++)
+			{
+				int key = firstKey + i;
+				CToggle toggle = group.Find(key.ToString()).GetComponent<CToggle>();
+				toggle.Key = key;
+				toggleGroup.Add(toggle);
+			}
+		}
+
+		/// <summary>
 		/// How many blank assets a missing prefab's object array holds.
 		/// </summary>
 		public const int PlaceholderArrayLength = 16;
@@ -23,6 +48,8 @@ namespace NodeProxyLibrary
 			if (panel == null)
 				return;
 			bool placeholder = panel.gameObject.isPlaceholder;
+			if (placeholder && PlaceholderLayouts.TryGetValue(panel.GetType(), out Action<Refers> layout))
+				layout(panel);
 			for (Type type = panel.GetType(); type != null && type != typeof(Refers); type = type.BaseType)
 			{
 				foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
@@ -38,21 +65,34 @@ namespace NodeProxyLibrary
 						if (part != null)
 							field.SetValue(panel, part);
 					}
+					else if (placeholder && IsAssetType(field.FieldType) && field.GetValue(panel) == null)
+						field.SetValue(panel, Resources.Load($"{panel.GetType().Name}/{field.Name}", field.FieldType));
 				}
 			}
 		}
 
 		private static bool IsObjectType(Type type) => typeof(Component).IsAssignableFrom(type) || type == typeof(GameObject);
 
+		/// <summary>
+		/// An asset the prefab refers to (a sprite, a material...): a blank asset named after the field.
+		/// </summary>
+		private static bool IsAssetType(Type type) => typeof(UnityEngine.Object).IsAssignableFrom(type) && !IsObjectType(type);
+
 		private static void BindArray(Refers panel, FieldInfo field)
 		{
 			Type element = field.FieldType.GetElementType();
-			if (!IsObjectType(element) || field.GetValue(panel) != null)
+			if (!(IsObjectType(element) || IsAssetType(element)) || field.GetValue(panel) != null)
 				return;
 			Array array = Array.CreateInstance(element, PlaceholderArrayLength);
 			for (int i = 0; i < PlaceholderArrayLength; i++)
 			{
-				GameObject asset = Resources.Load<GameObject>($"{panel.GetType().Name}/{field.Name}_{i}");
+				string path = $"{panel.GetType().Name}/{field.Name}_{i}";
+				if (IsAssetType(element))
+				{
+					array.SetValue(Resources.Load(path, element), i);
+					continue;
+				}
+				GameObject asset = Resources.Load<GameObject>(path);
 				if (asset != null)
 					array.SetValue(element == typeof(GameObject) ? asset : (object)asset.GetComponent(element), i);
 			}

@@ -60,12 +60,13 @@ namespace UICommon.Character
 				if (GetAgeText != null)
 					_ageText.text = GetAgeText(month, monitor.DisplayAge);
 				else
-					_ageText.text = monitor.TemplateId >= 0 && Config.Character.Instance[monitor.TemplateId].HideAge ? "-" : LocalStringManager.GetFormat(52, monitor.DisplayAge);
+					_ageText.text = monitor.TemplateId >= 0 && Config.Character.Instance.GetItem(monitor.TemplateId)?.HideAge == true ? "-" : LocalStringManager.GetFormat(52, monitor.DisplayAge);
 			}
-			Config.MonthItem monthItem = Config.Month.Instance[month];
+			Config.MonthItem monthItem = Config.Month.Instance.GetItem(month);
 			if (_birthInfo != null)
-				_birthInfo.text = LocalStringManager.GetFormat(1692, monthItem.Name);
-			_icon?.SetSprite($"sp_icon_fiveelements_{monthItem.FiveElementsType}");
+				_birthInfo.text = LocalStringManager.GetFormat(1692, monthItem?.Name ?? (month + 1).ToString());
+			if (monthItem != null)
+				_icon?.SetSprite($"sp_icon_fiveelements_{monthItem.FiveElementsType}");
 			if (_mouseTip != null)
 			{
 				_mouseTip.RuntimeParam ??= new FrameWork.ArgumentBox();

@@ -56,13 +56,14 @@ namespace UICommon.Character
 			GameData.Domains.Character.Display.CharacterDisplayData data = DisplayData;
 			WorldMapModel worldMap = SingletonObject.getInstance<WorldMapModel>();
 			short settlementNameId = worldMap.SettlementRandNameDict.TryGetValue(data.OrgInfo.SettlementId, out short nameId) ? nameId : (short)-1;
-			InfoItem.SetInfoItemValue(Row("CharacterOrganization"), null, CommonUtils.GetOrganizationString(data.OrgInfo.OrgTemplateId, settlementNameId));
+			if (Config.Organization.Instance.GetItem(data.OrgInfo.OrgTemplateId) != null)
+				InfoItem.SetInfoItemValue(Row("CharacterOrganization"), null, CommonUtils.GetOrganizationString(data.OrgInfo.OrgTemplateId, settlementNameId));
 			InfoItem.SetInfoItemValue(Row("CharacterIdentity"), CommonUtils.GetIdentityIcon(data.OrgInfo.Grade), CommonUtils.GetCharacterGradeString(data.OrgInfo, data.Gender, data.CurrAge));
-			InfoItem.SetInfoItemValue(Row("CharacterTitle"), null, data.TitleIds != null && data.TitleIds.Count > 0 ? Config.CharacterTitle.Instance[data.TitleIds[0]].Name : LocalStringManager.Get(2991));
+			InfoItem.SetInfoItemValue(Row("CharacterTitle"), null, data.TitleIds != null && data.TitleIds.Count > 0 ? Config.CharacterTitle.Instance.GetItem(data.TitleIds[0])?.Name : LocalStringManager.Get(2991));
 			short charm = GroupData != null ? GroupData.Charm : Monitor.DeadData != null ? Monitor.DeadData.Attraction : (short)-1;
 			if (charm >= 0)
 			{
-				bool isFixedPresetType = CreatingType.IsFixedPresetType(Config.Character.Instance[data.TemplateId].CreatingType);
+				bool isFixedPresetType = CreatingType.IsFixedPresetType(Config.Character.Instance.GetItem(data.TemplateId)?.CreatingType ?? CreatingType.Random);
 				InfoItem.SetInfoItemValue(Row("CharacterCharm"), CommonUtils.GetCharmLevelIcon(charm, data.AvatarRelatedData.DisplayAge, data.AvatarRelatedData.ClothingDisplayId), CommonUtils.GetCharmLevelText(charm, data.Gender, data.AvatarRelatedData.DisplayAge, data.AvatarRelatedData.ClothingDisplayId, isFixedPresetType, data.AvatarRelatedData.AvatarData.FaceVisible));
 			}
 			else

@@ -61,7 +61,7 @@ namespace UICommon.Character
 		{
 			if (index < 0 || index >= _featureIds.Count)
 				return;
-			Config.CharacterFeatureItem config = Config.CharacterFeature.Instance[_featureIds[index]];
+			Config.CharacterFeatureItem config = Config.CharacterFeature.Instance.GetItem(_featureIds[index]);
 			TextMeshProUGUI desc = cell.CGet<TextMeshProUGUI>("Desc");
 			if (desc != null)
 				desc.text = config?.Desc ?? _featureIds[index].ToString();

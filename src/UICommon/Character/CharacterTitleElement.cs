@@ -22,9 +22,9 @@ namespace UICommon.Character
 			if (DisplayData?.TitleIds == null)
 				return;
 			if (_title0 != null && DisplayData.TitleIds.Count > 0)
-				_title0.text = Config.CharacterTitle.Instance[DisplayData.TitleIds[0]].Name;
+				_title0.text = Config.CharacterTitle.Instance.GetItem(DisplayData.TitleIds[0])?.Name;
 			if (_title1 != null && DisplayData.TitleIds.Count > 1)
-				_title1.text = Config.CharacterTitle.Instance[DisplayData.TitleIds[1]].Name;
+				_title1.text = Config.CharacterTitle.Instance.GetItem(DisplayData.TitleIds[1])?.Name;
 		}
 
 		public override void ResetToEmpty()

@@ -7,7 +7,7 @@ namespace GameData.Domains.Information;
 [Serializable]
 public class SecretInformationDisplayData : ISerializableGameData
 {
-	public int SecretInformationId;
+	public int SecretInformationMetaDataId;
 
 	public short SecretInformationTemplateId;
 
@@ -32,7 +32,7 @@ public class SecretInformationDisplayData : ISerializableGameData
 	public unsafe int Serialize(byte* pData)
 	{
 		byte* pCur = pData;
-		*(int*)pCur = SecretInformationId;
+		*(int*)pCur = SecretInformationMetaDataId;
 		pCur += 4;
 		*(short*)pCur = SecretInformationTemplateId;
 		pCur += 2;
@@ -49,7 +49,7 @@ public class SecretInformationDisplayData : ISerializableGameData
 	public unsafe int Deserialize(byte* pData)
 	{
 		byte* pCur = pData;
-		SecretInformationId = *(int*)pCur;
+		SecretInformationMetaDataId = *(int*)pCur;
 		pCur += 4;
 		SecretInformationTemplateId = *(short*)pCur;
 		pCur += 2;

@@ -5,7 +5,7 @@ namespace GameData.Domains.Item.Display
 {
 	public class ItemDisplayData : ISerializableGameData
 	{
-		public ItemKey Key;
+		public ItemKey Key = ItemKey.Invalid;
 		public sbyte UsingType;
 		public int Amount;
 		public short Durability;

@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Config.Common;
+using FrameWork;
+using Start;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+	public class NewGameTests
+	{
+		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "newgame", name);
+
+		/// <summary>Plays with the new-game config rows; what it printed, then what it logged.</summary>
+		private static string Run(string script, string dataFile, string saveDir = null)
+		{
+			StringWriter log = new StringWriter();
+			TextWriter error = Console.Error;
+			ConfigRows.Directory = Data("Config");
+			Console.SetError(log);
+			try
+			{
+				return Play.Run(script, File.ReadAllText(Data(dataFile)), saveDir) + "\n" + log.ToString().Replace("\r", "");
+			}
+			finally
+			{
+				Console.SetError(error);
+				ConfigRows.Directory = null;
+			}
+		}
+
+		private static void InOrder(string text, params string[] parts)
+		{
+			int at = 0;
+			foreach (string part in parts)
+			{
+				int found = text.IndexOf(part, at, StringComparison.Ordinal);
+				Assert.True(found >= 0, $"missing \"{part}\" after position {at} in:\n{text}");
+				at = found + part.Length;
+			}
+		}
+
+		[Fact]
+		public void ContinueLoadsTheSlotsWorldAndEntersTheGame()
+		{
+			string text = Run("click BtnRoleList\nwait 1\ntree\nclick RecordInfo_0/BtnContinue\nwait 3\ntree\n", "slots.json");
+			InOrder(text, "show RecordSelect", "RecordInfo_0/Name text=\"", "Yue\"", "RecordInfo_0/Location text=\"North\"", "RecordInfo_0/Location2 text=\"Pine Town\"",
+				"> click RecordInfo_0/BtnContinue", "show Loading", "hide RecordSelect", "show WorldMap", "hide Loading", "screens: ");
+			Assert.DoesNotContain("MainMenu", text.Substring(text.LastIndexOf("screens: ")).Split('\n')[0]);
+			InOrder(text, "Game state MainMenu -> Loading", "Game state Loading -> InGame");
+		}
+
+		[Fact]
+		public void DeleteAsksFirstAndEmptiesTheSlotOnlyWhenConfirmed()
+		{
+			string text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnDelete\nclick BtnNo\ntree\nclick RecordInfo_0/BtnDelete\ntree\nclick BtnYes\nwait 0.2\ntree\n", "slots.json");
+			string empty = text.Split('\n').First(l => l.Contains("/RecordInfo_1/Name "));
+			empty = empty.Substring(empty.IndexOf("/Name ") + 6);
+			InOrder(text, "> click RecordInfo_0/BtnDelete", "show Dialog", "> click BtnNo", "hide Dialog", "RecordInfo_0/Location2 text=\"Pine Town\"",
+				"> click RecordInfo_0/BtnDelete", "show Dialog", "UIRoot/LayerPopUp/Dialog/Title", "> click BtnYes", "hide Dialog", "> tree", "RecordInfo_0/Name " + empty);
+		}
+
+		[Fact]
+		public void NewGameRefusesAnEmptyNameCreatesTheProtagonistAndOffersItAgainAtTheNextStart()
+		{
+			string dir = Play.NewDir();
+			string text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_2\nwait 3\ntype SurnameInputField Lu\ntype NameInputField\nclick BtnStartNewGame\n"
+				+ "type NameInputField Yue\nclick SetDifficultyHolder/2\nclick AgeBack/0\nclick RandomAvatar\n"
+				+ "click FamilyAbilityView/Viewport/Content/scrollItem_0/AbilityCellBtn\nclick FamilyAbilityView/Viewport/Content/scrollItem_0/AbilityCellBtn\nclick SkillAbilityView/Viewport/Content/scrollItem_1/AbilityCellBtn\nclick BtnStartNewGame\nwait 3\n", "newgame.json", dir);
+			InOrder(text, "show NewGame", "> click BtnStartNewGame", "BtnStartNewGame is not interactable", "> click BtnStartNewGame", "show Loading", "hide NewGame", "show WorldMap",
+				"Protagonist created", "Game state Loading -> InGame");
+			Assert.True(File.Exists(Path.Combine(dir, "Save", "CreationInfo.lua")), text);
+			text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_2\nwait 3\ntree\n", "newgame.json", dir);
+			Assert.Contains("NameView/SurnameInputField input=\"Lu\"", text);
+			Assert.Contains("NameView/NameInputField input=\"Yue\"", text);
+			Assert.Contains("SetDifficultyHolder/2 on", text);
+		}
+
+		[Fact]
+		public void CommonPopupsRefuseEmptyInputAndAnswerTheirCallers()
+		{
+			StringWriter output = new StringWriter();
+			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
+			Backend.BackendServer server = new Backend.BackendServer(null, 0);
+			server.Start();
+			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
+			Host host = new Host(output);
+			string confirmed = null, chosen = null, answer = null;
+			try
+			{
+				host.Start();
+				UIElement.Find("CommonInput").SetOnInitArgs(new ArgumentBox().Set("Title", "Rename")
+					.SetObject("OnConfirmInput", (Action<string>)(text => confirmed = text))
+					.SetObject("FuncGetMsg", (Func<string, (string, bool)>)(text => string.IsNullOrEmpty(text) ? ("name is empty", false) : (null, true))));
+				UIManager.Instance.ShowUI(UIElement.Find("CommonInput"));
+				host.Execute("click Confirm");
+				Assert.Contains("Confirm is not interactable", output.ToString());
+				Assert.Null(confirmed);
+				host.Execute("type InputField(Clone) Lu");
+				host.Execute("click Confirm");
+				Assert.Equal("Lu", confirmed);
+
+				UIElement.Find("PopupMenu").SetOnInitArgs(new ArgumentBox()
+					.SetObject("BtnInfo", new List<UI_PopupMenu.BtnData> { new UI_PopupMenu.BtnData("Rename", true, () => chosen = "Rename"), new UI_PopupMenu.BtnData("Expel", false, () => chosen = "Expel", tipContent: "not now") })
+					.Set("ScreenPos", new Vector3(100, 200, 0)).Set("ItemSize", new Vector2(50, 20))
+					.SetObject("OnCancel", (Action)(() => chosen = "cancel")));
+				UIManager.Instance.ShowUI(UIElement.Find("PopupMenu"));
+				host.Execute("tree");
+				host.Execute("click BtnPrefab(Clone)");
+				Assert.Equal("Rename", chosen);
+
+				RectTransform target = new GameObject("Target").AddComponent<RectTransform>();
+				UIElement.Find("SliceDownSheet").SetOnInitArgs(new ArgumentBox().Set("Message", "Leave?").SetObject("FollowTarget", target)
+					.SetObject("OnConfirm", (Action)(() => answer = "confirm")).SetObject("OnCancel", (Action)(() => answer = "cancel")));
+				UIManager.Instance.ShowUI(UIElement.Find("SliceDownSheet"));
+				host.Execute("tree");
+				host.Execute("click HideSelf");
+				host.Execute("wait 0.5");
+				Assert.Equal("cancel", answer);
+			}
+			finally
+			{
+				host.Stop();
+				server.Stop();
+			}
+			string shown = output.ToString().Replace("\r", "");
+			InOrder(shown, "show CommonInput", "hide CommonInput", "show PopupMenu", "text=\"Rename\"", "BtnPrefab(Clone) disabled", "text=\"Expel\"", "hide PopupMenu", "show SliceDownSheet", "text=\"Leave?\"", "hide SliceDownSheet");
+		}
+	}
+}

@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Config.Common;
+using Start;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+	public class WorldMapTests
+	{
+		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "worldmap", name);
+
+		/// <summary>Starts the program, enters the game on the small world of data/worldmap, runs the commands; what it printed, then what it logged.</summary>
+		private static string InGame(string script)
+		{
+			StringWriter output = new StringWriter();
+			StringWriter log = new StringWriter();
+			TextWriter console = Console.Out, error = Console.Error;
+			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
+			ConfigRows.Directory = Data("Config");
+			LocalStringManager.LanguageDirectory = Data(Path.Combine("Language", "CN"));
+			Console.SetOut(output);
+			Console.SetError(log);
+			Backend.BackendServer server = new Backend.BackendServer(Data("data.json"), 0);
+			server.Start();
+			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
+			Host host = new Host(output);
+			try
+			{
+				host.Start();
+				Game.Instance.ChangeGameState(EGameState.InGame);
+				host.RunCommands(new StringReader(script));
+			}
+			finally
+			{
+				host.Stop();
+				server.Stop();
+				Console.SetOut(console);
+				Console.SetError(error);
+				ConfigRows.Directory = null;
+				LocalStringManager.LanguageDirectory = null;
+			}
+			return (output + "\n" + log).Replace("\r", "");
+		}
+
+		private static string[] Trees(string text) => text.Split("> tree\n");
+
+		/// <summary>The texts of the tree lines whose path ends with that part, in tree order.</summary>
+		private static List<string> Texts(string tree, string part) => tree.Split('\n').Where(l => l.Contains(part + " ") && l.Contains(" text=\""))
+			.Select(l => l.Substring(l.IndexOf(" text=\"") + 7).TrimEnd('"')).ToList();
+
+		private static void InOrder(string text, params string[] parts)
+		{
+			int at = 0;
+			foreach (string part in parts)
+			{
+				int found = text.IndexOf(part, at, StringComparison.Ordinal);
+				Assert.True(found >= 0, $"missing \"{part}\" after position {at} in:\n{text}");
+				at = found + part.Length;
+			}
+		}
+
+		[Fact]
+		public void MapShowsEveryCellAndTheVisibleBlocksWithWhoIsThere()
+		{
+			string text = InGame("wait 2\ntree\n");
+			string tree = Trees(text)[1];
+			Assert.Contains("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList\n", tree);
+			for (int y = 0; y < 4; y++)
+				for (int x = 0; x < 4; x++)
+					Assert.Contains($"/Cells/Cell{x}_{y}", tree);
+			Assert.Contains("UI_Worldmap/InfoRoot/14 ", tree);
+			Assert.DoesNotContain("UI_Worldmap/InfoRoot/11 ", tree);
+			Assert.DoesNotContain("UI_Worldmap/InfoRoot/15 ", tree);
+			Assert.Contains("UI_Worldmap/InfoRoot/4/PlaceMarkJoint", tree);
+			Assert.Equal(new[] { "2" }, Texts(tree, "/ActorCountValue").Where(t => t.Length > 0));
+			Assert.Equal(new[] { "1" }, Texts(tree, "/EnemyCountValue").Where(t => t.Length > 0));
+		}
+
+		[Fact]
+		public void ClickShowsThePathWithItsRunningCostAndASecondClickSetsOff()
+		{
+			string text = InGame("wait 1\nhover Cell2_1\nclick Cell2_1\nwait 0.5\ntree\nclick Cell2_1\nwait 1\n");
+			string tree = Trees(text)[1];
+			Assert.Equal(new[] { "3", "5", "8" }, Texts(tree, "/CostValue").Where(t => t.Length > 0));
+			Assert.Equal(new[] { "Plain" }, Texts(tree, "/BlockName"));
+			Assert.DoesNotContain("show FullScreenMask", Trees(text)[0]);
+			InOrder(tree, "> click Cell2_1", "show FullScreenMask");
+		}
+
+		[Fact]
+		public void DirectionKeyStepsOntoTheNeighbour()
+		{
+			string text = InGame("wait 1\nkey D\nwait 0.5\ntree\n");
+			InOrder(text, "> key D", "show FullScreenMask");
+			Assert.Equal(new[] { "3" }, Texts(Trees(text)[1], "/CostValue").Where(t => t.Length > 0));
+		}
+
+		[Fact]
+		public void ResourceBarCountsTheVillagersAndResources()
+		{
+			string tree = Trees(InGame("wait 1\ntree\n"))[1];
+			Assert.Equal(new[] { "4" }, Texts(tree, "/VillagerCountIdle"));
+			Assert.Equal(new[] { "9" }, Texts(tree, "/VillagerCountAdult"));
+			Assert.Equal(new[] { "12" }, Texts(tree, "/VillagerCountTotal"));
+			Assert.Equal(new[] { "1500" }, Texts(tree, "ResourceHolder/Child0"));
+		}
+
+		[Fact]
+		public void MoveBeyondTheDaysLeftAsksToAdvanceAndTheAdvanceConfirmCountsTheDaysLeft()
+		{
+			string text = InGame("wait 1\nclick Cell0_1\nclick Cell0_1\nwait 0.5\ntree\nclick BtnYes\nwait 0.5\nclick BtnYes\nwait 0.5\n"
+				+ "show AdvanceConfirm\nwait 0.5\ntree\nclick Decrease\ntree\nclick BtnYes\nwait 0.5\n");
+			string[] trees = Trees(text);
+			Assert.Equal(new[] { "10" }, Texts(trees[1], "/CostValue").Where(t => t.Length > 0));
+			InOrder(trees[0], "> click Cell0_1", "> click Cell0_1", "show Dialog");
+			Assert.DoesNotContain("FullScreenMask", text);
+			InOrder(trees[1], "UIRoot/LayerPopUp/Dialog/Title", "> click BtnYes", "hide Dialog", "show Dialog", "> click BtnYes", "hide Dialog", "show AdvanceConfirm");
+			InOrder(trees[2], "UI_AdvanceConfirm/Slider value=9", "UI_AdvanceConfirm/Days text=\"9\"", "UI_AdvanceConfirm/Increase disabled");
+			InOrder(trees[3], "UI_AdvanceConfirm/Slider value=8", "UI_AdvanceConfirm/Days text=\"8\"", "UI_AdvanceConfirm/Increase\n", "> click BtnYes", "hide AdvanceConfirm");
+		}
+
+		[Fact]
+		public void MonthReportOpensAndCloses()
+		{
+			string text = InGame("wait 1\nshow MonthNotify NeedSave=true\nwait 1\ntree\nclick Close\nwait 1\n");
+			InOrder(text, "show MonthNotify", "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n", "UI_MonthNotify/NotificationScrollView", "UI_MonthNotify/Close", "> click Close", "hide MonthNotify");
+		}
+
+		[Fact]
+		public void PendingEventsListTheirCharactersAndAStartedOneLeavesTheList()
+		{
+			string text = InGame("wait 1\nshow ProcessingRegularEvents\nwait 1\ntree\nclick Button\nwait 0.5\ntree\n");
+			string[] trees = Trees(text);
+			Assert.Contains("Viewport/Content/101 ", trees[1]);
+			Assert.Contains("Viewport/Content/102 ", trees[1]);
+			Assert.DoesNotContain("Viewport/Content/101 ", trees[2]);
+			Assert.Contains("Viewport/Content/102 ", trees[2]);
+		}
+
+		[Fact]
+		public void NewAreaBannerNamesStateAndAreaAndGoesAwayByItself()
+		{
+			string text = InGame("wait 1\nshow NewAreaNotify AreaTemplateId=0\nwait 0.2\ntree\nwait 5\ntree\n");
+			string[] trees = Trees(text);
+			Assert.Equal(new[] { "Middle State·Guide Valley" }, Texts(trees[1], "UI_NewAreaNotify/AreaName"));
+			InOrder(trees[1], "> wait 5", "hide NewAreaNotify");
+			Assert.DoesNotContain("NewAreaNotify", trees[2].Split('\n')[0]);
+		}
+
+		[Fact]
+		public void PathFindingTakesTheCheapestWayRoundClosedCellsAndNoneWhenWalledOff()
+		{
+			sbyte[,] cost = { { 1, 9, 1 }, { 1, 0, 1 }, { 1, 1, 1 } };
+			AStarMap map = new AStarMap();
+			map.InitMap(3, 3, c => cost[c.y, c.x]);
+			List<Vector2Int> path = null;
+			map.FindWay(new Vector2Int(0, 0), new Vector2Int(2, 0), ref path);
+			Assert.Equal(new[] { new Vector2Int(0, 0), new Vector2Int(0, 1), new Vector2Int(1, 1), new Vector2Int(2, 1), new Vector2Int(2, 0) }, path);
+			cost[1, 1] = -1;
+			cost[0, 1] = -1;
+			map.FindWay(new Vector2Int(0, 0), new Vector2Int(2, 0), ref path);
+			Assert.Equal(new[] { new Vector2Int(0, 0), new Vector2Int(0, 1), new Vector2Int(0, 2), new Vector2Int(1, 2), new Vector2Int(2, 2), new Vector2Int(2, 1), new Vector2Int(2, 0) }, path);
+			cost[2, 1] = -1;
+			map.FindWay(new Vector2Int(0, 0), new Vector2Int(2, 0), ref path);
+			Assert.Empty(path);
+		}
+	}
+}
