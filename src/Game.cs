@@ -93,6 +93,7 @@ public partial class Game : MonoBehaviour
 		yield return new WaitForEndOfFrame();
 		SetLoadingProgress(60);
 
+		DisplayEventHandler.Initialize();
 		if (GameDataBridge.Connect())
 		{
 			GameDataBridge.AllowSendingInitializationMessage();
@@ -104,18 +105,12 @@ public partial class Game : MonoBehaviour
 		}
 		else
 			Debug.LogError("Game: no connection to the game-data backend");
-		InitializeDisplayEventHandler();
 		ClockAndLogInfo("Boot end");
 		Booted = true;
 		SetLoadingProgress(100);
 		if (!UIElement.Loading.Exist)
 			ChangeGameState(EGameState.MainMenu);
 	}
-
-	/// <summary>
-	/// Hands the backend's display events to DisplayEventHandler (Game.DisplayEvents.cs; without it they are dropped).
-	/// </summary>
-	partial void InitializeDisplayEventHandler();
 
 	private static void SetLoadingProgress(int progress)
 	{

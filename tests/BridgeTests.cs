@@ -107,4 +107,14 @@ namespace Tests
 			Assert.Equal(9, events[0]);
 		}
 	}
+
+	public class DisplayEventScreenTests
+	{
+		[Fact]
+		public void DisplayEventAfterTheHandshakeOpensItsScreen()
+		{
+			string text = Play.Run("wait 0.5\n", @"{ ""displayEvents"": [ { ""event"": ""OpenLegacyActivate"" } ] }");
+			Assert.Contains("show LegacyActivate", text);
+		}
+	}
 }

@@ -1,7 +1,0 @@
-public partial class Game
-{
-	partial void InitializeDisplayEventHandler()
-	{
-		DisplayEventHandler.Initialize();
-	}
-}
