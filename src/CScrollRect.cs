@@ -32,6 +32,26 @@ public class CScrollRect : MonoBehaviour
 
 	public Scrollbar ScrollBar => _scrollBar != null || !gameObject.isPlaceholder ? _scrollBar : _scrollBar = transform.Find("Scrollbar").GetComponent<Scrollbar>();
 
+	private void Awake()
+	{
+		if (ScrollBar != null)
+			ScrollBar.onValueChanged.AddListener(OnScrollBarValueChanged);
+	}
+
+	/// <summary>
+	/// The bar's value (0..1) places the content from its start to its end along the axis it overflows.
+	/// </summary>
+	private void OnScrollBarValueChanged(float value)
+	{
+		if (CurState == State.Disable || Content == null || Viewport == null)
+			return;
+		Vector2 overflow = Content.rect.size - Viewport.rect.size;
+		if (overflow.y >= overflow.x)
+			ScrollTo(new Vector2(Content.anchoredPosition.x, value * Mathf.Max(0f, overflow.y)));
+		else
+			ScrollTo(new Vector2(-value * Mathf.Max(0f, overflow.x), Content.anchoredPosition.y));
+	}
+
 	public void SetScrollEnable(bool enable)
 	{
 		CurState = enable ? State.Normal : State.Disable;

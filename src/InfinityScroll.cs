@@ -295,6 +295,9 @@ public class InfinityScroll : MonoBehaviour
         // Scroll step is a third of the cell height, whatever the axis.
         _scroll.ScrollSpeed = _cellSize.y / 3f;
         InitSuccess = true;
+        // A placeholder scroll has no page count saved with its prefab: count it as InitPageCount does.
+        if (0 == _pageCount && gameObject.isPlaceholder && Size + GapSize > 0)
+            _pageCount = Mathf.CeilToInt(((Axis == Axis.Horizontal ? _viewPort.rect.width : _viewPort.rect.height) - PaddingSize) / (Size + GapSize) + 2) * LineCount;
 
     }
 

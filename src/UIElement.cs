@@ -274,9 +274,6 @@ public class UIElement
 		if (_uiBase.NeedDataListenerId || _uiBase.MonitorFields.Count > 0)
 		{
 			int listenerId = GameDataListenerId;
-			foreach (UIBase.MonitorDataField field in _uiBase.MonitorFields)
-				foreach (DataUid uid in field.Uids())
-					GameDataBridge.AddDataMonitor(listenerId, uid);
 			try
 			{
 				OnListenerIdReady?.Invoke();
@@ -285,6 +282,10 @@ public class UIElement
 			{
 				Debug.LogError($"UI {Name}: data preparation failed: {e}");
 			}
+			// Monitors go after the screen's first calls, so their replies reach it first.
+			foreach (UIBase.MonitorDataField field in _uiBase.MonitorFields)
+				foreach (DataUid uid in field.Uids())
+					GameDataBridge.AddDataMonitor(listenerId, uid);
 			if (_uiBase.GetType().GetMethod(nameof(UIBase.OnNotifyGameData), new[] { typeof(List<NotificationWrapper>) }).DeclaringType == typeof(UIBase))
 				ShowAfterRefresh();
 		}

@@ -12,6 +12,7 @@ using GameData.Serializer;
 /// qualification monitor. The shrine's purchase count (9,24) and the player's authority (resource
 /// 7), learned life skills (29) and combat skills (60, with their state from (7,0)) are monitored.
 /// </summary>
+[UIRegister("TaiwuShrine")]
 public partial class UI_BuildingTaiwuShrine
 {
 	private const int AuthorityResourceType = 7;
@@ -167,7 +168,7 @@ public partial class UI_BuildingTaiwuShrine
 	/// </summary>
 	private void RefreshStudents()
 	{
-		if (_updatedQualificationCharCount < _skillQualificationMonitorList.Count)
+		if (_skillQualificationMonitorList.Count != _studentGroupCharDataList.Count || _updatedQualificationCharCount < _skillQualificationMonitorList.Count)
 			return;
 		for (int i = 0; i < _studentGroupCharDataList.Count; i++)
 		{

@@ -416,7 +416,7 @@ namespace Start
 		}
 
 		/// <summary>
-		/// show ELEMENT key=value...: numbers become int or float, true/false bool, anything else a string.
+		/// show ELEMENT key=value...: numbers become int or float, true/false bool, ints with commas (2,3 or 2,) a List&lt;int&gt;, anything else a string.
 		/// </summary>
 		private void Show(string rest)
 		{
@@ -433,7 +433,9 @@ namespace Start
 				int eq = parts[i].IndexOf('=');
 				string key = eq < 0 ? parts[i] : parts[i].Substring(0, eq);
 				string value = eq < 0 ? "true" : parts[i].Substring(eq + 1);
-				if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int number))
+				if (value.Contains(','))
+					box.SetObject(key, new List<int>(Array.ConvertAll(value.Split(',', StringSplitOptions.RemoveEmptyEntries), v => int.Parse(v, CultureInfo.InvariantCulture))));
+				else if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int number))
 					box.Set(key, number);
 				else if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float real))
 					box.Set(key, real);

@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Config.Common;
+using FrameWork;
+using Start;
+using Xunit;
+
+namespace Tests
+{
+	public class CharacterMenuTests
+	{
+		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "charmenu", name);
+
+		/// <summary>
+		/// Starts the program on a data file of data/charmenu and carries out the steps: a string is command lines,
+		/// an action opens a screen in-process as its callers do (lists can't be given on a command line); what it
+		/// printed, then what it logged.
+		/// </summary>
+		private static string Run(string dataFile, params object[] steps)
+		{
+			StringWriter output = new StringWriter();
+			StringWriter log = new StringWriter();
+			TextWriter console = Console.Out, error = Console.Error;
+			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
+			ConfigRows.Directory = Data("Config");
+			Console.SetOut(output);
+			Console.SetError(log);
+			Backend.BackendServer server = new Backend.BackendServer(Data(dataFile), 0);
+			server.Start();
+			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
+			Host host = new Host(output);
+			try
+			{
+				host.Start();
+				foreach (object step in steps)
+				{
+					if (step is Action<TextWriter> open)
+					{
+						open(output);
+						host.Execute("wait 0.1");
+					}
+					else
+						host.RunCommands(new StringReader((string)step));
+				}
+			}
+			finally
+			{
+				host.Stop();
+				server.Stop();
+				Console.SetOut(console);
+				Console.SetError(error);
+				ConfigRows.Directory = null;
+			}
+			return (output + "\n" + log).Replace("\r", "");
+		}
+
+		private static string[] Trees(string text) => text.Split("> tree\n");
+
+		/// <summary>The text of the tree line whose path ends with that part.</summary>
+		private static string Text(string tree, string part)
+		{
+			string line = tree.Split('\n').FirstOrDefault(l => l.Contains(part + " text=\""));
+			Assert.True(line != null, $"no text at {part} in:\n{tree}");
+			return line.Substring(line.IndexOf(" text=\"") + 7).TrimEnd('"');
+		}
+
+		private static string Line(string tree, string part) => tree.Split('\n').FirstOrDefault(l => l.EndsWith(part) || l.Contains(part + " "));
+
+		private static void InOrder(string text, params string[] parts)
+		{
+			int at = 0;
+			foreach (string part in parts)
+			{
+				int found = text.IndexOf(part, at, StringComparison.Ordinal);
+				Assert.True(found >= 0, $"missing \"{part}\" after position {at} in:\n{text}");
+				at = found + part.Length;
+			}
+		}
+
+		private static int Count(string text, string part) => text.Split(part).Length - 1;
+
+		[Fact]
+		public void BasicInfoShowsTheCharactersValuesAndItsButtonsSendTheirCalls()
+		{
+			string text = Run("info.json", "show CharacterMenu CharacterId=2 IsTaiwuTeam=true IsChoosingSuccessor=true\nwait 0.5\ntree\nclick InscribeBtn\nwait 0.2\nclick KickOutBtn\nwait 0.2\n"
+				+ "show CharacterMenu CharacterId=2 IsTaiwuTeam=true IsChoosingSuccessor=true\nwait 0.5\nclick ChooseSuccessorBtn\nwait 0.2\n"
+				+ "show CharacterMenu CharacterId=3 IsTaiwuTeam=true\nwait 0.5\nclick TalkBtn\nwait 0.2\n");
+			string tree = Trees(text)[1];
+			Assert.Contains("60/120", Text(tree, "CharacterHealthInfo/HealthText"));
+			Assert.Contains("LK_Behavior_Type_2", Text(tree, "CharacterBehavior/InfoValue"));
+			Assert.Equal("2", Text(tree, "CharacterSamsara/InfoValue"));
+			Assert.Equal("3", Text(tree, "FeatureScroll/Viewport/Content/scrollItem_0/Desc"));
+			Assert.Equal("7", Text(tree, "FeatureScroll/Viewport/Content/scrollItem_1/Desc"));
+			foreach (string button in new[] { "InscribeBtn", "KickOutBtn", "TalkBtn", "ChooseSuccessorBtn" })
+				Assert.Contains("UI_CharacterMenuInfo/" + button + "\n", tree);
+			InOrder(tree, "> click InscribeBtn", "> click KickOutBtn", "hide CharacterMenu", "> click ChooseSuccessorBtn", "hide CharacterMenu", "> click TalkBtn", "hide CharacterMenu");
+			Assert.DoesNotContain("hide CharacterMenu", tree.Substring(0, tree.IndexOf("> click KickOutBtn")));
+			foreach (string call in new[] { "(0, 7)", "(12, 18)", "(5, 14)", "(12, 17)" })
+				Assert.Contains("no answer listed for method " + call, text);
+		}
+
+		[Fact]
+		public void EquipmentPutsTheChosenItemInItsSlotAndTakesItOffAgain()
+		{
+			string text = Run("equip.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogEquip\nwait 0.5\nclick EquipItemScroll/Viewport/Content/scrollItem_0\nwait 0.2\ntree\n"
+				+ "click UI_CharacterMenuEquip/EquipSlot\nwait 0.2\ntree\n");
+			string[] trees = Trees(text);
+			Assert.Contains("Weapon_language:1616", Text(trees[1], "UI_CharacterMenuEquip/EquipSlot/Name"));
+			Assert.NotNull(Line(trees[1], "UI_CharacterMenuEquip/EquipSlot/ItemInfo"));
+			Assert.Null(Line(trees[1], "UI_CharacterMenuEquip/EquipSlot/EmptyTips"));
+			Assert.NotNull(Line(trees[2], "UI_CharacterMenuEquip/EquipSlot/EmptyTips"));
+			Assert.Null(Line(trees[2], "UI_CharacterMenuEquip/EquipSlot/ItemInfo"));
+			Assert.Equal(2, Count(text, "no answer listed for method (4, 16)"));
+		}
+
+		[Fact]
+		public void LifeSkillsShowTheAttainmentAndKeepTheChosenPreset()
+		{
+			string text = Run("life.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogLifeSkill\nwait 0.5\nclick SubTog2\nwait 0.3\ntree\n"
+				+ "click Attainment/PresetTogGroup/2\nwait 0.3\nclick Close\nwait 0.3\nshow CharacterMenu CharacterId=1 SubPage=4\nwait 0.5\ntree\n");
+			string[] trees = Trees(text);
+			Assert.Equal("120", Text(trees[1], "Attainment/AttainmentPanel/Attainment"));
+			Assert.Equal("40", Text(trees[1], "Attainment/AttainmentPanel/Qualification"));
+			Assert.Contains("Attainment/PresetTogGroup/0 on", trees[1]);
+			InOrder(trees[1], "> click Attainment/PresetTogGroup/2", "> click Close", "hide CharacterMenu", "show CharacterMenu");
+			InOrder(trees[2], "Attainment/PresetTogGroup/0 off", "Attainment/PresetTogGroup/2 on");
+		}
+
+		[Fact]
+		public void CharacterPickerLocksACompletelyInfectedCharacterAndConfirmsAnother()
+		{
+			Action<TextWriter> open = output =>
+			{
+				UIElement.SelectChar.SetOnInitArgs(new ArgumentBox().SetObject("charIdList", new List<int> { 2, 3 })
+					.SetObject("callback", new Action<int>(id => output.WriteLine("selected " + id))).Set("ShowNone", true).Set("Title", "pick"));
+				UIManager.Instance.ShowUI(UIElement.SelectChar);
+			};
+			string text = Run("selectchar.json", open, "wait 0.3\ntree\nclick scrollItem_1\nclick scrollItem_2\nclick Confirm\nwait 0.2\n");
+			string tree = Trees(text)[1];
+			Assert.Contains("CharacterScroll/Viewport/Content/scrollItem_1 ", tree);
+			Assert.EndsWith("disabled", Line(tree, "CharacterScroll/Viewport/Content/scrollItem_1"));
+			Assert.DoesNotContain("disabled", Line(tree, "CharacterScroll/Viewport/Content/scrollItem_2"));
+			InOrder(tree, "> click scrollItem_1", "not interactable", "> click scrollItem_2", "> click Confirm", "selected 3", "hide SelectChar");
+			Assert.DoesNotContain("selected 2", text);
+		}
+
+		[Fact]
+		public void CharacterPickerForSeveralConfirmsOnlyOnceThatManyArePicked()
+		{
+			Action<TextWriter> open = output =>
+			{
+				UIElement.SelectChar.SetOnInitArgs(new ArgumentBox().SetObject("charIdList", new List<int> { 3, 4 }).Set("selectCount", (sbyte)2)
+					.SetObject("onMultiSelect", new Action<int[]>(ids => output.WriteLine("selected " + string.Join(",", ids)))).Set("Title", "pick"));
+				UIManager.Instance.ShowUI(UIElement.SelectChar);
+			};
+			string text = Run("selectchar.json", open, "wait 0.3\nclick scrollItem_0\nclick Confirm\nclick scrollItem_1\nclick Confirm\nwait 0.2\n");
+			InOrder(text, "> click scrollItem_0", "> click Confirm", "Confirm is not interactable", "> click scrollItem_1", "> click Confirm", "selected 3,4", "hide SelectChar");
+		}
+
+		[Fact]
+		public void CombatSkillsShowTheOverviewOpenTheBreakthroughPlateAndPickASkill()
+		{
+			Action<TextWriter> open = output =>
+			{
+				UIElement.SelectSkill.SetOnInitArgs(new ArgumentBox().Set("CharId", 1).Set("ShowCombatSkill", true).SetObject("CombatSkillIdList", new List<short> { 0, 1, 2 })
+					.SetObject("UnselectableCombatSkillList", new List<short>()).SetObject("Callback", new Action<sbyte, short>((type, id) => output.WriteLine($"selected skill {type} {id}"))));
+				UIManager.Instance.ShowUI(UIElement.SelectSkill);
+			};
+			string text = Run("combat.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogCombatSkill\nwait 0.5\ntree\nclick Close\nwait 0.3\n"
+				+ "show SkillBreakPlate skillId=2 SelectedPage=33\nwait 4\ntree\nclick CloseBtn\nwait 3\n", open,
+				"wait 0.3\ntree\nclick CombatSkillScroll/Viewport/Content/scrollItem_1\nclick Confirm\nwait 0.2\n");
+			string[] trees = Trees(text);
+			Assert.Contains("screens: MainMenu, CharacterMenu, CharacterMenuInfo, CharacterMenuCombatSkill\n", trees[1]);
+			Assert.Equal("2", Text(trees[1], "Overview/TypeTogGroup/0/BookCount"));
+			Assert.Equal("1", Text(trees[1], "Overview/TypeTogGroup/1/BookCount"));
+			Assert.Equal("0", Text(trees[1], "Overview/TypeTogGroup/2/BookCount"));
+			Assert.Contains("screens: MainMenu, SkillBreakPlate\n", trees[2]);
+			Assert.DoesNotContain("notification handler failed", text);
+			Assert.Contains("CombatSkill_language:2", Text(trees[2], "UI_SkillBreakPlate/SkillNameValue"));
+			InOrder(trees[2], "> click CloseBtn", "hide SkillBreakPlate", "show SelectSkill");
+			Assert.Equal("2", Text(trees[3], "CombatSkillTypeScroll/0/Count"));
+			Assert.Equal("1", Text(trees[3], "CombatSkillTypeScroll/1/Count"));
+			Assert.Contains("CombatSkill_language:0", Text(trees[3], "CombatSkillScroll/Viewport/Content/scrollItem_1/Name"));
+			InOrder(trees[3], "> click Confirm", "selected skill 1 0", "hide SelectSkill");
+		}
+	}
+}

@@ -1,0 +1,84 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text;
+using Config.Common;
+using Start;
+using Xunit;
+
+namespace Tests
+{
+	public class WidgetTests
+	{
+		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "worldmap", name);
+
+		/// <summary>Starts the program, enters the game on the small world of data/worldmap, runs the commands; what it printed.</summary>
+		private static string InGame(string script)
+		{
+			StringWriter output = new StringWriter();
+			TextWriter console = Console.Out;
+			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
+			ConfigRows.Directory = Data("Config");
+			LocalStringManager.LanguageDirectory = Data(Path.Combine("Language", "CN"));
+			Console.SetOut(output);
+			Backend.BackendServer server = new Backend.BackendServer(Data("data.json"), 0);
+			server.Start();
+			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
+			Host host = new Host(output);
+			try
+			{
+				host.Start();
+				Game.Instance.ChangeGameState(EGameState.InGame);
+				host.RunCommands(new StringReader(script));
+			}
+			finally
+			{
+				host.Stop();
+				server.Stop();
+				Console.SetOut(console);
+				ConfigRows.Directory = null;
+				LocalStringManager.LanguageDirectory = null;
+			}
+			return output.ToString().Replace("\r", "");
+		}
+
+		[Fact]
+		public void HoveringAMapBlockShowsItsTipWithTheAreaName()
+		{
+			string[] trees = InGame("wait 1\ntree\nhover Cell2_1\nwait 0.2\ntree\n").Split("> tree\n");
+			Assert.DoesNotContain("TipContent", trees[1]);
+			Assert.Contains("MouseTipManager/MouseTipSingleDesc/TipContent text=\"Guide Valley", trees[2]);
+		}
+
+		[Fact]
+		public void RebindingToAKeyAnotherCommandUsesShowsTheConflictAndCancelKeepsTheOldKey()
+		{
+			string[] trees = Play.Run("click BtnSettings\nclick HotKeyAreaLayout/6/Toggle\nkey A\ntree\nclick Cancel\ntree\n").Split("> tree\n");
+			Assert.Contains("UI_SystemSetting/ConflictNotice/Label text=\"<UI_language:236>\"", trees[1]);
+			Assert.Contains("UI_SystemSetting/Close disabled", trees[1]);
+			Assert.Contains("HotKeyAreaLayout/6/Key text=\"D\"", trees[2]);
+			Assert.Contains("HotKeyAreaLayout/7/Key text=\"A\"", trees[2]);
+			Assert.DoesNotContain("ConflictNotice", trees[2]);
+			Assert.Contains("UI_SystemSetting/Close\n", trees[2]);
+		}
+
+		[Fact]
+		public void ALongListShowsAPageOfCellsAndScrollingToTheEndShowsTheLast()
+		{
+			StringBuilder data = new StringBuilder("{\"methods\":[{\"domain\":12,\"method\":12,\"type\":\"List<TaiwuEventSummaryDisplayData>\",\"value\":[");
+			for (int i = 0; i < 60; i++)
+				data.Append(i == 0 ? "" : ",").Append($"{{\"CharacterId\":{1000 + i},\"EventGuid\":\"e\"}}");
+			data.Append("]}]}");
+			string[] trees = Play.Run("show ProcessingRegularEvents\nwait 1\ntree\ntype CharacterScroll/Scrollbar 1\nwait 0.5\ntree\n", data.ToString()).Split("> tree\n");
+			string[] first = Cells(trees[1]), last = Cells(trees[2]);
+			Assert.Contains("1000", first);
+			Assert.InRange(first.Length, 1, 10);
+			Assert.Contains("1059", last);
+			Assert.DoesNotContain("1000", last);
+		}
+
+		private static string[] Cells(string tree) => tree.Split('\n').Where(l => l.Contains("/CharacterScroll/Viewport/Content/"))
+			.Select(l => l.Split("/Content/")[1].Split(' ', '/')[0]).Distinct().ToArray();
+	}
+}
