@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using System.Runtime.CompilerServices;
+using Config.Common;
+using Start;
+using Xunit;
+
+namespace Tests
+{
+	public class SystemTests
+	{
+		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "system", name);
+
+		private static int At(string text, string part, int from = 0)
+		{
+			int found = text.IndexOf(part, from, StringComparison.Ordinal);
+			Assert.True(found >= 0, $"missing \"{part}\" after position {from} in:\n{text}");
+			return found + part.Length;
+		}
+
+		[Fact]
+		public void LoadingShowsATipAndItsProgressThenHandsOverToTheMainMenu()
+		{
+			StringWriter output = new StringWriter();
+			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
+			ConfigRows.Directory = Data("Config");
+			LocalStringManager.LanguageDirectory = Data(Path.Combine("Language", "CN"));
+			// A seed whose draw picks a saying tip (ids 60..67), the one kind that needs only LoadingTips rows.
+			UnityEngine.Random.InitState(14);
+			Backend.BackendServer server = new Backend.BackendServer(null, 0);
+			server.Start();
+			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
+			Host host = new Host(output);
+			// The first screen opens while Loading is still up: the tree at that moment shows what Loading shows.
+			GEvent.Add(UiEvents.OnUIElementShow, box =>
+			{
+				if (box.Get("Element", out UIElement element) && element == UIElement.MainMenu)
+					host.Execute("tree");
+			});
+			try
+			{
+				host.Start();
+			}
+			finally
+			{
+				host.Stop();
+				server.Stop();
+				ConfigRows.Directory = null;
+				LocalStringManager.LanguageDirectory = null;
+			}
+			string text = output.ToString().Replace("\r", "");
+			int at = At(text, "screens: Loading, MainMenu", At(text, "show Loading\n"));
+			At(text, "text=\"Patience wins the long road.\"", at);
+			At(text, "UI_Loading/LoadingPercent text=\"100%\"", at);
+			At(text, "hide Loading\n", At(text, "show MainMenu\n", at));
+		}
+
+		[Fact]
+		public void ModSettingsChangedAndAppliedAreKeptAtTheNextStart()
+		{
+			string dir = Play.NewDir();
+			CopyDir(Data("Mod"), Path.Combine(dir, "Mod"));
+			string first = Play.Run("click BtnManageMod\nclick scrollItem_0\nclick EnableBtn\nclick Settings/RowContainer/ToggleContainer/Toggle\n"
+				+ "type Settings/RowContainer/SliderContainer/Slider 8\nclick ApplyBtn\nwait 2\n", "{}", dir);
+			At(first, "show FullScreenMask\n", At(first, "> click ApplyBtn\n"));
+			string text = Play.Run("click BtnManageMod\nclick scrollItem_0\ntree\n", "{}", dir);
+			Assert.Contains("scrollItem_0/Title text=\"Better Names\"", text);
+			Assert.Contains("scrollItem_0/IsModEnabledToggle on\n", text);
+			Assert.Contains("RowContainer/ToggleContainer/Toggle off\n", text);
+			Assert.Contains("RowContainer/SliderContainer/Slider value=8\n", text);
+		}
+
+		private static void CopyDir(string from, string to)
+		{
+			Directory.CreateDirectory(to);
+			foreach (string file in Directory.GetFiles(from))
+				File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+			foreach (string sub in Directory.GetDirectories(from))
+				CopyDir(sub, Path.Combine(to, Path.GetFileName(sub)));
+		}
+	}
+}
