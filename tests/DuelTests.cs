@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using GameData.Domains.Character;
+using GameData.Domains.Character.Display;
+using Xunit;
+using L = LifeSkillBattleLogic;
+
+namespace Tests
+{
+	public class DuelTests
+	{
+		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "adventures", name);
+
+		/// <summary>A side that puts its first SelectCount books off cooldown into each piece.</summary>
+		private class Side : L.Player
+		{
+			public int SelectCount = 9;
+			public Side(L game, sbyte id) : base(game, id, new CharacterDisplayData(), new List<LifeSkillItem>(), 100, 50, 0) { }
+			public override IEnumerable<EffectCard> GetSelectedEffectCards() => Enumerable.Empty<EffectCard>();
+			public override IEnumerable<BookState> GetSelectedBookStates() => BookStates.Where(b => !b.IsCd).Take(SelectCount);
+			public override System.Collections.IEnumerator ProcessTurn() { yield break; }
+			public override L.Player GetAdversary() => null;
+			public override L.Operation CommitOperation() => null;
+		}
+
+		private static readonly IEnumerable<L.Player.EffectCard> NoCards = Enumerable.Empty<L.Player.EffectCard>();
+
+		private static L NewGame()
+		{
+			Config.LifeSkill.Instance.Init();
+			Config.LifeSkillCombatEffect.Instance.Init();
+			L game = new L();
+			game.NewGame();
+			return game;
+		}
+
+		private static List<L.SByteCoordinate> QuestionCells(L game, L.Player player) => game.CalcUsableOperations(player, NoCards).Select(o => o.Item1)
+			.OfType<L.Operation.Question>().Where(q => q is not L.Operation.RhetoricalQuestion).Select(q => q.Coordinate).ToList();
+
+		private static L.Operation.Question Ask(L game, L.Player player, sbyte x, sbyte y)
+		{
+			ICollection<L.Player.EffectCard> cards = new List<L.Player.EffectCard>();
+			L.Operation.Question question = new L.Operation.Question(player, new L.SByteCoordinate(x, y), player.GetSelectedBookStates().ToList(), ref cards);
+			Assert.Equal(0, game.ApplyOperation(player, question));
+			return question;
+		}
+
+		private static L.Operation.Answer Answer(L game, L.Player player, L.Operation.Question question)
+		{
+			ICollection<L.Player.EffectCard> cards = new List<L.Player.EffectCard>();
+			L.Operation.Answer answer = new L.Operation.Answer(player, question.Coordinate, player.GetSelectedBookStates().ToList(), ref cards, question);
+			game.ApplyOperation(player, answer);
+			return answer;
+		}
+
+		[Fact]
+		public void OpeningOffersOnlyTheEightEdgeEntryCells()
+		{
+			L game = NewGame();
+			List<L.SByteCoordinate> cells = QuestionCells(game, new Side(game, 1));
+			Assert.Equal(8, cells.Count);
+			Assert.All(cells, c => Assert.True(Math.Abs(c.X) == 3 || Math.Abs(c.Y) == 3, $"{c} is not on the edge"));
+			Assert.DoesNotContain(new L.SByteCoordinate(0, 0), cells);
+			Assert.DoesNotContain(new L.SByteCoordinate(2, 0), cells);
+		}
+
+		[Fact]
+		public void AQuestionedCellCanBeAnsweredButNotQuestionedAgain()
+		{
+			L game = NewGame();
+			Side asker = new Side(game, 1), other = new Side(game, -1);
+			L.Operation.Question question = Ask(game, asker, 3, 0);
+			Assert.Same(question, game.GetCell(new L.SByteCoordinate(3, 0)).ActiveOperation);
+			Assert.Equal(9, asker.BookStates.Count(b => b.IsCd));
+			List<L.Operation> ops = game.CalcUsableOperations(other, NoCards).Select(o => o.Item1).ToList();
+			Assert.Contains(ops, o => o is L.Operation.Answer a && a.Coordinate == question.Coordinate);
+			Assert.DoesNotContain(question.Coordinate, QuestionCells(game, other));
+		}
+
+		[Fact]
+		public void AWeakerAnswerIsRefusedAndTheQuestionBecomesTheAskersPointAStrongerOneRefutesIt()
+		{
+			L game = NewGame();
+			Side asker = new Side(game, 1), other = new Side(game, -1) { SelectCount = 1 };
+			L.Operation.Question question = Ask(game, asker, 3, 0);
+			Assert.True(Answer(game, other, question).Point < question.Point);
+			Assert.Equal((sbyte?)1, game.GetCell(question.Coordinate).GetThesis()?.PlayerId);
+
+			game = NewGame();
+			asker = new Side(game, 1) { SelectCount = 1 };
+			other = new Side(game, -1);
+			question = Ask(game, asker, 0, 3);
+			Assert.True(Answer(game, other, question).Point > question.Point);
+			Assert.NotEqual((sbyte?)1, game.GetCell(question.Coordinate).GetThesis()?.PlayerId);
+			Assert.Equal(0, game.CalculateScore(1));
+		}
+
+		[Fact]
+		public void PointsScoreByRingAndAPointOpensTheCellsInsideIt()
+		{
+			L game = NewGame();
+			Side asker = new Side(game, 1), other = new Side(game, -1) { SelectCount = 1 };
+			Answer(game, other, Ask(game, asker, 3, 0));
+			Assert.Equal(0, game.CalculateScore(1));
+			foreach (L.Player.BookState book in asker.BookStates)
+				book.RemainingCd = 0;
+			List<L.SByteCoordinate> cells = QuestionCells(game, asker);
+			Assert.Contains(new L.SByteCoordinate(2, 0), cells);
+			Assert.DoesNotContain(new L.SByteCoordinate(0, 0), cells);
+			Ask(game, asker, 2, 0);
+			game.ProcessActiveCells(1);
+			Assert.Equal(1, game.CalculateScore(1));
+		}
+
+		[Fact]
+		public void GivingUpLosesAtOnce()
+		{
+			L game = NewGame();
+			Side side = new Side(game, 1);
+			Assert.Equal(-1, game.ApplyOperation(side, new L.Operation.Suicide(side)));
+		}
+
+		[Fact]
+		public void DuelScreenOpensOnTheOwnTurnOfferingTheEdgeCells()
+		{
+			string text = Play.Run("wait 1\nshow LifeSkillBattle EnemyId=2 LifeSkillType=0\nwait 1\nshow LifeSkillBattle EnemyId=2 LifeSkillType=0\nwait 3\ntree\n", File.ReadAllText(Data("lsb.json")));
+			string tree = text.Split("> tree\n")[1];
+			Assert.Contains("UI_LifeSkillBattle/Status text=\"<UI_LifeSkillBattle_Status_SelfTurn>\"", tree);
+			List<string> offered = tree.Split('\n').Where(l => l.EndsWith("/Operation text=\"<UI_LifeSkillBattle_Operation_Question>\""))
+				.Select(l => l.Split("/Cells/")[1].Split("/Operation")[0]).ToList();
+			Assert.Equal(new[] { "(-3, -3)", "(0, -3)", "(3, -3)", "(-3, 0)", "(3, 0)", "(-3, 3)", "(0, 3)", "(3, 3)" }, offered);
+		}
+	}
+}

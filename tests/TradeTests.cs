@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Xunit;
+
+namespace Tests
+{
+	public class TradeTests
+	{
+		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "adventures", name);
+
+		private static List<string> Lines(string tree, string part) => tree.Split('\n').Where(l => l.Contains(part)).ToList();
+
+		[Fact]
+		public void PickedNpcBookMovesToTheTradeAreaAndConfirmStaysOffWhenTheTaiwuLacksAuthority()
+		{
+			string text = Play.Run("wait 1\nshow ExchangeBook NpcCharId=2 IsFavorExchange=true\nwait 1\nshow ExchangeBook NpcCharId=2 IsFavorExchange=true\nwait 2\n"
+				+ "click UIRoot/LayerMain/UI_ExchangeBook/NpcItemScroll/Viewport/Content/scrollItem_0\nwait 1\ntree\n", File.ReadAllText(Data("eb.json")));
+			string tree = text.Split("> tree\n")[1];
+			Assert.Single(Lines(tree, "UI_ExchangeBook/Npc/TradeItemScroll/Viewport/Content/scrollItem_0 "));
+			Assert.Empty(Lines(tree, "UI_ExchangeBook/NpcItemScroll/Viewport/Content/scrollItem_"));
+			Assert.Contains("UI_ExchangeBook/NpcAuthority text=\"40\"\n", tree);
+			Assert.Contains("UI_ExchangeBook/TaiwuAuthority text=\"0\"\n", tree);
+			Assert.Contains("UI_ExchangeBook/TaiwuLoad text=\"<LK_Weight>：10.5/50.0\"\n", tree);
+			Assert.Contains("UI_ExchangeBook/Confirm disabled\n", tree);
+		}
+
+		[Fact]
+		public void EncyclopediaListsEveryVolumeOfItsFolder()
+		{
+			EncyclopediaModel.Directory = Data("Encyclopedia");
+			string text;
+			try
+			{
+				text = Play.Run("wait 1\nshow Encyclopedia\nwait 2\ntree\n");
+			}
+			finally
+			{
+				EncyclopediaModel.Directory = null;
+			}
+			List<string> volumes = Lines(text.Split("> tree\n")[1], "HierarchyScroll/Viewport/Content/ListElementTemplate/Text text=");
+			Assert.Equal(new[] { "Basics", "Combat" }, volumes.Select(l => l.Split("text=\"")[1].TrimEnd('"')));
+		}
+	}
+}
