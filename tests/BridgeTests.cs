@@ -17,7 +17,8 @@ namespace Tests
 		{
 			File.WriteAllText(_dataFile, @"{
   ""methods"": [ { ""domain"": 4, ""method"": 19, ""type"": ""List<int>"", ""value"": [10, 20, 30] }, { ""domain"": 12, ""method"": 2 } ],
-  ""fields"": [ { ""domain"": 5, ""data"": 25, ""type"": ""int"", ""value"": 100 } ],
+  ""fields"": [ { ""domain"": 5, ""data"": 25, ""type"": ""int"", ""value"": 100 },
+    { ""domain"": 9, ""data"": 19, ""type"": ""Modifications<Dictionary<int,string>>"", ""value"": [ [1, ""Mill""], [4, ""Inn""] ] } ],
   ""displayEvents"": [ { ""event"": ""OpenBookTrade"", ""onCall"": { ""domain"": 12, ""method"": 2 }, ""args"": [ { ""type"": ""int"", ""value"": 9 } ] } ]
 }");
 			_server = new Backend.BackendServer(_dataFile, 0);
@@ -86,6 +87,23 @@ namespace Tests
 			Thread.Sleep(100);
 			GameDataBridge.Update();
 			Assert.Equal(2, values.Count);
+			GameDataBridge.UnregisterListener(listener);
+		}
+
+		[Fact]
+		public void MonitoredDictionaryArrivesAsModifications()
+		{
+			Dictionary<int, string> names = new Dictionary<int, string>();
+			int listener = GameDataBridge.RegisterListener(list =>
+			{
+				foreach (NotificationWrapper w in list)
+					if (w.Notification.Type == NotificationType.DataModification)
+						Serializer.DeserializeModifications<int>(w.DataPool, w.Notification.ValueOffset, names);
+			});
+			GameDataBridge.AddDataMonitor(listener, new DataUid(9, 19));
+			Pump(() => names.Count == 2);
+			Assert.Equal("Mill", names[1]);
+			Assert.Equal("Inn", names[4]);
 			GameDataBridge.UnregisterListener(listener);
 		}
 

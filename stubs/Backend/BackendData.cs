@@ -117,15 +117,7 @@ namespace Backend
 			foreach (JToken entry in entries)
 			{
 				string typeName = (string)entry["type"];
-				Type type = ResolveType(typeName);
-				JToken token = entry["value"];
-				object value = token == null || token.Type == JTokenType.Null ? null : token.ToObject(type);
-				MethodInfo method = typeof(GameData.Serializer.Serializer).GetMethods(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(m => m.Name == "Serialize" && !m.IsGenericMethodDefinition && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(new[] { type, typeof(RawDataPool) }));
-				if (method == null)
-				{
-					throw new InvalidDataException($"the Serializer has no Serialize overload for {typeName} ({type})");
-				}
-				int offset = (int)method.Invoke(null, new[] { value, pool });
+				int offset = typeName.StartsWith("Modifications<") ? SerializeModifications(typeName, entry["value"], pool) : SerializeValue(typeName, entry["value"], pool);
 				if (start < 0)
 				{
 					start = offset;
@@ -138,6 +130,39 @@ namespace Backend
 				Marshal.Copy((IntPtr)pool.GetPointer(start), bytes, 0, size);
 			}
 			return bytes;
+		}
+
+		private static int SerializeValue(string typeName, JToken token, RawDataPool pool)
+		{
+			Type type = ResolveType(typeName);
+			object value = token == null || token.Type == JTokenType.Null ? null : token.ToObject(type);
+			MethodInfo method = typeof(GameData.Serializer.Serializer).GetMethods(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(m => m.Name == "Serialize" && !m.IsGenericMethodDefinition && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(new[] { type, typeof(RawDataPool) }));
+			if (method == null)
+			{
+				throw new InvalidDataException($"the Serializer has no Serialize overload for {typeName} ({type})");
+			}
+			return (int)method.Invoke(null, new[] { value, pool });
+		}
+
+		/// <summary>
+		/// "Modifications&lt;Dictionary&lt;K,V&gt;&gt;" with [[key, value], ...]: the whole dictionary written as the
+		/// modifications that a monitored dictionary field arrives as (Serializer.SerializeModifications).
+		/// </summary>
+		private static int SerializeModifications(string typeName, JToken pairs, RawDataPool pool)
+		{
+			Type dictionaryType = ResolveType(typeName.Substring("Modifications<".Length, typeName.Length - "Modifications<".Length - 1));
+			Type[] keyAndValue = dictionaryType.GetGenericArguments();
+			System.Collections.IDictionary dictionary = (System.Collections.IDictionary)Activator.CreateInstance(dictionaryType);
+			foreach (JToken pair in pairs ?? new JArray())
+			{
+				dictionary[pair[0].ToObject(keyAndValue[0])] = pair[1].ToObject(keyAndValue[1]);
+			}
+			MethodInfo method = typeof(GameData.Serializer.Serializer).GetMethods(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(m => m.Name == "SerializeModifications" && m.IsGenericMethodDefinition && m.GetParameters().Length == 2 && m.GetParameters()[0].ParameterType.GetGenericArguments()[1] == keyAndValue[1]);
+			if (method == null)
+			{
+				throw new InvalidDataException($"the Serializer has no SerializeModifications overload for {typeName}");
+			}
+			return (int)method.MakeGenericMethod(keyAndValue[0]).Invoke(null, new object[] { dictionary, pool });
 		}
 
 		private static Type ResolveType(string name)

@@ -17,6 +17,7 @@
 // - type names: bool, sbyte, byte, short, ushort, int, uint, long, ulong, float, double, char, string;
 //   T[], List<T>, Dictionary<K,V>, (T1, T2, ...); any other type by simple or full name (GameData types).
 //   A value is converted from JSON by Newtonsoft (ToObject) and written with GameData.Serializer.Serializer.
+//   "Modifications<Dictionary<K,V>>" with [[key, value], ...] is written with Serializer.SerializeModifications.
 //
 // Wire: each message is InterProcessMessage.HeaderSize bytes (type byte, payload length) and a payload.
 // Initialize is answered with Initialize: the initialization state (3), then a batch (see Batch) with the
