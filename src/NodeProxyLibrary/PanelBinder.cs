@@ -8,7 +8,8 @@ namespace NodeProxyLibrary
 	/// <summary>
 	/// Fills a panel's [PanelBind] fields with its parts of the same name (Refers.CGet). On a panel whose prefab is
 	/// missing (a placeholder), its other unset public object fields get what the prefab would have set: a
-	/// placeholder part named after the field, and for an array of objects, blank assets ("Field_0"...).
+	/// placeholder part named after the field, and for an array, parts for components and blank assets for the rest ("Field_0"...).
+	/// Fields the prefab sets are the public ones and the [SerializeField] ones.
 	/// </summary>
 	public static class PanelBinder
 	{
@@ -55,7 +56,7 @@ namespace NodeProxyLibrary
 				foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
 					bool bind = field.GetCustomAttribute<PanelBindAttribute>() != null;
-					if (!bind && !(placeholder && field.IsPublic && !field.IsInitOnly))
+					if (!bind && !(placeholder && (field.IsPublic || field.IsDefined(typeof(SerializeField))) && !field.IsInitOnly))
 						continue;
 					if (field.FieldType.IsArray && placeholder)
 						BindArray(panel, field);
@@ -92,9 +93,14 @@ namespace NodeProxyLibrary
 					array.SetValue(Resources.Load(path, element), i);
 					continue;
 				}
+				if (element != typeof(GameObject))
+				{
+					array.SetValue(panel.transform.Find($"{field.Name}_{i}").GetComponent(element), i);
+					continue;
+				}
 				GameObject asset = Resources.Load<GameObject>(path);
 				if (asset != null)
-					array.SetValue(element == typeof(GameObject) ? asset : (object)asset.GetComponent(element), i);
+					array.SetValue(asset, i);
 			}
 			field.SetValue(panel, array);
 		}
