@@ -4,10 +4,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using GameData.GameDataBridge;
 using GameData.Utilities;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
 
 namespace Backend
 {
@@ -22,6 +25,8 @@ namespace Backend
 		}
 
 		public readonly Dictionary<(ushort, ushort), byte[]> MethodReturns = new Dictionary<(ushort, ushort), byte[]>();
+		/// <summary>The fields set when (domain, method) is called.</summary>
+		public readonly List<(ushort Domain, ushort Method, DataUid Uid, byte[] Value)> FieldsOnCall = new List<(ushort, ushort, DataUid, byte[])>();
 		private readonly List<(DataUid Uid, byte[] Value)> _fields = new List<(DataUid, byte[])>();
 		private readonly List<DisplayEvent> _displayEvents = new List<DisplayEvent>();
 
@@ -44,7 +49,14 @@ namespace Backend
 			foreach (JToken entry in root["fields"] ?? new JArray())
 			{
 				DataUid uid = new DataUid((ushort)entry["domain"], (ushort)entry["data"], (ulong?)entry["subId0"] ?? ulong.MaxValue, (uint?)entry["subId1"] ?? uint.MaxValue);
-				data.SetField(uid, SerializeValue(entry));
+				if (entry["onCall"] != null)
+				{
+					data.FieldsOnCall.Add(((ushort)entry["onCall"]["domain"], (ushort)entry["onCall"]["method"], uid, SerializeValue(entry)));
+				}
+				else
+				{
+					data.SetField(uid, SerializeValue(entry));
+				}
 			}
 			foreach (JToken entry in root["displayEvents"] ?? new JArray())
 			{
@@ -135,7 +147,7 @@ namespace Backend
 		private static int SerializeValue(string typeName, JToken token, RawDataPool pool)
 		{
 			Type type = ResolveType(typeName);
-			object value = token == null || token.Type == JTokenType.Null ? null : token.ToObject(type);
+			object value = token == null || token.Type == JTokenType.Null ? null : token.ToObject(type, Json);
 			MethodInfo method = typeof(GameData.Serializer.Serializer).GetMethods(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(m => m.Name == "Serialize" && !m.IsGenericMethodDefinition && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(new[] { type, typeof(RawDataPool) }));
 			if (method == null)
 			{
@@ -155,7 +167,7 @@ namespace Backend
 			System.Collections.IDictionary dictionary = (System.Collections.IDictionary)Activator.CreateInstance(dictionaryType);
 			foreach (JToken pair in pairs ?? new JArray())
 			{
-				dictionary[pair[0].ToObject(keyAndValue[0])] = pair[1].ToObject(keyAndValue[1]);
+				dictionary[pair[0].ToObject(keyAndValue[0], Json)] = pair[1].ToObject(keyAndValue[1], Json);
 			}
 			MethodInfo method = typeof(GameData.Serializer.Serializer).GetMethods(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(m => m.Name == "SerializeModifications" && m.IsGenericMethodDefinition && m.GetParameters().Length == 2 && m.GetParameters()[0].ParameterType.GetGenericArguments()[1] == keyAndValue[1]);
 			if (method == null)
@@ -163,6 +175,94 @@ namespace Backend
 				throw new InvalidDataException($"the Serializer has no SerializeModifications overload for {typeName}");
 			}
 			return (int)method.MakeGenericMethod(keyAndValue[0]).Invoke(null, new object[] { dictionary, pool });
+		}
+
+		private static readonly JsonSerializer Json = JsonSerializer.Create(new JsonSerializerSettings { ContractResolver = new GameDataFieldsResolver() });
+
+		/// <summary>
+		/// Lets a JSON value fill a GameData type's non-public fields (an auto-property's by the property's name)
+		/// and its fixed-size buffers (from an array), as the backend's own objects hold them.
+		/// </summary>
+		private class GameDataFieldsResolver : DefaultContractResolver
+		{
+			protected override List<MemberInfo> GetSerializableMembers(Type objectType)
+			{
+				List<MemberInfo> members = base.GetSerializableMembers(objectType);
+				if (objectType.Assembly == typeof(GameData.Serializer.Serializer).Assembly)
+				{
+					foreach (FieldInfo field in objectType.GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+					{
+						if (!members.Any(member => member.Name == FieldName(field)))
+						{
+							members.Add(field);
+						}
+					}
+				}
+				return members;
+			}
+
+			protected override JsonProperty CreateProperty(MemberInfo member, MemberSerialization memberSerialization)
+			{
+				JsonProperty property = base.CreateProperty(member, memberSerialization);
+				if (member is FieldInfo field)
+				{
+					property.PropertyName = FieldName(field);
+					property.Writable = true;
+					FixedBufferAttribute buffer = field.GetCustomAttribute<FixedBufferAttribute>();
+					if (buffer != null)
+					{
+						property.Converter = new FixedBufferConverter(buffer.ElementType, buffer.Length);
+					}
+				}
+				return property;
+			}
+
+			private static string FieldName(FieldInfo field)
+			{
+				return field.Name.StartsWith("<") ? field.Name.Substring(1, field.Name.IndexOf('>') - 1) : field.Name;
+			}
+		}
+
+		/// <summary>A fixed-size buffer field read from a JSON array of its elements.</summary>
+		private class FixedBufferConverter : JsonConverter
+		{
+			private readonly Type _elementType;
+			private readonly int _length;
+
+			public FixedBufferConverter(Type elementType, int length)
+			{
+				_elementType = elementType;
+				_length = length;
+			}
+
+			public override bool CanConvert(Type objectType) => true;
+
+			public override bool CanWrite => false;
+
+			public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer) => throw new NotSupportedException();
+
+			public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+			{
+				if (reader.TokenType != JsonToken.StartArray)
+				{
+					return JToken.Load(reader).ToObject(objectType);
+				}
+				JArray items = JArray.Load(reader);
+				int elementSize = Marshal.SizeOf(_elementType);
+				IntPtr memory = Marshal.AllocHGlobal(Marshal.SizeOf(objectType));
+				try
+				{
+					for (int i = 0; i < _length; i++)
+					{
+						Marshal.StructureToPtr(i < items.Count ? items[i].ToObject(_elementType) : Activator.CreateInstance(_elementType), memory + i * elementSize, false);
+					}
+					return Marshal.PtrToStructure(memory, objectType);
+				}
+				finally
+				{
+					Marshal.FreeHGlobal(memory);
+				}
+			}
 		}
 
 		private static Type ResolveType(string name)

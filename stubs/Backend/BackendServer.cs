@@ -12,11 +12,14 @@
 // - fields: monitored values by (domain, data, subId0, subId1); a missing sub id is MaxValue. When the
 //   client monitors a field, every listed value it covers is sent (a monitor's MaxValue sub id covers all).
 //   A data modification from the client replaces the value and goes to every monitor covering it.
+//   A field with "onCall": { "domain", "method" } is set so (and sent to its monitors) each time the client
+//   calls that method, instead of at the start.
 // - displayEvents: "event" is a DisplayEventType name or number; "args" are serialized one after another.
 //   Sent once the handshake is done, or, with "onCall", each time the client calls that method.
 // - type names: bool, sbyte, byte, short, ushort, int, uint, long, ulong, float, double, char, string;
 //   T[], List<T>, Dictionary<K,V>, (T1, T2, ...); any other type by simple or full name (GameData types).
-//   A value is converted from JSON by Newtonsoft (ToObject) and written with GameData.Serializer.Serializer.
+//   A value is converted from JSON by Newtonsoft (ToObject) and written with GameData.Serializer.Serializer;
+//   a GameData object's non-public fields are filled by name too, and a fixed-size buffer from an array.
 //   "Modifications<Dictionary<K,V>>" with [[key, value], ...] is written with Serializer.SerializeModifications.
 //
 // Wire: each message is InterProcessMessage.HeaderSize bytes (type byte, payload length) and a payload.
@@ -167,22 +170,20 @@ namespace Backend
 					{
 						Console.Error.WriteLine($"backend: no answer listed for method ({domainId}, {methodId})");
 					}
+					foreach ((ushort Domain, ushort Method, DataUid Uid, byte[] Value) field in _data.FieldsOnCall)
+					{
+						if (field.Domain == domainId && field.Method == methodId)
+						{
+							SetField(field.Uid, field.Value, monitors, batch);
+						}
+					}
 					_data.AddDisplayEvents(batch, domainId, methodId);
 					break;
 				}
 				case OperationType.DataModification:
 				{
 					DataUid uid = ReadUid(reader);
-					byte[] value = reader.ReadBytes(reader.ReadInt32());
-					_data.SetField(uid, value);
-					foreach ((int ListenerId, DataUid Uid) monitor in monitors)
-					{
-						if (monitor.Uid.Covers(uid))
-						{
-							batch.Add(NotificationType.DataModification, -1, uid.DomainId, 0, uid, 0, value);
-							break;
-						}
-					}
+					SetField(uid, reader.ReadBytes(reader.ReadInt32()), monitors, batch);
 					break;
 				}
 				case OperationType.AddMonitor:
@@ -204,6 +205,20 @@ namespace Backend
 				}
 				default:
 					throw new InvalidDataException($"unknown operation {operation}");
+				}
+			}
+		}
+
+		/// <summary>Replaces a field's value; a monitor covering it gets the new value.</summary>
+		private void SetField(DataUid uid, byte[] value, List<(int ListenerId, DataUid Uid)> monitors, Batch batch)
+		{
+			_data.SetField(uid, value);
+			foreach ((int ListenerId, DataUid Uid) monitor in monitors)
+			{
+				if (monitor.Uid.Covers(uid))
+				{
+					batch.Add(NotificationType.DataModification, -1, uid.DomainId, 0, uid, 0, value);
+					break;
 				}
 			}
 		}
