@@ -102,6 +102,8 @@ public partial class Game : MonoBehaviour
 				yield return null;
 			if (GameDataBridge.GetGameDataModuleInitializationState() != 3)
 				Debug.LogError("Game: the game-data backend did not finish its initialization");
+			else
+				SingletonObject.getInstance<BasicGameData>();
 		}
 		else
 			Debug.LogError("Game: no connection to the game-data backend");
