@@ -8,6 +8,19 @@ using UnityEngine;
 
 public partial class UI_Adventure
 {
+	/// <summary>
+	/// Where the missing prefab holds the map's layers: under a content object, first child of the canvas that is
+	/// scrolled and zoomed inside a viewport (CanvasTrans, ResizeContentCanvas).
+	/// </summary>
+	static UI_Adventure()
+	{
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_Adventure)] = panel =>
+		{
+			foreach (string layer in new[] { "LayerAdvBranchEdge", "LayerConnct", "LayerPoint", "LayerTopInfo", "Player" })
+				panel.transform.Find("Viewport/Canvas/Content/" + layer);
+		};
+	}
+
 	// Adventure domain (10) data that the map monitors.
 	private const ushort DataIdCurTrunk = 0;
 	private const ushort DataIdPlayerPos = 4;
