@@ -4,13 +4,17 @@ using System.Collections.Generic;
 namespace Config
 {
 	[Serializable]
-	public class AdventureAdvancedBranch
+	public class AdventureAdvancedBranch : AdventureBranch
 	{
-		public readonly AdventurePersonalityContentWeights[] PersonalityContentWeights;
+		/// <summary>
+		/// The base branch it belongs to, by its index in BaseBranches.
+		/// </summary>
+		public readonly int ParentBranchId;
+		public readonly sbyte EnterSkillType;
+		public readonly short EnterSkillRequire;
 
-		public AdventureAdvancedBranch(AdventurePersonalityContentWeights[] arg0)
+		public AdventureAdvancedBranch(AdventurePersonalityContentWeights[] arg0) : base(null, arg0)
 		{
-			PersonalityContentWeights = arg0;
 		}
 	}
 }

@@ -4,15 +4,13 @@ using System.Collections.Generic;
 namespace Config
 {
 	[Serializable]
-	public class AdventureBaseBranch
+	public class AdventureBaseBranch : AdventureBranch
 	{
-		public readonly (byte,short,short[])[] TerrainPersonalityWeights;
-		public readonly AdventurePersonalityContentWeights[] PersonalityContentWeights;
+		public readonly string BranchKey;
+		public readonly short LuckStoreCount;
 
-		public AdventureBaseBranch((byte,short,short[])[] arg0, AdventurePersonalityContentWeights[] arg1)
+		public AdventureBaseBranch((byte,short,short[])[] arg0, AdventurePersonalityContentWeights[] arg1) : base(arg0, arg1)
 		{
-			TerrainPersonalityWeights = arg0;
-			PersonalityContentWeights = arg1;
 		}
 	}
 }

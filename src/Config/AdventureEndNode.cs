@@ -6,15 +6,15 @@ namespace Config
 	[Serializable]
 	public class AdventureEndNode
 	{
-		public readonly string EventId;
-		public readonly string Key;
+		public readonly Guid EventId;
+		public readonly string NodeKey;
 		public readonly string NodeTitle;
 		public readonly short TerrainId;
 
 		public AdventureEndNode(string arg0, string arg1, string arg2, short arg3)
 		{
-			EventId = arg0;
-			Key = arg1;
+			EventId = Guid.TryParse(arg0, out Guid eventId) ? eventId : Guid.Empty;
+			NodeKey = arg1;
 			NodeTitle = arg2;
 			TerrainId = arg3;
 		}

@@ -22,6 +22,12 @@ namespace Config
 		public readonly List<AdventureStartNode> StartNodes;
 		public readonly List<AdventureTransferNode> TransferNodes;
 		public readonly List<AdventureEndNode> EndNodes;
+		public readonly string DefKey;
+		public readonly string EnterEvent;
+		public readonly byte Interruptible;
+		public readonly bool RestrictedByWorldPopulation;
+		public readonly sbyte KeepTime;
+		public readonly short[] Malice = new short[3];
 
 		public AdventureItem(short arg0, int arg1, int arg2, sbyte arg3, short arg4, List<int[]> arg5, List<(string,string,string,string)> arg6, List<AdventureBaseBranch> arg7, List<AdventureAdvancedBranch> arg8, List<AdventureStartNode> arg9, List<AdventureTransferNode> arg10, List<AdventureEndNode> arg11)
 		{

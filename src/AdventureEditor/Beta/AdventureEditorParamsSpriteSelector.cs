@@ -39,6 +39,24 @@ namespace AdventureEditor.Beta
             scroll.SetDataCount(_spriteList.Count);
         }
 
+        /// <summary>
+        /// Opens the list at the given rect; the chosen sprite goes to onSelectSprite. The list holds the default
+        /// parameter icons, filled on the first opening.
+        /// </summary>
+        public void Show(RectTransform rectTrans, Action<Sprite> onSelectSprite)
+        {
+            if (_spriteList.Count == 0)
+            {
+                var iconsCenter = SingletonObject.getInstance<AdventureEditorModel>().ParamIconsCenter;
+                foreach (var spriteName in _defaultSpriteNameList)
+                    _spriteList.Add(iconsCenter.GetSprite(spriteName));
+            }
+
+            _onSelectSprite = onSelectSprite;
+            PlaceScroll(rectTrans);
+            gameObject.SetActive(true);
+        }
+
         public void Hide()
         {
             // Clearing the callback first means a later open never reports a choice to an earlier

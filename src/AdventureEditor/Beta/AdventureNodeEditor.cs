@@ -83,11 +83,11 @@ namespace AdventureEditor.Beta
             // an error dialog.
             if (_nodeData == null)
             {
-                var cmd = new Dialog.DialogCmd
+                var cmd = new DialogCmd
                 {
                     Title = "异常",
                     Content = "该节点数据丢失，请通知程序!",
-                    Type = Dialog.DialogType.ToWorld,
+                    Type = 2, // a notice with one confirm button
                 };
 
                 UIElement.Dialog.SetOnInitArgs(EasyPool.Get<ArgumentBox>().SetObject("Cmd", cmd));

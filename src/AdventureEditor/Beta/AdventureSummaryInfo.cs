@@ -139,7 +139,7 @@ namespace AdventureEditor.Beta
         public void RefreshOpenConditionState()
         {
             CGet<TextMeshProUGUI>("OpenConditionShowState").text =
-                LocalStringManager.Get(AdventureOpenCondition.OpenState ? 3045 : 3044);
+                LocalStringManager.Get((ushort)(AdventureOpenCondition.OpenState ? 3045 : 3044));
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace AdventureEditor.Beta
                 {
                     Title = "删除奇遇",
                     Content = "是否确认删除当前奇遇?",
-                    Type = (int) DialogCmd.DialogType.YN,
+                    Type = DialogCmd.DialogType.YesNo,
                     Yes = AdventureEditor.DeleteAdventure,
                     GroupYesText = "删除",
                     GroupNoText = "取消",

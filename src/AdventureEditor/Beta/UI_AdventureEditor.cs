@@ -401,7 +401,7 @@ namespace AdventureEditor.Beta
             var summaryInfo = info.CGet<AdventureSummaryInfo>("AreaSummaryInfo");
             if (summaryInfo.isShown)
             {
-                openCondition.SetValues();
+                summaryInfo.SetValues();
             }
             
             // 然后存档
