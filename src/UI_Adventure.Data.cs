@@ -53,6 +53,8 @@ public partial class UI_Adventure
 				AdventureMapTrunk trunk = null;
 				Serializer.Deserialize(dataPool, offset, ref trunk);
 				OnTrunkChanged(trunk);
+				// The map is shown once its trunk is known.
+				Element.ShowAfterRefresh();
 				break;
 			}
 			case DataIdPlayerPos:
