@@ -1,0 +1,107 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Config.Common;
+using Start;
+using Xunit;
+
+namespace Tests
+{
+	public class AdventureTests
+	{
+		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "adventures", name);
+
+		/// <summary>Starts the program on data/adventures with its config rows and texts, runs the commands; what it printed.</summary>
+		private static string Run(string script, string data)
+		{
+			StringWriter output = new StringWriter();
+			TextWriter console = Console.Out;
+			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
+			ConfigRows.Directory = Data("Config");
+			LocalStringManager.LanguageDirectory = Data(Path.Combine("Language", "CN"));
+			Console.SetOut(output);
+			Backend.BackendServer server = new Backend.BackendServer(Data(data), 0);
+			server.Start();
+			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
+			Host host = new Host(output);
+			try
+			{
+				host.Start();
+				host.RunCommands(new StringReader(script));
+			}
+			finally
+			{
+				host.Stop();
+				server.Stop();
+				Console.SetOut(console);
+				ConfigRows.Directory = null;
+				LocalStringManager.LanguageDirectory = null;
+			}
+			return output.ToString().Replace("\r", "");
+		}
+
+		private static int At(string text, string part, int from = 0)
+		{
+			int found = text.IndexOf(part, from, StringComparison.Ordinal);
+			Assert.True(found >= 0, $"missing \"{part}\" after position {from} in:\n{text}");
+			return found + part.Length;
+		}
+
+		/// <summary>Continues the saved game and clicks the adventure site where the party stands.</summary>
+		private const string ToPrepare = "click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnContinue\nwait 4\nclick IconCommon\nwait 2\n";
+
+		private const string Prepare = "UIRoot/LayerMain/UI_AdventurePrepare/";
+
+		[Fact]
+		public void PrepareRefusesToStartTillEachItemCostIsPickedThenTheStartOpensTheMap()
+		{
+			string text = Run(ToPrepare + "tree\nclick ButtonConfirm\nclick AutoSelectItemsBtn\ntree\nclick ButtonConfirm\nwait 5\n", "adventure.json");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{Prepare}Time/Value text=\"9<UI_language:3017>/3<UI_language:3017>\"", trees[1]);
+			Assert.Contains($"{Prepare}TerrainHolder/TerrainTemplate(Clone) text=\"<AdventureTerrain_language:0>\"", trees[1]);
+			Assert.Contains($"{Prepare}_itemsRefers_0/Valid\n", trees[1]);
+			Assert.Contains($"{Prepare}_itemsRefers_1/Valid\n", trees[1]);
+			Assert.DoesNotContain($"{Prepare}_itemsRefers_2", trees[1]);
+			Assert.DoesNotContain("/Selected", trees[1]);
+			Assert.Contains($"{Prepare}ButtonConfirm disabled", trees[1]);
+			At(text, "ButtonConfirm is not interactable", At(text, "> click ButtonConfirm\n"));
+			Assert.Contains($"{Prepare}_itemsRefers_0/Selected\n", trees[2]);
+			Assert.Contains($"{Prepare}_itemsRefers_1/Selected\n", trees[2]);
+			Assert.Contains($"{Prepare}ButtonConfirm\n", trees[2]);
+			int at = At(text, "> click ButtonConfirm\n", At(text, "> click AutoSelectItemsBtn\n"));
+			At(text, "show Adventure\n", At(text, "show AdventureInfo\n", At(text, "hide AdventurePrepare\n", at)));
+		}
+
+		[Fact]
+		public void MapArrangesARouteStartsWalksItLogsTheGainAndLeavesWhenPaused()
+		{
+			const string map = "UIRoot/LayerMain/UI_Adventure/Viewport/Canvas/Content/";
+			const string info = "UIRoot/LayerPart/UI_AdventureInfo/";
+			string text = Run(ToPrepare + "click AutoSelectItemsBtn\nclick ButtonConfirm\nwait 5\nclick 2,0/InteractionDetector\nwait 0.5\ntree\n"
+				+ "click UI_ButtonSheet/Arrange\nwait 1\ntree\nclick StartBtn\nclick BtnYes\nwait 4\ntree\n"
+				+ "click 2,0/InteractionDetector\nclick PauseToggle\nclick ExitBtn\nclick BtnYes\nwait 1\ntree\n", "adventure.json");
+			string[] trees = text.Split("> tree\n");
+			// The route's far node: it can be arranged; perceiving it costs 9 of the 5 left.
+			Assert.Contains("UIRoot/LayerPopUp/UI_ButtonSheet/Arrange text=\"Arrange\"", trees[1]);
+			Assert.Contains("UIRoot/LayerPopUp/UI_ButtonSheet/Perceive disabled text=\"Perceive\"", trees[1]);
+			Assert.Contains($"{map}LayerPoint/2,0/PlanCost text=\"9\"", trees[1]);
+			Assert.Contains($"{map}LayerPoint/2,0/RequiredSkillVal text=\"<color=#FF3030>50</color>\"", trees[1]);
+			Assert.Contains($"{info}personalityRefers_6/Value text=\"5\"", trees[1]);
+			Assert.Contains($"{map}LayerPoint/2,0/Arranged\n", trees[2]);
+			Assert.Contains("UIRoot/LayerMain/UI_Adventure/DestMark pos=(200,0)", trees[2]);
+			Assert.Contains($"{info}StartBtn\n", trees[2]);
+			// Started: the party walked to the first node and its resource is in the gains log.
+			Assert.Contains($"{map}Player pos=(100,0)", trees[3]);
+			Assert.Contains($"{info}GainsScroll/Viewport/Content/scrollItem_0/Name text=\"Food\"", trees[3]);
+			Assert.Contains($"{info}GainsScroll/Viewport/Content/scrollItem_0/Value text=\"+10\"", trees[3]);
+			Assert.Contains($"{info}StartBtn disabled", trees[3]);
+			Assert.Contains("UIRoot/LayerMain/UI_Adventure/Mask\n", trees[3]);
+			// While walking a node can't be arranged; leaving goes back to the world map.
+			int at = At(text, "> click PauseToggle\n", At(text, "> click 2,0/InteractionDetector\n", At(text, "> tree\n", At(text, "hide Dialog\n"))));
+			Assert.DoesNotContain("show ButtonSheet", text.Substring(text.IndexOf("> click 2,0/InteractionDetector\n", At(text, "> click StartBtn\n"))));
+			At(text, "hide AdventureInfo\n", At(text, "hide Adventure\n", At(text, "show Dialog\n", At(text, "> click ExitBtn\n", at))));
+			Assert.StartsWith("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList", trees[4]);
+		}
+	}
+}
