@@ -30,7 +30,7 @@ using GameData.Domains.Mod;
 using HarmonyLib;
 using TMPro;
 
-public class UI_GetItem : UIBase
+public partial class UI_GetItem : UIBase
 {
 	private List<ItemDisplayData> _itemList;
 
@@ -219,6 +219,8 @@ public class UI_GetItem : UIBase
 				    else if (_title.Equals(LocalStringManager.Get(2273)))
 				    {
 					    CGet<GameObject>("CharacterScrollView").GetComponent<InfinityScroll>().OnItemRender = OnRenderCharacter;
+					    CGet<GameObject>("CharacterScrollView").SetActive(true);
+					    CGet<GameObject>("CharacterScrollView").GetComponent<InfinityScroll>().UpdateData(_characterDisplayData.Count);
 				    }
 			    }
 		    }
@@ -659,6 +661,7 @@ public class UI_GetItem : UIBase
 	private void RenderKidnap()
 	{
 		var kidnap = CGet<Refers>("Kidnap");
+		kidnap.gameObject.SetActive(true);
 		
 		UICommon.Character.Avatar.Avatar avatar = kidnap.CGet<UICommon.Character.Avatar.Avatar>("Avatar");
 		// Only the first character in the reply is shown.

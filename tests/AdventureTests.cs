@@ -12,16 +12,16 @@ namespace Tests
 	{
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "adventures", name);
 
-		/// <summary>Starts the program on data/adventures with its config rows and texts, runs the commands; what it printed.</summary>
-		private static string Run(string script, string data)
+		/// <summary>Starts the program on a data file of data/adventures/dir with the config rows and texts there, runs the commands; what it printed.</summary>
+		private static string Run(string script, string dir, string data = "data.json")
 		{
 			StringWriter output = new StringWriter();
 			TextWriter console = Console.Out;
 			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
-			ConfigRows.Directory = Data("Config");
-			LocalStringManager.LanguageDirectory = Data(Path.Combine("Language", "CN"));
+			ConfigRows.Directory = Data(Path.Combine(dir, "Config"));
+			LocalStringManager.LanguageDirectory = Data(Path.Combine(dir, "Language", "CN"));
 			Console.SetOut(output);
-			Backend.BackendServer server = new Backend.BackendServer(Data(data), 0);
+			Backend.BackendServer server = new Backend.BackendServer(Data(Path.Combine(dir, data)), 0);
 			server.Start();
 			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
 			Host host = new Host(output);
@@ -56,7 +56,7 @@ namespace Tests
 		[Fact]
 		public void PrepareRefusesToStartTillEachItemCostIsPickedThenTheStartOpensTheMap()
 		{
-			string text = Run(ToPrepare + "tree\nclick ButtonConfirm\nclick AutoSelectItemsBtn\ntree\nclick ButtonConfirm\nwait 5\n", "adventure.json");
+			string text = Run(ToPrepare + "tree\nclick ButtonConfirm\nclick AutoSelectItemsBtn\ntree\nclick ButtonConfirm\nwait 5\n", "map");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{Prepare}Time/Value text=\"9<UI_language:3017>/3<UI_language:3017>\"", trees[1]);
 			Assert.Contains($"{Prepare}TerrainHolder/TerrainTemplate(Clone) text=\"<AdventureTerrain_language:0>\"", trees[1]);
@@ -80,7 +80,7 @@ namespace Tests
 			const string info = "UIRoot/LayerPart/UI_AdventureInfo/";
 			string text = Run(ToPrepare + "click AutoSelectItemsBtn\nclick ButtonConfirm\nwait 5\nclick 2,0/InteractionDetector\nwait 0.5\ntree\n"
 				+ "click UI_ButtonSheet/Arrange\nwait 1\ntree\nclick StartBtn\nclick BtnYes\nwait 4\ntree\n"
-				+ "click 2,0/InteractionDetector\nclick PauseToggle\nclick ExitBtn\nclick BtnYes\nwait 1\ntree\n", "adventure.json");
+				+ "click 2,0/InteractionDetector\nclick PauseToggle\nclick ExitBtn\nclick BtnYes\nwait 1\ntree\n", "map");
 			string[] trees = text.Split("> tree\n");
 			// The route's far node: it can be arranged; perceiving it costs 9 of the 5 left.
 			Assert.Contains("UIRoot/LayerPopUp/UI_ButtonSheet/Arrange text=\"Arrange\"", trees[1]);
