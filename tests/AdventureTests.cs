@@ -103,5 +103,38 @@ namespace Tests
 			At(text, "hide AdventureInfo\n", At(text, "hide Adventure\n", At(text, "show Dialog\n", At(text, "> click ExitBtn\n", at))));
 			Assert.StartsWith("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList", trees[4]);
 		}
+
+		[Fact]
+		public void RewardPopUpShowsItemsRecruitsAChickenOrABreakthroughAndClosesOnlyOnceItsIntroIsOver()
+		{
+			const string pop = "UIRoot/LayerPopUp/UI_GetItem/";
+			// Items arrive while the record list opens; a click skips the intro, a right click then is refused for a second.
+			string text = Run("click BtnRoleList\nwait 0.2\nkey Mouse0\nkey Mouse1\ntree\nwait 1.2\nkey Mouse1\nwait 0.3\ntree\n", "getitem", "items.json");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains("UIRoot/LayerPopUp/UI_GetItem disabled\n", trees[1]);
+			Assert.Contains("/scrollItem_0/Count text=\"X 3\"", trees[1]);
+			Assert.Contains("/scrollItem_1/", trees[1]);
+			Assert.DoesNotContain("scrollItem_2", trees[1]);
+			Assert.DoesNotContain("hide GetItem", trees[1].Split("> wait 1.2")[0]);
+			Assert.DoesNotContain("UI_GetItem", trees[2]);
+			At(text, "hide GetItem\n", At(text, "> key Mouse1\n", At(text, "> wait 1.2\n")));
+
+			text = Run("click BtnRoleList\nwait 2\ntree\n", "getitem", "people.json");
+			Assert.Contains($"{pop}CharacterScrollView/Viewport/Content/scrollItem_0/Age text=\"24岁\"", text);
+			Assert.Contains($"{pop}CharacterScrollView/Viewport/Content/scrollItem_1/Age text=\"31岁\"", text);
+			Assert.Contains($"{pop}CharacterScrollView/Viewport/Content/scrollItem_1/Born text=\"<Month_language:7>\"", text);
+
+			text = Run("click BtnRoleList\nwait 2\ntree\n", "getitem", "chicken.json");
+			Assert.Contains($"{pop}ChickenName text=\"· Crested Gold\"", text);
+			Assert.Contains($"{pop}ChickenDesc text=\" - Lays at dawn\"", text);
+			Assert.Contains($"{pop}ChickenObj\n", text);
+
+			// The skill plate's result: a failed breakthrough of the skill the backend describes.
+			text = Run("show GetItem Title=功法突破 CombatSkillId=2\nwait 2\ntree\n", "getitem", "breakthrough.json");
+			Assert.Contains($"{pop}CombatSkillItem/CombatSkillView/PracticeLevel text=\"50%\"", text);
+			Assert.Contains($"{pop}CombatSkillItem/BreakFalse\n", text);
+			Assert.Contains($"{pop}CombatSkillItem/BreakInfo text=\"突破失败！\"", text);
+			Assert.DoesNotContain("ChickenObj", text);
+		}
 	}
 }
