@@ -26,7 +26,7 @@ using Avatar = UICommon.Character.Avatar.Avatar;
 /// Screen for a staked best-of-three cricket match against _enemyId. Each side fields three
 /// crickets and round N pits jar N against jar N; the first side to two round wins takes the match.
 /// </summary>
-public class UI_CricketCombat : UIBase
+public partial class UI_CricketCombat : UIBase
 {
 	private const sbyte TotalRoundCount = 3;
 

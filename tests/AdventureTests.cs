@@ -12,15 +12,17 @@ namespace Tests
 	{
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "adventures", name);
 
-		/// <summary>Starts the program on a data file of data/adventures/dir with the config rows and texts there, runs the commands; what it printed.</summary>
+		/// <summary>Starts the program on a data file of data/adventures/dir with the config rows and texts there, runs the commands; what it printed, then what it logged.</summary>
 		private static string Run(string script, string dir, string data = "data.json")
 		{
 			StringWriter output = new StringWriter();
-			TextWriter console = Console.Out;
+			StringWriter log = new StringWriter();
+			TextWriter console = Console.Out, error = Console.Error;
 			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
 			ConfigRows.Directory = Data(Path.Combine(dir, "Config"));
 			LocalStringManager.LanguageDirectory = Data(Path.Combine(dir, "Language", "CN"));
 			Console.SetOut(output);
+			Console.SetError(log);
 			Backend.BackendServer server = new Backend.BackendServer(Data(Path.Combine(dir, data)), 0);
 			server.Start();
 			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
@@ -35,10 +37,11 @@ namespace Tests
 				host.Stop();
 				server.Stop();
 				Console.SetOut(console);
+				Console.SetError(error);
 				ConfigRows.Directory = null;
 				LocalStringManager.LanguageDirectory = null;
 			}
-			return output.ToString().Replace("\r", "");
+			return (output + "\n" + log).Replace("\r", "");
 		}
 
 		private static int At(string text, string part, int from = 0)
@@ -135,6 +138,41 @@ namespace Tests
 			Assert.Contains($"{pop}CombatSkillItem/BreakFalse\n", text);
 			Assert.Contains($"{pop}CombatSkillItem/BreakInfo text=\"突破失败！\"", text);
 			Assert.DoesNotContain("ChickenObj", text);
+		}
+
+		[Fact]
+		public void CricketDuelStartsOnlyWithThreeJarsFilledLocksJarCricketsAsStakesAndSettlesAfterTwoRoundWins()
+		{
+			const string duel = "UIRoot/LayerMain/UI_CricketCombat/";
+			const string pick = "click UI_SelectItem/ItemScroll/Viewport/Content/scrollItem_0\n";
+			// Who moves first is a coin flip: the first mover confirms its stake (BtnPrepareOK), the other starts.
+			string text = Run("click BtnRoleList\nwait 12\nclick BtnPrepareOK\nclick BtnStartCombat\nclick SelfCricketHolder/Jar0\nwait 0.5\ntree\n" + pick
+				+ "click SelfCricketHolder/Jar1\n" + pick + "click SelfCricketHolder/Jar2\n" + pick
+				+ "click SetSelfWager\nwait 0.5\nclick ResourceLayout/Child1\nwait 0.5\ntree\nclick MainWindow/Confirm\nwait 0.5\nclick BtnPrepareOK\nwait 3\n"
+				+ "click BtnStartCombat\nwait 8\ntree\nclick BtnStartCombat\nwait 8\ntree\n", "cricket");
+			string[] trees = text.Split("> tree\n");
+			At(text, "is not interactable", At(text, "> click BtnPrepareOK\n"));
+			Assert.DoesNotContain("show SelectItem", trees[0].Substring(0, trees[0].IndexOf("> click SelfCricketHolder/Jar0")));
+			// The picker offers every cricket with durability left.
+			Assert.Contains("UIRoot/LayerPopUp/UI_SelectItem/ItemScroll/Viewport/Content/scrollItem_0/Name text=\"<color=#B4B4B4>Red Jade</color>\"", trees[1]);
+			Assert.Contains("UIRoot/LayerPopUp/UI_SelectItem/ItemScroll/Viewport/Content/scrollItem_3/Name text=\"<color=#B4B4B4>Dull Grey</color>\"", trees[1]);
+			// A cricket in a jar can't be staked; the food stake is one transfer unit.
+			Assert.Contains($"{duel}SelectWager/ItemScrollView/Viewport/Content/scrollItem_1 pos=(120,-10) off disabled", trees[2]);
+			Assert.Contains($"{duel}SelectWager/ItemScrollView/Viewport/Content/scrollItem_1/Locked", trees[2]);
+			Assert.Contains($"{duel}SelectWager/ItemScrollView/Viewport/Content/scrollItem_4/Name text=\"<color=#B4B4B4>Dull Grey</color>\"", trees[2]);
+			Assert.DoesNotContain("scrollItem_4/Locked", trees[2]);
+			// Round one: the enemy's dull cricket loses at once; the stakes are in view.
+			Assert.Contains($"{duel}SelfCricketHolder/Jar0/Win", trees[3]);
+			Assert.Contains($"{duel}EnemyCricketHolder/Jar0/Lose", trees[3]);
+			Assert.Contains($"{duel}ScoreValue text=\"<UI_language:2046>  —  <UI_language:2045>\"", trees[3]);
+			Assert.Contains($"{duel}SelfInfos/ResourceInfo/Count text=\"10\"", trees[3]);
+			Assert.Contains($"{duel}EnemyInfos/ResourceInfo/Count text=\"200\"", trees[3]);
+			// Two wins settle the duel; the third jar never fights.
+			Assert.Contains($"{duel}SelfCricketHolder/Jar1/Win", trees[4]);
+			Assert.DoesNotContain("Jar2/BattleResult", trees[4]);
+			Assert.Contains($"{duel}ScoreValue text=\"<UI_language:2047>  —  <UI_language:2045>\"", trees[4]);
+			Assert.DoesNotContain($"{duel}BtnStartCombat\n", trees[4]);
+			Assert.Contains("UIManager: CricketCombatResult has no screen in this build", text);
 		}
 	}
 }

@@ -12,8 +12,10 @@ namespace Config
 	{
 		public static GlobalConfig Instance = new GlobalConfig();
 
+		[Newtonsoft.Json.JsonProperty]
 		public static short[] UnitsOfResourceTransfer = Array.Empty<short>();
 
+		[Newtonsoft.Json.JsonProperty]
 		public static sbyte[] ResourcesWorth = Array.Empty<sbyte>();
 
 		public int MaxAgeOfCreatingChar;
