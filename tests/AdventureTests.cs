@@ -61,7 +61,7 @@ namespace Tests
 		{
 			string text = Run(ToPrepare + "tree\nclick ButtonConfirm\nclick AutoSelectItemsBtn\ntree\nclick ButtonConfirm\nwait 5\n", "map");
 			string[] trees = text.Split("> tree\n");
-			Assert.Contains($"{Prepare}Time/Value text=\"9<UI_language:3017>/3<UI_language:3017>\"", trees[1]);
+			Assert.Contains($"{Prepare}Time/Value text=\"9/3\"", trees[1]);
 			Assert.Contains($"{Prepare}TerrainHolder/TerrainTemplate(Clone) text=\"<AdventureTerrain_language:0>\"", trees[1]);
 			Assert.Contains($"{Prepare}_itemsRefers_0/Valid\n", trees[1]);
 			Assert.Contains($"{Prepare}_itemsRefers_1/Valid\n", trees[1]);
@@ -105,6 +105,25 @@ namespace Tests
 			Assert.DoesNotContain("show ButtonSheet", text.Substring(text.IndexOf("> click 2,0/InteractionDetector\n", At(text, "> click StartBtn\n"))));
 			At(text, "hide AdventureInfo\n", At(text, "hide Adventure\n", At(text, "show Dialog\n", At(text, "> click ExitBtn\n", at))));
 			Assert.StartsWith("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList", trees[4]);
+		}
+
+		[Fact]
+		public void GateToABranchOffersOnlyCompanionsWithTheSkillItAsksAndPlacesThePickedOne()
+		{
+			const string map = "UIRoot/LayerMain/UI_Adventure/Viewport/Canvas/Content/";
+			const string list = "UIRoot/LayerPopUp/UI_SelectChar/CharacterScrollSkillInfo/Viewport/Content/";
+			string text = Run(ToPrepare + "click AutoSelectItemsBtn\nclick ButtonConfirm\nwait 5\nclick SelectCharBtn\nwait 1\ntree\n"
+				+ $"click {list}scrollItem_1\nclick Confirm\nwait 0.5\ntree\n", "map");
+			string[] trees = text.Split("> tree\n");
+			// The gate asks 30 of the first life skill: of the two companions only the one with 45 is offered.
+			Assert.Contains($"{map}LayerAdvBranchEdge/advanced_branch_edge_1,0:::2,1/SelectCharBtn\n", trees[1]);
+			Assert.Contains($"{list}scrollItem_0/None", trees[1]);
+			Assert.Contains($"{list}scrollItem_1/SkillTypeNum text=\"<LifeSkillType_language:0>:45\"", trees[1]);
+			Assert.DoesNotContain($"{list}scrollItem_2", trees[1]);
+			Assert.Contains($"{map}LayerAdvBranchEdge/advanced_branch_edge_1,0:::2,1/SelectCharBtn disabled", trees[2]);
+			Assert.Contains($"{map}LayerTopInfo/SelectedCharPrefab pos=(150,45)", trees[2]);
+			Assert.Contains($"{map}LayerTopInfo/SelectedCharPrefab/ChangeBtn", trees[2]);
+			At(text, "hide SelectChar\n", At(text, "> click Confirm\n"));
 		}
 
 		[Fact]
