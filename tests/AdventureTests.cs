@@ -77,20 +77,23 @@ namespace Tests
 		}
 
 		[Fact]
-		public void MapArrangesARouteStartsWalksItLogsTheGainAndLeavesWhenPaused()
+		public void MapPerceivesArrangesARouteStartsWalksItLogsTheGainAndLeavesWhenPaused()
 		{
 			const string map = "UIRoot/LayerMain/UI_Adventure/Viewport/Canvas/Content/";
 			const string info = "UIRoot/LayerPart/UI_AdventureInfo/";
-			string text = Run(ToPrepare + "click AutoSelectItemsBtn\nclick ButtonConfirm\nwait 5\nclick 2,0/InteractionDetector\nwait 0.5\ntree\n"
+			string text = Run(ToPrepare + "click AutoSelectItemsBtn\nclick ButtonConfirm\nwait 5\nclick 2,1/InteractionDetector\nwait 0.5\nclick UI_ButtonSheet/Perceive\nwait 0.5\n"
+				+ "click 2,0/InteractionDetector\nwait 0.5\ntree\n"
 				+ "click UI_ButtonSheet/Arrange\nwait 1\ntree\nclick StartBtn\nclick BtnYes\nwait 4\ntree\n"
 				+ "click 2,0/InteractionDetector\nclick PauseToggle\nclick ExitBtn\nclick BtnYes\nwait 1\ntree\n", "map");
 			string[] trees = text.Split("> tree\n");
-			// The route's far node: it can be arranged; perceiving it costs 9 of the 5 left.
+			// The branch node was perceived for 3 of the 5: its requirement is met. The route's far node can be arranged;
+			// perceiving it costs 9 of the 2 left.
+			Assert.Contains($"{map}LayerPoint/2,1/RequiredSkillVal text=\"<color=#8FD18F>0</color>\"", trees[1]);
 			Assert.Contains("UIRoot/LayerPopUp/UI_ButtonSheet/Arrange text=\"Arrange\"", trees[1]);
 			Assert.Contains("UIRoot/LayerPopUp/UI_ButtonSheet/Perceive disabled text=\"Perceive\"", trees[1]);
 			Assert.Contains($"{map}LayerPoint/2,0/PlanCost text=\"9\"", trees[1]);
 			Assert.Contains($"{map}LayerPoint/2,0/RequiredSkillVal text=\"<color=#FF3030>50</color>\"", trees[1]);
-			Assert.Contains($"{info}personalityRefers_6/Value text=\"5\"", trees[1]);
+			Assert.Contains($"{info}personalityRefers_6/Value text=\"2\"", trees[1]);
 			Assert.Contains($"{map}LayerPoint/2,0/Arranged\n", trees[2]);
 			Assert.Contains("UIRoot/LayerMain/UI_Adventure/DestMark pos=(200,0)", trees[2]);
 			Assert.Contains($"{info}StartBtn\n", trees[2]);
