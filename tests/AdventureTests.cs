@@ -130,7 +130,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void RewardPopUpShowsItemsRecruitsAChickenOrABreakthroughAndClosesOnlyOnceItsIntroIsOver()
+		public void RewardPopUpShowsItemsRecruitsAChickenASecretOrABreakthroughAndClosesOnlyOnceItsIntroIsOver()
 		{
 			const string pop = "UIRoot/LayerPopUp/UI_GetItem/";
 			// Items arrive while the record list opens; a click skips the intro, a right click then is refused for a second.
@@ -153,6 +153,13 @@ namespace Tests
 			Assert.Contains($"{pop}ChickenName text=\"· Crested Gold\"", text);
 			Assert.Contains($"{pop}ChickenDesc text=\" - Lays at dawn\"", text);
 			Assert.Contains($"{pop}ChickenObj\n", text);
+
+			// A secret: days left of its twelve, holders of five, uses left of three.
+			text = Run("click BtnRoleList\nwait 2\ntree\n", "getitem", "information.json");
+			Assert.Contains($"{pop}SecretInformationTemplate/Name text=\"A hidden grudge\"", text);
+			Assert.Contains($"{pop}SecretInformationTemplate/LifeTime text=\"6\"", text);
+			Assert.Contains($"{pop}SecretInformationTemplate/HolderCount text=\"3 / 5\"", text);
+			Assert.Contains($"{pop}SecretInformationTemplate/UsedCount text=\"2\"", text);
 
 			// The skill plate's result: a failed breakthrough of the skill the backend describes.
 			text = Run("show GetItem Title=功法突破 CombatSkillId=2\nwait 2\ntree\n", "getitem", "breakthrough.json");
