@@ -15,7 +15,9 @@ namespace Tests
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "worldmap", name);
 
 		/// <summary>Starts the program, enters the game on the small world of data/worldmap, runs the commands; what it printed, then what it logged.</summary>
-		private static string InGame(string script)
+		private static string InGame(string script) => InGameWith(script, null);
+
+		private static string InGameWith(string script, string data)
 		{
 			StringWriter output = new StringWriter();
 			StringWriter log = new StringWriter();
@@ -25,7 +27,7 @@ namespace Tests
 			LocalStringManager.LanguageDirectory = Data(Path.Combine("Language", "CN"));
 			Console.SetOut(output);
 			Console.SetError(log);
-			Backend.BackendServer server = new Backend.BackendServer(Data("data.json"), 0);
+			Backend.BackendServer server = new Backend.BackendServer(data ?? Data("data.json"), 0);
 			server.Start();
 			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
 			Host host = new Host(output);
@@ -150,6 +152,64 @@ namespace Tests
 			Assert.Equal(new[] { "Middle State·Guide Valley" }, Texts(trees[1], "UI_NewAreaNotify/AreaName"));
 			InOrder(trees[1], "> wait 5", "hide NewAreaNotify");
 			Assert.DoesNotContain("NewAreaNotify", trees[2].Split('\n')[0]);
+		}
+
+		/// <summary>How often the screen was opened, or asked for where the build has no screen of that name.</summary>
+		private static int Opened(string text, string element) => text.Split('\n').Count(l => l == "show " + element || l.Contains($"UIManager: {element} has no screen"));
+
+		[Fact]
+		public void SettlementButtonsEnterTheBuildingAreaOfAVisitedSettlementOnly()
+		{
+			string text = InGameWith("wait 1\nclick Cell1_1\nwait 0.2\ntree\nclick ui_WorldmapInfo_SettlementBtn5/SettlementInformation\nclick Cell2_2\nwait 0.2\ntree\n"
+				+ "click ui_WorldmapInfo_SettlementBtn10/EnterBuildingArea\nclick Cell1_1\nclick ui_WorldmapInfo_SettlementBtn5/EnterBuildingArea\nwait 0.5\ntree\n", Data("settlements.json"));
+			string[] trees = Trees(text);
+			InOrder(trees[1], "SettlementAndStationBtnRoot/ui_WorldmapInfo_SettlementBtn5 pos=(640,166)\n", "ui_WorldmapInfo_SettlementBtn5/EnterBuildingArea\n", "ui_WorldmapInfo_SettlementBtn5/SettlementInformation\n");
+			Assert.DoesNotContain("ui_WorldmapInfo_SettlementBtn10", trees[1]);
+			Assert.Equal(1, Opened(text, "SettlementInformation"));
+			InOrder(trees[2], "ui_WorldmapInfo_SettlementBtn10/EnterBuildingArea disabled", "ui_WorldmapInfo_SettlementBtn10/SettlementInformation disabled", "ui_WorldmapInfo_SettlementBtn10/UnavailableTips");
+			Assert.DoesNotContain("ui_WorldmapInfo_SettlementBtn5", trees[2].Substring(0, trees[2].IndexOf("\n> ")));
+			InOrder(trees[2] + trees[3], "ui_WorldmapInfo_SettlementBtn10/EnterBuildingArea is not interactable", "> click ui_WorldmapInfo_SettlementBtn5/EnterBuildingArea", "screens:  | BuildingArea, ResourceBar\n");
+		}
+
+		[Fact]
+		public void BlockMarkerGroupsItsCharactersAndAClickStepsThroughTheGroup()
+		{
+			string text = InGameWith("wait 2\ntree\nclick InfoRoot/2/CharacterInfo/Special\ntree\nhover InfoRoot/2/CharacterInfo/Xiangshu\ntree\n", Data("overlays.json"));
+			string[] trees = Trees(text);
+			// Three characters stand on block 2: two in the special group, shown last, and one infected.
+			InOrder(trees[1], "InfoRoot/2/CharacterInfo\n", "CharacterInfo/Xiangshu\n", "NumberBack/Current text=\"1\"", "NumberBack/Max text=\"2\"", "CharacterInfo/Special\n");
+			InOrder(trees[2], "InfoRoot/2/CharacterInfo\n", "NumberBack/Current text=\"2\"", "NumberBack/Max text=\"2\"");
+			InOrder(trees[3], "InfoRoot/2/CharacterInfo\n", "NumberBack/Current text=\"\"", "NumberBack/Max text=\"1\"");
+			Assert.DoesNotContain("InfoRoot/5/CharacterInfo", trees[1]);
+		}
+
+		[Fact]
+		public void CaravanShowsOnItsBlockWithItsWaitAndDestination()
+		{
+			string tree = Trees(InGameWith("wait 2\ntree\n", Data("overlays.json")))[1];
+			InOrder(tree, "InfoRoot/13/CharacterInfo\n", "InfoRoot/13/CharacterInfo/NumberBack/Current text=\"Salt Traders\"", "InfoRoot/13/CharacterInfo/CaravalBack/Time text=\"3\"",
+				"InfoRoot/13/CharacterInfo/CaravalBack/Target text=\"->Guide Valley\"", "InfoRoot/13/CharacterInfo/Caraval\n");
+			Assert.DoesNotContain("CaravalBack", tree.Replace("InfoRoot/13/CharacterInfo/CaravalBack", ""));
+		}
+
+		[Fact]
+		public void CricketsSingOnTheirBlocksAndTheCatchSignShowsWhereThePlayerStands()
+		{
+			string tree = Trees(InGameWith("wait 2\ntree\n", Data("overlays.json")))[1];
+			foreach (string part in new[] { "UI_Worldmap/CatchCricket\n", "CricketRoot/7 pos=(1280,-166)", "CricketRoot/7/Button", "CricketRoot/8 pos=(640,498)", "CricketRoot/8/Button", "CricketRoot/0 pos=(0,166)", "CricketRoot/0/Cricket\n" })
+				Assert.Contains(part, tree);
+			Assert.DoesNotContain("CricketRoot/0/Button", tree);
+		}
+
+		[Fact]
+		public void AdventureSiteOpensItsPreparationOnlyFromThePlayersBlock()
+		{
+			string text = InGameWith("wait 2\ntree\nclick AdventureRoot/(136,1)/IconRegional\nclick AdventureRoot/(136,3)/IconCommon\nclick AdventureRoot/(136,0)/IconCommon\n", Data("overlays.json"));
+			string tree = Trees(text)[1];
+			InOrder(tree, "AdventureRoot/(136,0)", "(136,0)/IconCommon\n", "(136,0)/Time text=\"3\"", "AdventureRoot/(136,1)", "(136,1)/IconRegional\n", "(136,1)/Time text=\"2\"",
+				"AdventureRoot/(136,3)", "(136,3)/IconCommon disabled", "(136,3)/HasTributeMark", "(136,3)/Time text=\"1\"");
+			Assert.Contains("AdventureRoot/(136,3)/IconCommon is not interactable", tree);
+			Assert.Equal(1, Opened(text, "AdventurePrepare"));
 		}
 
 		[Fact]

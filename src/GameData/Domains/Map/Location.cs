@@ -40,6 +40,8 @@ namespace GameData.Domains.Map
 			return (AreaId << 16) | (ushort)BlockId;
 		}
 
+		public override string ToString() => $"({AreaId},{BlockId})";
+
 		public bool IsSerializedSizeFixed()
 		{
 			return true;
