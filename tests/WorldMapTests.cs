@@ -154,6 +154,23 @@ namespace Tests
 			Assert.DoesNotContain("NewAreaNotify", trees[2].Split('\n')[0]);
 		}
 
+		[Fact]
+		public void StepMovesThePlayerAndTheDaysItTookLeaveTooFewForTheNextStep()
+		{
+			string text = InGameWith("wait 1\nclick Cell1_0\nclick Cell1_0\nwait 1\ntree\nclick Cell0_0\nclick Cell0_0\nwait 0.5\ntree\n", Data("move.json"));
+			string[] trees = Trees(text);
+			InOrder(trees[0], "> click Cell1_0", "> click Cell1_0", "show FullScreenMask", "> wait 1", "hide FullScreenMask");
+			Assert.Contains("UI_Worldmap/Player pos=(320,0)\n", trees[1]);
+			Assert.Equal(new[] { "Plain" }, Texts(trees[1], "/BlockName"));
+			// The backend took three of the five days: the way back (3 days) is refused with the offer to advance.
+			InOrder(trees[1], "> click Cell0_0", "> click Cell0_0", "show Dialog");
+			Assert.DoesNotContain("FullScreenMask", trees[1] + trees[2]);
+			Assert.Contains("UI_Worldmap/Player pos=(320,0)\n", trees[2]);
+			Assert.Contains("Dialog/Content text=\"<UI_language:802>\\n<UI_language:801>\"", trees[2]);
+			InOrder(text, "no answer listed for method (2, 7)", "no answer listed for method (2, 8)", "no answer listed for method (2, 9)");
+			Assert.Single(text.Split('\n'), l => l.Contains("method (2, 7)"));
+		}
+
 		/// <summary>How often the screen was opened, or asked for where the build has no screen of that name.</summary>
 		private static int Opened(string text, string element) => text.Split('\n').Count(l => l == "show " + element || l.Contains($"UIManager: {element} has no screen"));
 
