@@ -17,7 +17,10 @@ namespace Tests
 		/// <summary>Starts the program, enters the game on the small world of data/worldmap, runs the commands; what it printed, then what it logged.</summary>
 		private static string InGame(string script) => InGameWith(script, null);
 
-		private static string InGameWith(string script, string data)
+		private static string InGameWith(string script, string data) => InGameSteps(data, script);
+
+		/// <summary>As InGame, on that data file, with steps: command scripts, and calls made between them where nothing in the build makes them.</summary>
+		private static string InGameSteps(string data, params object[] steps)
 		{
 			StringWriter output = new StringWriter();
 			StringWriter log = new StringWriter();
@@ -35,7 +38,13 @@ namespace Tests
 			{
 				host.Start();
 				Game.Instance.ChangeGameState(EGameState.InGame);
-				host.RunCommands(new StringReader(script));
+				foreach (object step in steps)
+				{
+					if (step is Action call)
+						call();
+					else
+						host.RunCommands(new StringReader((string)step));
+				}
 			}
 			finally
 			{
@@ -169,6 +178,43 @@ namespace Tests
 			Assert.Contains("Dialog/Content text=\"<UI_language:802>\\n<UI_language:801>\"", trees[2]);
 			InOrder(text, "no answer listed for method (2, 7)", "no answer listed for method (2, 8)", "no answer listed for method (2, 9)");
 			Assert.Single(text.Split('\n'), l => l.Contains("method (2, 7)"));
+		}
+
+		/// <summary>Shows that area of the player's state, as the state map (not in this build) does when one is picked.</summary>
+		private static Action ShowArea(short areaId) => () => UIElement.WorldMap.UiBaseAs<UI_Worldmap>().SetCameraToArea(areaId);
+
+		[Fact]
+		public void StationOfAnotherAreaUnlocksForAuthorityThatGrowsWithTheUnlockedOnes()
+		{
+			string text = InGameSteps(Data("stations.json"), "wait 1\n", ShowArea(1), "wait 0.5\ntree\nclick UnlockStation\nwait 0.2\ntree\nclick BtnYes\nwait 0.5\ntree\n",
+				ShowArea(3), "wait 0.5\nclick UnlockStation\nwait 0.2\ntree\n");
+			string[] trees = Trees(text);
+			Assert.Contains("SettlementAndStationBtnRoot/ui_WorldmapInfo_StationBtn(1,1)/UnlockStation\n", trees[1]);
+			Assert.DoesNotContain("UI_Worldmap/Player", trees[1]);
+			// Areas 0 and 2 have their stations: 2 × 20 authority, of the 50 the player has.
+			Assert.Equal(new[] { "Unlock the station of Pine Ridge (Station) for 40 authority?" }, Texts(trees[2], "Dialog/Content"));
+			InOrder(trees[2] + trees[3], "> click BtnYes", "hide Dialog", "ui_WorldmapInfo_StationBtn(1,1)/TravelToStation\n");
+			Assert.DoesNotContain("StationBtn(1,1)/UnlockStation", trees[3]);
+			InOrder(text, "no answer listed for method (2, 10)");
+			// Three unlocked now cost 60, and the backend left 10.
+			Assert.Equal(new[] { "Your authority is too low." }, Texts(trees[4], "Dialog/Content"));
+			Assert.Contains("ui_WorldmapInfo_StationBtn(3,1)/UnlockStation\n", trees[4]);
+			Assert.Single(text.Split('\n'), l => l.Contains("method (2, 10)"));
+		}
+
+		[Fact]
+		public void StationTripShowsItsCostAndOneTheMoneyCantPayIsFreeButSlowerAndEndsInTheNewArea()
+		{
+			string text = InGameSteps(Data("stations.json"), "wait 1\n", ShowArea(2), "wait 0.5\nclick TravelToStation\nwait 0.5\ntree\nclick BtnNo\nwait 0.2\n",
+				ShowArea(1), "wait 0.5\nclick UnlockStation\nclick BtnYes\nwait 0.5\n", ShowArea(2), "wait 0.5\nclick TravelToStation\nwait 0.5\ntree\nclick BtnYes\nwait 2\ntree\n");
+			string[] trees = Trees(text);
+			Assert.Equal(new[] { "Travel to Middle StateStone Ford (Station): 10 days, 100 money?" }, Texts(trees[1], "Dialog/Content"));
+			// The unlock left 50 money: the trip is offered free at twice the days.
+			Assert.Equal(new[] { "Free travel" }, Texts(trees[2], "Dialog/Title"));
+			Assert.Equal(new[] { "Without the money the trip takes 2 times the days." }, Texts(trees[2], "Dialog/Content"));
+			InOrder(trees[2] + trees[3], "> click BtnYes", "hide Dialog", "show NewAreaNotify", "UI_Worldmap/Player pos=(22720,-11620)");
+			Assert.Equal(new[] { "Middle State·Stone Ford" }, Texts(trees[3], "UI_NewAreaNotify/AreaName"));
+			Assert.Single(text.Split('\n'), l => l.Contains("method (2, 12)"));
 		}
 
 		/// <summary>How often the screen was opened, or asked for where the build has no screen of that name.</summary>
