@@ -217,6 +217,21 @@ namespace Tests
 			Assert.Single(text.Split('\n'), l => l.Contains("method (2, 12)"));
 		}
 
+		[Fact]
+		public void CaravanOfAShownAreaDrawsItsRouteWhenClickedUntilTheViewGoesBack()
+		{
+			string text = InGameSteps(Data("stations.json"), "wait 1\ntree\n", ShowArea(1), "wait 0.5\ntree\nclick CaravanRoot/7\nwait 0.2\ntree\n", ShowArea(0), "wait 0.5\ntree\n");
+			string[] trees = Trees(text);
+			Assert.DoesNotContain("CaravanRoot/7", trees[1]);
+			InOrder(trees[2], "CaravanRoot/7 pos=(12480,-5312)", "CaravanRoot/7/Name text=\"Salt Traders\"", "CaravanRoot/7/WaitDays text=\"3\"", "CaravanRoot/7/Target text=\"->Stone Ford\"");
+			Assert.DoesNotContain("CaravanPathRoot/", trees[2]);
+			// The route from the caravan's block on, a mark on each block still ahead.
+			InOrder(trees[3], "CaravanPathRoot/line-13-14 pos=(12480,-5312)", "CaravanPathRoot/line-14-10 pos=(12800,-5478)", "CaravanPathRoot/node-14 pos=(12800,-5478)", "CaravanPathRoot/node-10 pos=(12480,-5644)");
+			Assert.DoesNotContain("node-13", trees[3]);
+			Assert.DoesNotContain("CaravanPathRoot/", trees[4]);
+			Assert.DoesNotContain("CaravanRoot/7", trees[4]);
+		}
+
 		/// <summary>How often the screen was opened, or asked for where the build has no screen of that name.</summary>
 		private static int Opened(string text, string element) => text.Split('\n').Count(l => l == "show " + element || l.Contains($"UIManager: {element} has no screen"));
 
