@@ -271,12 +271,17 @@ namespace Tests
 		}
 
 		[Fact]
-		public void CricketsSingOnTheirBlocksAndTheCatchSignShowsWhereThePlayerStands()
+		public void CricketsSingOnTheirBlocksTheCatchSignWhereThePlayerStandsAndTheyJumpOrGoAsTheBackendSays()
 		{
-			string tree = Trees(InGameWith("wait 2\ntree\n", Data("overlays.json")))[1];
+			string[] trees = Trees(InGameWith("wait 2\ntree\nclick Cell1_0\nclick Cell1_0\nwait 1.5\ntree\n", Data("overlays.json")));
 			foreach (string part in new[] { "UI_Worldmap/CatchCricket\n", "CricketRoot/7 pos=(1280,-166)", "CricketRoot/7/Button", "CricketRoot/8 pos=(640,498)", "CricketRoot/8/Button", "CricketRoot/0 pos=(0,166)", "CricketRoot/0/Cricket\n" })
-				Assert.Contains(part, tree);
-			Assert.DoesNotContain("CricketRoot/0/Button", tree);
+				Assert.Contains(part, trees[1]);
+			Assert.DoesNotContain("CricketRoot/0/Button", trees[1]);
+			// The step to block 1: the cricket of block 7 jumped to block 6, the one of block 8 was found.
+			foreach (string part in new[] { "UI_Worldmap/Player pos=(320,0)", "CricketRoot/6 pos=(960,0)", "CricketRoot/6/Button", "CricketRoot/0/Button" })
+				Assert.Contains(part, trees[2]);
+			foreach (string part in new[] { "CricketRoot/7", "CricketRoot/8", "UI_Worldmap/CatchCricket" })
+				Assert.DoesNotContain(part, trees[2]);
 		}
 
 		[Fact]
