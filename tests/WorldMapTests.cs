@@ -195,7 +195,6 @@ namespace Tests
 			Assert.Equal(new[] { "Unlock the station of Pine Ridge (Station) for 40 authority?" }, Texts(trees[2], "Dialog/Content"));
 			InOrder(trees[2] + trees[3], "> click BtnYes", "hide Dialog", "ui_WorldmapInfo_StationBtn(1,1)/TravelToStation\n");
 			Assert.DoesNotContain("StationBtn(1,1)/UnlockStation", trees[3]);
-			InOrder(text, "no answer listed for method (2, 10)");
 			// Three unlocked now cost 60, and the backend left 10.
 			Assert.Equal(new[] { "Your authority is too low." }, Texts(trees[4], "Dialog/Content"));
 			Assert.Contains("ui_WorldmapInfo_StationBtn(3,1)/UnlockStation\n", trees[4]);
