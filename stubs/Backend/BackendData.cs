@@ -25,8 +25,9 @@ namespace Backend
 		}
 
 		public readonly Dictionary<(ushort, ushort), byte[]> MethodReturns = new Dictionary<(ushort, ushort), byte[]>();
-		/// <summary>The fields set when (domain, method) is called.</summary>
-		public readonly List<(ushort Domain, ushort Method, DataUid Uid, byte[] Value)> FieldsOnCall = new List<(ushort, ushort, DataUid, byte[])>();
+		/// <summary>The fields set when (domain, method) is called; a field's values in the order they are used.</summary>
+		private readonly List<(ushort Domain, ushort Method, DataUid Uid, byte[] Value)> _fieldsOnCall = new List<(ushort, ushort, DataUid, byte[])>();
+		private readonly Dictionary<(ushort, ushort), int> _callCounts = new Dictionary<(ushort, ushort), int>();
 		private readonly List<(DataUid Uid, byte[] Value)> _fields = new List<(DataUid, byte[])>();
 		private readonly List<DisplayEvent> _displayEvents = new List<DisplayEvent>();
 
@@ -51,7 +52,7 @@ namespace Backend
 				DataUid uid = new DataUid((ushort)entry["domain"], (ushort)entry["data"], (ulong?)entry["subId0"] ?? ulong.MaxValue, (uint?)entry["subId1"] ?? uint.MaxValue);
 				if (entry["onCall"] != null)
 				{
-					data.FieldsOnCall.Add(((ushort)entry["onCall"]["domain"], (ushort)entry["onCall"]["method"], uid, SerializeValue(entry)));
+					data._fieldsOnCall.Add(((ushort)entry["onCall"]["domain"], (ushort)entry["onCall"]["method"], uid, SerializeValue(entry)));
 				}
 				else
 				{
@@ -88,6 +89,25 @@ namespace Backend
 					batch.Add(NotificationType.DisplayEvent, -1, 0, 0, default, displayEvent.Type, displayEvent.Args);
 				}
 			}
+		}
+
+		/// <summary>
+		/// The values that a call of (domainId, methodId) sets: for each field, its n-th value listed for the
+		/// n-th call, or its last.
+		/// </summary>
+		public List<(DataUid Uid, byte[] Value)> TakeFieldsOnCall(ushort domainId, ushort methodId)
+		{
+			List<(DataUid Uid, byte[] Value)> result = new List<(DataUid, byte[])>();
+			lock (_callCounts)
+			{
+				_callCounts.TryGetValue((domainId, methodId), out int call);
+				_callCounts[(domainId, methodId)] = call + 1;
+				foreach (IGrouping<DataUid, (ushort Domain, ushort Method, DataUid Uid, byte[] Value)> values in _fieldsOnCall.Where(field => field.Domain == domainId && field.Method == methodId).GroupBy(field => field.Uid))
+				{
+					result.Add((values.Key, values.ElementAt(Math.Min(call, values.Count() - 1)).Value));
+				}
+			}
+			return result;
 		}
 
 		public void SetField(DataUid uid, byte[] value)

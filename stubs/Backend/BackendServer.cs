@@ -13,7 +13,8 @@
 //   client monitors a field, every listed value it covers is sent (a monitor's MaxValue sub id covers all).
 //   A data modification from the client replaces the value and goes to every monitor covering it.
 //   A field with "onCall": { "domain", "method" } is set so (and sent to its monitors) each time the client
-//   calls that method, instead of at the start.
+//   calls that method, instead of at the start; several such entries of one field and method are used in
+//   turn, one a call, the last staying.
 // - displayEvents: "event" is a DisplayEventType name or number; "args" are serialized one after another.
 //   Sent once the handshake is done, or, with "onCall", each time the client calls that method.
 // - type names: bool, sbyte, byte, short, ushort, int, uint, long, ulong, float, double, char, string;
@@ -170,12 +171,9 @@ namespace Backend
 					{
 						Console.Error.WriteLine($"backend: no answer listed for method ({domainId}, {methodId})");
 					}
-					foreach ((ushort Domain, ushort Method, DataUid Uid, byte[] Value) field in _data.FieldsOnCall)
+					foreach ((DataUid Uid, byte[] Value) field in _data.TakeFieldsOnCall(domainId, methodId))
 					{
-						if (field.Domain == domainId && field.Method == methodId)
-						{
-							SetField(field.Uid, field.Value, monitors, batch);
-						}
+						SetField(field.Uid, field.Value, monitors, batch);
 					}
 					_data.AddDisplayEvents(batch, domainId, methodId);
 					break;
