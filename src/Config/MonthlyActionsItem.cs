@@ -8,6 +8,10 @@ namespace Config
 	{
 		public readonly short TemplateId;
 		public readonly string Name;
+		/// <summary>
+		/// The adventure the action brings (-1: none).
+		/// </summary>
+		public readonly short AdventureId = -1;
 
 		public MonthlyActionsItem(short arg0, int arg1)
 		{

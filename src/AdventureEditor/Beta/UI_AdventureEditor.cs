@@ -231,6 +231,26 @@ namespace AdventureEditor.Beta
         /// </summary>
         public float AutoSaveDelay = 60f;
 
+        static UI_AdventureEditor()
+        {
+            // What the missing prefab holds that the code reaches only through the parts' own instances: the edit
+            // panel with its hide button, node editor and branch editor; the detail panel with the summary and the
+            // opening conditions; the item picker; the menu button's image.
+            NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_AdventureEditor)] = page =>
+            {
+                var editPanel = page.CGet<GameObject>("MapElementEditPanel").GetComponent<MapElementEditPanel>();
+                editPanel.HideEdit = editPanel.transform.Find("HideEdit").GetComponent<CButton>();
+                editPanel.NodeEditor = editPanel.transform.Find("NodeEditor").GetComponent<AdventureNodeEditor>();
+                editPanel.branchEditor = editPanel.transform.Find("BranchEditor").GetComponent<AdventureBranchEditor>();
+                var detailInfo = page.CGet<GameObject>("DetailInfo").GetComponent<AdventureEditorDetailInfo>();
+                detailInfo.CGet<AdventureSummaryInfo>("AreaSummaryInfo");
+                detailInfo.CGet<AdventureOpenCondition>("AreaOpenCondition");
+                page.CGet<AdventureOpenItemCoreEditor>("OpenItemCoreEditor");
+                var menuButton = page.CGet<CButton>("BtnMenu");
+                menuButton.image = menuButton.GetComponent<CImage>();
+            };
+        }
+
         private void Awake()
         {
             // 允许鼠标按下后移动
