@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
+using AdventureEditor.Beta;
 using Config.Common;
 using Start;
 using UnityEngine;
@@ -14,10 +16,10 @@ namespace Tests
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "editor", name);
 
 		/// <summary>
-		/// Starts the program on data/editor (its config rows, and its saved adventures in the save folder), runs the
-		/// commands, calls midway, runs the rest; what it printed.
+		/// Starts the program on data/editor (its config rows and backend data) with saveDir as the save folder, runs
+		/// the steps (command scripts, and actions between them); what it printed.
 		/// </summary>
-		private static string Run(string script, string saveDir, Action midway = null, string rest = "")
+		private static string Run(string saveDir, params object[] steps)
 		{
 			StringWriter output = new StringWriter();
 			TextWriter console = Console.Out;
@@ -28,12 +30,18 @@ namespace Tests
 			server.Start();
 			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
 			Host host = new Host(output);
+			// The mod whose events the adventure's nodes name, as the event editor's settings keep it.
+			PlayerPrefs.SetString("EventEditorSaveDataPath", Data("Mod"));
 			try
 			{
 				host.Start();
-				host.RunCommands(new StringReader(script));
-				midway?.Invoke();
-				host.RunCommands(new StringReader(rest));
+				foreach (object step in steps)
+				{
+					if (step is Action action)
+						action();
+					else
+						host.RunCommands(new StringReader((string)step));
+				}
 			}
 			finally
 			{
@@ -45,30 +53,99 @@ namespace Tests
 			return output.ToString().Replace("\r", "");
 		}
 
-		/// <summary>A save folder holding the saved adventure "Cave" (a start node, an end node, a base branch).</summary>
-		private static string SaveDir()
+		/// <summary>A save folder holding the saved adventure (a start node, an end node, a base branch between them).</summary>
+		private static string SaveDir(string adventure = "Cave.json")
 		{
 			string dir = Play.NewDir();
 			Directory.CreateDirectory(Path.Combine(dir, "AdventureEditor"));
-			File.Copy(Data("AdventureEditor/Cave.json"), Path.Combine(dir, "AdventureEditor", "Cave.json"));
+			File.Copy(Data("AdventureEditor/" + adventure), Path.Combine(dir, "AdventureEditor", "Cave.json"));
 			return dir;
 		}
 
-		/// <summary>A double click on the map object's click bridge, as the pointer gives it.</summary>
-		private static void DoubleClick(string path)
+		/// <summary>A click on a part of the editor's map (a node's click bridge) with that button and count, as the pointer gives it.</summary>
+		private static Action PointAt(string path, PointerEventData.InputButton button, int clickCount = 1) => () =>
 		{
-			GameObject go = GameObject.Find(path);
-			ExecuteEvents.Execute(go, new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left, clickCount = 2 }, ExecuteEvents.pointerClickHandler);
+			GameObject go = UIElement.AdventureEditor.UiBase.transform.Find(path).gameObject;
+			ExecuteEvents.Execute(go, new PointerEventData(EventSystem.current) { button = button, clickCount = clickCount }, ExecuteEvents.pointerClickHandler);
 			EngineLoop.Frame();
-		}
+		};
 
-		private const string Open = "show AdventureEditor\nclick BtnMenu\nclick 选择奇遇\nwait 1\ntree\n";
+		/// <summary>A click on the editor's i-th node (in the order they were made), as the pointer gives it.</summary>
+		private static Action PointAtNode(int index, PointerEventData.InputButton button) => () =>
+		{
+			GameObject go = UIElement.AdventureEditor.UiBase.transform.Find("NodeRoot").GetChild(index).Find("ClickBridge").gameObject;
+			ExecuteEvents.Execute(go, new PointerEventData(EventSystem.current) { button = button, clickCount = 1 }, ExecuteEvents.pointerClickHandler);
+			EngineLoop.Frame();
+		};
+
+		/// <summary>Opens the editor and, through its menu's adventure browser, the saved adventure "Cave".</summary>
+		private const string Open = "show AdventureEditor\nclick BtnMenu\nclick 选择奇遇\nwait 1\nclick scrollItem_0/Button\nwait 1\n";
 
 		[Fact]
-		public void Explore()
+		public void EditorOpensAnAdventureEditsSavesTestsAndPutsItInTheLiveConfig()
 		{
-			string text = Run(Open, SaveDir());
-			Assert.Fail(text);
+			string saveDir = SaveDir();
+			string text = Run(saveDir, Open + "tree\n",
+				PointAt("NodeRoot/start-1/ClickBridge", PointerEventData.InputButton.Left, 2),
+				"type NodeTitleInputField Cave Mouth\nclick HideEdit\nwait 1\nclick BtnSaveAdventure\n" +
+				"click start-1/ClickBridge\nclick BtnMenu\nclick 测试奇遇\nwait 1\nshow AdventureTestTools StartingNodeIndex=0\nwait 1\ntree\n" +
+				"click Close\nwait 1\nclick BtnMenu\nclick 覆盖配置\ntype MonthlyActionDropdown 2\ntree\nclick Confirm\n");
+			string[] trees = text.Split("> tree\n");
+			// The saved adventure on the map: its nodes, and its branch between them.
+			Assert.Contains("NodeRoot/start-1/NodeDesc text=\"StartNode_Gate\\nGate\\n<AdventureTerrain_language:1>\"", trees[1]);
+			Assert.Contains("NodeRoot/start-1/EventName text=\"Enter the cave\"", trees[1]);
+			Assert.Contains("NodeRoot/end-1 pos=(520,0)", trees[1]);
+			Assert.Contains("BranchRoot/branch-1 pos=(260,0)", trees[1]);
+			Assert.Contains("BranchRoot/branch-1/SummaryInfo text=\"Branch_Road\\n长度: 5\\n\"", trees[1]);
+			Assert.Contains("BaseBranchDropdown value=0 option=\"Branch_Road\"", trees[1]);
+			// The node editor's title went to the node and to the saved file.
+			Assert.Contains("NodeRoot/start-1/NodeDesc text=\"StartNode_Gate\\nCave Mouth\\n<AdventureTerrain_language:1>\"", trees[2]);
+			Assert.Contains("\"NodeTitle\": \"Cave Mouth\"", File.ReadAllText(Path.Combine(saveDir, "AdventureEditor", "Cave.json")));
+			// The test run from the selected start node: the backend set the personalities the test tools show.
+			Assert.Contains("UI_AdventureTestTools/Personality_0/Value input=\"1\"", trees[2]);
+			Assert.Contains("UI_AdventureTestTools/Personality_6/Value input=\"7\"", trees[2]);
+			// Back in the editor, the adventure went into the live config and a monthly action is offered for it.
+			Assert.Contains("hide AdventureTestTools\nshow AdventureEditor\n", text);
+			Assert.Contains("SetMonthlyActionWindow/MonthlyActionDropdown value=2 option=\"<MonthlyActions_language:1>\"", trees[3]);
+			Config.AdventureItem added = Config.Adventure.Instance[Config.Adventure.Instance.Count - 1];
+			Assert.Equal(("Cave", (short)0, "Cave Mouth", 5), (added.Name, added.TemplateId, added.StartNodes[0].NodeTitle, (int)added.BaseBranches[0].Length));
+			Assert.Equal((short)0, Config.MonthlyActions.Instance[1].AdventureId);
+			Assert.Equal((short)-1, Config.MonthlyActions.Instance[0].AdventureId);
+		}
+
+		[Fact]
+		public void TestRunNeedsASelectedStartNode()
+		{
+			string text = Run(SaveDir(), Open + "click BtnMenu\nclick 测试奇遇\nwait 1\nshow AdventureTestTools StartingNodeIndex=0\nwait 1\ntree\n");
+			Assert.Contains("Dialog/Title text=\"测试失败\"", text);
+			Assert.Contains("Dialog/Content text=\"请选中一个起点来开始\"", text);
+			// No test map was asked for, so the backend set no personalities.
+			Assert.Contains("UI_AdventureTestTools/Personality_0/Value input=\"\"", text);
+		}
+
+		[Fact]
+		public void BranchWithoutLifeSkillWeightsKeepsTheAdventureOutOfTheLiveConfig()
+		{
+			string text = Run(SaveDir("NoSkills.json"), Open + "click BtnMenu\nclick 覆盖配置\nwait 1\ntree\n");
+			Assert.Contains("Dialog/Content text=\"分支Branch_Road的技能未配置!\"", text);
+			Assert.DoesNotContain("SetMonthlyActionWindow", text);
+			Assert.Equal(0, Config.Adventure.Instance.Count);
+		}
+
+		[Fact]
+		public void LinkingAStartNodeToAnEndNodeMakesABranchAndTheStartNodeCannotLinkAgain()
+		{
+			string text = Run(Play.NewDir(), "show AdventureEditor\nclick BtnAddStartNode\nclick BtnAddEndNode\n",
+				PointAtNode(0, PointerEventData.InputButton.Right), "tree\nclick <UI_language:3031>\n",
+				PointAtNode(1, PointerEventData.InputButton.Left), "tree\n",
+				PointAtNode(0, PointerEventData.InputButton.Right), "tree\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains("ButtonSheet/<UI_language:3031>\n", trees[1]);
+			Assert.Contains("BaseBranchDropdown value=0 option=\"Branch_0\"", trees[2]);
+			Assert.Contains("/SummaryInfo text=\"Branch_0\\n长度: 0\\n<color=#", trees[2]);
+			Assert.Contains("技艺权重未配置", trees[2]);
+			// A start node has at most one branch out: its link entry is now disabled.
+			Assert.Contains("ButtonSheet/<UI_language:3031> disabled", trees[3]);
 		}
 	}
 }
