@@ -70,10 +70,12 @@ namespace Tests
 			EngineLoop.Frame();
 		};
 
-		/// <summary>A click on the editor's i-th node (in the order they were made), as the pointer gives it.</summary>
-		private static Action PointAtNode(int index, PointerEventData.InputButton button) => () =>
+		/// <summary>A click on the editor's node whose text starts so, as the pointer gives it.</summary>
+		private static Action PointAtNode(string name, PointerEventData.InputButton button) => () =>
 		{
-			GameObject go = UIElement.AdventureEditor.UiBase.transform.Find("NodeRoot").GetChild(index).Find("ClickBridge").gameObject;
+			Transform node = UIElement.AdventureEditor.UiBase.transform.Find("NodeRoot").Cast<Transform>()
+				.First(n => n.gameObject.activeSelf && n.Find("NodeDesc").GetComponent<TMPro.TextMeshProUGUI>().text.StartsWith(name));
+			GameObject go = node.Find("ClickBridge").gameObject;
 			ExecuteEvents.Execute(go, new PointerEventData(EventSystem.current) { button = button, clickCount = 1 }, ExecuteEvents.pointerClickHandler);
 			EngineLoop.Frame();
 		};
@@ -127,7 +129,7 @@ namespace Tests
 		public void BranchWithoutLifeSkillWeightsKeepsTheAdventureOutOfTheLiveConfig()
 		{
 			string text = Run(SaveDir("NoSkills.json"), Open + "click BtnMenu\nclick 覆盖配置\nwait 1\ntree\n");
-			Assert.Contains("Dialog/Content text=\"分支Branch_Road的技能未配置!\"", text);
+			Assert.Contains("Dialog/Content text=\"分支Road的技能未配置!\"", text);
 			Assert.DoesNotContain("SetMonthlyActionWindow", text);
 			Assert.Equal(0, Config.Adventure.Instance.Count);
 		}
@@ -136,16 +138,16 @@ namespace Tests
 		public void LinkingAStartNodeToAnEndNodeMakesABranchAndTheStartNodeCannotLinkAgain()
 		{
 			string text = Run(Play.NewDir(), "show AdventureEditor\nclick BtnAddStartNode\nclick BtnAddEndNode\n",
-				PointAtNode(0, PointerEventData.InputButton.Right), "tree\nclick <UI_language:3031>\n",
-				PointAtNode(1, PointerEventData.InputButton.Left), "tree\n",
-				PointAtNode(0, PointerEventData.InputButton.Right), "tree\n");
+				PointAtNode("StartNode_0", PointerEventData.InputButton.Right), "tree\nclick <UI_language:3031>\n",
+				PointAtNode("EndNode_0", PointerEventData.InputButton.Left), "tree\n",
+				PointAtNode("StartNode_0", PointerEventData.InputButton.Right), "tree\n");
 			string[] trees = text.Split("> tree\n");
-			Assert.Contains("ButtonSheet/<UI_language:3031>\n", trees[1]);
+			Assert.Contains("ButtonSheet/<UI_language:3031> text=\"<UI_language:3031>\"\n", trees[1]);
 			Assert.Contains("BaseBranchDropdown value=0 option=\"Branch_0\"", trees[2]);
 			Assert.Contains("/SummaryInfo text=\"Branch_0\\n长度: 0\\n<color=#", trees[2]);
 			Assert.Contains("技艺权重未配置", trees[2]);
 			// A start node has at most one branch out: its link entry is now disabled.
-			Assert.Contains("ButtonSheet/<UI_language:3031> disabled", trees[3]);
+			Assert.Contains("ButtonSheet/<UI_language:3031> disabled text=\"<UI_language:3031>\"", trees[3]);
 		}
 	}
 }
