@@ -149,5 +149,23 @@ namespace Tests
 			// A start node has at most one branch out: its link entry is now disabled.
 			Assert.Contains("ButtonSheet/<UI_language:3031> disabled text=\"<UI_language:3031>\"", trees[3]);
 		}
+
+		[Fact]
+		public void BranchWeightsAndOpeningCostsEditedInTheirPanelsGoIntoTheLiveConfig()
+		{
+			string text = Run(SaveDir(), Open, PointAt("BranchRoot/branch-1/InfoObj", PointerEventData.InputButton.Left, 2),
+				"wait 1\ntype LifeSkillWeightsScroll/Viewport/Content/scrollItem_0/WeightValue 30\ntree\nclick HideEdit\nwait 1\n" +
+				"click BtnAdventureDetail\nwait 1\nclick SetOpenCondition\nwait 1\ntype ResourceInput_0 250\ntree\nclick AreaOpenCondition/BtnClose\nwait 1\n" +
+				"click BtnMenu\nclick 覆盖配置\nwait 1\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains("BranchEditor/TotalSkillWeight text=\"<UI_language:1885>: 30\"", trees[1]);
+			Assert.Contains("AreaSummaryInfo/AdventureNameInputField input=\"Cave\"", trees[2]);
+			Assert.Contains("AreaSummaryInfo/CombatDifficulty text=\"2\"", trees[2]);
+			Assert.Contains("AreaSummaryInfo/OpenConditionShowState text=\"<UI_language:3045>\"", trees[2]);
+			Assert.Contains("AreaOpenCondition/ResourceInput_0 input=\"250\"", trees[2]);
+			Config.AdventureItem added = Config.Adventure.Instance[0];
+			Assert.Equal(((byte)0, (short)30), added.BaseBranches[0].SkillWeights.Single());
+			Assert.Equal(250, added.ResCost[0]);
+		}
 	}
 }
