@@ -87,9 +87,10 @@ namespace Tests
 		public void EditorOpensAnAdventureEditsSavesTestsAndPutsItInTheLiveConfig()
 		{
 			string saveDir = SaveDir();
+			// The node editor's event input is named after the node's event (its prefab's way of keeping the id).
 			string text = Run(saveDir, Open + "tree\n",
 				PointAt("NodeRoot/start-1/ClickBridge", PointerEventData.InputButton.Left, 2),
-				"type NodeTitleInputField Cave Mouth\nclick HideEdit\nwait 1\nclick BtnSaveAdventure\n" +
+				"type NodeTitleInputField Cave Mouth\ntype NodeEditor/11111111-1111-1111-1111-111111111111 Leave\ntree\nclick ResultScroll/Viewport/Content/scrollItem_0/Button\nclick HideEdit\nwait 1\nclick BtnSaveAdventure\n" +
 				"click start-1/ClickBridge\nclick BtnMenu\nclick 测试奇遇\nwait 1\nshow AdventureTestTools StartingNodeIndex=0\nwait 1\ntree\n" +
 				"click Close\nwait 1\nclick BtnMenu\nclick 覆盖配置\ntype MonthlyActionDropdown 2\ntree\nclick Confirm\n");
 			string[] trees = text.Split("> tree\n");
@@ -100,15 +101,19 @@ namespace Tests
 			Assert.Contains("BranchRoot/branch-1 pos=(260,0)", trees[1]);
 			Assert.Contains("BranchRoot/branch-1/SummaryInfo text=\"Branch_Road\\n长度: 5\\n\"", trees[1]);
 			Assert.Contains("BaseBranchDropdown value=0 option=\"Branch_Road\"", trees[1]);
-			// The node editor's title went to the node and to the saved file.
-			Assert.Contains("NodeRoot/start-1/NodeDesc text=\"StartNode_Gate\\nCave Mouth\\n<AdventureTerrain_language:1>\"", trees[2]);
-			Assert.Contains("\"NodeTitle\": \"Cave Mouth\"", File.ReadAllText(Path.Combine(saveDir, "AdventureEditor", "Cave.json")));
+			// The node editor finds events by name; its title and the chosen event went to the node and to the saved file.
+			Assert.Contains("UI_SearchResultShow/ResultScroll/Viewport/Content/scrollItem_0/Text text=\"Leave the cave\"", trees[2]);
+			Assert.Contains("NodeRoot/start-1/NodeDesc text=\"StartNode_Gate\\nCave Mouth\\n<AdventureTerrain_language:1>\"", trees[3]);
+			Assert.Contains("NodeRoot/start-1/EventName text=\"Leave the cave\"", trees[3]);
+			string saved = File.ReadAllText(Path.Combine(saveDir, "AdventureEditor", "Cave.json"));
+			Assert.Contains("\"NodeTitle\": \"Cave Mouth\"", saved);
+			Assert.Contains("\"EventId\": \"22222222-2222-2222-2222-222222222222\"", saved);
 			// The test run from the selected start node: the backend set the personalities the test tools show.
-			Assert.Contains("UI_AdventureTestTools/Personality_0/Value input=\"1\"", trees[2]);
-			Assert.Contains("UI_AdventureTestTools/Personality_6/Value input=\"7\"", trees[2]);
+			Assert.Contains("UI_AdventureTestTools/Personality_0/Value input=\"1\"", trees[3]);
+			Assert.Contains("UI_AdventureTestTools/Personality_6/Value input=\"7\"", trees[3]);
 			// Back in the editor, the adventure went into the live config and a monthly action is offered for it.
 			Assert.Contains("hide AdventureTestTools\nshow AdventureEditor\n", text);
-			Assert.Contains("SetMonthlyActionWindow/MonthlyActionDropdown value=2 option=\"<MonthlyActions_language:1>\"", trees[3]);
+			Assert.Contains("SetMonthlyActionWindow/MonthlyActionDropdown value=2 option=\"<MonthlyActions_language:1>\"", trees[4]);
 			Config.AdventureItem added = Config.Adventure.Instance[Config.Adventure.Instance.Count - 1];
 			Assert.Equal(("Cave", (short)0, "Cave Mouth", 5), (added.Name, added.TemplateId, added.StartNodes[0].NodeTitle, (int)added.BaseBranches[0].Length));
 			Assert.Equal((short)0, Config.MonthlyActions.Instance[1].AdventureId);
