@@ -172,5 +172,23 @@ namespace Tests
 			Assert.Equal(((byte)0, (short)30), added.BaseBranches[0].SkillWeights.Single());
 			Assert.Equal(250, added.ResCost[0]);
 		}
+
+		[Fact]
+		public void DraggedNodeSnapsToTheGridAndItsBranchFollows()
+		{
+			// The end node dragged from (520,0) by (300,100): the nearest grid point is (910,0) (even rows are offset by 130).
+			Action drag = () =>
+			{
+				GameObject dragNode = UIElement.AdventureEditor.UiBase.transform.Find("NodeRoot/end-1/DragNode").gameObject;
+				PointerEventData pointer = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left, delta = new Vector2(300, 100) };
+				ExecuteEvents.Execute(dragNode, pointer, ExecuteEvents.beginDragHandler);
+				ExecuteEvents.Execute(dragNode, pointer, ExecuteEvents.dragHandler);
+				ExecuteEvents.Execute(dragNode, pointer, ExecuteEvents.endDragHandler);
+				EngineLoop.Frame();
+			};
+			string text = Run(SaveDir(), Open, drag, "tree\n");
+			Assert.Contains("NodeRoot/end-1 pos=(910,0)\n", text);
+			Assert.Contains("BranchRoot/branch-1 pos=(455,0)\n", text);
+		}
 	}
 }
