@@ -190,5 +190,18 @@ namespace Tests
 			Assert.Contains("NodeRoot/end-1 pos=(910,0)\n", text);
 			Assert.Contains("BranchRoot/branch-1 pos=(455,0)\n", text);
 		}
+
+		[Fact]
+		public void OpeningAnotherAdventureAsksAboutUnsavedChangesAndNoDropsThem()
+		{
+			string text = Run(SaveDir(), Open + "click BtnAddTransferNode\ntree\nclick BtnMenu\nclick 选择奇遇\nwait 1\nclick scrollItem_0/Button\ntree\nclick BtnNo\nwait 1\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains("TransferNodeDropdown value=0 option=\"TransferNode_0\"", trees[1]);
+			Assert.Contains("screens: MainMenu, AdventureEditor, Dialog\n", trees[2]);
+			Assert.Contains("Dialog/Content text=\"<UI_language:3027>\"", trees[2]);
+			// No: the adventure as last saved, without the new transfer node.
+			Assert.Contains("TransferNodeDropdown value=0\n", trees[3]);
+			Assert.Contains("StartNodeDropdown value=0 option=\"StartNode_Gate\"", trees[3]);
+		}
 	}
 }
