@@ -26,7 +26,7 @@ public partial class UI_Combat : UIBase
 		public const uint AttackRange = 17, OldInjuries = 20, OldPoisons = 52, PoisonResists = 53, InjuryAutoHeal = 54, MindMarkTime = 56;
 		public const uint FlawCount = 7, FlawTime = 64, AcupointCount = 66, AcupointTime = 65;
 		public const uint TeammateCommands = 62, TeammateCommandCanUse = 63, ExecutingTeammateCommand = 67, Visible = 68;
-		public const uint ShowTransferInjuryCmd = 69, BossPhase = 85, AssistSkills = 87;
+		public const uint ShowTransferInjuryCmd = 69, BossPhase = 85, AssistSkills = 87, ChangingTrick = 35;
 	}
 
 	public override void OnInit(ArgumentBox argsBox)
@@ -392,6 +392,19 @@ public partial class UI_Combat : UIBase
 				_acupointTimeDict[charId] = times;
 				UpdateAcupointTime(charId, isAlly);
 			}
+			break;
+		}
+		case CombatCharField.ChangingTrick:
+		{
+			bool changing = false;
+			Serializer.Deserialize(dataPool, valueOffset, ref changing);
+			if (isAlly)
+			{
+				_selfChangingTrick = changing;
+				UpdateChangingTrick();
+			}
+			else
+				_enemyChangingTrick = changing;
 			break;
 		}
 		case CombatCharField.ShowTransferInjuryCmd:

@@ -78,7 +78,7 @@ namespace Spine.Unity
 			return stateData;
 		}
 
-		public static SkeletonData ReadSkeletonData(string text, AttachmentLoader attachmentLoader, float scale) => SkeletonData.ReadJson(text, scale);
+		public static SkeletonData ReadSkeletonData(string text, AttachmentLoader attachmentLoader, float scale) => string.IsNullOrWhiteSpace(text) ? SkeletonData.Blank("") : SkeletonData.ReadJson(text, scale);
 	}
 
 	/// <summary>Skeleton, animation state and starting animation shared by the two components.</summary>

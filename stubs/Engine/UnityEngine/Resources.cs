@@ -39,6 +39,12 @@ namespace UnityEngine
 			{
 				ScriptableObject so = ScriptableObject.CreateInstance(type);
 				so.name = name;
+				// A blank asset's parts (other assets it refers to) are blank too.
+				foreach (System.Reflection.FieldInfo field in type.GetFields())
+					if (field.GetValue(so) == null && field.FieldType.IsArray && typeof(Object).IsAssignableFrom(field.FieldType.GetElementType()))
+						field.SetValue(so, Array.CreateInstance(field.FieldType.GetElementType(), 0));
+					else if (field.GetValue(so) == null && typeof(Object).IsAssignableFrom(field.FieldType) && !field.FieldType.IsAssignableFrom(type))
+						field.SetValue(so, Create(field.FieldType, path + "/" + field.Name));
 				return so;
 			}
 			Object o;
