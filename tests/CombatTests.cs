@@ -17,10 +17,12 @@ namespace Tests
 		private static string Run(string script, string data, Action midway = null, string rest = "")
 		{
 			StringWriter output = new StringWriter();
-			TextWriter console = Console.Out;
+			StringWriter log = new StringWriter();
+			TextWriter console = Console.Out, error = Console.Error;
 			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
 			ConfigRows.Directory = Data("Config");
 			Console.SetOut(output);
+			Console.SetError(log);
 			Backend.BackendServer server = new Backend.BackendServer(Data(data), 0);
 			server.Start();
 			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
@@ -37,10 +39,18 @@ namespace Tests
 				host.Stop();
 				server.Stop();
 				Console.SetOut(console);
+				Console.SetError(error);
 				ConfigRows.Directory = null;
 			}
-			return output.ToString().Replace("\r", "");
+			return (output + "\n" + log).Replace("\r", "");
 		}
+
+		/// <summary>How many times the client called (domain, method), which the data file leaves unanswered.</summary>
+		private static int Calls(string text, int domain, int method) => text.Split('\n').Count(l => l == $"backend: no answer listed for method ({domain}, {method})");
+
+		private static string[] Trees(string text) => text.Split("> tree\n");
+
+		private static int Lines(string tree, string ending) => tree.Split('\n').Count(l => l.EndsWith(ending));
 
 		private const string Begin = "show CombatBegin CombatConfigId=0 EnemyTeam=2,\nwait 12\n";
 
@@ -54,6 +64,97 @@ namespace Tests
 			Assert.Contains("UI_Combat/SelfInfoTop/WisdomCount text=\"x12\"", text);
 			Assert.Equal(3, text.Split('\n').Count(l => l.EndsWith("UI_Combat/SelfInfoTop/DefeatMarkHolder/DefeatMarkPrefab")));
 			Assert.DoesNotContain("EnemyInfoTop/DefeatMarkHolder/DefeatMarkPrefab", text);
+		}
+
+		[Fact]
+		public void BattleViewShowsSkillsDefenceTricksTeammatesAndDropsMarkTipsOnAHit()
+		{
+			// The hit (8/31) brings a second outer injury mark (fight.json, onCall).
+			string[] trees = Trees(Run(Begin + "tree\nclick AttackButton\nwait 0.1\ntree\n", "fight.json"));
+			Assert.Contains("UIRoot/LayerMain/UI_Combat/SelfSkeleton\n", trees[1]);
+			Assert.Contains("UIRoot/LayerMain/UI_Combat/EnemySkeleton\n", trees[1]);
+			Assert.Matches("CombatSkillScroll/Viewport/Content/Child0/Name .*<CombatSkill_language:11>", trees[1]);
+			Assert.Contains("CombatSkillScroll/Viewport/Content/Child0/PracticeLevel text=\"80%\"", trees[1]);
+			Assert.DoesNotContain("CombatSkillScroll/Viewport/Content/Child1", trees[1]);
+			Assert.Contains("SelfInfoChar/AffectingDefendSkill/DefendDistanceIn text=\"2.0-8.0\"", trees[1]);
+			Assert.Equal(1, Lines(trees[1], "SelfInfoTop/AssistSkillHolder/AssistSkillPrefab"));
+			Assert.Contains("SelfInfoBottom/WeaponHolder/Child0/Using", trees[1]);
+			Assert.Contains("SelfInfoBottom/TrickQueue/TrickPrefab pos=(215,0)\n", trees[1]);
+			Assert.Contains("SelfInfoBottom/TrickQueue/TrickPrefab pos=(172,0)\n", trees[1]);
+			Assert.Matches("TrickQueue/TrickPrefab/TrickName text=.*<TrickType_language:21>", trees[1]);
+			Assert.Contains("TeammateHolder/Child0/CommandHolder/Child0/CommandName text=\"<TeammateCommand_language:6>\"", trees[1]);
+			Assert.Equal(3, Lines(trees[1], "SelfInfoTop/DefeatMarkHolder/DefeatMarkPrefab"));
+			Assert.DoesNotContain("IconTipsPrefab pos", trees[1]);
+			Assert.Equal(4, Lines(trees[2], "SelfInfoTop/DefeatMarkHolder/DefeatMarkPrefab"));
+			Assert.Single(trees[2].Split('\n'), l => l.EndsWith("UI_Combat/InjuryTextLayer/IconTipsPrefab pos=(0,30)"));
+		}
+
+		[Fact]
+		public void EachControlSendsItsCallAndMovingIsLeftToTheAutoFight()
+		{
+			// What the Combat prefab holds: six weapon slots; a teammate's command slots start hidden.
+			void BuildPrefab()
+			{
+				Transform bottom = Resources.Load<GameObject>(UIElement.Combat.PrefabPath).transform.Find("SelfInfoBottom");
+				bottom.Find("WeaponHolder").GetChild(5);
+				bottom.Find("TeammateHolder").GetChild(0).Find("CommandHolder").GetChild(0).gameObject.SetActive(false);
+			}
+			string text = Run("", "fight.json", BuildPrefab, Begin
+				+ "key D\nwait 0.5\nclick AttackButton\nclick CombatSkillScroll/Viewport/Content/Child0\nclick SelfInfoBottom/WeaponHolder/Child1\n"
+				+ "type InnerRatioSlider 40\nclick HealInjury\nclick HealPoison\nclick Flee\nclick TeammateHolder/Child0/CommandHolder/Child0/Button\n"
+				+ "click AutoFight\nkey D\nwait 0.5\nclick SpeedUp\nclick PauseToggle\nclick ChangeTrick\nwait 0.5\ntree\nclick CancelChangeTrick\nwait 0.5\n");
+			Assert.Equal(2, Calls(text, 8, 43)); // moving forward, then standing: none once auto-fighting
+			Assert.Equal(1, Calls(text, 8, 31));
+			Assert.Equal(1, Calls(text, 8, 7));
+			Assert.Equal(1, Calls(text, 8, 30));
+			Assert.Equal(1, Calls(text, 8, 34));
+			Assert.Equal(3, Calls(text, 8, 5));
+			Assert.Equal(1, Calls(text, 8, 1));
+			Assert.Equal(1, Calls(text, 8, 40));
+			Assert.Equal(3, Calls(text, 8, 39)); // speed up, pause, and the resume on leaving the trick change
+			Assert.Equal(1, Calls(text, 8, 32));
+			Assert.Equal(1, Calls(text, 8, 33));
+			Assert.Contains("UI_Combat/Speed text=\"x2\"", text);
+			Assert.Contains("SelfInfoBottom/CancelChangeTrick\n", Trees(text)[1]);
+		}
+
+		[Fact]
+		public void ItemsAreUsedFromThePickerAndCharactersInspectedOnlyWhilePaused()
+		{
+			string text = Run(Begin + "click SelfInfoTop/OpenCharMenu\nclick SelfUseItem\nwait 0.5\ntree\nclick ItemHolder/Child0\nwait 0.5\n"
+				+ "click PauseToggle\nwait 0.5\nclick SelfInfoTop/OpenCharMenu\nwait 1\ntree\n", "items.json");
+			string[] trees = Trees(text);
+			Assert.Contains("SelfInfoTop/OpenCharMenu is not interactable", trees[0]);
+			Assert.Contains("screens:  | CombatBackground, Combat, SelectItemInCombat\n", trees[1]);
+			Assert.Contains("UI_SelectItemInCombat/ItemHolder/Child0/Amount text=\"2\"", trees[1]);
+			Assert.DoesNotContain("ItemHolder/Child1", trees[1]); // the weapon can't be used in combat
+			Assert.Equal(1, Calls(text, 8, 29));
+			Assert.Contains("screens:  | CombatBackground, Combat, CharacterMenu", trees[2]);
+			Assert.Contains("UI_CharacterMenu/CharacterScroll/Viewport/Content/scrollItem_1", trees[2]);
+			Assert.DoesNotContain("scrollItem_2", trees[2]);
+		}
+
+		[Fact]
+		public void QuitConfirmPausesMercySparesTheEnemyAndTheResultEndsTheCombat()
+		{
+			// A hit brings the mercy choice; sparing (8/4) ends the combat (end.json, onCall).
+			string text = Run(Begin + "show ConfirmExitGame\nwait 0.5\ntree\nclick BtnNo\nwait 0.5\ntree\n"
+				+ "click AttackButton\nwait 0.5\nclick AutoFight\ntree\nwait 3\ntree\nclick Confirm\nwait 1\ntree\n", "end.json");
+			string[] trees = Trees(text);
+			Assert.Contains("UI_Combat/PauseToggle on\n", trees[1]);
+			Assert.Contains("UI_Combat/PauseToggle off\n", trees[2]);
+			Assert.Equal(2, Calls(text, 8, 39)); // paused by the quit confirm, resumed on closing it
+			Assert.Contains("UI_Combat/SelfInfoChar/Mercy\n", trees[3]);
+			Assert.Equal(0, Calls(text, 8, 40)); // the controls wait for the mercy choice
+			Assert.DoesNotContain("SelfInfoChar/Mercy", trees[4]);
+			Assert.Equal(1, Calls(text, 8, 4));
+			Assert.Contains("screens:  | CombatBackground, Combat, CombatResult\n", trees[4]);
+			Assert.Contains("UI_CombatResult/Result text=\"<LK_Combat_Result_5>\"", trees[4]);
+			Assert.Contains("UI_CombatResult/Exp text=\"150\"", trees[4]);
+			Assert.Contains("UI_CombatResult/ItemHolder/Child0/Amount text=\"3\"", trees[4]);
+			Assert.StartsWith("screens: MainMenu", trees[5]);
+			Assert.DoesNotContain("UI_Combat/", trees[5]);
+			Assert.DoesNotContain("UI_CombatResult", trees[5]);
 		}
 
 		[Fact]
