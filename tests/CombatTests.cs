@@ -70,7 +70,8 @@ namespace Tests
 		public void BattleViewShowsSkillsDefenceTricksTeammatesAndDropsMarkTipsOnAHit()
 		{
 			// The hit (8/31) brings a second outer injury mark (fight.json, onCall).
-			string[] trees = Trees(Run(Begin + "tree\nclick AttackButton\nwait 0.1\ntree\n", "fight.json"));
+			string text = Run(Begin + "tree\nclick AttackButton\nwait 0.1\ntree\n", "fight.json");
+			string[] trees = Trees(text);
 			Assert.Contains("UIRoot/LayerMain/UI_Combat/SelfSkeleton\n", trees[1]);
 			Assert.Contains("UIRoot/LayerMain/UI_Combat/EnemySkeleton\n", trees[1]);
 			Assert.Matches("CombatSkillScroll/Viewport/Content/Child0/Name .*<CombatSkill_language:11>", trees[1]);
@@ -83,9 +84,12 @@ namespace Tests
 			Assert.Contains("SelfInfoBottom/TrickQueue/TrickPrefab pos=(172,0)\n", trees[1]);
 			Assert.Matches("TrickQueue/TrickPrefab/TrickName text=.*<TrickType_language:21>", trees[1]);
 			Assert.Contains("TeammateHolder/Child0/CommandHolder/Child0/CommandName text=\"<TeammateCommand_language:6>\"", trees[1]);
-			Assert.Equal(3, Lines(trees[1], "SelfInfoTop/DefeatMarkHolder/DefeatMarkPrefab"));
+			Assert.Contains("SelfInfoChar/NeiliAllocation/Value2 text=\"<color=#defense>30</color>\"", trees[1]);
+			// Injury, poison, flaw, acupoint and mind marks, their timers taken without a fault.
+			Assert.Equal(6, Lines(trees[1], "SelfInfoTop/DefeatMarkHolder/DefeatMarkPrefab"));
+			Assert.DoesNotContain("handler failed", text);
 			Assert.DoesNotContain("IconTipsPrefab pos", trees[1]);
-			Assert.Equal(4, Lines(trees[2], "SelfInfoTop/DefeatMarkHolder/DefeatMarkPrefab"));
+			Assert.Equal(7, Lines(trees[2], "SelfInfoTop/DefeatMarkHolder/DefeatMarkPrefab"));
 			Assert.Single(trees[2].Split('\n'), l => l.EndsWith("UI_Combat/InjuryTextLayer/IconTipsPrefab pos=(0,30)"));
 		}
 
