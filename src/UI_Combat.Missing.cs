@@ -27,6 +27,7 @@ public partial class UI_Combat : UIBase
 		public const uint FlawCount = 7, FlawTime = 64, AcupointCount = 66, AcupointTime = 65;
 		public const uint TeammateCommands = 62, TeammateCommandCanUse = 63, ExecutingTeammateCommand = 67, Visible = 68;
 		public const uint ShowTransferInjuryCmd = 69, BossPhase = 85, AssistSkills = 87, ChangingTrick = 35;
+		public const uint DefendCommandSkill = 88, AttackCommandWeapon = 89, AttackCommandTrick = 90;
 	}
 
 	public override void OnInit(ArgumentBox argsBox)
@@ -132,13 +133,39 @@ public partial class UI_Combat : UIBase
 			UpdateTeammateCmd(isAlly, charId);
 			return;
 		}
+		case CombatCharField.DefendCommandSkill:
+		{
+			short skillId = -1;
+			Serializer.Deserialize(dataPool, valueOffset, ref skillId);
+			_defendCmdSkillDict[charId] = skillId;
+			UpdateTeammateCmd(isAlly, charId);
+			return;
+		}
+		case CombatCharField.AttackCommandWeapon:
+		{
+			ItemKey weapon = ItemKey.Invalid;
+			Serializer.Deserialize(dataPool, valueOffset, ref weapon);
+			_attackCmdWeaponDict[charId] = weapon;
+			UpdateTeammateCmd(isAlly, charId);
+			return;
+		}
+		case CombatCharField.AttackCommandTrick:
+		{
+			sbyte trickType = -1;
+			Serializer.Deserialize(dataPool, valueOffset, ref trickType);
+			_attackCmdTrickDict[charId] = trickType;
+			UpdateTeammateCmd(isAlly, charId);
+			return;
+		}
 		case CombatCharField.ExecutingTeammateCommand:
 		{
 			sbyte cmdType = -1;
 			Serializer.Deserialize(dataPool, valueOffset, ref cmdType);
-			_teammateCommandTypeDict[charId] = cmdType;
+			// UpdateExecutingTeammateCmd compares with the command kept before and keeps the new one.
 			if (!isCurr)
 				UpdateExecutingTeammateCmd(isAlly, charId, cmdType);
+			else
+				_teammateCommandTypeDict[charId] = cmdType;
 			return;
 		}
 		}

@@ -83,7 +83,8 @@ namespace Tests
 			Assert.Contains("SelfInfoBottom/TrickQueue/TrickPrefab pos=(215,0)\n", trees[1]);
 			Assert.Contains("SelfInfoBottom/TrickQueue/TrickPrefab pos=(172,0)\n", trees[1]);
 			Assert.Matches("TrickQueue/TrickPrefab/TrickName text=.*<TrickType_language:21>", trees[1]);
-			Assert.Contains("TeammateHolder/Child0/CommandHolder/Child0/CommandName text=\"<TeammateCommand_language:6>\"", trees[1]);
+			Assert.Contains("TeammateHolder/Child0/CommandHolder/Child0/CommandName text=\"<TeammateCommand_language:4>\"", trees[1]);
+			Assert.Contains("TeammateHolder/Child0/CommandHolder/Child1/CommandName text=\"<TeammateCommand_language:5>\"", trees[1]);
 			Assert.Contains("SelfInfoChar/NeiliAllocation/Value2 text=\"<color=#defense>30</color>\"", trees[1]);
 			// Injury, poison, flaw, acupoint and mind marks, their timers taken without a fault.
 			Assert.Equal(6, Lines(trees[1], "SelfInfoTop/DefeatMarkHolder/DefeatMarkPrefab"));
@@ -96,10 +97,17 @@ namespace Tests
 		[Fact]
 		public void EachControlSendsItsCallAndMovingIsLeftToTheAutoFight()
 		{
-			// What the Combat prefab holds: six weapon slots; a teammate's command slots start hidden.
+			// What the Combat prefab holds: a skeleton for each of a side's four fighters, six weapon slots; a teammate's
+			// command slots start hidden.
 			void BuildPrefab()
 			{
-				Transform bottom = Resources.Load<GameObject>(UIElement.Combat.PrefabPath).transform.Find("SelfInfoBottom");
+				Transform prefab = Resources.Load<GameObject>(UIElement.Combat.PrefabPath).transform;
+				for (int i = 0; i < 4; i++)
+				{
+					prefab.Find("SelfSkeleton" + i);
+					prefab.Find("EnemySkeleton" + i);
+				}
+				Transform bottom = prefab.Find("SelfInfoBottom");
 				bottom.Find("WeaponHolder").GetChild(5);
 				bottom.Find("TeammateHolder").GetChild(0).Find("CommandHolder").GetChild(0).gameObject.SetActive(false);
 			}
@@ -120,6 +128,9 @@ namespace Tests
 			Assert.Equal(1, Calls(text, 8, 33));
 			Assert.Contains("UI_Combat/Speed text=\"x2\"", text);
 			Assert.Contains("SelfInfoBottom/CancelChangeTrick\n", Trees(text)[1]);
+			// The teammate carries out its command (fight.json, onCall 8/1): its defence skill shows.
+			Assert.Contains("UI_Combat/SelfTeammateAffectingDefSkill/DefendDistanceIn text=\"2.0-8.0\"", Trees(text)[1]);
+			Assert.DoesNotContain("handler failed", text);
 		}
 
 		[Fact]
