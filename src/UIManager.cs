@@ -189,7 +189,8 @@ public class UIManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The last shown screen of the highest layer; tips and the bars that sit on a screen (LayerPart) take no focus.
+	/// The last shown screen of the highest layer; tips, the bars that sit on a screen (LayerPart) and the full-screen
+	/// mask, a cover while a step runs (the world map walks a path under it), take no focus.
 	/// </summary>
 	private UIElement FocusElement()
 	{
@@ -197,7 +198,7 @@ public class UIManager : MonoBehaviour
 			return null;
 		UIElement focus = null;
 		foreach (UIElement shown in Top().Shown)
-			if (shown.Exist && shown.Layer != UILayer.LayerTips && shown.Layer != UILayer.LayerPart && (focus == null || shown.Layer >= focus.Layer))
+			if (shown.Exist && shown.Layer != UILayer.LayerTips && shown.Layer != UILayer.LayerPart && shown != UIElement.FullScreenMask && (focus == null || shown.Layer >= focus.Layer))
 				focus = shown;
 		return focus;
 	}

@@ -180,6 +180,21 @@ namespace Tests
 			Assert.Single(text.Split('\n'), l => l.Contains("method (2, 7)"));
 		}
 
+		[Fact]
+		public void SecondClickWalksThePathToItsEndCheckingEachStepAgainstTheDaysTheBackendLeft()
+		{
+			string text = InGameWith("wait 1\nclick Cell2_0\nwait 0.2\ntree\nclick Cell2_0\nwait 0.8\ntree\nwait 1.5\ntree\n", Data("walk.json"));
+			string[] trees = Trees(text);
+			Assert.Equal(new[] { "3", "8" }, Texts(trees[1], "/CostValue").Where(t => t.Length > 0));
+			// Midway, on the second step: the 6 days left by the first (of 9) cover what is left of the way, 5.
+			Assert.Contains("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, FullScreenMask\n", trees[2]);
+			Assert.Contains("CostValue pos=(640,-166) text=\"5\"", trees[2]);
+			Assert.DoesNotContain("UI_Worldmap/Player pos=(0,166)\n", trees[2]);
+			InOrder(trees[2] + trees[3], "> wait 1.5", "hide FullScreenMask", "UI_Worldmap/Player pos=(640,-166)\n");
+			InOrder(text, "method (2, 7)", "method (2, 8)", "method (2, 9)", "method (2, 7)", "method (2, 8)", "method (2, 9)");
+			Assert.Equal(2, text.Split('\n').Count(l => l.Contains("method (2, 7)")));
+		}
+
 		/// <summary>Shows that area of the player's state, as the state map (not in this build) does when one is picked.</summary>
 		private static Action ShowArea(short areaId) => () => UIElement.WorldMap.UiBaseAs<UI_Worldmap>().SetCameraToArea(areaId);
 
