@@ -143,6 +143,21 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SpendingEveryDayLeftEndsTheMonthAndItsReportOpensByItselfThenThePendingEvents()
+		{
+			string text = InGameWith("wait 1\nshow AdvanceConfirm\nwait 0.5\nclick BtnYes\nwait 0.5\ntree\nclick BtnYes\nwait 1\ntree\nclick Close\nwait 1\ntree\n", Data("month.json"));
+			string[] trees = Trees(text);
+			// All 9 days spent (1/9): none are left, so the advance dialog gives way to the month-end question.
+			InOrder(trees[0], "> click BtnYes", "show Dialog", "hide AdvanceConfirm");
+			Assert.Equal(new[] { "<UI_language:801>" }, Texts(trees[1], "Dialog/Content"));
+			// Yes ends the month (1/10); the new date brings the report with the month's data.
+			InOrder(trees[1] + trees[2], "> click BtnYes", "hide Dialog", "show MonthNotify", "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n");
+			InOrder(trees[2] + trees[3], "> click Close", "hide MonthNotify", "show ProcessingRegularEvents", "Viewport/Content/101 ");
+			// A new month of 30 days: closing the report sends the new month's event (12/23).
+			InOrder(text, "method (1, 9)", "method (1, 10)", "method (12, 6)", "method (12, 2)", "method (12, 23)");
+		}
+
+		[Fact]
 		public void PendingEventsListTheirCharactersAndAStartedOneLeavesTheList()
 		{
 			string text = InGame("wait 1\nshow ProcessingRegularEvents\nwait 1\ntree\nclick Button\nwait 0.5\ntree\n");
