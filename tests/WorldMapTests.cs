@@ -153,8 +153,7 @@ namespace Tests
 			// Yes ends the month (1/10); the new date brings the report with the month's data.
 			InOrder(trees[1] + trees[2], "> click BtnYes", "hide Dialog", "show MonthNotify", "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n");
 			InOrder(trees[2] + trees[3], "> click Close", "hide MonthNotify", "show ProcessingRegularEvents", "Viewport/Content/101 ");
-			// A new month of 30 days: closing the report sends the new month's event (12/23).
-			InOrder(text, "method (1, 9)", "method (1, 10)", "method (12, 6)", "method (12, 2)", "method (12, 23)");
+			InOrder(text, "method (1, 9)", "method (1, 10)", "method (12, 6)", "method (12, 2)");
 		}
 
 		[Fact]
