@@ -143,6 +143,20 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SpendingEveryDayLeftEndsTheMonthAndItsReportOpensByItselfThenThePendingEvents()
+		{
+			string text = InGameWith("wait 1\nshow AdvanceConfirm\nwait 0.5\nclick BtnYes\nwait 0.5\ntree\nclick BtnYes\nwait 1\ntree\nclick Close\nwait 1\ntree\n", Data("month.json"));
+			string[] trees = Trees(text);
+			// All 9 days spent (1/9): none are left, so the advance dialog gives way to the month-end question.
+			InOrder(trees[0], "> click BtnYes", "show Dialog", "hide AdvanceConfirm");
+			Assert.Equal(new[] { "<UI_language:801>" }, Texts(trees[1], "Dialog/Content"));
+			// Yes ends the month (1/10); the new date brings the report with the month's data.
+			InOrder(trees[1] + trees[2], "> click BtnYes", "hide Dialog", "show MonthNotify", "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n");
+			InOrder(trees[2] + trees[3], "> click Close", "hide MonthNotify", "show ProcessingRegularEvents", "Viewport/Content/101 ");
+			InOrder(text, "method (1, 9)", "method (1, 10)", "method (12, 6)", "method (12, 2)");
+		}
+
+		[Fact]
 		public void PendingEventsListTheirCharactersAndAStartedOneLeavesTheList()
 		{
 			string text = InGame("wait 1\nshow ProcessingRegularEvents\nwait 1\ntree\nclick Button\nwait 0.5\ntree\n");
@@ -178,6 +192,21 @@ namespace Tests
 			Assert.Contains("Dialog/Content text=\"<UI_language:802>\\n<UI_language:801>\"", trees[2]);
 			InOrder(text, "no answer listed for method (2, 7)", "no answer listed for method (2, 8)", "no answer listed for method (2, 9)");
 			Assert.Single(text.Split('\n'), l => l.Contains("method (2, 7)"));
+		}
+
+		[Fact]
+		public void SecondClickWalksThePathToItsEndCheckingEachStepAgainstTheDaysTheBackendLeft()
+		{
+			string text = InGameWith("wait 1\nclick Cell2_0\nwait 0.2\ntree\nclick Cell2_0\nwait 0.8\ntree\nwait 1.5\ntree\n", Data("walk.json"));
+			string[] trees = Trees(text);
+			Assert.Equal(new[] { "3", "8" }, Texts(trees[1], "/CostValue").Where(t => t.Length > 0));
+			// Midway, on the second step: the 6 days left by the first (of 9) cover what is left of the way, 5.
+			Assert.Contains("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, FullScreenMask\n", trees[2]);
+			Assert.Contains("CostValue pos=(640,-166) text=\"5\"", trees[2]);
+			Assert.DoesNotContain("UI_Worldmap/Player pos=(0,166)\n", trees[2]);
+			InOrder(trees[2] + trees[3], "> wait 1.5", "hide FullScreenMask", "UI_Worldmap/Player pos=(640,-166)\n");
+			InOrder(text, "method (2, 7)", "method (2, 8)", "method (2, 9)", "method (2, 7)", "method (2, 8)", "method (2, 9)");
+			Assert.Equal(2, text.Split('\n').Count(l => l.Contains("method (2, 7)")));
 		}
 
 		/// <summary>Shows that area of the player's state, as the state map (not in this build) does when one is picked.</summary>
