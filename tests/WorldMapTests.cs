@@ -15,7 +15,12 @@ namespace Tests
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "worldmap", name);
 
 		/// <summary>Starts the program, enters the game on the small world of data/worldmap, runs the commands; what it printed, then what it logged.</summary>
-		private static string InGame(string script)
+		private static string InGame(string script) => InGameWith(script, null);
+
+		private static string InGameWith(string script, string data) => InGameSteps(data, script);
+
+		/// <summary>As InGame, on that data file, with steps: command scripts, and calls made between them where nothing in the build makes them.</summary>
+		private static string InGameSteps(string data, params object[] steps)
 		{
 			StringWriter output = new StringWriter();
 			StringWriter log = new StringWriter();
@@ -25,7 +30,7 @@ namespace Tests
 			LocalStringManager.LanguageDirectory = Data(Path.Combine("Language", "CN"));
 			Console.SetOut(output);
 			Console.SetError(log);
-			Backend.BackendServer server = new Backend.BackendServer(Data("data.json"), 0);
+			Backend.BackendServer server = new Backend.BackendServer(data ?? Data("data.json"), 0);
 			server.Start();
 			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
 			Host host = new Host(output);
@@ -33,7 +38,13 @@ namespace Tests
 			{
 				host.Start();
 				Game.Instance.ChangeGameState(EGameState.InGame);
-				host.RunCommands(new StringReader(script));
+				foreach (object step in steps)
+				{
+					if (step is Action call)
+						call();
+					else
+						host.RunCommands(new StringReader((string)step));
+				}
 			}
 			finally
 			{
@@ -132,6 +143,20 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SpendingEveryDayLeftEndsTheMonthAndItsReportOpensByItselfThenThePendingEvents()
+		{
+			string text = InGameWith("wait 1\nshow AdvanceConfirm\nwait 0.5\nclick BtnYes\nwait 0.5\ntree\nclick BtnYes\nwait 1\ntree\nclick Close\nwait 1\ntree\n", Data("month.json"));
+			string[] trees = Trees(text);
+			// All 9 days spent (1/9): none are left, so the advance dialog gives way to the month-end question.
+			InOrder(trees[0], "> click BtnYes", "show Dialog", "hide AdvanceConfirm");
+			Assert.Equal(new[] { "<UI_language:801>" }, Texts(trees[1], "Dialog/Content"));
+			// Yes ends the month (1/10); the new date brings the report with the month's data.
+			InOrder(trees[1] + trees[2], "> click BtnYes", "hide Dialog", "show MonthNotify", "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n");
+			InOrder(trees[2] + trees[3], "> click Close", "hide MonthNotify", "show ProcessingRegularEvents", "Viewport/Content/101 ");
+			InOrder(text, "method (1, 9)", "method (1, 10)", "method (12, 6)", "method (12, 2)");
+		}
+
+		[Fact]
 		public void PendingEventsListTheirCharactersAndAStartedOneLeavesTheList()
 		{
 			string text = InGame("wait 1\nshow ProcessingRegularEvents\nwait 1\ntree\nclick Button\nwait 0.5\ntree\n");
@@ -150,6 +175,152 @@ namespace Tests
 			Assert.Equal(new[] { "Middle State·Guide Valley" }, Texts(trees[1], "UI_NewAreaNotify/AreaName"));
 			InOrder(trees[1], "> wait 5", "hide NewAreaNotify");
 			Assert.DoesNotContain("NewAreaNotify", trees[2].Split('\n')[0]);
+		}
+
+		[Fact]
+		public void StepMovesThePlayerAndTheDaysItTookLeaveTooFewForTheNextStep()
+		{
+			string text = InGameWith("wait 1\nclick Cell1_0\nclick Cell1_0\nwait 1\ntree\nclick Cell0_0\nclick Cell0_0\nwait 0.5\ntree\n", Data("move.json"));
+			string[] trees = Trees(text);
+			InOrder(trees[0], "> click Cell1_0", "> click Cell1_0", "show FullScreenMask", "> wait 1", "hide FullScreenMask");
+			Assert.Contains("UI_Worldmap/Player pos=(320,0)\n", trees[1]);
+			Assert.Equal(new[] { "Plain" }, Texts(trees[1], "/BlockName"));
+			// The backend took three of the five days: the way back (3 days) is refused with the offer to advance.
+			InOrder(trees[1], "> click Cell0_0", "> click Cell0_0", "show Dialog");
+			Assert.DoesNotContain("FullScreenMask", trees[1] + trees[2]);
+			Assert.Contains("UI_Worldmap/Player pos=(320,0)\n", trees[2]);
+			Assert.Contains("Dialog/Content text=\"<UI_language:802>\\n<UI_language:801>\"", trees[2]);
+			InOrder(text, "no answer listed for method (2, 7)", "no answer listed for method (2, 8)", "no answer listed for method (2, 9)");
+			Assert.Single(text.Split('\n'), l => l.Contains("method (2, 7)"));
+		}
+
+		[Fact]
+		public void SecondClickWalksThePathToItsEndCheckingEachStepAgainstTheDaysTheBackendLeft()
+		{
+			string text = InGameWith("wait 1\nclick Cell2_0\nwait 0.2\ntree\nclick Cell2_0\nwait 0.8\ntree\nwait 1.5\ntree\n", Data("walk.json"));
+			string[] trees = Trees(text);
+			Assert.Equal(new[] { "3", "8" }, Texts(trees[1], "/CostValue").Where(t => t.Length > 0));
+			// Midway, on the second step: the 6 days left by the first (of 9) cover what is left of the way, 5.
+			Assert.Contains("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, FullScreenMask\n", trees[2]);
+			Assert.Contains("CostValue pos=(640,-166) text=\"5\"", trees[2]);
+			Assert.DoesNotContain("UI_Worldmap/Player pos=(0,166)\n", trees[2]);
+			InOrder(trees[2] + trees[3], "> wait 1.5", "hide FullScreenMask", "UI_Worldmap/Player pos=(640,-166)\n");
+			InOrder(text, "method (2, 7)", "method (2, 8)", "method (2, 9)", "method (2, 7)", "method (2, 8)", "method (2, 9)");
+			Assert.Equal(2, text.Split('\n').Count(l => l.Contains("method (2, 7)")));
+		}
+
+		/// <summary>Shows that area of the player's state, as the state map (not in this build) does when one is picked.</summary>
+		private static Action ShowArea(short areaId) => () => UIElement.WorldMap.UiBaseAs<UI_Worldmap>().SetCameraToArea(areaId);
+
+		[Fact]
+		public void StationOfAnotherAreaUnlocksForAuthorityThatGrowsWithTheUnlockedOnes()
+		{
+			string text = InGameSteps(Data("stations.json"), "wait 1\n", ShowArea(1), "wait 0.5\ntree\nclick UnlockStation\nwait 0.2\ntree\nclick BtnYes\nwait 0.5\ntree\n",
+				ShowArea(3), "wait 0.5\nclick UnlockStation\nwait 0.2\ntree\n");
+			string[] trees = Trees(text);
+			Assert.Contains("SettlementAndStationBtnRoot/ui_WorldmapInfo_StationBtn(1,1)/UnlockStation\n", trees[1]);
+			Assert.DoesNotContain("UI_Worldmap/Player", trees[1]);
+			// Areas 0 and 2 have their stations: 2 × 20 authority, of the 50 the player has.
+			Assert.Equal(new[] { "Unlock the station of Pine Ridge (Station) for 40 authority?" }, Texts(trees[2], "Dialog/Content"));
+			InOrder(trees[2] + trees[3], "> click BtnYes", "hide Dialog", "ui_WorldmapInfo_StationBtn(1,1)/TravelToStation\n");
+			Assert.DoesNotContain("StationBtn(1,1)/UnlockStation", trees[3]);
+			// Three unlocked now cost 60, and the backend left 10.
+			Assert.Equal(new[] { "Your authority is too low." }, Texts(trees[4], "Dialog/Content"));
+			Assert.Contains("ui_WorldmapInfo_StationBtn(3,1)/UnlockStation\n", trees[4]);
+			Assert.Single(text.Split('\n'), l => l.Contains("method (2, 10)"));
+		}
+
+		[Fact]
+		public void StationTripShowsItsCostAndOneTheMoneyCantPayIsFreeButSlowerAndEndsInTheNewArea()
+		{
+			string text = InGameSteps(Data("stations.json"), "wait 1\n", ShowArea(2), "wait 0.5\nclick TravelToStation\nwait 0.5\ntree\nclick BtnNo\nwait 0.2\n",
+				ShowArea(1), "wait 0.5\nclick UnlockStation\nclick BtnYes\nwait 0.5\n", ShowArea(2), "wait 0.5\nclick TravelToStation\nwait 0.5\ntree\nclick BtnYes\nwait 2\ntree\n");
+			string[] trees = Trees(text);
+			Assert.Equal(new[] { "Travel to Middle StateStone Ford (Station): 10 days, 100 money?" }, Texts(trees[1], "Dialog/Content"));
+			// The unlock left 50 money: the trip is offered free at twice the days.
+			Assert.Equal(new[] { "Free travel" }, Texts(trees[2], "Dialog/Title"));
+			Assert.Equal(new[] { "Without the money the trip takes 2 times the days." }, Texts(trees[2], "Dialog/Content"));
+			InOrder(trees[2] + trees[3], "> click BtnYes", "hide Dialog", "show NewAreaNotify", "UI_Worldmap/Player pos=(22720,-11620)");
+			Assert.Equal(new[] { "Middle State·Stone Ford" }, Texts(trees[3], "UI_NewAreaNotify/AreaName"));
+			Assert.Single(text.Split('\n'), l => l.Contains("method (2, 12)"));
+		}
+
+		[Fact]
+		public void CaravanOfAShownAreaDrawsItsRouteWhenClickedUntilTheViewGoesBack()
+		{
+			string text = InGameSteps(Data("stations.json"), "wait 1\ntree\n", ShowArea(1), "wait 0.5\ntree\nclick CaravanRoot/7\nwait 0.2\ntree\n", ShowArea(0), "wait 0.5\ntree\n");
+			string[] trees = Trees(text);
+			Assert.DoesNotContain("CaravanRoot/7", trees[1]);
+			InOrder(trees[2], "CaravanRoot/7 pos=(12480,-5312)", "CaravanRoot/7/Name text=\"Salt Traders\"", "CaravanRoot/7/WaitDays text=\"3\"", "CaravanRoot/7/Target text=\"->Stone Ford\"");
+			Assert.DoesNotContain("CaravanPathRoot/", trees[2]);
+			// The route from the caravan's block on, a mark on each block still ahead.
+			InOrder(trees[3], "CaravanPathRoot/line-13-14 pos=(12480,-5312)", "CaravanPathRoot/line-14-10 pos=(12800,-5478)", "CaravanPathRoot/node-14 pos=(12800,-5478)", "CaravanPathRoot/node-10 pos=(12480,-5644)");
+			Assert.DoesNotContain("node-13", trees[3]);
+			Assert.DoesNotContain("CaravanPathRoot/", trees[4]);
+			Assert.DoesNotContain("CaravanRoot/7", trees[4]);
+		}
+
+		/// <summary>How often the screen was opened, or asked for where the build has no screen of that name.</summary>
+		private static int Opened(string text, string element) => text.Split('\n').Count(l => l == "show " + element || l.Contains($"UIManager: {element} has no screen"));
+
+		[Fact]
+		public void SettlementButtonsEnterTheBuildingAreaOfAVisitedSettlementOnly()
+		{
+			string text = InGameWith("wait 1\nclick Cell1_1\nwait 0.2\ntree\nclick ui_WorldmapInfo_SettlementBtn5/SettlementInformation\nclick Cell2_2\nwait 0.2\ntree\n"
+				+ "click ui_WorldmapInfo_SettlementBtn10/EnterBuildingArea\nclick Cell1_1\nclick ui_WorldmapInfo_SettlementBtn5/EnterBuildingArea\nwait 0.5\ntree\n", Data("settlements.json"));
+			string[] trees = Trees(text);
+			InOrder(trees[1], "SettlementAndStationBtnRoot/ui_WorldmapInfo_SettlementBtn5 pos=(640,166)\n", "ui_WorldmapInfo_SettlementBtn5/EnterBuildingArea\n", "ui_WorldmapInfo_SettlementBtn5/SettlementInformation\n");
+			Assert.DoesNotContain("ui_WorldmapInfo_SettlementBtn10", trees[1]);
+			Assert.Equal(1, Opened(text, "SettlementInformation"));
+			InOrder(trees[2], "ui_WorldmapInfo_SettlementBtn10/EnterBuildingArea disabled", "ui_WorldmapInfo_SettlementBtn10/SettlementInformation disabled", "ui_WorldmapInfo_SettlementBtn10/UnavailableTips");
+			Assert.DoesNotContain("ui_WorldmapInfo_SettlementBtn5", trees[2].Substring(0, trees[2].IndexOf("\n> ")));
+			InOrder(trees[2] + trees[3], "ui_WorldmapInfo_SettlementBtn10/EnterBuildingArea is not interactable", "> click ui_WorldmapInfo_SettlementBtn5/EnterBuildingArea", "screens:  | BuildingArea, ResourceBar\n");
+		}
+
+		[Fact]
+		public void BlockMarkerGroupsItsCharactersAndAClickStepsThroughTheGroup()
+		{
+			string text = InGameWith("wait 2\ntree\nclick InfoRoot/2/CharacterInfo/Special\ntree\nhover InfoRoot/2/CharacterInfo/Xiangshu\ntree\n", Data("overlays.json"));
+			string[] trees = Trees(text);
+			// Three characters stand on block 2: two in the special group, shown last, and one infected.
+			InOrder(trees[1], "InfoRoot/2/CharacterInfo\n", "CharacterInfo/Xiangshu\n", "NumberBack/Current text=\"1\"", "NumberBack/Max text=\"2\"", "CharacterInfo/Special\n");
+			InOrder(trees[2], "InfoRoot/2/CharacterInfo\n", "NumberBack/Current text=\"2\"", "NumberBack/Max text=\"2\"");
+			InOrder(trees[3], "InfoRoot/2/CharacterInfo\n", "NumberBack/Current text=\"\"", "NumberBack/Max text=\"1\"");
+			Assert.DoesNotContain("InfoRoot/5/CharacterInfo", trees[1]);
+		}
+
+		[Fact]
+		public void CaravanShowsOnItsBlockWithItsWaitAndDestination()
+		{
+			string tree = Trees(InGameWith("wait 2\ntree\n", Data("overlays.json")))[1];
+			InOrder(tree, "InfoRoot/13/CharacterInfo\n", "InfoRoot/13/CharacterInfo/NumberBack/Current text=\"Salt Traders\"", "InfoRoot/13/CharacterInfo/CaravalBack/Time text=\"3\"",
+				"InfoRoot/13/CharacterInfo/CaravalBack/Target text=\"->Guide Valley\"", "InfoRoot/13/CharacterInfo/Caraval\n");
+			Assert.DoesNotContain("CaravalBack", tree.Replace("InfoRoot/13/CharacterInfo/CaravalBack", ""));
+		}
+
+		[Fact]
+		public void CricketsSingOnTheirBlocksTheCatchSignWhereThePlayerStandsAndTheyJumpOrGoAsTheBackendSays()
+		{
+			string[] trees = Trees(InGameWith("wait 2\ntree\nclick Cell1_0\nclick Cell1_0\nwait 1.5\ntree\n", Data("overlays.json")));
+			foreach (string part in new[] { "UI_Worldmap/CatchCricket\n", "CricketRoot/7 pos=(1280,-166)", "CricketRoot/7/Button", "CricketRoot/8 pos=(640,498)", "CricketRoot/8/Button", "CricketRoot/0 pos=(0,166)", "CricketRoot/0/Cricket\n" })
+				Assert.Contains(part, trees[1]);
+			Assert.DoesNotContain("CricketRoot/0/Button", trees[1]);
+			// The step to block 1: the cricket of block 7 jumped to block 6, the one of block 8 was found.
+			foreach (string part in new[] { "UI_Worldmap/Player pos=(320,0)", "CricketRoot/6 pos=(960,0)", "CricketRoot/6/Button", "CricketRoot/0/Button" })
+				Assert.Contains(part, trees[2]);
+			foreach (string part in new[] { "CricketRoot/7", "CricketRoot/8", "UI_Worldmap/CatchCricket" })
+				Assert.DoesNotContain(part, trees[2]);
+		}
+
+		[Fact]
+		public void AdventureSiteOpensItsPreparationOnlyFromThePlayersBlock()
+		{
+			string text = InGameWith("wait 2\ntree\nclick AdventureRoot/(136,1)/IconRegional\nclick AdventureRoot/(136,3)/IconCommon\nclick AdventureRoot/(136,0)/IconCommon\n", Data("overlays.json"));
+			string tree = Trees(text)[1];
+			InOrder(tree, "AdventureRoot/(136,0)", "(136,0)/IconCommon\n", "(136,0)/Time text=\"3\"", "AdventureRoot/(136,1)", "(136,1)/IconRegional\n", "(136,1)/Time text=\"2\"",
+				"AdventureRoot/(136,3)", "(136,3)/IconCommon disabled", "(136,3)/HasTributeMark", "(136,3)/Time text=\"1\"");
+			Assert.Contains("AdventureRoot/(136,3)/IconCommon is not interactable", tree);
+			Assert.Equal(1, Opened(text, "AdventurePrepare"));
 		}
 
 		[Fact]

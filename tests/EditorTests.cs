@@ -1,0 +1,207 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using AdventureEditor.Beta;
+using Config.Common;
+using Start;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using Xunit;
+
+namespace Tests
+{
+	public class EditorTests
+	{
+		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "editor", name);
+
+		/// <summary>
+		/// Starts the program on data/editor (its config rows and backend data) with saveDir as the save folder, runs
+		/// the steps (command scripts, and actions between them); what it printed.
+		/// </summary>
+		private static string Run(string saveDir, params object[] steps)
+		{
+			StringWriter output = new StringWriter();
+			TextWriter console = Console.Out;
+			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", saveDir);
+			ConfigRows.Directory = Data("Config");
+			Console.SetOut(output);
+			Backend.BackendServer server = new Backend.BackendServer(Data("data.json"), 0);
+			server.Start();
+			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
+			Host host = new Host(output);
+			// The mod whose events the adventure's nodes name, as the event editor's settings keep it.
+			PlayerPrefs.SetString("EventEditorSaveDataPath", Data("Mod"));
+			try
+			{
+				host.Start();
+				foreach (object step in steps)
+				{
+					if (step is Action action)
+						action();
+					else
+						host.RunCommands(new StringReader((string)step));
+				}
+			}
+			finally
+			{
+				host.Stop();
+				server.Stop();
+				Console.SetOut(console);
+				ConfigRows.Directory = null;
+			}
+			return output.ToString().Replace("\r", "");
+		}
+
+		/// <summary>A save folder holding the saved adventure (a start node, an end node, a base branch between them).</summary>
+		private static string SaveDir(string adventure = "Cave.json")
+		{
+			string dir = Play.NewDir();
+			Directory.CreateDirectory(Path.Combine(dir, "AdventureEditor"));
+			File.Copy(Data("AdventureEditor/" + adventure), Path.Combine(dir, "AdventureEditor", "Cave.json"));
+			return dir;
+		}
+
+		/// <summary>A click on a part of the editor's map (a node's click bridge) with that button and count, as the pointer gives it.</summary>
+		private static Action PointAt(string path, PointerEventData.InputButton button, int clickCount = 1) => () =>
+		{
+			GameObject go = UIElement.AdventureEditor.UiBase.transform.Find(path).gameObject;
+			ExecuteEvents.Execute(go, new PointerEventData(EventSystem.current) { button = button, clickCount = clickCount }, ExecuteEvents.pointerClickHandler);
+			EngineLoop.Frame();
+		};
+
+		/// <summary>A click on the editor's node whose text starts so, as the pointer gives it.</summary>
+		private static Action PointAtNode(string name, PointerEventData.InputButton button) => () =>
+		{
+			Transform node = UIElement.AdventureEditor.UiBase.transform.Find("NodeRoot").Cast<Transform>()
+				.First(n => n.gameObject.activeSelf && n.Find("NodeDesc").GetComponent<TMPro.TextMeshProUGUI>().text.StartsWith(name));
+			GameObject go = node.Find("ClickBridge").gameObject;
+			ExecuteEvents.Execute(go, new PointerEventData(EventSystem.current) { button = button, clickCount = 1 }, ExecuteEvents.pointerClickHandler);
+			EngineLoop.Frame();
+		};
+
+		/// <summary>Opens the editor and, through its menu's adventure browser, the saved adventure "Cave".</summary>
+		private const string Open = "show AdventureEditor\nclick BtnMenu\nclick 选择奇遇\nwait 1\nclick scrollItem_0/Button\nwait 1\n";
+
+		[Fact]
+		public void EditorOpensAnAdventureEditsSavesTestsAndPutsItInTheLiveConfig()
+		{
+			string saveDir = SaveDir();
+			// The node editor's event input is named after the node's event (its prefab's way of keeping the id).
+			string text = Run(saveDir, Open + "tree\n",
+				PointAt("NodeRoot/start-1/ClickBridge", PointerEventData.InputButton.Left, 2),
+				"type NodeTitleInputField Cave Mouth\ntype NodeEditor/11111111-1111-1111-1111-111111111111 Leave\ntree\nclick ResultScroll/Viewport/Content/scrollItem_0/Button\nclick HideEdit\nwait 1\nclick BtnSaveAdventure\n" +
+				"click start-1/ClickBridge\nclick BtnMenu\nclick 测试奇遇\nwait 1\nshow AdventureTestTools StartingNodeIndex=0\nwait 1\ntree\n" +
+				"click Close\nwait 1\nclick BtnMenu\nclick 覆盖配置\ntype MonthlyActionDropdown 2\ntree\nclick Confirm\n");
+			string[] trees = text.Split("> tree\n");
+			// The saved adventure on the map: its nodes, and its branch between them.
+			Assert.Contains("NodeRoot/start-1/NodeDesc text=\"StartNode_Gate\\nGate\\n<AdventureTerrain_language:1>\"", trees[1]);
+			Assert.Contains("NodeRoot/start-1/EventName text=\"Enter the cave\"", trees[1]);
+			Assert.Contains("NodeRoot/end-1 pos=(520,0)", trees[1]);
+			Assert.Contains("BranchRoot/branch-1 pos=(260,0)", trees[1]);
+			Assert.Contains("BranchRoot/branch-1/SummaryInfo text=\"Branch_Road\\n长度: 5\\n\"", trees[1]);
+			Assert.Contains("BaseBranchDropdown value=0 option=\"Branch_Road\"", trees[1]);
+			// The node editor finds events by name; its title and the chosen event went to the node and to the saved file.
+			Assert.Contains("UI_SearchResultShow/ResultScroll/Viewport/Content/scrollItem_0/Text text=\"Leave the cave\"", trees[2]);
+			Assert.Contains("NodeRoot/start-1/NodeDesc text=\"StartNode_Gate\\nCave Mouth\\n<AdventureTerrain_language:1>\"", trees[3]);
+			Assert.Contains("NodeRoot/start-1/EventName text=\"Leave the cave\"", trees[3]);
+			string saved = File.ReadAllText(Path.Combine(saveDir, "AdventureEditor", "Cave.json"));
+			Assert.Contains("\"NodeTitle\": \"Cave Mouth\"", saved);
+			Assert.Contains("\"EventId\": \"22222222-2222-2222-2222-222222222222\"", saved);
+			// The test run from the selected start node: the backend set the personalities the test tools show.
+			Assert.Contains("UI_AdventureTestTools/Personality_0/Value input=\"1\"", trees[3]);
+			Assert.Contains("UI_AdventureTestTools/Personality_6/Value input=\"7\"", trees[3]);
+			// Back in the editor, the adventure went into the live config and a monthly action is offered for it.
+			Assert.Contains("hide AdventureTestTools\nshow AdventureEditor\n", text);
+			Assert.Contains("SetMonthlyActionWindow/MonthlyActionDropdown value=2 option=\"<MonthlyActions_language:1>\"", trees[4]);
+			Config.AdventureItem added = Config.Adventure.Instance[Config.Adventure.Instance.Count - 1];
+			Assert.Equal(("Cave", (short)0, "Cave Mouth", 5), (added.Name, added.TemplateId, added.StartNodes[0].NodeTitle, (int)added.BaseBranches[0].Length));
+			Assert.Equal((short)0, Config.MonthlyActions.Instance[1].AdventureId);
+			Assert.Equal((short)-1, Config.MonthlyActions.Instance[0].AdventureId);
+		}
+
+		[Fact]
+		public void TestRunNeedsASelectedStartNode()
+		{
+			string text = Run(SaveDir(), Open + "click BtnMenu\nclick 测试奇遇\nwait 1\nshow AdventureTestTools StartingNodeIndex=0\nwait 1\ntree\n");
+			Assert.Contains("Dialog/Title text=\"测试失败\"", text);
+			Assert.Contains("Dialog/Content text=\"请选中一个起点来开始\"", text);
+			// No test map was asked for, so the backend set no personalities.
+			Assert.Contains("UI_AdventureTestTools/Personality_0/Value input=\"\"", text);
+		}
+
+		[Fact]
+		public void BranchWithoutLifeSkillWeightsKeepsTheAdventureOutOfTheLiveConfig()
+		{
+			string text = Run(SaveDir("NoSkills.json"), Open + "click BtnMenu\nclick 覆盖配置\nwait 1\ntree\n");
+			Assert.Contains("Dialog/Content text=\"分支Road的技能未配置!\"", text);
+			Assert.DoesNotContain("SetMonthlyActionWindow", text);
+			Assert.Equal(0, Config.Adventure.Instance.Count);
+		}
+
+		[Fact]
+		public void LinkingAStartNodeToAnEndNodeMakesABranchAndTheStartNodeCannotLinkAgain()
+		{
+			string text = Run(Play.NewDir(), "show AdventureEditor\nclick BtnAddStartNode\nclick BtnAddEndNode\n",
+				PointAtNode("StartNode_0", PointerEventData.InputButton.Right), "tree\nclick <UI_language:3031>\n",
+				PointAtNode("EndNode_0", PointerEventData.InputButton.Left), "tree\n",
+				PointAtNode("StartNode_0", PointerEventData.InputButton.Right), "tree\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains("ButtonSheet/<UI_language:3031> text=\"<UI_language:3031>\"\n", trees[1]);
+			Assert.Contains("BaseBranchDropdown value=0 option=\"Branch_0\"", trees[2]);
+			Assert.Contains("/SummaryInfo text=\"Branch_0\\n长度: 0\\n<color=#", trees[2]);
+			Assert.Contains("技艺权重未配置", trees[2]);
+			// A start node has at most one branch out: its link entry is now disabled.
+			Assert.Contains("ButtonSheet/<UI_language:3031> disabled text=\"<UI_language:3031>\"", trees[3]);
+		}
+
+		[Fact]
+		public void BranchWeightsAndOpeningCostsEditedInTheirPanelsGoIntoTheLiveConfig()
+		{
+			string text = Run(SaveDir(), Open, PointAt("BranchRoot/branch-1/InfoObj", PointerEventData.InputButton.Left, 2),
+				"wait 1\ntype LifeSkillWeightsScroll/Viewport/Content/scrollItem_0/WeightValue 30\ntree\nclick HideEdit\nwait 1\n" +
+				"click BtnAdventureDetail\nwait 1\nclick SetOpenCondition\nwait 1\ntype ResourceInput_0 250\ntree\nclick AreaOpenCondition/BtnClose\nwait 1\n" +
+				"click BtnMenu\nclick 覆盖配置\nwait 1\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains("BranchEditor/TotalSkillWeight text=\"<UI_language:1885>: 30\"", trees[1]);
+			Assert.Contains("AreaSummaryInfo/AdventureNameInputField input=\"Cave\"", trees[2]);
+			Assert.Contains("AreaSummaryInfo/CombatDifficulty text=\"2\"", trees[2]);
+			Assert.Contains("AreaSummaryInfo/OpenConditionShowState text=\"<UI_language:3045>\"", trees[2]);
+			Assert.Contains("AreaOpenCondition/ResourceInput_0 input=\"250\"", trees[2]);
+			Config.AdventureItem added = Config.Adventure.Instance[0];
+			Assert.Equal(((byte)0, (short)30), added.BaseBranches[0].SkillWeights.Single());
+			Assert.Equal(250, added.ResCost[0]);
+		}
+
+		[Fact]
+		public void DraggedNodeSnapsToTheGridAndItsBranchFollows()
+		{
+			// The end node dragged from (520,0) by (300,100): the nearest grid point is (910,0) (even rows are offset by 130).
+			Action drag = () =>
+			{
+				GameObject dragNode = UIElement.AdventureEditor.UiBase.transform.Find("NodeRoot/end-1/DragNode").gameObject;
+				PointerEventData pointer = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left, delta = new Vector2(300, 100) };
+				ExecuteEvents.Execute(dragNode, pointer, ExecuteEvents.beginDragHandler);
+				ExecuteEvents.Execute(dragNode, pointer, ExecuteEvents.dragHandler);
+				ExecuteEvents.Execute(dragNode, pointer, ExecuteEvents.endDragHandler);
+				EngineLoop.Frame();
+			};
+			string text = Run(SaveDir(), Open, drag, "tree\n");
+			Assert.Contains("NodeRoot/end-1 pos=(910,0)\n", text);
+			Assert.Contains("BranchRoot/branch-1 pos=(455,0)\n", text);
+		}
+
+		[Fact]
+		public void OpeningAnotherAdventureAsksAboutUnsavedChangesAndNoDropsThem()
+		{
+			string text = Run(SaveDir(), Open + "click BtnAddTransferNode\ntree\nclick BtnMenu\nclick 选择奇遇\nwait 1\nclick scrollItem_0/Button\ntree\nclick BtnNo\nwait 1\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains("TransferNodeDropdown value=0 option=\"TransferNode_0\"", trees[1]);
+			Assert.Contains("screens: MainMenu, AdventureEditor, Dialog\n", trees[2]);
+			Assert.Contains("Dialog/Content text=\"<UI_language:3027>\"", trees[2]);
+			// No: the adventure as last saved, without the new transfer node.
+			Assert.Contains("TransferNodeDropdown value=0\n", trees[3]);
+			Assert.Contains("StartNodeDropdown value=0 option=\"StartNode_Gate\"", trees[3]);
+		}
+	}
+}
