@@ -94,6 +94,8 @@ namespace Tests
 			Assert.Contains($"{map}LayerPoint/2,0/PlanCost text=\"9\"", trees[1]);
 			Assert.Contains($"{map}LayerPoint/2,0/RequiredSkillVal text=\"<color=#FF3030>50</color>\"", trees[1]);
 			Assert.Contains($"{info}personalityRefers_6/Value text=\"2\"", trees[1]);
+			Assert.Contains($"{info}ParamsScroll/Viewport/Content/scrollItem_0/Name text=\"Danger\"", trees[1]);
+			Assert.Contains($"{info}ParamsScroll/Viewport/Content/scrollItem_0/Value text=\"3\"", trees[1]);
 			Assert.Contains($"{map}LayerPoint/2,0/Arranged\n", trees[2]);
 			Assert.Contains("UIRoot/LayerMain/UI_Adventure/DestMark pos=(200,0)", trees[2]);
 			Assert.Contains($"{info}StartBtn\n", trees[2]);
