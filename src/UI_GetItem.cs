@@ -661,7 +661,6 @@ public partial class UI_GetItem : UIBase
 	private void RenderKidnap()
 	{
 		var kidnap = CGet<Refers>("Kidnap");
-		kidnap.gameObject.SetActive(true);
 		
 		UICommon.Character.Avatar.Avatar avatar = kidnap.CGet<UICommon.Character.Avatar.Avatar>("Avatar");
 		// Only the first character in the reply is shown.
