@@ -59,7 +59,9 @@ namespace Tests
 		[Fact]
 		public void PrepareRefusesToStartTillEachItemCostIsPickedThenTheStartOpensTheMap()
 		{
-			string text = Run(ToPrepare + "tree\nclick ButtonConfirm\nclick AutoSelectItemsBtn\ntree\nclick ButtonConfirm\nwait 5\n", "map");
+			const string picker = "UIRoot/LayerPopUp/UI_SelectItem/ItemScroll/Viewport/Content/";
+			string text = Run(ToPrepare + "tree\nclick ButtonConfirm\nclick _itemsRefers_0\nwait 0.3\ntree\n" + $"click {picker}scrollItem_0\nclick ButtonConfirm\n"
+				+ "click AutoSelectItemsBtn\ntree\nclick ButtonConfirm\nwait 5\n", "map");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{Prepare}Time/Value text=\"9/3\"", trees[1]);
 			Assert.Contains($"{Prepare}TerrainHolder/TerrainTemplate(Clone) text=\"<AdventureTerrain_language:0>\"", trees[1]);
@@ -69,9 +71,13 @@ namespace Tests
 			Assert.DoesNotContain("/Selected", trees[1]);
 			Assert.Contains($"{Prepare}ButtonConfirm disabled", trees[1]);
 			At(text, "ButtonConfirm is not interactable", At(text, "> click ButtonConfirm\n"));
-			Assert.Contains($"{Prepare}_itemsRefers_0/Selected\n", trees[2]);
-			Assert.Contains($"{Prepare}_itemsRefers_1/Selected\n", trees[2]);
-			Assert.Contains($"{Prepare}ButtonConfirm\n", trees[2]);
+			// The first slot takes template 12 or 40 of its type: of the two items of that type only the 40 is offered.
+			Assert.Contains($"{picker}scrollItem_0/", trees[2]);
+			Assert.DoesNotContain($"{picker}scrollItem_1", trees[2]);
+			At(text, "ButtonConfirm is not interactable", At(text, "> click ButtonConfirm\n", At(text, "hide SelectItem\n")));
+			Assert.Contains($"{Prepare}_itemsRefers_0/Selected\n", trees[3]);
+			Assert.Contains($"{Prepare}_itemsRefers_1/Selected\n", trees[3]);
+			Assert.Contains($"{Prepare}ButtonConfirm\n", trees[3]);
 			int at = At(text, "> click ButtonConfirm\n", At(text, "> click AutoSelectItemsBtn\n"));
 			At(text, "show Adventure\n", At(text, "show AdventureInfo\n", At(text, "hide AdventurePrepare\n", at)));
 		}
