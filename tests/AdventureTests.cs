@@ -52,7 +52,7 @@ namespace Tests
 		}
 
 		/// <summary>Continues the saved game and clicks the adventure site where the party stands.</summary>
-		private const string ToPrepare = "click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnContinue\nwait 4\nclick IconCommon\nwait 2\n";
+		private const string ToPrepare = "click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnContinue\nwait 4\nclick IconCommon\nwait 3\n";
 
 		private const string Prepare = "UIRoot/LayerMain/UI_AdventurePrepare/";
 
@@ -61,7 +61,7 @@ namespace Tests
 		{
 			const string picker = "UIRoot/LayerPopUp/UI_SelectItem/ItemScroll/Viewport/Content/";
 			string text = Run(ToPrepare + "tree\nclick ButtonConfirm\nclick _itemsRefers_0\nwait 0.3\ntree\n" + $"click {picker}scrollItem_0\nclick ButtonConfirm\n"
-				+ "click AutoSelectItemsBtn\ntree\nclick ButtonConfirm\nwait 5\n", "map");
+				+ "click AutoSelectItemsBtn\ntree\nclick ButtonConfirm\nwait 8\n", "map");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{Prepare}Time/Value text=\"9/3\"", trees[1]);
 			Assert.Contains($"{Prepare}TerrainHolder/TerrainTemplate(Clone) text=\"<AdventureTerrain_language:0>\"", trees[1]);
@@ -87,7 +87,7 @@ namespace Tests
 		{
 			const string map = "UIRoot/LayerMain/UI_Adventure/Viewport/Canvas/Content/";
 			const string info = "UIRoot/LayerPart/UI_AdventureInfo/";
-			string text = Run(ToPrepare + "click AutoSelectItemsBtn\nclick ButtonConfirm\nwait 5\nclick 2,1/InteractionDetector\nwait 0.5\nclick UI_ButtonSheet/Perceive\nwait 0.5\n"
+			string text = Run(ToPrepare + "click AutoSelectItemsBtn\nclick ButtonConfirm\nwait 8\nclick 2,1/InteractionDetector\nwait 0.5\nclick UI_ButtonSheet/Perceive\nwait 0.5\n"
 				+ "click 2,0/InteractionDetector\nwait 0.5\ntree\n"
 				+ "click UI_ButtonSheet/Arrange\nwait 1\ntree\nclick StartBtn\nclick BtnYes\nwait 4\ntree\n"
 				+ "click 2,0/InteractionDetector\nclick PauseToggle\nclick ExitBtn\nclick BtnYes\nwait 1\ntree\n", "map");
@@ -123,7 +123,7 @@ namespace Tests
 		{
 			const string map = "UIRoot/LayerMain/UI_Adventure/Viewport/Canvas/Content/";
 			const string list = "UIRoot/LayerPopUp/UI_SelectChar/CharacterScrollSkillInfo/Viewport/Content/";
-			string text = Run(ToPrepare + "click AutoSelectItemsBtn\nclick ButtonConfirm\nwait 5\nclick SelectCharBtn\nwait 1\ntree\n"
+			string text = Run(ToPrepare + "click AutoSelectItemsBtn\nclick ButtonConfirm\nwait 8\nclick SelectCharBtn\nwait 1\ntree\n"
 				+ $"click {list}scrollItem_1\nclick Confirm\nwait 0.5\ntree\n", "map");
 			string[] trees = text.Split("> tree\n");
 			// The gate asks 30 of the first life skill: of the two companions only the one with 45 is offered.
@@ -178,7 +178,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void CricketDuelStartsOnlyWithThreeJarsFilledLocksJarCricketsAsStakesAndSettlesAfterTwoRoundWins()
+		public void CricketDuelStartsOnlyWithThreeJarsFilledLocksJarCricketsAsStakesAndSettlesAfterTwoRoundWinsOrAGivingUp()
 		{
 			const string duel = "UIRoot/LayerMain/UI_CricketCombat/";
 			const string pick = "click UI_SelectItem/ItemScroll/Viewport/Content/scrollItem_0\n";
@@ -210,6 +210,14 @@ namespace Tests
 			Assert.Contains($"{duel}ScoreValue text=\"<UI_language:2047>  —  <UI_language:2045>\"", trees[4]);
 			Assert.DoesNotContain($"{duel}BtnStartCombat\n", trees[4]);
 			Assert.Contains("UIManager: CricketCombatResult has no screen in this build", text);
+
+			// Giving up asks first: declined, the duel goes on; confirmed, it is settled at once.
+			text = Run("click BtnRoleList\nwait 12\nclick CloseBtn\nclick BtnNo\nwait 0.3\ntree\nclick CloseBtn\nclick BtnYes\nwait 1\ntree\n", "cricket");
+			trees = text.Split("> tree\n");
+			Assert.StartsWith("screens: MainMenu, RecordSelect, CricketCombat\n", trees[1]);
+			Assert.Contains($"{duel}BattleState text=\"<UI_language:1256>\"", trees[1]);
+			Assert.Contains($"{duel}BattleState text=\"\"", trees[2]);
+			Assert.Single(text.Split('\n').Where(l => l.Contains("UIManager: CricketCombatResult has no screen in this build")));
 		}
 	}
 }
