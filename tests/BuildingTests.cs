@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Config.Common;
+using Start;
+using UnityEngine;
 using Xunit;
 
 namespace Tests
@@ -28,6 +30,97 @@ namespace Tests
 				Console.SetError(error);
 				ConfigRows.Directory = null;
 			}
+		}
+
+		/// <summary>Runs on data/buildings/&lt;job&gt; with its data.json changed by edit.</summary>
+		private static string Run(string job, string script, Func<string, string> edit)
+		{
+			ConfigRows.Directory = Data(Path.Combine(job, "Config"));
+			try
+			{
+				return Play.Run(script, edit(File.ReadAllText(Data(Path.Combine(job, "data.json")))));
+			}
+			finally
+			{
+				ConfigRows.Directory = null;
+			}
+		}
+
+		/// <summary>The resource bar's Building button opens the village's building area; its block 4 opens the building's screen.</summary>
+		private const string OpenBlock = "show ResourceBar\nwait 1\nclick Building\nwait 1\nclick Block4\nwait 1\n";
+		private const string Manage = "UIRoot/LayerMain/UI_BuildingManage/";
+
+		/// <summary>Runs on data/buildings/&lt;job&gt;: the commands, then midway, then the rest; what it printed, then what it logged.</summary>
+		private static string Run(string job, string script, Action midway, string rest)
+		{
+			StringWriter output = new StringWriter();
+			TextWriter console = Console.Out, error = Console.Error;
+			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
+			ConfigRows.Directory = Data(Path.Combine(job, "Config"));
+			Console.SetOut(output);
+			Console.SetError(output);
+			Backend.BackendServer server = new Backend.BackendServer(Data(Path.Combine(job, "data.json")), 0);
+			server.Start();
+			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
+			Host host = new Host(output);
+			try
+			{
+				host.Start();
+				host.RunCommands(new StringReader(script));
+				midway();
+				host.RunCommands(new StringReader(rest));
+			}
+			finally
+			{
+				host.Stop();
+				server.Stop();
+				Environment.SetEnvironmentVariable("GAMEDATA_PORT", null);
+				Console.SetOut(console);
+				Console.SetError(error);
+				ConfigRows.Directory = null;
+			}
+			return output.ToString().Replace("\r", "");
+		}
+
+		/// <summary>
+		/// What the workbench prefab holds that a placeholder can't answer: its tab panel (a toggle a tab, keyed by
+		/// UIMakeTab, none on, and the separators "1".."4" between them) and the make page's page switcher with its page.
+		/// </summary>
+		private static void AddWorkbenchParts()
+		{
+			GameObject prefab = Resources.Load<GameObject>("RemakeResources/Prefab/Views/UI_Make");
+			GameObject Part(string name, Transform parent, bool placeholder = false)
+			{
+				GameObject go = new GameObject(name) { isPlaceholder = placeholder };
+				go.SetActive(false);
+				go.transform.SetParent(parent, false);
+				return go;
+			}
+			GameObject tabs = Part("TabPanel", prefab.transform);
+			tabs.AddComponent<Refers>();
+			tabs.AddComponent<CToggleGroup>().AllowSwitchOff = true;
+			string[] names = { "Make", "Repair", "Poison", "RemovePoison", "Refine" };
+			for (int i = 0; i < names.Length; i++)
+			{
+				GameObject toggle = Part(names[i], tabs.transform, true);
+				toggle.AddComponent<CToggle>().Key = i + 1;
+				toggle.SetActive(true);
+				if (i > 0)
+					Part(i.ToString(), tabs.transform).SetActive(true);
+			}
+			tabs.SetActive(true);
+			GameObject make = Part("Make", prefab.transform, true);
+			GameObject switcher = Part("PageSwitchController", make.transform, true);
+			HorizontalPageSwitchController pages = switcher.AddComponent<HorizontalPageSwitchController>();
+			pages.PageItemContainer = (RectTransform)switcher.transform;
+			pages.PageItemList = new List<Refers> { Part("Page", switcher.transform, true).GetComponent<Refers>() };
+			pages.BtnPrevPage = switcher.transform.Find("BtnPrevPage").GetComponent<CButton>();
+			pages.BtnNextPage = switcher.transform.Find("BtnNextPage").GetComponent<CButton>();
+			pages.BtnFirst = switcher.transform.Find("BtnFirst").GetComponent<CButton>();
+			pages.BtnLast = switcher.transform.Find("BtnLast").GetComponent<CButton>();
+			pages.PageItemList[0].gameObject.SetActive(true);
+			switcher.SetActive(true);
+			make.SetActive(true);
 		}
 
 		private static int At(string text, string part, int from = 0)
@@ -66,5 +159,35 @@ namespace Tests
 			at = At(text, "hide Dialog\n", At(text, "> click BtnYes\n", At(text, "show Dialog\n", At(text, "scrollItem_2/ExpelBtn\n", at))));
 			At(text, Call(5, 0), at);
 		}
+			[Fact]
+		public void BuildingIsUpgradedWithTheBestVillagerPausedRenamedAndRepaired()
+		{
+			string text = Run("manage", OpenBlock + "tree\nclick ToggleHolder/3\nwait 0.5\nclick ExpandQuickSelectBtn\ntree\nclick ConfirmBtn\nwait 0.5\nclick BtnYes\nwait 1\ntree\n"
+				+ "click CancelBtn\nwait 0.5\nclick BtnYes\nwait 1\ntree\nclick ToggleHolder/0\n"
+				+ $"click {Manage}FixedBuildingInfo/Rename\ntype {Manage}FixedBuildingInfo/CustomNameInput Hall\nclick RepairBuildingBtn\nwait 0.5\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{Manage}BuildingInfoPage/DamageText text=\"20%\"", trees[1]);
+			Assert.Contains($"{Manage}ExpandInfoPage/LevelText text=\"2/10 → 3\"", trees[2]);
+			Assert.Contains($"{Manage}NeedResourceHolder/Child0/ResourceCount text=\"500/120\"", trees[2]);
+			Assert.Contains($"{Manage}ExpandManpowerHolder/Child0/Property/Property text=\"70\"", trees[2]);
+			Assert.Contains($"{Manage}ExpandInfoPage/TitleExpandText text=\"<LK_Building_ExpandManpower>  (1/3)\"", trees[2]);
+			At(text, "hide Dialog\n", At(text, "show Dialog\n", At(text, "> click ConfirmBtn\n")));
+			Assert.Contains($"{Manage}ProgressText text=\"3/10\"", trees[3]);
+			Assert.Contains($"{Manage}CancelBtn/CancelText text=\"<UI_language:1002>\"", trees[3]);
+			Assert.Contains($"{Manage}ToggleHolder/4 off disabled", trees[3]);
+			Assert.Contains($"{Manage}ConfirmBtn/ConfirmText text=\"<UI_language:1006>\"", trees[4]);
+			At(text, Call(9, 73), At(text, "CustomNameInput Hall\n"));
+			Assert.Contains($"{Manage}BuildingInfoPage/DamageText text=\"0%\"", trees[5]);
+		}
+
+		[Fact]
+		public void UpgradeBeyondTheResourcesIsRefused()
+		{
+			string text = Run("manage", OpenBlock + "click ToggleHolder/3\nwait 0.5\nclick ExpandQuickSelectBtn\ntree\nclick ConfirmBtn\nwait 0.5\n", data => data.Replace("500,", "50,"));
+			Assert.Contains($"{Manage}NeedResourceHolder/Child0/ResourceCount text=\"<color=#FF3030>50/120</color>\"", text);
+			At(text, "ConfirmBtn is not interactable\n", At(text, "> click ConfirmBtn\n"));
+			Assert.DoesNotContain("show Dialog", text);
+		}
+	
 	}
 }
