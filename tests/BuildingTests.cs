@@ -51,15 +51,17 @@ namespace Tests
 		private const string Manage = "UIRoot/LayerMain/UI_BuildingManage/";
 
 		/// <summary>Runs on data/buildings/&lt;job&gt;: the commands, then midway, then the rest; what it printed, then what it logged.</summary>
-		private static string Run(string job, string script, Action midway, string rest)
+		private static string Run(string job, string script, Action midway, string rest, Func<string, string> edit = null)
 		{
+			string data = Path.GetTempFileName();
+			File.WriteAllText(data, (edit ?? (d => d))(File.ReadAllText(Data(Path.Combine(job, "data.json")))));
 			StringWriter output = new StringWriter();
 			TextWriter console = Console.Out, error = Console.Error;
 			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
 			ConfigRows.Directory = Data(Path.Combine(job, "Config"));
 			Console.SetOut(output);
 			Console.SetError(output);
-			Backend.BackendServer server = new Backend.BackendServer(Data(Path.Combine(job, "data.json")), 0);
+			Backend.BackendServer server = new Backend.BackendServer(data, 0);
 			server.Start();
 			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
 			Host host = new Host(output);
@@ -84,43 +86,40 @@ namespace Tests
 
 		/// <summary>
 		/// What the workbench prefab holds that a placeholder can't answer: its tab panel (a toggle a tab, keyed by
-		/// UIMakeTab, none on, and the separators "1".."4" between them) and the make page's page switcher with its page.
+		/// UIMakeTab, none on, with the separators "1".."4" between them), the make page's page switcher with its page,
+		/// and a holder of its own for each part whose holder the screen shows and hides.
 		/// </summary>
 		private static void AddWorkbenchParts()
 		{
-			GameObject prefab = Resources.Load<GameObject>("RemakeResources/Prefab/Views/UI_Make");
-			GameObject Part(string name, Transform parent, bool placeholder = false)
-			{
-				GameObject go = new GameObject(name) { isPlaceholder = placeholder };
-				go.SetActive(false);
-				go.transform.SetParent(parent, false);
-				return go;
-			}
-			GameObject tabs = Part("TabPanel", prefab.transform);
+			Transform prefab = Resources.Load<GameObject>("RemakeResources/Prefab/Views/UI_Make").transform;
+			GameObject tabs = new GameObject("TabPanel");
+			tabs.transform.SetParent(prefab, false);
 			tabs.AddComponent<Refers>();
 			tabs.AddComponent<CToggleGroup>().AllowSwitchOff = true;
 			string[] names = { "Make", "Repair", "Poison", "RemovePoison", "Refine" };
 			for (int i = 0; i < names.Length; i++)
 			{
-				GameObject toggle = Part(names[i], tabs.transform, true);
+				GameObject toggle = new GameObject("Toggle" + names[i]);
+				toggle.transform.SetParent(tabs.transform, false);
 				toggle.AddComponent<CToggle>().Key = i + 1;
-				toggle.SetActive(true);
 				if (i > 0)
-					Part(i.ToString(), tabs.transform).SetActive(true);
+					new GameObject(i.ToString()).transform.SetParent(tabs.transform, false);
 			}
-			tabs.SetActive(true);
-			GameObject make = Part("Make", prefab.transform, true);
-			GameObject switcher = Part("PageSwitchController", make.transform, true);
-			HorizontalPageSwitchController pages = switcher.AddComponent<HorizontalPageSwitchController>();
-			pages.PageItemContainer = (RectTransform)switcher.transform;
-			pages.PageItemList = new List<Refers> { Part("Page", switcher.transform, true).GetComponent<Refers>() };
-			pages.BtnPrevPage = switcher.transform.Find("BtnPrevPage").GetComponent<CButton>();
-			pages.BtnNextPage = switcher.transform.Find("BtnNextPage").GetComponent<CButton>();
-			pages.BtnFirst = switcher.transform.Find("BtnFirst").GetComponent<CButton>();
-			pages.BtnLast = switcher.transform.Find("BtnLast").GetComponent<CButton>();
-			pages.PageItemList[0].gameObject.SetActive(true);
-			switcher.SetActive(true);
-			make.SetActive(true);
+			foreach (string path in new[] { "MaterialView/ItemViewMaterial", "EquipView/ItemViewEquip", "SlotView/ItemViewSlot", "Slots/SlotTemplate", "TotalCount/TotalCountLabel",
+				"ToolDurability/ToolDurabilityText", "ToolAddAttainment/ToolAddAttainmentText", "Make/Time/TimeLabel" })
+			{
+				Transform part = prefab;
+				foreach (string name in path.Split('/'))
+					part = part.Find(name);
+			}
+			Transform switcher = prefab.Find("Make").Find("PageSwitchController");
+			HorizontalPageSwitchController pages = switcher.gameObject.AddComponent<HorizontalPageSwitchController>();
+			pages.PageItemContainer = (RectTransform)switcher;
+			pages.PageItemList = new List<Refers> { switcher.Find("Page").GetComponent<Refers>() };
+			pages.BtnPrevPage = switcher.Find("BtnPrevPage").GetComponent<CButton>();
+			pages.BtnNextPage = switcher.Find("BtnNextPage").GetComponent<CButton>();
+			pages.BtnFirst = switcher.Find("BtnFirst").GetComponent<CButton>();
+			pages.BtnLast = switcher.Find("BtnLast").GetComponent<CButton>();
 		}
 
 		private static int At(string text, string part, int from = 0)
@@ -188,6 +187,31 @@ namespace Tests
 			At(text, "ConfirmBtn is not interactable\n", At(text, "> click ConfirmBtn\n"));
 			Assert.DoesNotContain("show Dialog", text);
 		}
-	
+			private const string Make = "UIRoot/LayerMain/UI_Make/";
+
+		[Fact]
+		public void WorkbenchShowsTheFinishedJobAndCollectsIt()
+		{
+			string text = Run("make", OpenBlock, AddWorkbenchParts, "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick ButtonConfirm\nwait 1\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{Make}TabPanel/ToggleMake on\n", trees[1]);
+			Assert.Contains($"{Make}TabPanel/ToggleRepair off\n", trees[1]);
+			Assert.DoesNotContain("TogglePoison", trees[1]);
+			Assert.Contains($"{Make}ItemViewToolSelected/Name text=\"<color=#E8E8E8><CraftTool_language:1></color>\"", trees[1]);
+			Assert.Contains($"{Make}ItemViewTargetSelected/Name text=\"<color=#E8E8E8><Material_language:1></color>\"", trees[1]);
+			Assert.Contains($"{Make}ButtonConfirm\n{Make}ButtonConfirm/Get\n", trees[1]);
+			At(text, Call(12, 27), At(text, "show GetItem\n", At(text, "> click ButtonConfirm\n")));
+			Assert.Contains($"{Make}ButtonConfirm disabled\n{Make}ButtonConfirm/Start\n", trees[2]);
+		}
+
+		[Fact]
+		public void WorkbenchJobStillRunningShowsItsTimeAndCantBeCollected()
+		{
+			string text = Run("make", OpenBlock, AddWorkbenchParts, "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick ButtonConfirm\nwait 1\n",
+				data => data.Replace("\"LeftTime\": 0", "\"LeftTime\": 2"));
+			Assert.Contains($"{Make}Make/Time/TimeLabel text=\"<UI_language:1076>\"", text);
+			At(text, "ButtonConfirm is not interactable\n", At(text, "> click ButtonConfirm\n"));
+			Assert.DoesNotContain("show GetItem", text);
+		}
 	}
 }
