@@ -305,13 +305,16 @@ namespace Start
 					foreach (UIElement element in stack[stack.Count - 1])
 						if (element.UiBase != null && (focus == null || element.Layer >= focus.Layer))
 							focus = element;
+				// A path through a shown screen (…/UI_X/…/NAME) makes the part NAME on that screen.
+				UIElement named = stack.Count > 0 ? stack[stack.Count - 1].Find(e => e.UiBase != null && nameOrPath.Contains(e.UiBase.name + "/")) : null;
+				focus = named ?? focus;
 				int slash = nameOrPath.LastIndexOf('/');
 				CToggleGroup[] groups = slash > 0 && int.TryParse(nameOrPath.Substring(slash + 1), out _) ? FindActive(nameOrPath.Substring(0, slash))?.GetComponents<CToggleGroup>() : null;
 				if (groups != null && groups.Length > 0 && groups[0].gameObject.isPlaceholder)
 					go = groups[0].Get(int.Parse(nameOrPath.Substring(slash + 1), CultureInfo.InvariantCulture))?.gameObject;
 				else if (focus != null && focus.UiBase.gameObject.isPlaceholder)
 				{
-					go = focus.UiBase.CGet<GameObject>(nameOrPath);
+					go = focus.UiBase.CGet<GameObject>(named != null ? nameOrPath.Substring(nameOrPath.LastIndexOf('/') + 1) : nameOrPath);
 					go?.GetComponent(part);
 				}
 			}

@@ -213,5 +213,27 @@ namespace Tests
 			At(text, "ButtonConfirm is not interactable\n", At(text, "> click ButtonConfirm\n"));
 			Assert.DoesNotContain("show GetItem", text);
 		}
+			[Fact]
+		public void ShopsCollectOutputSaleEarningsAndRecruitsAndPageTheirEventBook()
+		{
+			string open = "wait 1\nclick ToggleHolder/1\nwait 0.5\ntree\n", page = Manage + "ShopInfoPage/";
+			string text = Run("shop", OpenBlock + open + $"click {page}ShopQuickSelectBtn\nclick {page}QuickCollectItemBtn\nclick {Manage}Close\nwait 0.5\n"
+				+ "click Block5\n" + open + $"click {page}QuickSoldCollectBtn\nclick PageDownBtn\ntree\nclick {page}SoldItemButtonHolder/SoldItemButton(Clone)\nwait 0.5\n"
+				+ $"click {Manage}Close\nwait 0.5\nclick Block3\n" + open + $"click {page}QuickRecruitPeopleBtn\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{page}ItemOutputText text=\"<LK_Building_ShopItemOutput>  (1/2)\"", trees[1]);
+			Assert.Contains($"{page}PageNum text=\"1/2\"", trees[1]);
+			Assert.Contains($"{page}TitleShopText text=\"<UI_language:915>  (0/3)\"", trees[1]);
+			At(text, Call(9, 89), At(text, Call(9, 57), At(text, "ShopQuickSelectBtn\n")));
+			Assert.Contains($"{page}SoldItemText text=\"<LK_Building_ShopSoldItem>  (1/2)\"", trees[2]);
+			Assert.Contains($"{page}SoldItemButtonHolder/SoldItemButton(Clone)/Count text=\"300\"", trees[2]);
+			At(text, Call(9, 90), At(text, "QuickSoldCollectBtn\n"));
+			Assert.Contains($"{page}PageNum text=\"2/2\"", trees[3]);
+			// The item picker is not in the build: the request to show it is what there is to see.
+			At(text, "SelectItem has no screen in this build", At(text, "SoldItemButton(Clone)\n"));
+			Assert.Contains($"{page}RecruitPeopleText text=\"<LK_Building_ShopRecruitPeople>  (1/2)\"", trees[4]);
+			Assert.Contains($"{page}QuickRecruitPeopleBtn\n", trees[4]);
+			At(text, Call(9, 91), At(text, "QuickRecruitPeopleBtn\n"));
+		}
 	}
 }
