@@ -271,7 +271,8 @@ public class UIElement
 		if (!wasActive)
 			OnActive?.Invoke();
 		TranslateState(EUiElementState.DataPrepare);
-		if (_uiBase.NeedDataListenerId || _uiBase.MonitorFields.Count > 0)
+		// A screen waiting for its listener id (OnListenerIdReady) gets one too.
+		if (_uiBase.NeedDataListenerId || _uiBase.MonitorFields.Count > 0 || OnListenerIdReady != null)
 		{
 			int listenerId = GameDataListenerId;
 			try

@@ -235,5 +235,34 @@ namespace Tests
 			Assert.Contains($"{page}QuickRecruitPeopleBtn\n", trees[4]);
 			At(text, Call(9, 91), At(text, "QuickRecruitPeopleBtn\n"));
 		}
+			private const string Picker = "UIRoot/LayerPopUp/UI_SelectResident/CharacterScroll/Viewport/Content/";
+
+		[Fact]
+		public void ResidenceShowsItsResidentAndTakesInOnePickedFromTheVillage()
+		{
+			string text = Run("residents", OpenBlock + "tree\nclick ResidentsLayoutGroup/ResidentViewNew(Clone)/SelectCharBtn\nwait 1\ntree\n"
+				+ $"click {Picker}scrollItem_2\nclick PopupWindowBase/Confirm\nwait 1\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{Manage}ResidentTitleText text=\"<LK_Building_ResidentInfo>  (1/2)\"", trees[1]);
+			Assert.Equal(2, trees[1].Split('\n').Count(l => l == $"{Manage}ResidentsLayoutGroup/ResidentViewNew(Clone)"));
+			Assert.Contains($"{Manage}ResidentsLayoutGroup/ResidentViewNew(Clone)/SelectCharBack\n", trees[1]);
+			// The picker lists "none" first, then every villager the building domain names.
+			Assert.Contains($"{Picker}scrollItem_0/Name text=\"<UI_language:2991>\"", trees[2]);
+			Assert.Contains($"{Picker}scrollItem_3 ", trees[2]);
+			At(text, Call(9, 42), At(text, "hide SelectResident\n", At(text, "> click PopupWindowBase/Confirm\n")));
+		}
+
+		[Fact]
+		public void ResidentPickerLeavesOutALivingPlaceTurnedOff()
+		{
+			string text = Run("residents", OpenBlock + "click ResidentsLayoutGroup/ResidentViewNew(Clone)/SelectCharBtn\nwait 1\ntree\nclick ResidentSortAndFilter/LivingPlace2\nwait 0.5\ntree\n"
+				// The filter is kept (PlayerPrefs, for the process) when the picker closes: it is put back.
+				+ "click ResidentSortAndFilter/LivingPlace2\n");
+			string[] trees = text.Split("> tree\n");
+			int Items(string tree) => tree.Split('\n').Count(l => l.StartsWith(Picker + "scrollItem_") && l.Contains(" pos="));
+			Assert.Equal(4, Items(trees[1]));
+			Assert.Contains("UI_SelectResident/ResidentSortAndFilter/LivingPlace2 off", trees[2]);
+			Assert.Equal(3, Items(trees[2]));
+		}
 	}
 }
