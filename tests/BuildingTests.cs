@@ -264,5 +264,28 @@ namespace Tests
 			Assert.Contains("UI_SelectResident/ResidentSortAndFilter/LivingPlace2 off", trees[2]);
 			Assert.Equal(3, Items(trees[2]));
 		}
+			private const string Shrine = "UIRoot/LayerMain/UI_BuildingTaiwuShrine/";
+		private const string OpenShrine = OpenBlock + "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick StudentScroll/Viewport/Content/scrollItem_0\nwait 1\n";
+
+		[Fact]
+		public void ShrineShowsTheLeaderAndAStudentWhoseBonusIsBoughtThroughTheSkillPicker()
+		{
+			string text = Run("shrine", OpenShrine);
+			At(text, "show TaiwuShrine\n", At(text, "BtnTemplate\n"));
+			Assert.Contains($"{Shrine}AddAuthority text=\"30\"", text);
+			Assert.Contains($"{Shrine}TaiwuInfo/Health text=\"<color=#8FD18F>100/100</color>\"", text);
+			Assert.Contains($"{Shrine}StudentScroll/Viewport/Content/scrollItem_0/CharInfo/Health text=\"<color=#8FD18F>100/100</color>\"", text);
+			At(text, "show SelectSkill\n", At(text, "> click StudentScroll/Viewport/Content/scrollItem_0\n"));
+		}
+
+		[Fact]
+		public void ShrineBonusBeyondTheAuthorityIsRefused()
+		{
+			// The third purchase costs 2 x 100 authority; the leader has 150.
+			string text = Run("shrine", OpenShrine, data => data.Replace("1000,\n     250", "1000,\n     150"));
+			Assert.Contains($"{Shrine}StudentScroll/Viewport/Content/scrollItem_0 pos=(10,-10) off disabled\n", text);
+			At(text, "> click StudentScroll/Viewport/Content/scrollItem_0\n");
+			Assert.DoesNotContain("show SelectSkill", text);
+		}
 	}
 }
