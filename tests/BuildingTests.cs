@@ -287,5 +287,21 @@ namespace Tests
 			At(text, "> click StudentScroll/Viewport/Content/scrollItem_0\n");
 			Assert.DoesNotContain("show SelectSkill", text);
 		}
+			[Fact]
+		public void ChickenCoopListsTheVillageChickensWithTheirAffectionAndOffersFood()
+		{
+			const string coop = "UIRoot/LayerMain/UI_ChickenCoop/", cells = coop + "ChickenScrollView/Viewport/Content/";
+			string text = Run("coop", OpenBlock + $"click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick ToggleGroup/1\nwait 0.5\ntree\nclick {coop}FeedButton\nwait 0.5\n");
+			At(text, "show ChickenCoop\n", At(text, "BtnTemplate\n"));
+			Assert.Contains($"{coop}Text text=\"<LK_Chicken_Name>(2/3)\"", text);
+			Assert.Contains($"{cells}scrollItem_0/SmallNum text=\"40\"", text);
+			Assert.Contains($"{cells}scrollItem_1/SmallName text=\"<Chicken_language:3>\"", text);
+			Assert.Contains($"{cells}scrollItem_1/SmallNum text=\"75\"", text);
+			// The first chicken is selected: its details, and the feature its template gives.
+			Assert.Contains($"{cells}scrollItem_0 pos=(10,-10) on\n", text);
+			Assert.Contains($"{cells}scrollItem_0/FeatureInfo text=\"<CharacterFeature_language:10>\"", text);
+			// Feeding offers the inventory's food in the item picker, which is not in the build.
+			At(text, "SelectItem has no screen in this build", At(text, "FeedButton\n"));
+		}
 	}
 }
