@@ -303,5 +303,26 @@ namespace Tests
 			// Feeding offers the inventory's food in the item picker, which is not in the build.
 			At(text, "SelectItem has no screen in this build", At(text, "FeedButton\n"));
 		}
+			[Fact]
+		public void DoctorTreatsTheInjuryPaidInMoneyAndPoisonBeyondTheHerbsIsRefused()
+		{
+			const string heal = "UIRoot/LayerMain/UI_Heal/";
+			// Nothing in the build opens the healing screen: it is shown with the lists its opener gives.
+			string text = Run("heal", "show ResourceBar\nwait 1\nshow Heal DoctorList=10, PatientList=21, NeedPay=true\nwait 1\ntree\nclick HealInjury\nwait 0.5\ntree\nclick HealPoison\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{heal}CurrDoctor/HerbCount text=\"10\"", trees[1]);
+			Assert.Contains($"{heal}CurrPatient/MoneyCount text=\"1000\"", trees[1]);
+			Assert.Contains($"{heal}InjuryCostMoney/CountRequire text=\"/100\"", trees[1]);
+			Assert.Contains($"{heal}HealInjuryCount text=\"2\"", trees[1]);
+			Assert.Contains($"{heal}InjuryCostTime/CountEnough text=\"20\"", trees[1]);
+			Assert.DoesNotContain($"{heal}InjuryCostHerb", trees[1]);
+			Assert.Contains($"{heal}HealInjury\n", trees[1]);
+			At(text, Call(2, 17), At(text, "> click HealInjury\n"));
+			Assert.Contains($"{heal}HealInjuryCount text=\"1\"", trees[2]);
+			// The poison treatment needs 20 herbs; the doctor has 10.
+			Assert.Contains($"{heal}HealPoison disabled\n", trees[2]);
+			At(text, "HealPoison is not interactable\n", At(text, "> click HealPoison\n"));
+			Assert.DoesNotContain(Call(2, 19), text);
+		}
 	}
 }
