@@ -324,5 +324,18 @@ namespace Tests
 			At(text, "HealPoison is not interactable\n", At(text, "> click HealPoison\n"));
 			Assert.DoesNotContain(Call(2, 19), text);
 		}
+			[Fact]
+		public void SuccessorPickerHandsOverTheChosenCandidate()
+		{
+			const string picker = "UIRoot/LayerMain/UI_SelectRandomSuccessor/", rows = picker + "CharacterScroll/Viewport/Content/";
+			// Nothing in the build opens the successor picker: it is shown with the candidates its opener gives.
+			string text = Run("heal", $"show SelectRandomSuccessor Candidates=21,22\nwait 1\ntree\nclick {rows}scrollItem_1\ntree\nclick {picker}Confirm\nwait 0.5\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{picker}Window/Title text=\"<UI_language:67>\"", trees[1]);
+			Assert.Contains($"{rows}scrollItem_1 pos=(120,-10) off\n", trees[1]);
+			Assert.Contains($"{rows}scrollItem_0 pos=(10,-10) off\n", trees[2]);
+			Assert.Contains($"{rows}scrollItem_1 pos=(120,-10) on\n", trees[2]);
+			At(text, Call(5, 14), At(text, "hide SelectRandomSuccessor\n", At(text, $"> click {picker}Confirm\n")));
+		}
 	}
 }
