@@ -337,5 +337,28 @@ namespace Tests
 			Assert.Contains($"{rows}scrollItem_1 pos=(120,-10) on\n", trees[2]);
 			At(text, Call(5, 14), At(text, "hide SelectRandomSuccessor\n", At(text, $"> click {picker}Confirm\n")));
 		}
+			private const string Repair = "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick TabPanel/ToggleRepair\nwait 1\n"
+			+ "click " + Make + "ItemViewTools/Viewport/Content/scrollItem_0\nclick " + Make + "EquipView/ItemViewEquip/Viewport/Content/scrollItem_0\nwait 0.5\ntree\nclick ButtonConfirm\nwait 1\n";
+
+		[Fact]
+		public void WorkbenchRepairsADamagedWeaponWithATool()
+		{
+			string text = Run("repair", OpenBlock, AddWorkbenchParts, Repair);
+			Assert.Contains($"{Make}TabPanel/ToggleRepair on\n", text);
+			Assert.Contains($"{Make}ItemViewToolSelected/Name text=\"<color=#E8E8E8><CraftTool_language:1></color>\"", text);
+			Assert.Contains($"{Make}ItemViewTargetSelected\n", text);
+			Assert.Contains($"{Make}ButtonConfirm\n{Make}ButtonConfirm/Start\n", text);
+			// The check (9, 27) passes, the repair (9, 26) returns the mended weapon, shown as got.
+			At(text, "show GetItem\n", At(text, "> click ButtonConfirm\n"));
+		}
+
+		[Fact]
+		public void WorkbenchWontRepairAWeaponAtFullDurability()
+		{
+			string text = Run("repair", OpenBlock, AddWorkbenchParts, Repair, data => data.Replace("\"Durability\": 10", "\"Durability\": 60"));
+			Assert.Contains($"{Make}ButtonConfirm disabled\n", text);
+			At(text, "ButtonConfirm is not interactable\n", At(text, "> click ButtonConfirm\n"));
+			Assert.DoesNotContain("show GetItem", text);
+		}
 	}
 }
