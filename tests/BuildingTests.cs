@@ -268,7 +268,7 @@ namespace Tests
 		private const string OpenShrine = OpenBlock + "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick StudentScroll/Viewport/Content/scrollItem_0\nwait 1\n";
 
 		[Fact]
-		public void ShrineShowsTheLeaderAndAStudentWhoseBonusIsBoughtThroughTheSkillPicker()
+		public void ShrineShowsTheLeaderAndAStudentAndOpensTheSkillPickerForABonus()
 		{
 			string text = Run("shrine", OpenShrine);
 			At(text, "show TaiwuShrine\n", At(text, "BtnTemplate\n"));
