@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Config.Common;
+using Start;
+using UnityEngine;
 using Xunit;
 
 namespace Tests
@@ -28,6 +30,96 @@ namespace Tests
 				Console.SetError(error);
 				ConfigRows.Directory = null;
 			}
+		}
+
+		/// <summary>Runs on data/buildings/&lt;job&gt; with its data.json changed by edit.</summary>
+		private static string Run(string job, string script, Func<string, string> edit)
+		{
+			ConfigRows.Directory = Data(Path.Combine(job, "Config"));
+			try
+			{
+				return Play.Run(script, edit(File.ReadAllText(Data(Path.Combine(job, "data.json")))));
+			}
+			finally
+			{
+				ConfigRows.Directory = null;
+			}
+		}
+
+		/// <summary>The resource bar's Building button opens the village's building area; its block 4 opens the building's screen.</summary>
+		private const string OpenBlock = "show ResourceBar\nwait 1\nclick Building\nwait 1\nclick Block4\nwait 1\n";
+		private const string Manage = "UIRoot/LayerMain/UI_BuildingManage/";
+
+		/// <summary>Runs on data/buildings/&lt;job&gt;: the commands, then midway, then the rest; what it printed, then what it logged.</summary>
+		private static string Run(string job, string script, Action midway, string rest, Func<string, string> edit = null)
+		{
+			string data = Path.GetTempFileName();
+			File.WriteAllText(data, (edit ?? (d => d))(File.ReadAllText(Data(Path.Combine(job, "data.json")))));
+			StringWriter output = new StringWriter();
+			TextWriter console = Console.Out, error = Console.Error;
+			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
+			ConfigRows.Directory = Data(Path.Combine(job, "Config"));
+			Console.SetOut(output);
+			Console.SetError(output);
+			Backend.BackendServer server = new Backend.BackendServer(data, 0);
+			server.Start();
+			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
+			Host host = new Host(output);
+			try
+			{
+				host.Start();
+				host.RunCommands(new StringReader(script));
+				midway();
+				host.RunCommands(new StringReader(rest));
+			}
+			finally
+			{
+				host.Stop();
+				server.Stop();
+				Environment.SetEnvironmentVariable("GAMEDATA_PORT", null);
+				Console.SetOut(console);
+				Console.SetError(error);
+				ConfigRows.Directory = null;
+			}
+			return output.ToString().Replace("\r", "");
+		}
+
+		/// <summary>
+		/// What the workbench prefab holds that a placeholder can't answer: its tab panel (a toggle a tab, keyed by
+		/// UIMakeTab, none on, with the separators "1".."4" between them), the make page's page switcher with its page,
+		/// and a holder of its own for each part whose holder the screen shows and hides.
+		/// </summary>
+		private static void AddWorkbenchParts()
+		{
+			Transform prefab = Resources.Load<GameObject>("RemakeResources/Prefab/Views/UI_Make").transform;
+			GameObject tabs = new GameObject("TabPanel");
+			tabs.transform.SetParent(prefab, false);
+			tabs.AddComponent<Refers>();
+			tabs.AddComponent<CToggleGroup>().AllowSwitchOff = true;
+			string[] names = { "Make", "Repair", "Poison", "RemovePoison", "Refine" };
+			for (int i = 0; i < names.Length; i++)
+			{
+				GameObject toggle = new GameObject("Toggle" + names[i]);
+				toggle.transform.SetParent(tabs.transform, false);
+				toggle.AddComponent<CToggle>().Key = i + 1;
+				if (i > 0)
+					new GameObject(i.ToString()).transform.SetParent(tabs.transform, false);
+			}
+			foreach (string path in new[] { "MaterialView/ItemViewMaterial", "EquipView/ItemViewEquip", "SlotView/ItemViewSlot", "Slots/SlotTemplate", "TotalCount/TotalCountLabel",
+				"ToolDurability/ToolDurabilityText", "ToolAddAttainment/ToolAddAttainmentText", "Make/Time/TimeLabel" })
+			{
+				Transform part = prefab;
+				foreach (string name in path.Split('/'))
+					part = part.Find(name);
+			}
+			Transform switcher = prefab.Find("Make").Find("PageSwitchController");
+			HorizontalPageSwitchController pages = switcher.gameObject.AddComponent<HorizontalPageSwitchController>();
+			pages.PageItemContainer = (RectTransform)switcher;
+			pages.PageItemList = new List<Refers> { switcher.Find("Page").GetComponent<Refers>() };
+			pages.BtnPrevPage = switcher.Find("BtnPrevPage").GetComponent<CButton>();
+			pages.BtnNextPage = switcher.Find("BtnNextPage").GetComponent<CButton>();
+			pages.BtnFirst = switcher.Find("BtnFirst").GetComponent<CButton>();
+			pages.BtnLast = switcher.Find("BtnLast").GetComponent<CButton>();
 		}
 
 		private static int At(string text, string part, int from = 0)
@@ -65,6 +157,208 @@ namespace Tests
 			int at = At(text, "show CharacterMenu\n", At(text, "ShowMainCharacterMenu\n"));
 			at = At(text, "hide Dialog\n", At(text, "> click BtnYes\n", At(text, "show Dialog\n", At(text, "scrollItem_2/ExpelBtn\n", at))));
 			At(text, Call(5, 0), at);
+		}
+			[Fact]
+		public void BuildingIsUpgradedWithTheBestVillagerPausedRenamedAndRepaired()
+		{
+			string text = Run("manage", OpenBlock + "tree\nclick ToggleHolder/3\nwait 0.5\nclick ExpandQuickSelectBtn\ntree\nclick ConfirmBtn\nwait 0.5\nclick BtnYes\nwait 1\ntree\n"
+				+ "click CancelBtn\nwait 0.5\nclick BtnYes\nwait 1\ntree\nclick ToggleHolder/0\n"
+				+ $"click {Manage}FixedBuildingInfo/Rename\ntype {Manage}FixedBuildingInfo/CustomNameInput Hall\nclick RepairBuildingBtn\nwait 0.5\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{Manage}BuildingInfoPage/DamageText text=\"20%\"", trees[1]);
+			Assert.Contains($"{Manage}ExpandInfoPage/LevelText text=\"2/10 → 3\"", trees[2]);
+			Assert.Contains($"{Manage}NeedResourceHolder/Child0/ResourceCount text=\"500/120\"", trees[2]);
+			Assert.Contains($"{Manage}ExpandManpowerHolder/Child0/Property/Property text=\"70\"", trees[2]);
+			Assert.Contains($"{Manage}ExpandInfoPage/TitleExpandText text=\"<LK_Building_ExpandManpower>  (1/3)\"", trees[2]);
+			At(text, "hide Dialog\n", At(text, "show Dialog\n", At(text, "> click ConfirmBtn\n")));
+			Assert.Contains($"{Manage}ProgressText text=\"3/10\"", trees[3]);
+			Assert.Contains($"{Manage}CancelBtn/CancelText text=\"<UI_language:1002>\"", trees[3]);
+			Assert.Contains($"{Manage}ToggleHolder/4 off disabled", trees[3]);
+			Assert.Contains($"{Manage}ConfirmBtn/ConfirmText text=\"<UI_language:1006>\"", trees[4]);
+			At(text, Call(9, 73), At(text, "CustomNameInput Hall\n"));
+			Assert.Contains($"{Manage}BuildingInfoPage/DamageText text=\"0%\"", trees[5]);
+		}
+
+		[Fact]
+		public void UpgradeBeyondTheResourcesIsRefused()
+		{
+			string text = Run("manage", OpenBlock + "click ToggleHolder/3\nwait 0.5\nclick ExpandQuickSelectBtn\ntree\nclick ConfirmBtn\nwait 0.5\n", data => data.Replace("500,", "50,"));
+			Assert.Contains($"{Manage}NeedResourceHolder/Child0/ResourceCount text=\"<color=#FF3030>50/120</color>\"", text);
+			At(text, "ConfirmBtn is not interactable\n", At(text, "> click ConfirmBtn\n"));
+			Assert.DoesNotContain("show Dialog", text);
+		}
+			private const string Make = "UIRoot/LayerMain/UI_Make/";
+
+		[Fact]
+		public void WorkbenchShowsTheFinishedJobAndCollectsIt()
+		{
+			string text = Run("make", OpenBlock, AddWorkbenchParts, "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick ButtonConfirm\nwait 1\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{Make}TabPanel/ToggleMake on\n", trees[1]);
+			Assert.Contains($"{Make}TabPanel/ToggleRepair off\n", trees[1]);
+			Assert.DoesNotContain("TogglePoison", trees[1]);
+			Assert.Contains($"{Make}ItemViewToolSelected/Name text=\"<color=#E8E8E8><CraftTool_language:1></color>\"", trees[1]);
+			Assert.Contains($"{Make}ItemViewTargetSelected/Name text=\"<color=#E8E8E8><Material_language:1></color>\"", trees[1]);
+			Assert.Contains($"{Make}ButtonConfirm\n{Make}ButtonConfirm/Get\n", trees[1]);
+			At(text, Call(12, 27), At(text, "show GetItem\n", At(text, "> click ButtonConfirm\n")));
+			Assert.Contains($"{Make}ButtonConfirm disabled\n{Make}ButtonConfirm/Start\n", trees[2]);
+		}
+
+		[Fact]
+		public void WorkbenchJobStillRunningShowsItsTimeAndCantBeCollected()
+		{
+			string text = Run("make", OpenBlock, AddWorkbenchParts, "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick ButtonConfirm\nwait 1\n",
+				data => data.Replace("\"LeftTime\": 0", "\"LeftTime\": 2"));
+			Assert.Contains($"{Make}Make/Time/TimeLabel text=\"<UI_language:1076>\"", text);
+			At(text, "ButtonConfirm is not interactable\n", At(text, "> click ButtonConfirm\n"));
+			Assert.DoesNotContain("show GetItem", text);
+		}
+			[Fact]
+		public void ShopsCollectOutputSaleEarningsAndRecruitsAndPageTheirEventBook()
+		{
+			string open = "wait 1\nclick ToggleHolder/1\nwait 0.5\ntree\n", page = Manage + "ShopInfoPage/";
+			string text = Run("shop", OpenBlock + open + $"click {page}ShopQuickSelectBtn\nclick {page}QuickCollectItemBtn\nclick {Manage}Close\nwait 0.5\n"
+				+ "click Block5\n" + open + $"click {page}QuickSoldCollectBtn\nclick PageDownBtn\ntree\nclick {page}SoldItemButtonHolder/SoldItemButton(Clone)\nwait 0.5\n"
+				+ $"click {Manage}Close\nwait 0.5\nclick Block3\n" + open + $"click {page}QuickRecruitPeopleBtn\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{page}ItemOutputText text=\"<LK_Building_ShopItemOutput>  (1/2)\"", trees[1]);
+			Assert.Contains($"{page}PageNum text=\"1/2\"", trees[1]);
+			Assert.Contains($"{page}TitleShopText text=\"<UI_language:915>  (0/3)\"", trees[1]);
+			At(text, Call(9, 89), At(text, Call(9, 57), At(text, "ShopQuickSelectBtn\n")));
+			Assert.Contains($"{page}SoldItemText text=\"<LK_Building_ShopSoldItem>  (1/2)\"", trees[2]);
+			Assert.Contains($"{page}SoldItemButtonHolder/SoldItemButton(Clone)/Count text=\"300\"", trees[2]);
+			At(text, Call(9, 90), At(text, "QuickSoldCollectBtn\n"));
+			Assert.Contains($"{page}PageNum text=\"2/2\"", trees[3]);
+			// The item picker is not in the build: the request to show it is what there is to see.
+			At(text, "SelectItem has no screen in this build", At(text, "SoldItemButton(Clone)\n"));
+			Assert.Contains($"{page}RecruitPeopleText text=\"<LK_Building_ShopRecruitPeople>  (1/2)\"", trees[4]);
+			Assert.Contains($"{page}QuickRecruitPeopleBtn\n", trees[4]);
+			At(text, Call(9, 91), At(text, "QuickRecruitPeopleBtn\n"));
+		}
+			private const string Picker = "UIRoot/LayerPopUp/UI_SelectResident/CharacterScroll/Viewport/Content/";
+
+		[Fact]
+		public void ResidenceShowsItsResidentAndTakesInOnePickedFromTheVillage()
+		{
+			string text = Run("residents", OpenBlock + "tree\nclick ResidentsLayoutGroup/ResidentViewNew(Clone)/SelectCharBtn\nwait 1\ntree\n"
+				+ $"click {Picker}scrollItem_2\nclick PopupWindowBase/Confirm\nwait 1\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{Manage}ResidentTitleText text=\"<LK_Building_ResidentInfo>  (1/2)\"", trees[1]);
+			Assert.Equal(2, trees[1].Split('\n').Count(l => l == $"{Manage}ResidentsLayoutGroup/ResidentViewNew(Clone)"));
+			Assert.Contains($"{Manage}ResidentsLayoutGroup/ResidentViewNew(Clone)/SelectCharBack\n", trees[1]);
+			// The picker lists "none" first, then every villager the building domain names.
+			Assert.Contains($"{Picker}scrollItem_0/Name text=\"<UI_language:2991>\"", trees[2]);
+			Assert.Contains($"{Picker}scrollItem_3 ", trees[2]);
+			At(text, Call(9, 42), At(text, "hide SelectResident\n", At(text, "> click PopupWindowBase/Confirm\n")));
+		}
+
+		[Fact]
+		public void ResidentPickerLeavesOutALivingPlaceTurnedOff()
+		{
+			string text = Run("residents", OpenBlock + "click ResidentsLayoutGroup/ResidentViewNew(Clone)/SelectCharBtn\nwait 1\ntree\nclick ResidentSortAndFilter/LivingPlace2\nwait 0.5\ntree\n"
+				// The filter is kept (PlayerPrefs, for the process) when the picker closes: it is put back.
+				+ "click ResidentSortAndFilter/LivingPlace2\n");
+			string[] trees = text.Split("> tree\n");
+			int Items(string tree) => tree.Split('\n').Count(l => l.StartsWith(Picker + "scrollItem_") && l.Contains(" pos="));
+			Assert.Equal(4, Items(trees[1]));
+			Assert.Contains("UI_SelectResident/ResidentSortAndFilter/LivingPlace2 off", trees[2]);
+			Assert.Equal(3, Items(trees[2]));
+		}
+			private const string Shrine = "UIRoot/LayerMain/UI_BuildingTaiwuShrine/";
+		private const string OpenShrine = OpenBlock + "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick StudentScroll/Viewport/Content/scrollItem_0\nwait 1\n";
+
+		[Fact]
+		public void ShrineShowsTheLeaderAndAStudentAndOpensTheSkillPickerForABonus()
+		{
+			string text = Run("shrine", OpenShrine);
+			At(text, "show TaiwuShrine\n", At(text, "BtnTemplate\n"));
+			Assert.Contains($"{Shrine}AddAuthority text=\"30\"", text);
+			Assert.Contains($"{Shrine}TaiwuInfo/Health text=\"<color=#8FD18F>100/100</color>\"", text);
+			Assert.Contains($"{Shrine}StudentScroll/Viewport/Content/scrollItem_0/CharInfo/Health text=\"<color=#8FD18F>100/100</color>\"", text);
+			At(text, "show SelectSkill\n", At(text, "> click StudentScroll/Viewport/Content/scrollItem_0\n"));
+		}
+
+		[Fact]
+		public void ShrineBonusBeyondTheAuthorityIsRefused()
+		{
+			// The third purchase costs 2 x 100 authority; the leader has 150.
+			string text = Run("shrine", OpenShrine, data => data.Replace("1000,\n     250", "1000,\n     150"));
+			Assert.Contains($"{Shrine}StudentScroll/Viewport/Content/scrollItem_0 pos=(10,-10) off disabled\n", text);
+			At(text, "> click StudentScroll/Viewport/Content/scrollItem_0\n");
+			Assert.DoesNotContain("show SelectSkill", text);
+		}
+			[Fact]
+		public void ChickenCoopListsTheVillageChickensWithTheirAffectionAndOffersFood()
+		{
+			const string coop = "UIRoot/LayerMain/UI_ChickenCoop/", cells = coop + "ChickenScrollView/Viewport/Content/";
+			string text = Run("coop", OpenBlock + $"click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick ToggleGroup/1\nwait 0.5\ntree\nclick {coop}FeedButton\nwait 0.5\n");
+			At(text, "show ChickenCoop\n", At(text, "BtnTemplate\n"));
+			Assert.Contains($"{coop}Text text=\"<LK_Chicken_Name>(2/3)\"", text);
+			Assert.Contains($"{cells}scrollItem_0/SmallNum text=\"40\"", text);
+			Assert.Contains($"{cells}scrollItem_1/SmallName text=\"<Chicken_language:3>\"", text);
+			Assert.Contains($"{cells}scrollItem_1/SmallNum text=\"75\"", text);
+			// The first chicken is selected: its details, and the feature its template gives.
+			Assert.Contains($"{cells}scrollItem_0 pos=(10,-10) on\n", text);
+			Assert.Contains($"{cells}scrollItem_0/FeatureInfo text=\"<CharacterFeature_language:10>\"", text);
+			// Feeding offers the inventory's food in the item picker, which is not in the build.
+			At(text, "SelectItem has no screen in this build", At(text, "FeedButton\n"));
+		}
+			[Fact]
+		public void DoctorTreatsTheInjuryPaidInMoneyAndPoisonBeyondTheHerbsIsRefused()
+		{
+			const string heal = "UIRoot/LayerMain/UI_Heal/";
+			// Nothing in the build opens the healing screen: it is shown with the lists its opener gives.
+			string text = Run("heal", "show ResourceBar\nwait 1\nshow Heal DoctorList=10, PatientList=21, NeedPay=true\nwait 1\ntree\nclick HealInjury\nwait 0.5\ntree\nclick HealPoison\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{heal}CurrDoctor/HerbCount text=\"10\"", trees[1]);
+			Assert.Contains($"{heal}CurrPatient/MoneyCount text=\"1000\"", trees[1]);
+			Assert.Contains($"{heal}InjuryCostMoney/CountRequire text=\"/100\"", trees[1]);
+			Assert.Contains($"{heal}HealInjuryCount text=\"2\"", trees[1]);
+			Assert.Contains($"{heal}InjuryCostTime/CountEnough text=\"20\"", trees[1]);
+			Assert.DoesNotContain($"{heal}InjuryCostHerb", trees[1]);
+			Assert.Contains($"{heal}HealInjury\n", trees[1]);
+			At(text, Call(2, 17), At(text, "> click HealInjury\n"));
+			Assert.Contains($"{heal}HealInjuryCount text=\"1\"", trees[2]);
+			// The poison treatment needs 20 herbs; the doctor has 10.
+			Assert.Contains($"{heal}HealPoison disabled\n", trees[2]);
+			At(text, "HealPoison is not interactable\n", At(text, "> click HealPoison\n"));
+			Assert.DoesNotContain(Call(2, 19), text);
+		}
+			[Fact]
+		public void SuccessorPickerHandsOverTheChosenCandidate()
+		{
+			const string picker = "UIRoot/LayerMain/UI_SelectRandomSuccessor/", rows = picker + "CharacterScroll/Viewport/Content/";
+			// Nothing in the build opens the successor picker: it is shown with the candidates its opener gives.
+			string text = Run("heal", $"show SelectRandomSuccessor Candidates=21,22\nwait 1\ntree\nclick {rows}scrollItem_1\ntree\nclick {picker}Confirm\nwait 0.5\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{picker}Window/Title text=\"<UI_language:67>\"", trees[1]);
+			Assert.Contains($"{rows}scrollItem_1 pos=(120,-10) off\n", trees[1]);
+			Assert.Contains($"{rows}scrollItem_0 pos=(10,-10) off\n", trees[2]);
+			Assert.Contains($"{rows}scrollItem_1 pos=(120,-10) on\n", trees[2]);
+			At(text, Call(5, 14), At(text, "hide SelectRandomSuccessor\n", At(text, $"> click {picker}Confirm\n")));
+		}
+			private const string Repair = "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick TabPanel/ToggleRepair\nwait 1\n"
+			+ "click " + Make + "ItemViewTools/Viewport/Content/scrollItem_0\nclick " + Make + "EquipView/ItemViewEquip/Viewport/Content/scrollItem_0\nwait 0.5\ntree\nclick ButtonConfirm\nwait 1\n";
+
+		[Fact]
+		public void WorkbenchRepairsADamagedWeaponWithATool()
+		{
+			string text = Run("repair", OpenBlock, AddWorkbenchParts, Repair);
+			Assert.Contains($"{Make}TabPanel/ToggleRepair on\n", text);
+			Assert.Contains($"{Make}ItemViewToolSelected/Name text=\"<color=#E8E8E8><CraftTool_language:1></color>\"", text);
+			Assert.Contains($"{Make}ItemViewTargetSelected\n", text);
+			Assert.Contains($"{Make}ButtonConfirm\n{Make}ButtonConfirm/Start\n", text);
+			// The check (9, 27) passes, the repair (9, 26) returns the mended weapon, shown as got.
+			At(text, "show GetItem\n", At(text, "> click ButtonConfirm\n"));
+		}
+
+		[Fact]
+		public void WorkbenchWontRepairAWeaponAtFullDurability()
+		{
+			string text = Run("repair", OpenBlock, AddWorkbenchParts, Repair, data => data.Replace("\"Durability\": 10", "\"Durability\": 60"));
+			Assert.Contains($"{Make}ButtonConfirm disabled\n", text);
+			At(text, "ButtonConfirm is not interactable\n", At(text, "> click ButtonConfirm\n"));
+			Assert.DoesNotContain("show GetItem", text);
 		}
 	}
 }
