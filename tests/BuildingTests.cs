@@ -229,8 +229,8 @@ namespace Tests
 			Assert.Contains($"{page}SoldItemButtonHolder/SoldItemButton(Clone)/Count text=\"300\"", trees[2]);
 			At(text, Call(9, 90), At(text, "QuickSoldCollectBtn\n"));
 			Assert.Contains($"{page}PageNum text=\"2/2\"", trees[3]);
-			// The item picker is not in the build: the request to show it is what there is to see.
-			At(text, "SelectItem has no screen in this build", At(text, "SoldItemButton(Clone)\n"));
+			// Selling offers the items in the item picker.
+			At(text, "show SelectItem\n", At(text, "SoldItemButton(Clone)\n"));
 			Assert.Contains($"{page}RecruitPeopleText text=\"<LK_Building_ShopRecruitPeople>  (1/2)\"", trees[4]);
 			Assert.Contains($"{page}QuickRecruitPeopleBtn\n", trees[4]);
 			At(text, Call(9, 91), At(text, "QuickRecruitPeopleBtn\n"));
@@ -300,8 +300,8 @@ namespace Tests
 			// The first chicken is selected: its details, and the feature its template gives.
 			Assert.Contains($"{cells}scrollItem_0 pos=(10,-10) on\n", text);
 			Assert.Contains($"{cells}scrollItem_0/FeatureInfo text=\"<CharacterFeature_language:10>\"", text);
-			// Feeding offers the inventory's food in the item picker, which is not in the build.
-			At(text, "SelectItem has no screen in this build", At(text, "FeedButton\n"));
+			// Feeding offers the inventory's food in the item picker.
+			At(text, "show SelectItem\n", At(text, "FeedButton\n"));
 		}
 			[Fact]
 		public void DoctorTreatsTheInjuryPaidInMoneyAndPoisonBeyondTheHerbsIsRefused()
