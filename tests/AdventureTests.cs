@@ -178,38 +178,43 @@ namespace Tests
 		}
 
 		[Fact]
-		public void CricketDuelStartsOnlyWithThreeJarsFilledLocksJarCricketsAsStakesAndSettlesAfterTwoRoundWinsOrAGivingUp()
+		public void CricketDuelStartsOnlyWithThreeJarsFilledLocksJarCricketsAsStakesAndSettlesOnTwoRoundWinsOrAGivingUp()
 		{
 			const string duel = "UIRoot/LayerMain/UI_CricketCombat/";
 			const string pick = "click UI_SelectItem/ItemScroll/Viewport/Content/scrollItem_0\n";
 			// Who moves first is a coin flip: the first mover confirms its stake (BtnPrepareOK), the other starts.
 			string text = Run("click BtnRoleList\nwait 12\nclick BtnPrepareOK\nclick BtnStartCombat\nclick SelfCricketHolder/Jar0\nwait 0.5\ntree\n" + pick
-				+ "click SelfCricketHolder/Jar1\n" + pick + "click SelfCricketHolder/Jar2\n" + pick
+				+ "click SelfCricketHolder/Jar1\n" + pick.Replace("_0", "_2") + "click SelfCricketHolder/Jar2\n" + pick
 				+ "click SetSelfWager\nwait 0.5\nclick ResourceLayout/Child1\nwait 0.5\ntree\nclick MainWindow/Confirm\nwait 0.5\nclick BtnPrepareOK\nwait 3\n"
-				+ "click BtnStartCombat\nwait 8\ntree\nclick BtnStartCombat\nwait 8\ntree\n", "cricket");
+				+ "click BtnStartCombat\nwait 8\ntree\nclick BtnStartCombat\nwait 8\ntree\nclick BtnStartCombat\nwait 8\ntree\n", "cricket");
 			string[] trees = text.Split("> tree\n");
 			At(text, "is not interactable", At(text, "> click BtnPrepareOK\n"));
 			Assert.DoesNotContain("show SelectItem", trees[0].Substring(0, trees[0].IndexOf("> click SelfCricketHolder/Jar0")));
 			// The picker offers every cricket with durability left.
 			Assert.Contains("UIRoot/LayerPopUp/UI_SelectItem/ItemScroll/Viewport/Content/scrollItem_0/Name text=\"<color=#B4B4B4>Red Jade</color>\"", trees[1]);
 			Assert.Contains("UIRoot/LayerPopUp/UI_SelectItem/ItemScroll/Viewport/Content/scrollItem_3/Name text=\"<color=#B4B4B4>Dull Grey</color>\"", trees[1]);
-			// A cricket in a jar can't be staked; the food stake is one transfer unit.
+			// A cricket in a jar can't be staked: of the four only the one left out is offered.
 			Assert.Contains($"{duel}SelectWager/ItemScrollView/Viewport/Content/scrollItem_1 pos=(120,-10) off disabled", trees[2]);
 			Assert.Contains($"{duel}SelectWager/ItemScrollView/Viewport/Content/scrollItem_1/Locked", trees[2]);
 			Assert.Contains($"{duel}SelectWager/ItemScrollView/Viewport/Content/scrollItem_4/Name text=\"<color=#B4B4B4>Dull Grey</color>\"", trees[2]);
-			Assert.DoesNotContain("scrollItem_4/Locked", trees[2]);
+			Assert.Contains($"{duel}SelectWager/ItemScrollView/Viewport/Content/scrollItem_4/Locked", trees[2]);
+			Assert.DoesNotContain("scrollItem_3/Locked", trees[2]);
 			// Round one: the enemy's dull cricket loses at once; the stakes are in view.
 			Assert.Contains($"{duel}SelfCricketHolder/Jar0/Win", trees[3]);
 			Assert.Contains($"{duel}EnemyCricketHolder/Jar0/Lose", trees[3]);
 			Assert.Contains($"{duel}ScoreValue text=\"<UI_language:2046>  —  <UI_language:2045>\"", trees[3]);
 			Assert.Contains($"{duel}SelfInfos/ResourceInfo/Count text=\"10\"", trees[3]);
 			Assert.Contains($"{duel}EnemyInfos/ResourceInfo/Count text=\"200\"", trees[3]);
-			// Two wins settle the duel; the third jar never fights.
-			Assert.Contains($"{duel}SelfCricketHolder/Jar1/Win", trees[4]);
-			Assert.DoesNotContain("Jar2/BattleResult", trees[4]);
-			Assert.Contains($"{duel}ScoreValue text=\"<UI_language:2047>  —  <UI_language:2045>\"", trees[4]);
-			Assert.DoesNotContain($"{duel}BtnStartCombat\n", trees[4]);
-			Assert.Contains("UIManager: CricketCombatResult has no screen in this build", text);
+			// Round two: our dull cricket loses at once to theirs; one all, so a third round.
+			Assert.Contains($"{duel}SelfCricketHolder/Jar1/Lose", trees[4]);
+			Assert.Contains($"{duel}EnemyCricketHolder/Jar1/Win", trees[4]);
+			Assert.Contains($"{duel}ScoreValue text=\"<UI_language:2046>  —  <UI_language:2046>\"", trees[4]);
+			Assert.Contains($"{duel}BtnStartCombat\n", trees[4]);
+			// The third round's win settles the duel.
+			Assert.Contains($"{duel}SelfCricketHolder/Jar2/Win", trees[5]);
+			Assert.Contains($"{duel}ScoreValue text=\"<UI_language:2047>  —  <UI_language:2046>\"", trees[5]);
+			Assert.DoesNotContain($"{duel}BtnStartCombat\n", trees[5]);
+			Assert.Single(text.Split('\n').Where(l => l.Contains("UIManager: CricketCombatResult has no screen in this build")));
 
 			// Giving up asks first: declined, the duel goes on; confirmed, it is settled at once.
 			text = Run("click BtnRoleList\nwait 12\nclick CloseBtn\nclick BtnNo\nwait 0.3\ntree\nclick CloseBtn\nclick BtnYes\nwait 1\ntree\n", "cricket");
