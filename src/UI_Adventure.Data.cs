@@ -10,7 +10,8 @@ public partial class UI_Adventure
 {
 	/// <summary>
 	/// Where the missing prefab holds the map's layers: under a content object, first child of the canvas that is
-	/// scrolled and zoomed inside a viewport (CanvasTrans, ResizeContentCanvas).
+	/// scrolled and zoomed inside a viewport (CanvasTrans, ResizeContentCanvas). Each pooled template holds its
+	/// pool key in UserString, under which its copies go back (PoolManager.Destroy).
 	/// </summary>
 	static UI_Adventure()
 	{
@@ -18,6 +19,9 @@ public partial class UI_Adventure
 		{
 			foreach (string layer in new[] { "LayerAdvBranchEdge", "LayerConnct", "LayerPoint", "LayerTopInfo", "Player" })
 				panel.transform.Find("Viewport/Canvas/Content/" + layer);
+			foreach ((string part, string key) in new[] { ("VertexEdgePrefab", "adventure_vertex_edge"), ("AdvancedBranchEdgePrefab", "adventure_advanced_branch_edge"),
+				("NodePrefab", "adventure_node"), ("VertexPrefab", "adventure_vertex"), ("SelectedCharPrefab", "adventure_selected_char") })
+				panel.CGet<Refers>(part).UserString = key;
 		};
 	}
 

@@ -12,7 +12,7 @@ namespace Tests
 	{
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "adventures", name);
 
-		/// <summary>Starts the program on a data file of data/adventures/dir with the config rows and texts there, runs the commands; what it printed, then what it logged.</summary>
+		/// <summary>Starts the program on a data file of data/adventures/dir (or at a full path) with the config rows and texts there, runs the commands; what it printed, then what it logged.</summary>
 		private static string Run(string script, string dir, string data = "data.json")
 		{
 			StringWriter output = new StringWriter();
@@ -57,13 +57,15 @@ namespace Tests
 		private const string Prepare = "UIRoot/LayerMain/UI_AdventurePrepare/";
 
 		[Fact]
-		public void PrepareRefusesToStartTillEachItemCostIsPickedThenTheStartOpensTheMap()
+		public void PrepareRefusesToStartTillEachItemCostIsPickedAndTheResourcesSufficeThenTheStartOpensTheMap()
 		{
 			const string picker = "UIRoot/LayerPopUp/UI_SelectItem/ItemScroll/Viewport/Content/";
 			string text = Run(ToPrepare + "tree\nclick ButtonConfirm\nclick _itemsRefers_0\nwait 0.3\ntree\n" + $"click {picker}scrollItem_0\nclick ButtonConfirm\n"
 				+ "click AutoSelectItemsBtn\ntree\nclick ButtonConfirm\nwait 8\n", "map");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{Prepare}Time/Value text=\"9/3\"", trees[1]);
+			Assert.Contains($"{Prepare}_resourcesRefers_0/Value text=\"100/30\"", trees[1]);
+			Assert.DoesNotContain($"{Prepare}_resourcesRefers_1", trees[1]);
 			Assert.Contains($"{Prepare}TerrainHolder/TerrainTemplate(Clone) text=\"<AdventureTerrain_language:0>\"", trees[1]);
 			Assert.Contains($"{Prepare}_itemsRefers_0/Valid\n", trees[1]);
 			Assert.Contains($"{Prepare}_itemsRefers_1/Valid\n", trees[1]);
@@ -80,6 +82,16 @@ namespace Tests
 			Assert.Contains($"{Prepare}ButtonConfirm\n", trees[3]);
 			int at = At(text, "> click ButtonConfirm\n", At(text, "> click AutoSelectItemsBtn\n"));
 			At(text, "show Adventure\n", At(text, "show AdventureInfo\n", At(text, "hide AdventurePrepare\n", at)));
+
+			// With 20 food of the 30 it costs, every item picked still doesn't start it.
+			string poor = Path.Combine(Play.NewDir(), "poor.json");
+			File.WriteAllText(poor, File.ReadAllText(Data("map/data.json")).Replace("\"Items\":[100,50,", "\"Items\":[20,50,"));
+			text = Run(ToPrepare + "click AutoSelectItemsBtn\ntree\nclick ButtonConfirm\nwait 1\n", "map", poor);
+			Assert.Contains($"{Prepare}_resourcesRefers_0/Value text=\"<color=#FF3030>20</color>/30\"", text);
+			Assert.Contains($"{Prepare}_itemsRefers_1/Selected\n", text);
+			Assert.Contains($"{Prepare}ButtonConfirm disabled", text);
+			At(text, "ButtonConfirm is not interactable", At(text, "> click ButtonConfirm\n"));
+			Assert.DoesNotContain("hide AdventurePrepare", text);
 		}
 
 		[Fact]
@@ -116,6 +128,28 @@ namespace Tests
 			Assert.DoesNotContain("show ButtonSheet", text.Substring(text.IndexOf("> click 2,0/InteractionDetector\n", At(text, "> click StartBtn\n"))));
 			At(text, "hide AdventureInfo\n", At(text, "hide Adventure\n", At(text, "show Dialog\n", At(text, "> click ExitBtn\n", at))));
 			Assert.StartsWith("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList", trees[4]);
+		}
+
+		[Fact]
+		public void WalkStepsOnToATransferNodeWhereTheNextBranchUnfoldsToBeStartedAgainAndItsEndNodeFinishesTheAdventure()
+		{
+			const string map = "UIRoot/LayerMain/UI_Adventure/Viewport/Canvas/Content/";
+			const string gains = "UIRoot/LayerPart/UI_AdventureInfo/GainsScroll/Viewport/Content/";
+			const string start = "click StartBtn\nclick BtnYes\n";
+			string text = Run(ToPrepare + "click AutoSelectItemsBtn\nclick ButtonConfirm\nwait 8\n" + start + "wait 6\ntree\n" + start + "wait 4\ntree\n", "map", "walk.json");
+			string[] trees = text.Split("> tree\n");
+			// Two steps, each gain logged, then the transfer node: the second branch is there to be started anew.
+			Assert.Contains($"{gains}scrollItem_0/Name text=\"Food\"", trees[1]);
+			Assert.Contains($"{gains}scrollItem_1/Name text=\"Wood\"", trees[1]);
+			Assert.Contains($"{map}Player pos=(300,0)", trees[1]);
+			Assert.Contains($"{map}LayerPoint/3,0/NodeTitle text=\"Ford\"", trees[1]);
+			Assert.Contains($"{map}LayerPoint/4,0/ResAmount text=\"10\"", trees[1]);
+			Assert.Contains($"{map}LayerPoint/5,0/NodeTitle text=\"Cave mouth\"", trees[1]);
+			Assert.Contains("UIRoot/LayerPart/UI_AdventureInfo/StartBtn\n", trees[1]);
+			Assert.DoesNotContain("hide Adventure\n", text.Substring(0, text.IndexOf("> click StartBtn", At(text, "> tree\n"))));
+			// Started again, the party walks the branch to its end node, which closes the map.
+			At(text, "hide AdventureInfo\n", At(text, "hide Adventure\n", At(text, "> click BtnYes\n", At(text, "> tree\n"))));
+			Assert.StartsWith("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList", trees[2]);
 		}
 
 		[Fact]

@@ -29,7 +29,7 @@ namespace Config
 		public readonly sbyte KeepTime;
 		public readonly short[] Malice = new short[3];
 
-		public AdventureItem(short arg0, int arg1, int arg2, sbyte arg3, short arg4, List<int[]> arg5, List<(string,string,string,string)> arg6, List<AdventureBaseBranch> arg7, List<AdventureAdvancedBranch> arg8, List<AdventureStartNode> arg9, List<AdventureTransferNode> arg10, List<AdventureEndNode> arg11)
+		public AdventureItem(short arg0, int arg1, int arg2, sbyte arg3, short arg4, List<int[]> arg5, List<(string,string,string,string)> arg6, List<AdventureBaseBranch> arg7, List<AdventureAdvancedBranch> arg8, List<AdventureStartNode> arg9, List<AdventureTransferNode> arg10, List<AdventureEndNode> arg11, int[] arg12 = null)
 		{
 			TemplateId = arg0;
 			Name = LocalStringManager.GetConfig("Adventure_language", arg1);
@@ -43,6 +43,7 @@ namespace Config
 			StartNodes = arg9;
 			TransferNodes = arg10;
 			EndNodes = arg11;
+			ResCost = arg12 ?? ResCost;
 		}
 	}
 }
