@@ -172,7 +172,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void RewardPopUpShowsItemsRecruitsAChickenASecretOrABreakthroughAndClosesOnlyOnceItsIntroIsOver()
+		public void RewardPopUpShowsItemsRecruitsAChickenASecretOrAFailedOrSucceededBreakthroughAndClosesOnlyOnceItsIntroIsOver()
 		{
 			const string pop = "UIRoot/LayerPopUp/UI_GetItem/";
 			// Items arrive while the record list opens; a click skips the intro, a right click then is refused for a second.
@@ -209,6 +209,12 @@ namespace Tests
 			Assert.Contains($"{pop}CombatSkillItem/BreakFalse\n", text);
 			Assert.Contains($"{pop}CombatSkillItem/BreakInfo text=\"突破失败！\"", text);
 			Assert.DoesNotContain("ChickenObj", text);
+
+			// A breakthrough that succeeded, with no bonus to list.
+			text = Run("show GetItem Title=功法突破 CombatSkillId=2 BreakResult=true\nwait 2\ntree\n", "getitem", "breakthrough.json");
+			Assert.Contains($"{pop}CombatSkillItem/BreakInfo text=\"突破成功！\"", text);
+			Assert.DoesNotContain("CombatSkillItem/BreakFalse", text);
+			Assert.DoesNotContain("CombatSkillItem/HorizontalScrollView", text);
 		}
 
 		[Fact]
