@@ -5,7 +5,7 @@ using GameData.Domains.CombatSkill;
 using TMPro;
 using UnityEngine;
 
-public class UI_SelectSkill : UIBase {
+public partial class UI_SelectSkill : UIBase {
     private int _charId;
     private Action<sbyte, short> _onSelected;
     private bool _selectLifeSkill;

@@ -49,6 +49,7 @@ namespace Tests
 		/// <summary>The resource bar's Building button opens the village's building area; its block 4 opens the building's screen.</summary>
 		private const string OpenBlock = "show ResourceBar\nwait 1\nclick Building\nwait 1\nclick Block4\nwait 1\n";
 		private const string Manage = "UIRoot/LayerMain/UI_BuildingManage/";
+		private const string ItemPicker = "UIRoot/LayerPopUp/UI_SelectItem/ItemScroll/Viewport/Content/";
 
 		/// <summary>Runs on data/buildings/&lt;job&gt;: the commands, then midway, then the rest; what it printed, then what it logged.</summary>
 		private static string Run(string job, string script, Action midway, string rest, Func<string, string> edit = null)
@@ -219,7 +220,7 @@ namespace Tests
 			string open = "wait 1\nclick ToggleHolder/1\nwait 0.5\ntree\n", page = Manage + "ShopInfoPage/";
 			string text = Run("shop", OpenBlock + open + $"click {page}ShopQuickSelectBtn\nclick {page}QuickCollectItemBtn\nclick {Manage}Close\nwait 0.5\n"
 				+ "click Block5\n" + open + $"click {page}QuickSoldCollectBtn\nclick PageDownBtn\ntree\nclick {page}SoldItemButtonHolder/SoldItemButton(Clone)\nwait 0.5\n"
-				+ $"click {Manage}Close\nwait 0.5\nclick Block3\n" + open + $"click {page}QuickRecruitPeopleBtn\n");
+				+ $"tree\nclick {ItemPicker}scrollItem_0\nclick {Manage}Close\nwait 0.5\nclick Block3\n" + open + $"click {page}QuickRecruitPeopleBtn\n");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{page}ItemOutputText text=\"<LK_Building_ShopItemOutput>  (1/2)\"", trees[1]);
 			Assert.Contains($"{page}PageNum text=\"1/2\"", trees[1]);
@@ -229,10 +230,13 @@ namespace Tests
 			Assert.Contains($"{page}SoldItemButtonHolder/SoldItemButton(Clone)/Count text=\"300\"", trees[2]);
 			At(text, Call(9, 90), At(text, "QuickSoldCollectBtn\n"));
 			Assert.Contains($"{page}PageNum text=\"2/2\"", trees[3]);
-			// Selling offers the items in the item picker.
+			// Selling offers in the item picker the items of the shop's life skill (6), and puts the one picked on sale (9, 65).
 			At(text, "show SelectItem\n", At(text, "SoldItemButton(Clone)\n"));
-			Assert.Contains($"{page}RecruitPeopleText text=\"<LK_Building_ShopRecruitPeople>  (1/2)\"", trees[4]);
-			Assert.Contains($"{page}QuickRecruitPeopleBtn\n", trees[4]);
+			Assert.Contains($"{ItemPicker}scrollItem_0/Name text=\"<color=#8FD18F><Material_language:3></color>\"", trees[4]);
+			Assert.DoesNotContain($"{ItemPicker}scrollItem_1", trees[4]);
+			At(text, Call(9, 65), At(text, "hide SelectItem\n", At(text, $"> click {ItemPicker}scrollItem_0\n")));
+			Assert.Contains($"{page}RecruitPeopleText text=\"<LK_Building_ShopRecruitPeople>  (1/2)\"", trees[5]);
+			Assert.Contains($"{page}QuickRecruitPeopleBtn\n", trees[5]);
 			At(text, Call(9, 91), At(text, "QuickRecruitPeopleBtn\n"));
 		}
 			private const string Picker = "UIRoot/LayerPopUp/UI_SelectResident/CharacterScroll/Viewport/Content/";
@@ -268,14 +272,27 @@ namespace Tests
 		private const string OpenShrine = OpenBlock + "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick StudentScroll/Viewport/Content/scrollItem_0\nwait 1\n";
 
 		[Fact]
-		public void ShrineShowsTheLeaderAndAStudentAndOpensTheSkillPickerForABonus()
+		public void ShrineBuysAStudentABonusInAFullyReadLifeSkillThroughTheSkillPicker()
 		{
-			string text = Run("shrine", OpenShrine);
+			const string skills = "UIRoot/LayerPopUp/UI_SelectSkill/LifeSkillScroll/Viewport/Content/";
+			string text = Run("shrine", OpenShrine + $"click {skills}scrollItem_1\nclick {skills}scrollItem_0\ntree\nclick UIRoot/LayerPopUp/UI_SelectSkill/Confirm\nwait 0.5\nclick BtnYes\nwait 1\ntree\n");
+			string[] trees = text.Split("> tree\n");
 			At(text, "show TaiwuShrine\n", At(text, "BtnTemplate\n"));
 			Assert.Contains($"{Shrine}AddAuthority text=\"30\"", text);
 			Assert.Contains($"{Shrine}TaiwuInfo/Health text=\"<color=#8FD18F>100/100</color>\"", text);
 			Assert.Contains($"{Shrine}StudentScroll/Viewport/Content/scrollItem_0/CharInfo/Health text=\"<color=#8FD18F>100/100</color>\"", text);
 			At(text, "show SelectSkill\n", At(text, "> click StudentScroll/Viewport/Content/scrollItem_0\n"));
+			// The picker lists the leader's life skills: the fully read one adds 3 more; the one read a page only can't be picked,
+			// the other is checked.
+			Assert.Contains("UI_SelectSkill/LifeSkillTypeScroll/Viewport/Content/0/Count text=\"2\"", trees[2]);
+			Assert.Contains($"{skills}scrollItem_0/QualificationAdd2 text=\"+3\"", trees[2]);
+			Assert.Contains(trees[2].Split('\n'), l => l.StartsWith($"{skills}scrollItem_1 pos=") && l.EndsWith(" disabled"));
+			Assert.Contains($"{skills}scrollItem_0/CheckMark\n", trees[2]);
+			Assert.DoesNotContain($"{skills}scrollItem_1/CheckMark", trees[2]);
+			// Confirmed through the dialog, the purchase (9, 15) is sent; the next one (300) is beyond the 250 authority left.
+			int at = At(text, "hide SelectSkill\n", At(text, "hide Dialog\n", At(text, "> click BtnYes\n", At(text, "show Dialog\n", At(text, "UI_SelectSkill/Confirm\n")))));
+			At(text, Call(9, 15), at);
+			Assert.Contains($"{Shrine}StudentScroll/Viewport/Content/scrollItem_0 pos=(10,-10) on disabled\n", trees[3]);
 		}
 
 		[Fact]
@@ -288,20 +305,29 @@ namespace Tests
 			Assert.DoesNotContain("show SelectSkill", text);
 		}
 			[Fact]
-		public void ChickenCoopListsTheVillageChickensWithTheirAffectionAndOffersFood()
+		public void ChickenCoopListsTheVillageChickensWithTheirAffectionAndIsFedThroughTheItemPicker()
 		{
 			const string coop = "UIRoot/LayerMain/UI_ChickenCoop/", cells = coop + "ChickenScrollView/Viewport/Content/";
-			string text = Run("coop", OpenBlock + $"click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick ToggleGroup/1\nwait 0.5\ntree\nclick {coop}FeedButton\nwait 0.5\n");
+			string text = Run("coop", OpenBlock + $"click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick ToggleGroup/1\nwait 0.5\ntree\nclick {coop}FeedButton\nwait 0.5\ntree\n"
+				+ $"click {ItemPicker}scrollItem_0\nwait 5\ntree\n");
+			string[] trees = text.Split("> tree\n");
 			At(text, "show ChickenCoop\n", At(text, "BtnTemplate\n"));
-			Assert.Contains($"{coop}Text text=\"<LK_Chicken_Name>(2/3)\"", text);
-			Assert.Contains($"{cells}scrollItem_0/SmallNum text=\"40\"", text);
-			Assert.Contains($"{cells}scrollItem_1/SmallName text=\"<Chicken_language:3>\"", text);
-			Assert.Contains($"{cells}scrollItem_1/SmallNum text=\"75\"", text);
+			Assert.Contains($"{coop}Text text=\"<LK_Chicken_Name>(2/3)\"", trees[1]);
+			Assert.Contains($"{cells}scrollItem_0/SmallNum text=\"40\"", trees[1]);
+			Assert.Contains($"{cells}scrollItem_1/SmallName text=\"<Chicken_language:3>\"", trees[1]);
+			Assert.Contains($"{cells}scrollItem_1/SmallNum text=\"75\"", trees[1]);
 			// The first chicken is selected: its details, and the feature its template gives.
-			Assert.Contains($"{cells}scrollItem_0 pos=(10,-10) on\n", text);
-			Assert.Contains($"{cells}scrollItem_0/FeatureInfo text=\"<CharacterFeature_language:10>\"", text);
-			// Feeding offers the inventory's food in the item picker.
+			Assert.Contains($"{cells}scrollItem_0 pos=(10,-10) on\n", trees[1]);
+			Assert.Contains($"{cells}scrollItem_0/FeatureInfo text=\"<CharacterFeature_language:10>\"", trees[1]);
+			// Feeding offers the inventory's food in the item picker: the material, not the craft tool.
 			At(text, "show SelectItem\n", At(text, "FeedButton\n"));
+			Assert.Contains($"{ItemPicker}scrollItem_0/Name text=\"<color=#E8E8E8><Material_language:1></color>\"", trees[2]);
+			Assert.DoesNotContain($"{ItemPicker}scrollItem_1", trees[2]);
+			// The feed (9, 84) answers an affection gain of 12, shown once the animation is over.
+			At(text, "hide SelectItem\n", At(text, $"> click {ItemPicker}scrollItem_0\n"));
+			Assert.Contains($"{cells}scrollItem_0/SmallNum text=\"52\"", trees[3]);
+			Assert.Contains($"{cells}scrollItem_0/Num text=\"52\"", trees[3]);
+			Assert.Contains($"{coop}FeedButton\n", trees[3]);
 		}
 			[Fact]
 		public void DoctorTreatsTheInjuryPaidInMoneyAndPoisonBeyondTheHerbsIsRefused()
