@@ -171,7 +171,7 @@ namespace Tests
 			};
 			string text = Run("combat.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogCombatSkill\nwait 0.5\ntree\nclick Close\nwait 0.3\n"
 				+ "show SkillBreakPlate skillId=2 SelectedPage=33\nwait 4\ntree\nclick CloseBtn\nwait 3\n", open,
-				"wait 0.3\ntree\nclick CombatSkillScroll/Viewport/Content/scrollItem_1\nclick Confirm\nwait 0.2\n");
+				"wait 0.3\ntree\nclick CombatSkillScroll/Viewport/Content/scrollItem_2\nclick Confirm\nwait 0.2\n");
 			string[] trees = Trees(text);
 			Assert.Contains("screens: MainMenu, CharacterMenu, CharacterMenuInfo, CharacterMenuCombatSkill\n", trees[1]);
 			Assert.Equal("2", Text(trees[1], "Overview/TypeTogGroup/0/BookCount"));
@@ -181,9 +181,9 @@ namespace Tests
 			Assert.DoesNotContain("notification handler failed", text);
 			Assert.Contains("CombatSkill_language:2", Text(trees[2], "UI_SkillBreakPlate/SkillNameValue"));
 			InOrder(trees[2], "> click CloseBtn", "hide SkillBreakPlate", "show SelectSkill");
-			Assert.Equal("2", Text(trees[3], "CombatSkillTypeScroll/0/Count"));
-			Assert.Equal("1", Text(trees[3], "CombatSkillTypeScroll/1/Count"));
-			Assert.Contains("CombatSkill_language:0", Text(trees[3], "CombatSkillScroll/Viewport/Content/scrollItem_1/Name"));
+			Assert.Equal("2", Text(trees[3], "CombatSkillTypeScroll/Viewport/Content/0/Count"));
+			Assert.Equal("1", Text(trees[3], "CombatSkillTypeScroll/Viewport/Content/1/Count"));
+			Assert.Contains("CombatSkill_language:0", Text(trees[3], "CombatSkillScroll/Viewport/Content/scrollItem_2/Name"));
 			InOrder(trees[3], "> click Confirm", "selected skill 1 0", "hide SelectSkill");
 		}
 	}
