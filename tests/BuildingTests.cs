@@ -379,6 +379,76 @@ namespace Tests
 		}
 
 		[Fact]
+		public void WorkbenchRefinesAWeaponOnceAMaterialIsPutInASlot()
+		{
+			string text = Run("repair", OpenBlock, AddWorkbenchParts, "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick TabPanel/ToggleRefine\nwait 1\n"
+				+ $"click {Make}ItemViewTools/Viewport/Content/scrollItem_0\nclick {Make}EquipView/ItemViewEquip/Viewport/Content/scrollItem_0\nwait 0.5\ntree\nclick ButtonConfirm\n"
+				+ $"click {SlotItems}scrollItem_0\nwait 0.5\ntree\nclick ButtonConfirm\nwait 1\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			// Only the refinable weapon of the workbench's skill is a target; the refining materials are offered, the slots empty.
+			Assert.Contains($"{Make}ItemViewTargetSelected/Name text=\"<color=#B070E0><Weapon_language:1616></color>\"", trees[1]);
+			Assert.Contains($"{SlotItems}scrollItem_0/Count text=\"X 2\"", trees[1]);
+			Assert.Contains($"{Make}Slots/0/ItemView/Name text=\"<color=#B4B4B4></color>\"", trees[1]);
+			Assert.Contains($"{Make}ButtonConfirm disabled\n", trees[1]);
+			At(text, "ButtonConfirm is not interactable\n", At(text, "> click ButtonConfirm\n"));
+			// One of the two materials goes into the first slot.
+			Assert.Contains($"{Make}Slots/0/ItemView/Name text=\"<color=#8FD18F><Material_language:3></color>\"", trees[2]);
+			Assert.DoesNotContain($"{SlotItems}scrollItem_0/Count", trees[2]);
+			Assert.Contains($"{Make}ButtonConfirm\n", trees[2]);
+			// The check (9, 33) passes and the refining (9, 32) returns the weapon, shown as got.
+			At(text, "show GetItem\n", At(text, "> click ButtonConfirm\n", At(text, $"> click {SlotItems}scrollItem_0\n")));
+			Assert.Contains("UI_GetItem/ItemScroll/Viewport/Content/scrollItem_0/Name text=\"<color=#B070E0><Weapon_language:1616></color>\"", trees[3]);
+		}
+
+		private const string Targets = Make + "MaterialView/ItemViewMaterial/Viewport/Content/", SlotItems = Make + "SlotView/ItemViewSlot/Viewport/Content/";
+		private const string PickToolAndTarget = "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick " + Make + "ItemViewTools/Viewport/Content/scrollItem_0\n"
+			+ "click " + Targets + "scrollItem_0\nwait 0.5\ntree\n";
+
+		[Fact]
+		public void WorkbenchPoisonsAWeaponButNotWithThePoisonItCarries()
+		{
+			// The poisoner's workbench opens on its one tab; the weapons are listed by grade: the poisoned one first.
+			string text = Run("poison", OpenBlock, AddWorkbenchParts, PickToolAndTarget + $"click {SlotItems}scrollItem_0\nclick ButtonConfirm\n"
+				+ $"click {Targets}scrollItem_0\nclick {SlotItems}scrollItem_0\nwait 0.5\ntree\nclick ButtonConfirm\nwait 1\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{Make}TabPanel/TogglePoison on\n", trees[1]);
+			Assert.Contains($"{Make}ItemViewTargetSelected/Name text=\"<color=#F0D060><Weapon_language:1618></color>\"", trees[1]);
+			Assert.Contains($"{Make}Slots/0/ItemView/Name text=\"<color=#40A0FF><Medicine_language:1></color>\"", trees[1]);
+			// Only the poison is offered, not the antidotes; it is the one the weapon carries, so it is locked.
+			Assert.Contains($"{SlotItems}scrollItem_0/Name text=\"<color=#40A0FF><Medicine_language:1></color>\"", trees[1]);
+			Assert.Contains($"{SlotItems}scrollItem_0/Locked\n", trees[1]);
+			Assert.DoesNotContain($"{SlotItems}scrollItem_1", trees[1]);
+			At(text, "ButtonConfirm is not interactable\n", At(text, "> click ButtonConfirm\n"));
+			// The clean weapon takes it: the check (9, 29) passes and the poisoning (9, 28) returns the weapon, shown as got.
+			Assert.Contains($"{Make}ItemViewTargetSelected/Name text=\"<color=#B070E0><Weapon_language:1616></color>\"", trees[2]);
+			Assert.Contains($"{Make}Slots/0/ItemView/Name text=\"<color=#40A0FF><Medicine_language:1></color>\"", trees[2]);
+			Assert.Contains($"{Make}ButtonConfirm\n", trees[2]);
+			At(text, "show GetItem\n", At(text, "> click ButtonConfirm\n", At(text, "> tree\n", At(text, $"> click {Targets}scrollItem_0\n", At(text, "> tree\n")))));
+			Assert.Contains("UI_GetItem/ItemScroll/Viewport/Content/scrollItem_0/Name text=\"<color=#B070E0><Weapon_language:1616></color>\"", trees[3]);
+		}
+
+		[Fact]
+		public void WorkbenchRemovesAPoisonOnlyWithAnAntidoteOfItsGradeOrAbove()
+		{
+			// The same village's building is the antidote workbench: only the poisoned weapon is listed, and the antidotes.
+			string text = Run("poison", OpenBlock, AddWorkbenchParts, PickToolAndTarget + $"click {SlotItems}scrollItem_1\nclick ButtonConfirm\n"
+				+ $"click {SlotItems}scrollItem_0\nwait 0.5\ntree\nclick ButtonConfirm\nwait 1\n", data => data.Replace("\"TemplateId\": 5,", "\"TemplateId\": 6,"));
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{Make}TabPanel/ToggleRemovePoison on\n", trees[1]);
+			Assert.Contains($"{Make}ItemViewTargetSelected/Name text=\"<color=#F0D060><Weapon_language:1618></color>\"", trees[1]);
+			Assert.DoesNotContain($"{Targets}scrollItem_0", trees[1]);
+			// The poison is of grade 3: the grade-4 antidote is offered, the grade-1 one is locked and can't be put in.
+			Assert.Contains($"{SlotItems}scrollItem_0/Name text=\"<color=#B070E0><Medicine_language:5></color>\"", trees[1]);
+			Assert.Contains($"{SlotItems}scrollItem_1/Name text=\"<color=#E8E8E8><Medicine_language:3></color>\"", trees[1]);
+			Assert.Contains($"{SlotItems}scrollItem_1/Locked\n", trees[1]);
+			Assert.DoesNotContain($"{SlotItems}scrollItem_0/Locked", trees[1]);
+			At(text, "ButtonConfirm is not interactable\n", At(text, $"> click {SlotItems}scrollItem_1\n"));
+			Assert.Contains($"{Make}Slots/0/ItemView/Name text=\"<color=#B070E0><Medicine_language:5></color>\"", trees[2]);
+			// The check (9, 31) passes and the removal (9, 30) returns the weapon, shown as got.
+			At(text, "show GetItem\n", At(text, "> click ButtonConfirm\n", At(text, "> tree\n", At(text, "> tree\n"))));
+		}
+
+		[Fact]
 		public void WorkbenchWontRepairAWeaponAtFullDurability()
 		{
 			string text = Run("repair", OpenBlock, AddWorkbenchParts, Repair, data => data.Replace("\"Durability\": 10", "\"Durability\": 60"));
