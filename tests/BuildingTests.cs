@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
 using Config.Common;
 using Start;
 using UnityEngine;
@@ -123,6 +124,22 @@ namespace Tests
 			pages.BtnLast = switcher.Find("BtnLast").GetComponent<CButton>();
 		}
 
+		/// <summary>
+		/// What the building screen's prefab holds for the book room that a placeholder can't answer: its book info's
+		/// two rows of page icons, five each (a page a icon).
+		/// </summary>
+		private static void AddBookRoomParts()
+		{
+			Transform bookInfo = Resources.Load<GameObject>("RemakeResources/Prefab/Views/UI_BuildingManage").transform.Find("ShopInfoPage").Find("BookInfo");
+			foreach (string row in new[] { "OldPageInfo", "NewPageInfo" })
+				for (int i = 0; i < 5; i++)
+				{
+					GameObject page = new GameObject($"{row}_{i}");
+					page.transform.SetParent(bookInfo, false);
+					page.AddComponent<CImage>();
+				}
+		}
+
 		private static int At(string text, string part, int from = 0)
 		{
 			int found = text.IndexOf(part, from, StringComparison.Ordinal);
@@ -238,6 +255,39 @@ namespace Tests
 			Assert.Contains($"{page}RecruitPeopleText text=\"<LK_Building_ShopRecruitPeople>  (1/2)\"", trees[5]);
 			Assert.Contains($"{page}QuickRecruitPeopleBtn\n", trees[5]);
 			At(text, Call(9, 91), At(text, "QuickRecruitPeopleBtn\n"));
+		}
+		private const string BookPage = Manage + "ShopInfoPage/";
+
+		[Fact]
+		public void BookRoomShowsTheBookBeingMendedAndChangesItForABookTheItemPickerOffers()
+		{
+			string text = Run("books", "", AddBookRoomParts, OpenBlock + "click ToggleHolder/1\nwait 0.5\ntree\n"
+				+ $"click {BookPage}FixBookBtn\nwait 0.5\nclick BtnYes\nwait 0.5\ntree\nclick {ItemPicker}scrollItem_0\nwait 0.5\n");
+			string[] trees = text.Split("> tree\n");
+			// The book on its second page (9, 21 and 6, 13): 40 of the 100 progress points, its pages shown.
+			Assert.Contains($"{BookPage}FixBookBtn/Name text=\"<SkillBook_language:1>\"", trees[1]);
+			Assert.Contains($"{BookPage}ProgressText text=\"40/100\"", trees[1]);
+			Assert.Contains($"{BookPage}BookInfo/OldPageInfo_4\n", trees[1]);
+			// Changing it is asked first; the picker offers the books the backend keeps of the skill books carried (6, 14).
+			At(text, "show SelectItem\n", At(text, "hide Dialog\n", At(text, "> click BtnYes\n", At(text, "show Dialog\n", At(text, "FixBookBtn\n")))));
+			Assert.Contains($"{ItemPicker}scrollItem_0/Name text=\"<color=#40A0FF><SkillBook_language:3></color>\"", trees[2]);
+			Assert.DoesNotContain($"{ItemPicker}scrollItem_1", trees[2]);
+			At(text, Call(9, 87), At(text, "hide SelectItem\n", At(text, $"> click {ItemPicker}scrollItem_0\n")));
+		}
+
+		[Fact]
+		public void BookRoomWithoutABookStartsMendingThePickedOneAndNoneStartsNothing()
+		{
+			string text = Run("books", "", AddBookRoomParts, OpenBlock + "click ToggleHolder/1\nwait 0.5\ntree\n"
+				+ $"click {BookPage}FixBookBtn\nwait 0.5\nclick UIRoot/LayerPopUp/UI_SelectItem/None\nwait 0.5\nclick {BookPage}FixBookBtn\nwait 0.5\nclick {ItemPicker}scrollItem_0\nwait 0.5\n",
+				data => Regex.Replace(data, "\"FixBookInfoList\": \\[[^\\]]*\\]", "\"FixBookInfoList\": []"));
+			string[] trees = text.Split("> tree\n");
+			Assert.DoesNotContain($"{BookPage}ProgressText", trees[1]);
+			Assert.DoesNotContain($"{BookPage}BookInfo", trees[1]);
+			Assert.Contains($"{BookPage}FixBookBtn/Add\n", trees[1]);
+			int at = At(text, "hide SelectItem\n", At(text, "UI_SelectItem/None\n"));
+			Assert.DoesNotContain(Call(9, 88), text.Substring(at, text.IndexOf("> click " + BookPage + "FixBookBtn", at) - at));
+			At(text, Call(9, 88), At(text, "hide SelectItem\n", At(text, $"> click {ItemPicker}scrollItem_0\n")));
 		}
 			private const string Picker = "UIRoot/LayerPopUp/UI_SelectResident/CharacterScroll/Viewport/Content/";
 
