@@ -5,8 +5,9 @@ public partial class UI_SelectSkill
 	/// <summary>
 	/// What the missing prefab holds that the code counts on: each type scroll's content holds the "all" toggle
 	/// (key -1) and then a toggle a type, 16 life skill and 14 combat skill types (OnLifeSkillQualificationsUpdate),
-	/// all in the scroll's toggle group, which lets them all be on ("all" turns every type on); the sort holder holds the grade and name buttons, each with its arrow
-	/// first, its rank label third and its mark last (OnClickLifeSkillSortType).
+	/// all in the scroll's toggle group, which lets them all be on ("all" turns every type on); the sort holder
+	/// holds the grade and name buttons, each with its arrow first, its rank label third and its mark last
+	/// (OnClickLifeSkillSortType).
 	/// </summary>
 	static UI_SelectSkill()
 	{
