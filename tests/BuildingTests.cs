@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
 using Config.Common;
 using Start;
 using UnityEngine;
@@ -49,6 +50,7 @@ namespace Tests
 		/// <summary>The resource bar's Building button opens the village's building area; its block 4 opens the building's screen.</summary>
 		private const string OpenBlock = "show ResourceBar\nwait 1\nclick Building\nwait 1\nclick Block4\nwait 1\n";
 		private const string Manage = "UIRoot/LayerMain/UI_BuildingManage/";
+		private const string ItemPicker = "UIRoot/LayerPopUp/UI_SelectItem/ItemScroll/Viewport/Content/";
 
 		/// <summary>Runs on data/buildings/&lt;job&gt;: the commands, then midway, then the rest; what it printed, then what it logged.</summary>
 		private static string Run(string job, string script, Action midway, string rest, Func<string, string> edit = null)
@@ -120,6 +122,22 @@ namespace Tests
 			pages.BtnNextPage = switcher.Find("BtnNextPage").GetComponent<CButton>();
 			pages.BtnFirst = switcher.Find("BtnFirst").GetComponent<CButton>();
 			pages.BtnLast = switcher.Find("BtnLast").GetComponent<CButton>();
+		}
+
+		/// <summary>
+		/// What the building screen's prefab holds for the book room that a placeholder can't answer: its book info's
+		/// two rows of page icons, five each (a page a icon).
+		/// </summary>
+		private static void AddBookRoomParts()
+		{
+			Transform bookInfo = Resources.Load<GameObject>("RemakeResources/Prefab/Views/UI_BuildingManage").transform.Find("ShopInfoPage").Find("BookInfo");
+			foreach (string row in new[] { "OldPageInfo", "NewPageInfo" })
+				for (int i = 0; i < 5; i++)
+				{
+					GameObject page = new GameObject($"{row}_{i}");
+					page.transform.SetParent(bookInfo, false);
+					page.AddComponent<CImage>();
+				}
 		}
 
 		private static int At(string text, string part, int from = 0)
@@ -219,7 +237,7 @@ namespace Tests
 			string open = "wait 1\nclick ToggleHolder/1\nwait 0.5\ntree\n", page = Manage + "ShopInfoPage/";
 			string text = Run("shop", OpenBlock + open + $"click {page}ShopQuickSelectBtn\nclick {page}QuickCollectItemBtn\nclick {Manage}Close\nwait 0.5\n"
 				+ "click Block5\n" + open + $"click {page}QuickSoldCollectBtn\nclick PageDownBtn\ntree\nclick {page}SoldItemButtonHolder/SoldItemButton(Clone)\nwait 0.5\n"
-				+ $"click {Manage}Close\nwait 0.5\nclick Block3\n" + open + $"click {page}QuickRecruitPeopleBtn\n");
+				+ $"tree\nclick {ItemPicker}scrollItem_0\nclick {Manage}Close\nwait 0.5\nclick Block3\n" + open + $"click {page}QuickRecruitPeopleBtn\n");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{page}ItemOutputText text=\"<LK_Building_ShopItemOutput>  (1/2)\"", trees[1]);
 			Assert.Contains($"{page}PageNum text=\"1/2\"", trees[1]);
@@ -229,11 +247,47 @@ namespace Tests
 			Assert.Contains($"{page}SoldItemButtonHolder/SoldItemButton(Clone)/Count text=\"300\"", trees[2]);
 			At(text, Call(9, 90), At(text, "QuickSoldCollectBtn\n"));
 			Assert.Contains($"{page}PageNum text=\"2/2\"", trees[3]);
-			// Selling offers the items in the item picker.
+			// Selling offers in the item picker the items of the shop's life skill (6), and puts the one picked on sale (9, 65).
 			At(text, "show SelectItem\n", At(text, "SoldItemButton(Clone)\n"));
-			Assert.Contains($"{page}RecruitPeopleText text=\"<LK_Building_ShopRecruitPeople>  (1/2)\"", trees[4]);
-			Assert.Contains($"{page}QuickRecruitPeopleBtn\n", trees[4]);
+			Assert.Contains($"{ItemPicker}scrollItem_0/Name text=\"<color=#8FD18F><Material_language:3></color>\"", trees[4]);
+			Assert.DoesNotContain($"{ItemPicker}scrollItem_1", trees[4]);
+			At(text, Call(9, 65), At(text, "hide SelectItem\n", At(text, $"> click {ItemPicker}scrollItem_0\n")));
+			Assert.Contains($"{page}RecruitPeopleText text=\"<LK_Building_ShopRecruitPeople>  (1/2)\"", trees[5]);
+			Assert.Contains($"{page}QuickRecruitPeopleBtn\n", trees[5]);
 			At(text, Call(9, 91), At(text, "QuickRecruitPeopleBtn\n"));
+		}
+		private const string BookPage = Manage + "ShopInfoPage/";
+
+		[Fact]
+		public void BookRoomShowsTheBookBeingMendedAndChangesItForABookTheItemPickerOffers()
+		{
+			string text = Run("books", "", AddBookRoomParts, OpenBlock + "click ToggleHolder/1\nwait 0.5\ntree\n"
+				+ $"click {BookPage}FixBookBtn\nwait 0.5\nclick BtnYes\nwait 0.5\ntree\nclick {ItemPicker}scrollItem_0\nwait 0.5\n");
+			string[] trees = text.Split("> tree\n");
+			// The book on its second page (9, 21 and 6, 13): 40 of the 100 progress points, its pages shown.
+			Assert.Contains($"{BookPage}FixBookBtn/Name text=\"<SkillBook_language:1>\"", trees[1]);
+			Assert.Contains($"{BookPage}ProgressText text=\"40/100\"", trees[1]);
+			Assert.Contains($"{BookPage}BookInfo/OldPageInfo_4\n", trees[1]);
+			// Changing it is asked first; the picker offers the books the backend keeps of the skill books carried (6, 14).
+			At(text, "show SelectItem\n", At(text, "hide Dialog\n", At(text, "> click BtnYes\n", At(text, "show Dialog\n", At(text, "FixBookBtn\n")))));
+			Assert.Contains($"{ItemPicker}scrollItem_0/Name text=\"<color=#40A0FF><SkillBook_language:3></color>\"", trees[2]);
+			Assert.DoesNotContain($"{ItemPicker}scrollItem_1", trees[2]);
+			At(text, Call(9, 87), At(text, "hide SelectItem\n", At(text, $"> click {ItemPicker}scrollItem_0\n")));
+		}
+
+		[Fact]
+		public void BookRoomWithoutABookStartsMendingThePickedOneAndNoneStartsNothing()
+		{
+			string text = Run("books", "", AddBookRoomParts, OpenBlock + "click ToggleHolder/1\nwait 0.5\ntree\n"
+				+ $"click {BookPage}FixBookBtn\nwait 0.5\nclick UIRoot/LayerPopUp/UI_SelectItem/None\nwait 0.5\nclick {BookPage}FixBookBtn\nwait 0.5\nclick {ItemPicker}scrollItem_0\nwait 0.5\n",
+				data => Regex.Replace(data, "\"FixBookInfoList\": \\[[^\\]]*\\]", "\"FixBookInfoList\": []"));
+			string[] trees = text.Split("> tree\n");
+			Assert.DoesNotContain($"{BookPage}ProgressText", trees[1]);
+			Assert.DoesNotContain($"{BookPage}BookInfo", trees[1]);
+			Assert.Contains($"{BookPage}FixBookBtn/Add\n", trees[1]);
+			int at = At(text, "hide SelectItem\n", At(text, "UI_SelectItem/None\n"));
+			Assert.DoesNotContain(Call(9, 88), text.Substring(at, text.IndexOf("> click " + BookPage + "FixBookBtn", at) - at));
+			At(text, Call(9, 88), At(text, "hide SelectItem\n", At(text, $"> click {ItemPicker}scrollItem_0\n")));
 		}
 			private const string Picker = "UIRoot/LayerPopUp/UI_SelectResident/CharacterScroll/Viewport/Content/";
 
@@ -268,14 +322,27 @@ namespace Tests
 		private const string OpenShrine = OpenBlock + "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick StudentScroll/Viewport/Content/scrollItem_0\nwait 1\n";
 
 		[Fact]
-		public void ShrineShowsTheLeaderAndAStudentAndOpensTheSkillPickerForABonus()
+		public void ShrineBuysAStudentABonusInAFullyReadLifeSkillThroughTheSkillPicker()
 		{
-			string text = Run("shrine", OpenShrine);
+			const string skills = "UIRoot/LayerPopUp/UI_SelectSkill/LifeSkillScroll/Viewport/Content/";
+			string text = Run("shrine", OpenShrine + $"click {skills}scrollItem_1\nclick {skills}scrollItem_0\ntree\nclick UIRoot/LayerPopUp/UI_SelectSkill/Confirm\nwait 0.5\nclick BtnYes\nwait 1\ntree\n");
+			string[] trees = text.Split("> tree\n");
 			At(text, "show TaiwuShrine\n", At(text, "BtnTemplate\n"));
 			Assert.Contains($"{Shrine}AddAuthority text=\"30\"", text);
 			Assert.Contains($"{Shrine}TaiwuInfo/Health text=\"<color=#8FD18F>100/100</color>\"", text);
 			Assert.Contains($"{Shrine}StudentScroll/Viewport/Content/scrollItem_0/CharInfo/Health text=\"<color=#8FD18F>100/100</color>\"", text);
 			At(text, "show SelectSkill\n", At(text, "> click StudentScroll/Viewport/Content/scrollItem_0\n"));
+			// The picker lists the leader's life skills: the fully read one adds 3 more; the one read a page only can't be picked,
+			// the other is checked.
+			Assert.Contains("UI_SelectSkill/LifeSkillTypeScroll/Viewport/Content/0/Count text=\"2\"", trees[2]);
+			Assert.Contains($"{skills}scrollItem_0/QualificationAdd2 text=\"+3\"", trees[2]);
+			Assert.Contains(trees[2].Split('\n'), l => l.StartsWith($"{skills}scrollItem_1 pos=") && l.EndsWith(" disabled"));
+			Assert.Contains($"{skills}scrollItem_0/CheckMark\n", trees[2]);
+			Assert.DoesNotContain($"{skills}scrollItem_1/CheckMark", trees[2]);
+			// Confirmed through the dialog, the purchase (9, 15) is sent; the next one (300) is beyond the 250 authority left.
+			int at = At(text, "hide SelectSkill\n", At(text, "hide Dialog\n", At(text, "> click BtnYes\n", At(text, "show Dialog\n", At(text, "UI_SelectSkill/Confirm\n")))));
+			At(text, Call(9, 15), at);
+			Assert.Contains($"{Shrine}StudentScroll/Viewport/Content/scrollItem_0 pos=(10,-10) on disabled\n", trees[3]);
 		}
 
 		[Fact]
@@ -288,20 +355,29 @@ namespace Tests
 			Assert.DoesNotContain("show SelectSkill", text);
 		}
 			[Fact]
-		public void ChickenCoopListsTheVillageChickensWithTheirAffectionAndOffersFood()
+		public void ChickenCoopListsTheVillageChickensWithTheirAffectionAndIsFedThroughTheItemPicker()
 		{
 			const string coop = "UIRoot/LayerMain/UI_ChickenCoop/", cells = coop + "ChickenScrollView/Viewport/Content/";
-			string text = Run("coop", OpenBlock + $"click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick ToggleGroup/1\nwait 0.5\ntree\nclick {coop}FeedButton\nwait 0.5\n");
+			string text = Run("coop", OpenBlock + $"click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick ToggleGroup/1\nwait 0.5\ntree\nclick {coop}FeedButton\nwait 0.5\ntree\n"
+				+ $"click {ItemPicker}scrollItem_0\nwait 5\ntree\n");
+			string[] trees = text.Split("> tree\n");
 			At(text, "show ChickenCoop\n", At(text, "BtnTemplate\n"));
-			Assert.Contains($"{coop}Text text=\"<LK_Chicken_Name>(2/3)\"", text);
-			Assert.Contains($"{cells}scrollItem_0/SmallNum text=\"40\"", text);
-			Assert.Contains($"{cells}scrollItem_1/SmallName text=\"<Chicken_language:3>\"", text);
-			Assert.Contains($"{cells}scrollItem_1/SmallNum text=\"75\"", text);
+			Assert.Contains($"{coop}Text text=\"<LK_Chicken_Name>(2/3)\"", trees[1]);
+			Assert.Contains($"{cells}scrollItem_0/SmallNum text=\"40\"", trees[1]);
+			Assert.Contains($"{cells}scrollItem_1/SmallName text=\"<Chicken_language:3>\"", trees[1]);
+			Assert.Contains($"{cells}scrollItem_1/SmallNum text=\"75\"", trees[1]);
 			// The first chicken is selected: its details, and the feature its template gives.
-			Assert.Contains($"{cells}scrollItem_0 pos=(10,-10) on\n", text);
-			Assert.Contains($"{cells}scrollItem_0/FeatureInfo text=\"<CharacterFeature_language:10>\"", text);
-			// Feeding offers the inventory's food in the item picker.
+			Assert.Contains($"{cells}scrollItem_0 pos=(10,-10) on\n", trees[1]);
+			Assert.Contains($"{cells}scrollItem_0/FeatureInfo text=\"<CharacterFeature_language:10>\"", trees[1]);
+			// Feeding offers the inventory's food in the item picker: the material, not the craft tool.
 			At(text, "show SelectItem\n", At(text, "FeedButton\n"));
+			Assert.Contains($"{ItemPicker}scrollItem_0/Name text=\"<color=#E8E8E8><Material_language:1></color>\"", trees[2]);
+			Assert.DoesNotContain($"{ItemPicker}scrollItem_1", trees[2]);
+			// The feed (9, 84) answers an affection gain of 12, shown once the animation is over.
+			At(text, "hide SelectItem\n", At(text, $"> click {ItemPicker}scrollItem_0\n"));
+			Assert.Contains($"{cells}scrollItem_0/SmallNum text=\"52\"", trees[3]);
+			Assert.Contains($"{cells}scrollItem_0/Num text=\"52\"", trees[3]);
+			Assert.Contains($"{coop}FeedButton\n", trees[3]);
 		}
 			[Fact]
 		public void DoctorTreatsTheInjuryPaidInMoneyAndPoisonBeyondTheHerbsIsRefused()
@@ -350,6 +426,76 @@ namespace Tests
 			Assert.Contains($"{Make}ButtonConfirm\n{Make}ButtonConfirm/Start\n", text);
 			// The check (9, 27) passes, the repair (9, 26) returns the mended weapon, shown as got.
 			At(text, "show GetItem\n", At(text, "> click ButtonConfirm\n"));
+		}
+
+		[Fact]
+		public void WorkbenchRefinesAWeaponOnceAMaterialIsPutInASlot()
+		{
+			string text = Run("repair", OpenBlock, AddWorkbenchParts, "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick TabPanel/ToggleRefine\nwait 1\n"
+				+ $"click {Make}ItemViewTools/Viewport/Content/scrollItem_0\nclick {Make}EquipView/ItemViewEquip/Viewport/Content/scrollItem_0\nwait 0.5\ntree\nclick ButtonConfirm\n"
+				+ $"click {SlotItems}scrollItem_0\nwait 0.5\ntree\nclick ButtonConfirm\nwait 1\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			// Only the refinable weapon of the workbench's skill is a target; the refining materials are offered, the slots empty.
+			Assert.Contains($"{Make}ItemViewTargetSelected/Name text=\"<color=#B070E0><Weapon_language:1616></color>\"", trees[1]);
+			Assert.Contains($"{SlotItems}scrollItem_0/Count text=\"X 2\"", trees[1]);
+			Assert.Contains($"{Make}Slots/0/ItemView/Name text=\"<color=#B4B4B4></color>\"", trees[1]);
+			Assert.Contains($"{Make}ButtonConfirm disabled\n", trees[1]);
+			At(text, "ButtonConfirm is not interactable\n", At(text, "> click ButtonConfirm\n"));
+			// One of the two materials goes into the first slot.
+			Assert.Contains($"{Make}Slots/0/ItemView/Name text=\"<color=#8FD18F><Material_language:3></color>\"", trees[2]);
+			Assert.DoesNotContain($"{SlotItems}scrollItem_0/Count", trees[2]);
+			Assert.Contains($"{Make}ButtonConfirm\n", trees[2]);
+			// The check (9, 33) passes and the refining (9, 32) returns the weapon, shown as got.
+			At(text, "show GetItem\n", At(text, "> click ButtonConfirm\n", At(text, $"> click {SlotItems}scrollItem_0\n")));
+			Assert.Contains("UI_GetItem/ItemScroll/Viewport/Content/scrollItem_0/Name text=\"<color=#B070E0><Weapon_language:1616></color>\"", trees[3]);
+		}
+
+		private const string Targets = Make + "MaterialView/ItemViewMaterial/Viewport/Content/", SlotItems = Make + "SlotView/ItemViewSlot/Viewport/Content/";
+		private const string PickToolAndTarget = "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick " + Make + "ItemViewTools/Viewport/Content/scrollItem_0\n"
+			+ "click " + Targets + "scrollItem_0\nwait 0.5\ntree\n";
+
+		[Fact]
+		public void WorkbenchPoisonsAWeaponButNotWithThePoisonItCarries()
+		{
+			// The poisoner's workbench opens on its one tab; the weapons are listed by grade: the poisoned one first.
+			string text = Run("poison", OpenBlock, AddWorkbenchParts, PickToolAndTarget + $"click {SlotItems}scrollItem_0\nclick ButtonConfirm\n"
+				+ $"click {Targets}scrollItem_0\nclick {SlotItems}scrollItem_0\nwait 0.5\ntree\nclick ButtonConfirm\nwait 1\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{Make}TabPanel/TogglePoison on\n", trees[1]);
+			Assert.Contains($"{Make}ItemViewTargetSelected/Name text=\"<color=#F0D060><Weapon_language:1618></color>\"", trees[1]);
+			Assert.Contains($"{Make}Slots/0/ItemView/Name text=\"<color=#40A0FF><Medicine_language:1></color>\"", trees[1]);
+			// Only the poison is offered, not the antidotes; it is the one the weapon carries, so it is locked.
+			Assert.Contains($"{SlotItems}scrollItem_0/Name text=\"<color=#40A0FF><Medicine_language:1></color>\"", trees[1]);
+			Assert.Contains($"{SlotItems}scrollItem_0/Locked\n", trees[1]);
+			Assert.DoesNotContain($"{SlotItems}scrollItem_1", trees[1]);
+			At(text, "ButtonConfirm is not interactable\n", At(text, "> click ButtonConfirm\n"));
+			// The clean weapon takes it: the check (9, 29) passes and the poisoning (9, 28) returns the weapon, shown as got.
+			Assert.Contains($"{Make}ItemViewTargetSelected/Name text=\"<color=#B070E0><Weapon_language:1616></color>\"", trees[2]);
+			Assert.Contains($"{Make}Slots/0/ItemView/Name text=\"<color=#40A0FF><Medicine_language:1></color>\"", trees[2]);
+			Assert.Contains($"{Make}ButtonConfirm\n", trees[2]);
+			At(text, "show GetItem\n", At(text, "> click ButtonConfirm\n", At(text, "> tree\n", At(text, $"> click {Targets}scrollItem_0\n", At(text, "> tree\n")))));
+			Assert.Contains("UI_GetItem/ItemScroll/Viewport/Content/scrollItem_0/Name text=\"<color=#B070E0><Weapon_language:1616></color>\"", trees[3]);
+		}
+
+		[Fact]
+		public void WorkbenchRemovesAPoisonOnlyWithAnAntidoteOfItsGradeOrAbove()
+		{
+			// The same village's building is the antidote workbench: only the poisoned weapon is listed, and the antidotes.
+			string text = Run("poison", OpenBlock, AddWorkbenchParts, PickToolAndTarget + $"click {SlotItems}scrollItem_1\nclick ButtonConfirm\n"
+				+ $"click {SlotItems}scrollItem_0\nwait 0.5\ntree\nclick ButtonConfirm\nwait 1\n", data => data.Replace("\"TemplateId\": 5,", "\"TemplateId\": 6,"));
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{Make}TabPanel/ToggleRemovePoison on\n", trees[1]);
+			Assert.Contains($"{Make}ItemViewTargetSelected/Name text=\"<color=#F0D060><Weapon_language:1618></color>\"", trees[1]);
+			Assert.DoesNotContain($"{Targets}scrollItem_0", trees[1]);
+			// The poison is of grade 3: the grade-4 antidote is offered, the grade-1 one is locked and can't be put in.
+			Assert.Contains($"{SlotItems}scrollItem_0/Name text=\"<color=#B070E0><Medicine_language:5></color>\"", trees[1]);
+			Assert.Contains($"{SlotItems}scrollItem_1/Name text=\"<color=#E8E8E8><Medicine_language:3></color>\"", trees[1]);
+			Assert.Contains($"{SlotItems}scrollItem_1/Locked\n", trees[1]);
+			Assert.DoesNotContain($"{SlotItems}scrollItem_0/Locked", trees[1]);
+			At(text, "ButtonConfirm is not interactable\n", At(text, $"> click {SlotItems}scrollItem_1\n"));
+			Assert.Contains($"{Make}Slots/0/ItemView/Name text=\"<color=#B070E0><Medicine_language:5></color>\"", trees[2]);
+			// The check (9, 31) passes and the removal (9, 30) returns the weapon, shown as got.
+			At(text, "show GetItem\n", At(text, "> click ButtonConfirm\n", At(text, "> tree\n", At(text, "> tree\n"))));
 		}
 
 		[Fact]
