@@ -14,9 +14,9 @@ public class CScrollRect : MonoBehaviour
 		Disable
 	}
 
-	[SerializeField] private RectTransform _viewport;
-	[SerializeField] private RectTransform _content;
-	[SerializeField] private Scrollbar _scrollBar;
+	private RectTransform _viewport;
+	private RectTransform _content;
+	private Scrollbar _scrollBar;
 	public float ScrollSpeed = 1f;
 
 	public event Action OnScrollEvent;

@@ -95,7 +95,9 @@ namespace UnityEngine
 
 		public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
 
-		public Component AddComponent(Type componentType)
+		public Component AddComponent(Type componentType) => AddComponent(componentType, false);
+
+		Component AddComponent(Type componentType, bool placeholderPart)
 		{
 			if (componentType.IsAbstract || componentType.IsInterface || !typeof(Component).IsAssignableFrom(componentType))
 				return null;
@@ -112,6 +114,8 @@ namespace UnityEngine
 			Component c = (Component)Activator.CreateInstance(componentType, true);
 			c.owner = this;
 			components.Add(c);
+			if (placeholderPart)
+				PlaceholderFields.Fill(c);
 			if (c is MonoBehaviour mb)
 				EngineLoop.Register(mb);
 			if (activeInHierarchy)
@@ -141,7 +145,7 @@ namespace UnityEngine
 			{
 				Type kind = type.IsClass && type.IsAbstract ? PlaceholderKind(type) : type;
 				if (kind != null)
-					found = AddComponent(kind);
+					found = AddComponent(kind, true);
 			}
 			return found;
 		}
