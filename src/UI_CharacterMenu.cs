@@ -61,6 +61,15 @@ public class UI_CharacterMenu : UIBase
 			scroll.viewport = content.parent as RectTransform;
 			scroll.content = content as RectTransform;
 		};
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuInformation)] = page =>
+		{
+			// The filter tabs (IndexToInformationType's keys), one sort button a SortType.
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "SortAndFilter/_filterTogGroup", 6);
+			for (InformationSortAndFilter.SortType type = InformationSortAndFilter.SortType.Time; type < InformationSortAndFilter.SortType.Count; type++)
+				page.transform.Find("SortAndFilter/SortTypeHolder/" + type);
+			// A secret's holder count has a row of its own, hidden when nobody holds the secret.
+			page.transform.Find("SecretInformationTemplate/HolderCountRow/HolderCount");
+		};
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuLifeSkill)] = page =>
 		{
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Overview/SkillTypeTogGroup", 16);

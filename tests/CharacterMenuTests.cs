@@ -186,5 +186,28 @@ namespace Tests
 			Assert.Contains("CombatSkill_language:0", Text(trees[3], "CombatSkillScroll/Viewport/Content/scrollItem_1/Name"));
 			InOrder(trees[3], "> click Confirm", "selected skill 1 0", "hide SelectSkill");
 		}
+
+		[Fact]
+		public void InformationCardsSortByGradeAndShowSecretsByMonthOnTheTimeline()
+		{
+			string text = Run("cards.json", "show CharacterMenu CharacterId=2 SubPage=6\nwait 0.5\ntree\nclick SortTypeHolder/Grade\nwait 0.2\ntree\n"
+				+ "click _filterTogGroup/4\nwait 0.3\ntree\nclick PageFirst\nwait 0.2\ntree\n");
+			string[] trees = Trees(text);
+			Assert.Equal("(3)", Text(trees[1], "_filterTogGroup/0/Amount"));
+			Assert.Equal("(1)", Text(trees[1], "_filterTogGroup/1/Amount"));
+			Assert.Equal("(1)", Text(trees[1], "_filterTogGroup/4/Amount"));
+			InOrder(trees[1], "InformationInfo_language:0>", "InformationInfo_language:37>", "InformationInfo_language:107>");
+			Assert.Equal(3, Count(trees[1], "ContentView/InformationTemplate "));
+			InOrder(trees[2], "InformationInfo_language:37>", "InformationInfo_language:0>", "InformationInfo_language:107>");
+			Assert.Equal(2, Count(trees[3], "TimeLabelContainer/TimeLabelTemplate(Clone)"));
+			InOrder(trees[3], "TimeLabelTemplate(Clone) off", "TimeLabelTemplate(Clone) on", "PageNext disabled", "PageLast disabled");
+			Assert.Equal("90", Text(trees[3], "ContentView/SecretInformationTemplate/LifeTime"));
+			Assert.Equal("2", Text(trees[3], "ContentView/SecretInformationTemplate/UsedCount"));
+			Assert.Null(Line(trees[3], "ContentView/SecretInformationTemplate/HolderCountRow"));
+			Assert.Equal("84", Text(trees[4], "ContentView/SecretInformationTemplate/LifeTime"));
+			Assert.Equal("3 / 5", Text(trees[4], "ContentView/SecretInformationTemplate/HolderCountRow/HolderCount"));
+			Assert.Equal("3", Text(trees[4], "ContentView/SecretInformationTemplate/UsedCount"));
+			Assert.Contains("PageFirst disabled", trees[4]);
+		}
 	}
 }
