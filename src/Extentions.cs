@@ -108,9 +108,9 @@ public static class Extentions
 			Transform child = transform.GetChild(i);
 			if (!includeInactive && !child.gameObject.activeSelf)
 				continue;
-			T found = child.GetComponent<T>();
-			if (found != null)
-				list.Add(found);
+			T[] found = child.GetComponents<T>();
+			if (found.Length > 0)
+				list.Add(found[0]);
 		}
 		return list.ToArray();
 	}

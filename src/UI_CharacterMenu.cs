@@ -70,6 +70,21 @@ public class UI_CharacterMenu : UIBase
 			// A secret's holder count has a row of its own, hidden when nobody holds the secret.
 			page.transform.Find("SecretInformationTemplate/HolderCountRow/HolderCount");
 		};
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuLifeRecords)] = page =>
+		{
+			// The kind of each pooled item (UserInt; a split line is an image), by which CollectAllItem and CollectPage
+			// tell them apart.
+			string[] summaryItems = { "YearItem", "MonthItem_Large", "MonthItem_Mid", "MonthItem_Small" };
+			for (int i = 0; i < summaryItems.Length; i++)
+				page.transform.Find("SummaryPanel/" + summaryItems[i]).GetComponent<Refers>().UserInt = i + 1;
+			page.transform.Find("DetailPanel/ContentLine").GetComponent<Refers>().UserInt = 1;
+			page.transform.Find("DetailPanel/SplitLinePrefab").GetComponent<CImage>();
+			// A detail page holds lines up to its height.
+			((RectTransform)page.transform.Find("DetailPanel/PagePrefab")).sizeDelta = new Vector2(600f, 600f);
+			// The pool of items and the row they show in start empty: an item not in them is not there.
+			foreach (string container in new[] { "SummaryPanel/PrefabCacheRoot", "SummaryPanel/ItemRoot" })
+				page.transform.Find(container).gameObject.isPlaceholder = false;
+		};
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuLifeSkill)] = page =>
 		{
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Overview/SkillTypeTogGroup", 16);

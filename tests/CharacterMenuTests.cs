@@ -209,5 +209,27 @@ namespace Tests
 			Assert.Equal("3", Text(trees[4], "ContentView/SecretInformationTemplate/UsedCount"));
 			Assert.Contains("PageFirst disabled", trees[4]);
 		}
+
+		[Fact]
+		public void LifeRecordsShowTheYearsOfAPageTheirRecordsInDetailAndPageBack()
+		{
+			string text = Run("records.json", "show CharacterMenu CharacterId=2 SubPage=8\nwait 0.5\ntree\nclick ViewMode\nwait 0.5\ntree\n"
+				+ "click ViewMode\nwait 0.5\nclick BtnFirst\nwait 0.5\ntree\n");
+			string[] trees = Trees(text);
+			InOrder(trees[1], "ItemRoot/Year_6 ", "ItemRoot/Year_7 ", "ItemRoot/Year_8 ", "ItemRoot/Year_9 ");
+			Assert.DoesNotContain("ItemRoot/Year_5 ", trees[1]);
+			Assert.Equal("<UI_language:2073>", Text(trees[1], "ItemRoot/Year_8/ScoreTypeLabel"));
+			Assert.Equal("<UI_language:2074>", Text(trees[1], "ItemRoot/Year_9/ScoreTypeLabel"));
+			Assert.Equal(3, Count(trees[1], "LinkLineRoot/LinkPrefab(Clone) "));
+			Assert.Contains("PageSwitchController/BtnNextPage disabled", trees[1]);
+			InOrder(trees[2], "DateLinePrefab(Clone)/Date text=\"<UI_language:1203> <Month_language:0>\"", "ContentLine(Clone)/Good", "<LK_LifeRecord_Desc_1>",
+				"ContentLine(Clone)/Good", "<LK_LifeRecord_Desc_2>", "SplitLinePrefab(Clone)", "<Month_language:2>", "ContentLine(Clone)/Bad", "<LK_LifeRecord_Desc_3>");
+			Assert.Equal(3, Count(trees[2], "ContentLine(Clone)/Content"));
+			Assert.Null(Line(trees[2], "SummaryPanel"));
+			InOrder(trees[3], "ItemRoot/Year_1 ", "ItemRoot/Year_5 ");
+			Assert.DoesNotContain("ItemRoot/Year_6 ", trees[3]);
+			Assert.Contains("PageSwitchController/BtnFirst disabled", trees[3]);
+			Assert.Equal(0, Count(trees[3], "PrefabCacheRoot/"));
+		}
 	}
 }
