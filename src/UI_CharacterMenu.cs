@@ -56,10 +56,20 @@ public class UI_CharacterMenu : UIBase
 		};
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuRelationShip)] = page =>
 		{
-			Transform content = page.transform.Find("ContentScroll/Viewport/ContentRoot");
-			UnityEngine.UI.ScrollRect scroll = content.parent.parent.GetComponent<UnityEngine.UI.ScrollRect>();
-			scroll.viewport = content.parent as RectTransform;
-			scroll.content = content as RectTransform;
+			// The content in the scroll's viewport; the group toggles in the tag group, the chains in a row of their own.
+			UI_CharacterMenuRelationShip relationShip = (UI_CharacterMenuRelationShip)page;
+			UnityEngine.UI.ScrollRect scroll = page.transform.Find("ContentScroll").GetComponent<UnityEngine.UI.ScrollRect>();
+			relationShip.Viewport.SetParent(scroll.transform, false);
+			relationShip.ContentRoot.SetParent(relationShip.Viewport, false);
+			scroll.viewport = relationShip.Viewport as RectTransform;
+			scroll.content = relationShip.ContentRoot;
+			relationShip.GroupSwitchTemplate.SetParent(relationShip.TagToggleGroup.transform, false);
+			relationShip.GroupChainTemplate.SetParent(page.transform.Find("GroupChainRoot"), false);
+			// The rows that Awake and the genealogy fill start empty: a group, chain, toggle or relative not in them is not there.
+			foreach (Transform row in new[] { relationShip.GroupRoot, relationShip.GroupChainTemplate.parent, relationShip.GroupSwitchTemplate.parent, relationShip.GroupTemplateGenelogy.Find("List") })
+				row.gameObject.isPlaceholder = false;
+			// A group's title panel is sized by its sprite.
+			relationShip.GroupTemplate.Find("TextPanel").GetComponent<CImage>().sprite = Resources.Load<Sprite>("UI_CharacterMenuRelationShip/TextPanel");
 		};
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuInformation)] = page =>
 		{

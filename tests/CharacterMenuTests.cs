@@ -231,5 +231,29 @@ namespace Tests
 			Assert.Contains("PageSwitchController/BtnFirst disabled", trees[3]);
 			Assert.Equal(0, Count(trees[3], "PrefabCacheRoot/"));
 		}
+
+		[Fact]
+		public void RelationshipsShowEachGroupAroundTheCharacterAndTheGenealogyByGeneration()
+		{
+			string text = Run("relations.json", "show CharacterMenu CharacterId=2 SubPage=7\nwait 0.5\ntree\nclick SubTog1\nwait 0.5\ntree\n"
+				+ "click TagToggleGroup/Parents\nwait 0.5\ntree\n");
+			string[] trees = Trees(text);
+			Assert.Equal("<LK_RelationShip_Parent>(2)", Text(trees[1], "GroupRoot/Parent/TextPanel/Text"));
+			Assert.Equal("2", Text(trees[1], "GroupRoot/Parent/TextPanel/AmountPanel/Amount"));
+			Assert.Equal(2, Count(trees[1], "GroupRoot/Parent/Chars/CharInfoTemplate "));
+			Assert.Equal("<LK_RelationShip_Friend>", Text(trees[1], "GroupRoot/Friend/TextPanel/Text"));
+			Assert.Null(Line(trees[1], "GroupRoot/Friend/TextPanel/AmountPanel"));
+			Assert.Equal(10, Count(trees[1], "/GroupChainRoot/"));
+			Assert.Null(Line(trees[1], "GenelogyRoot"));
+			Assert.Equal("<UI_language:1985>", Text(trees[2], "GenelogyRoot/Parents/List/3/TextPanel/Text"));
+			Assert.Equal("<UI_language:1986>", Text(trees[2], "GenelogyRoot/Parents/List/4/TextPanel/Text"));
+			Assert.NotNull(Line(trees[2], "GenelogyRoot/Silblings/List/SelfGenelogy"));
+			Assert.Null(Line(trees[2], "GroupRoot"));
+			Assert.Contains("TagToggleGroup/Parents off", trees[3]);
+			Assert.Null(Line(trees[3], "GenelogyRoot/Parents"));
+			Assert.NotNull(Line(trees[3], "GenelogyRoot/Silblings/List/SelfGenelogy"));
+			foreach (string call in new[] { "(4, 2)", "(4, 4)", "(4, 42)" })
+				Assert.DoesNotContain("no answer listed for method " + call, text);
+		}
 	}
 }
