@@ -53,6 +53,13 @@ public class UI_CharacterMenu : UIBase
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Attainment/PresetTogGroup", 3);
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Practice/OutlineTogGroup", 5);
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Practice/OtherPageTogGroup", 10);
+			// The practice panel's own level text (before the skill list's of that name) and its inner ratio slider, 0 to 100.
+			page.transform.Find("Practice/PracticeLevel");
+			UnityEngine.UI.Slider innerRatio = page.transform.Find("Practice/InnerRatioSlider").GetComponent<CSlider>();
+			innerRatio.maxValue = 100;
+			innerRatio.wholeNumbers = true;
+			// The break button's blocking tip is off until something blocks it.
+			page.transform.Find("Practice/BreakBtn").GetComponent<MouseTipDisplayer>().enabled = false;
 		};
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuRelationShip)] = page =>
 		{

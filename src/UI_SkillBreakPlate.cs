@@ -18,6 +18,16 @@ using UnityEngine.UI;
 
 public class UI_SkillBreakPlate : UIBase
 {
+	static UI_SkillBreakPlate()
+	{
+		// A missing prefab's warnings start hidden, as the prefab has them.
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_SkillBreakPlate)] = page =>
+		{
+			page.transform.Find("ExpNotEnough").gameObject.SetActive(false);
+			page.transform.Find("InjuryOverload").gameObject.SetActive(false);
+		};
+	}
+
 	public override void OnInit(ArgumentBox argsBox)
 	{
 		if (AnimSequenceIn == null || AnimSequenceOut == null)

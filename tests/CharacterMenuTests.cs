@@ -255,5 +255,49 @@ namespace Tests
 			foreach (string call in new[] { "(4, 2)", "(4, 4)", "(4, 42)" })
 				Assert.DoesNotContain("no answer listed for method " + call, text);
 		}
+
+		[Fact]
+		public void PracticeRaisesTheChosenSkillSetsItsInnerRatioAndShowsTheBreakOfAFullyPractisedOne()
+		{
+			string text = Run("practice.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogCombatSkill\nwait 0.5\nclick SubTog3\nwait 0.5\n"
+				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_1\nwait 0.3\ntree\ntype InnerRatioSlider 30\nclick PracticeBtn\nwait 0.3\ntree\n"
+				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_0\nwait 0.3\ntree\nclick SubTog0\nwait 0.3\n");
+			string[] trees = Trees(text);
+			Assert.Equal("<CombatSkill_language:1>", Text(trees[1], "Practice/SkillNameSmall"));
+			Assert.Equal("40%", Text(trees[1], "Practice/PracticeLevel"));
+			Assert.Equal("50%", Text(trees[1], "Practice/InnerRatio"));
+			Assert.EndsWith("Practice/PracticeBtn", Line(trees[1], "Practice/PracticeBtn"));
+			Assert.Null(Line(trees[1], "Practice/BreakBtn"));
+			Assert.Equal("60%", Text(trees[2], "Practice/PracticeLevel"));
+			Assert.Equal("70%", Text(trees[2], "Practice/ExpectInner"));
+			Assert.Equal("55%", Text(trees[2], "Practice/InnerRatio"));
+			Assert.Equal("60%", Text(trees[2], "CombatSkillScrollView/Viewport/Content/scrollItem_1/PracticeLevel"));
+			Assert.Equal("<CombatSkill_language:2>", Text(trees[3], "Practice/SkillNameSmall"));
+			Assert.Null(Line(trees[3], "Practice/PracticeBtn"));
+			Assert.Equal("7", Text(trees[3], "Practice/StepCount"));
+			Assert.Equal("<UI_language:1939>", Text(trees[3], "Practice/PracticeTips"));
+			Assert.EndsWith("Practice/BreakBtn disabled", Line(trees[3], "Practice/BreakBtn"));
+			Assert.Contains("Practice/OutlineTogGroup/0 on", trees[3]);
+		}
+
+		[Fact]
+		public void BreakthroughPlatePicksAGridAndShowsTheResult()
+		{
+			string text = Run("practice.json", "show SkillBreakPlate skillId=2 SelectedPage=33\nwait 4\ntree\nclick Grid_0_0\nclick Grid_0_1\nwait 1\ntree\n");
+			string[] trees = Trees(text);
+			Assert.EndsWith("NodeInteractRoot/Grid_0_0 pos=(48,-55) disabled", Line(trees[1], "NodeInteractRoot/Grid_0_0"));
+			Assert.EndsWith("NodeInteractRoot/Grid_0_1 pos=(144,-55)", Line(trees[1], "NodeInteractRoot/Grid_0_1"));
+			Assert.EndsWith("text=\"70%\"", Line(trees[1], "NodeTextRoot/Grid_0_1_Text"));
+			Assert.Equal("1/10", Text(trees[1], "UI_SkillBreakPlate/TalentLimitValue"));
+			Assert.Equal("<LK_Skill_Break_Status_1>", Text(trees[1], "UI_SkillBreakPlate/StatusTextNormal"));
+			InOrder(trees[1], "> click Grid_0_0", "not interactable", "> click Grid_0_1", "show GetItem");
+			Assert.Equal(1, Count(text, "no answer listed for method (5, 50)"));
+			Assert.Equal("2/10", Text(trees[2], "UI_SkillBreakPlate/TalentLimitValue"));
+			Assert.Equal("<LK_Situation_Success>", Text(trees[2], "UI_SkillBreakPlate/StatusTextNormal"));
+			Assert.EndsWith("text=\"80%\"", Line(trees[2], "NodeTextRoot/Grid_1_0_Text"));
+			Assert.EndsWith("disabled", Line(trees[2], "NodeInteractRoot/Grid_1_0"));
+			Assert.NotNull(Line(trees[2], "UI_SkillBreakPlate/Current"));
+			Assert.Contains("screens: MainMenu, SkillBreakPlate, GetItem\n", trees[2]);
+		}
 	}
 }
