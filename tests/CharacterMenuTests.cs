@@ -261,7 +261,9 @@ namespace Tests
 		{
 			string text = Run("practice.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogCombatSkill\nwait 0.5\nclick SubTog3\nwait 0.5\n"
 				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_1\nwait 0.3\ntree\ntype InnerRatioSlider 30\nclick PracticeBtn\nwait 0.3\ntree\n"
-				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_0\nwait 0.3\ntree\nclick SubTog0\nwait 0.3\n");
+				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_0\nwait 0.3\ntree\nclick Close\nwait 0.3\n",
+				// The page keeps its tab for the next opening, in this process too.
+				new Action<TextWriter>(_ => UI_CharacterMenuCombatSkill.CurTabIndex = 0));
 			string[] trees = Trees(text);
 			Assert.Equal("<CombatSkill_language:1>", Text(trees[1], "Practice/SkillNameSmall"));
 			Assert.Equal("40%", Text(trees[1], "Practice/PracticeLevel"));
