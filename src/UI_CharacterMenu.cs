@@ -53,13 +53,54 @@ public class UI_CharacterMenu : UIBase
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Attainment/PresetTogGroup", 3);
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Practice/OutlineTogGroup", 5);
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Practice/OtherPageTogGroup", 10);
+			// The practice panel's own level text (before the skill list's of that name) and its inner ratio slider, 0 to 100.
+			page.transform.Find("Practice/PracticeLevel");
+			UnityEngine.UI.Slider innerRatio = page.transform.Find("Practice/InnerRatioSlider").GetComponent<CSlider>();
+			innerRatio.maxValue = 100;
+			innerRatio.wholeNumbers = true;
+			// The break button's blocking tip is off until something blocks it.
+			page.transform.Find("Practice/BreakBtn").GetComponent<MouseTipDisplayer>().enabled = false;
 		};
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuRelationShip)] = page =>
 		{
-			Transform content = page.transform.Find("ContentScroll/Viewport/ContentRoot");
-			UnityEngine.UI.ScrollRect scroll = content.parent.parent.GetComponent<UnityEngine.UI.ScrollRect>();
-			scroll.viewport = content.parent as RectTransform;
-			scroll.content = content as RectTransform;
+			// The content in the scroll's viewport; the group toggles in the tag group, the chains in a row of their own.
+			UI_CharacterMenuRelationShip relationShip = (UI_CharacterMenuRelationShip)page;
+			UnityEngine.UI.ScrollRect scroll = page.transform.Find("ContentScroll").GetComponent<UnityEngine.UI.ScrollRect>();
+			relationShip.Viewport.SetParent(scroll.transform, false);
+			relationShip.ContentRoot.SetParent(relationShip.Viewport, false);
+			scroll.viewport = relationShip.Viewport as RectTransform;
+			scroll.content = relationShip.ContentRoot;
+			relationShip.GroupSwitchTemplate.SetParent(relationShip.TagToggleGroup.transform, false);
+			relationShip.GroupChainTemplate.SetParent(page.transform.Find("GroupChainRoot"), false);
+			// The rows that Awake and the genealogy fill start empty: a group, chain, toggle or relative not in them is not there.
+			foreach (Transform row in new[] { relationShip.GroupRoot, relationShip.GroupChainTemplate.parent, relationShip.GroupSwitchTemplate.parent, relationShip.GroupTemplateGenelogy.Find("List") })
+				row.gameObject.isPlaceholder = false;
+			// A group's title panel is sized by its sprite.
+			relationShip.GroupTemplate.Find("TextPanel").GetComponent<CImage>().sprite = Resources.Load<Sprite>("UI_CharacterMenuRelationShip/TextPanel");
+		};
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuInformation)] = page =>
+		{
+			// The filter tabs (IndexToInformationType's keys), one sort button a SortType.
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "SortAndFilter/_filterTogGroup", 6);
+			for (InformationSortAndFilter.SortType type = InformationSortAndFilter.SortType.Time; type < InformationSortAndFilter.SortType.Count; type++)
+				page.transform.Find("SortAndFilter/SortTypeHolder/" + type);
+			// A secret's holder count has a row of its own, hidden when nobody holds the secret.
+			page.transform.Find("SecretInformationTemplate/HolderCountRow/HolderCount");
+		};
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuLifeRecords)] = page =>
+		{
+			// The kind of each pooled item (UserInt; a split line is an image), by which CollectAllItem and CollectPage
+			// tell them apart.
+			string[] summaryItems = { "YearItem", "MonthItem_Large", "MonthItem_Mid", "MonthItem_Small" };
+			for (int i = 0; i < summaryItems.Length; i++)
+				page.transform.Find("SummaryPanel/" + summaryItems[i]).GetComponent<Refers>().UserInt = i + 1;
+			page.transform.Find("DetailPanel/ContentLine").GetComponent<Refers>().UserInt = 1;
+			page.transform.Find("DetailPanel/SplitLinePrefab").GetComponent<CImage>();
+			// A detail page holds lines up to its height.
+			((RectTransform)page.transform.Find("DetailPanel/PagePrefab")).sizeDelta = new Vector2(600f, 600f);
+			// The pool of items and the row they show in start empty: an item not in them is not there.
+			foreach (string container in new[] { "SummaryPanel/PrefabCacheRoot", "SummaryPanel/ItemRoot" })
+				page.transform.Find(container).gameObject.isPlaceholder = false;
 		};
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuLifeSkill)] = page =>
 		{

@@ -186,5 +186,120 @@ namespace Tests
 			Assert.Contains("CombatSkill_language:0", Text(trees[3], "CombatSkillScroll/Viewport/Content/scrollItem_2/Name"));
 			InOrder(trees[3], "> click Confirm", "selected skill 1 0", "hide SelectSkill");
 		}
+
+		[Fact]
+		public void InformationCardsSortByGradeAndShowSecretsByMonthOnTheTimeline()
+		{
+			string text = Run("cards.json", "show CharacterMenu CharacterId=2 SubPage=6\nwait 0.5\ntree\nclick SortTypeHolder/Grade\nwait 0.2\ntree\n"
+				+ "click _filterTogGroup/4\nwait 0.3\ntree\nclick PageFirst\nwait 0.2\ntree\n");
+			string[] trees = Trees(text);
+			Assert.Equal("(3)", Text(trees[1], "_filterTogGroup/0/Amount"));
+			Assert.Equal("(1)", Text(trees[1], "_filterTogGroup/1/Amount"));
+			Assert.Equal("(1)", Text(trees[1], "_filterTogGroup/4/Amount"));
+			InOrder(trees[1], "InformationInfo_language:0>", "InformationInfo_language:37>", "InformationInfo_language:107>");
+			Assert.Equal(3, Count(trees[1], "ContentView/InformationTemplate "));
+			InOrder(trees[2], "InformationInfo_language:37>", "InformationInfo_language:0>", "InformationInfo_language:107>");
+			Assert.Equal(2, Count(trees[3], "TimeLabelContainer/TimeLabelTemplate(Clone)"));
+			InOrder(trees[3], "TimeLabelTemplate(Clone) off", "TimeLabelTemplate(Clone) on", "PageNext disabled", "PageLast disabled");
+			Assert.Equal("90", Text(trees[3], "ContentView/SecretInformationTemplate/LifeTime"));
+			Assert.Equal("2", Text(trees[3], "ContentView/SecretInformationTemplate/UsedCount"));
+			Assert.Null(Line(trees[3], "ContentView/SecretInformationTemplate/HolderCountRow"));
+			Assert.Equal("84", Text(trees[4], "ContentView/SecretInformationTemplate/LifeTime"));
+			Assert.Equal("3 / 5", Text(trees[4], "ContentView/SecretInformationTemplate/HolderCountRow/HolderCount"));
+			Assert.Equal("3", Text(trees[4], "ContentView/SecretInformationTemplate/UsedCount"));
+			Assert.Contains("PageFirst disabled", trees[4]);
+		}
+
+		[Fact]
+		public void LifeRecordsShowTheYearsOfAPageTheirRecordsInDetailAndPageBack()
+		{
+			string text = Run("records.json", "show CharacterMenu CharacterId=2 SubPage=8\nwait 0.5\ntree\nclick ViewMode\nwait 0.5\ntree\n"
+				+ "click ViewMode\nwait 0.5\nclick BtnFirst\nwait 0.5\ntree\n");
+			string[] trees = Trees(text);
+			InOrder(trees[1], "ItemRoot/Year_6 ", "ItemRoot/Year_7 ", "ItemRoot/Year_8 ", "ItemRoot/Year_9 ");
+			Assert.DoesNotContain("ItemRoot/Year_5 ", trees[1]);
+			Assert.Equal("<UI_language:2073>", Text(trees[1], "ItemRoot/Year_8/ScoreTypeLabel"));
+			Assert.Equal("<UI_language:2074>", Text(trees[1], "ItemRoot/Year_9/ScoreTypeLabel"));
+			Assert.Equal(3, Count(trees[1], "LinkLineRoot/LinkPrefab(Clone) "));
+			Assert.Contains("PageSwitchController/BtnNextPage disabled", trees[1]);
+			InOrder(trees[2], "DateLinePrefab(Clone)/Date text=\"<UI_language:1203> <Month_language:0>\"", "ContentLine(Clone)/Good", "<LK_LifeRecord_Desc_1>",
+				"ContentLine(Clone)/Good", "<LK_LifeRecord_Desc_2>", "SplitLinePrefab(Clone)", "<Month_language:2>", "ContentLine(Clone)/Bad", "<LK_LifeRecord_Desc_3>");
+			Assert.Equal(3, Count(trees[2], "ContentLine(Clone)/Content"));
+			Assert.Null(Line(trees[2], "SummaryPanel"));
+			InOrder(trees[3], "ItemRoot/Year_1 ", "ItemRoot/Year_5 ");
+			Assert.DoesNotContain("ItemRoot/Year_6 ", trees[3]);
+			Assert.Contains("PageSwitchController/BtnFirst disabled", trees[3]);
+			Assert.Equal(0, Count(trees[3], "PrefabCacheRoot/"));
+		}
+
+		[Fact]
+		public void RelationshipsShowEachGroupAroundTheCharacterAndTheGenealogyByGeneration()
+		{
+			string text = Run("relations.json", "show CharacterMenu CharacterId=2 SubPage=7\nwait 0.5\ntree\nclick SubTog1\nwait 0.5\ntree\n"
+				+ "click TagToggleGroup/Parents\nwait 0.5\ntree\n");
+			string[] trees = Trees(text);
+			Assert.Equal("<LK_RelationShip_Parent>(2)", Text(trees[1], "GroupRoot/Parent/TextPanel/Text"));
+			Assert.Equal("2", Text(trees[1], "GroupRoot/Parent/TextPanel/AmountPanel/Amount"));
+			Assert.Equal(2, Count(trees[1], "GroupRoot/Parent/Chars/CharInfoTemplate "));
+			Assert.Equal("<LK_RelationShip_Friend>", Text(trees[1], "GroupRoot/Friend/TextPanel/Text"));
+			Assert.Null(Line(trees[1], "GroupRoot/Friend/TextPanel/AmountPanel"));
+			Assert.Equal(10, Count(trees[1], "/GroupChainRoot/"));
+			Assert.Null(Line(trees[1], "GenelogyRoot"));
+			Assert.Equal("<UI_language:1985>", Text(trees[2], "GenelogyRoot/Parents/List/3/TextPanel/Text"));
+			Assert.Equal("<UI_language:1986>", Text(trees[2], "GenelogyRoot/Parents/List/4/TextPanel/Text"));
+			Assert.NotNull(Line(trees[2], "GenelogyRoot/Silblings/List/SelfGenelogy"));
+			Assert.Null(Line(trees[2], "GroupRoot"));
+			Assert.Contains("TagToggleGroup/Parents off", trees[3]);
+			Assert.Null(Line(trees[3], "GenelogyRoot/Parents"));
+			Assert.NotNull(Line(trees[3], "GenelogyRoot/Silblings/List/SelfGenelogy"));
+			foreach (string call in new[] { "(4, 2)", "(4, 4)", "(4, 42)" })
+				Assert.DoesNotContain("no answer listed for method " + call, text);
+		}
+
+		[Fact]
+		public void PracticeRaisesTheChosenSkillSetsItsInnerRatioAndShowsTheBreakOfAFullyPractisedOne()
+		{
+			string text = Run("practice.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogCombatSkill\nwait 0.5\nclick SubTog3\nwait 0.5\n"
+				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_1\nwait 0.3\ntree\ntype InnerRatioSlider 30\nclick PracticeBtn\nwait 0.3\ntree\n"
+				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_0\nwait 0.3\ntree\nclick Close\nwait 0.3\n",
+				// The page keeps its tab for the next opening, in this process too.
+				new Action<TextWriter>(_ => UI_CharacterMenuCombatSkill.CurTabIndex = 0));
+			string[] trees = Trees(text);
+			Assert.Equal("<CombatSkill_language:1>", Text(trees[1], "Practice/SkillNameSmall"));
+			Assert.Equal("40%", Text(trees[1], "Practice/PracticeLevel"));
+			Assert.Equal("50%", Text(trees[1], "Practice/InnerRatio"));
+			Assert.EndsWith("Practice/PracticeBtn", Line(trees[1], "Practice/PracticeBtn"));
+			Assert.Null(Line(trees[1], "Practice/BreakBtn"));
+			Assert.Equal("60%", Text(trees[2], "Practice/PracticeLevel"));
+			Assert.Equal("70%", Text(trees[2], "Practice/ExpectInner"));
+			Assert.Equal("55%", Text(trees[2], "Practice/InnerRatio"));
+			Assert.Equal("60%", Text(trees[2], "CombatSkillScrollView/Viewport/Content/scrollItem_1/PracticeLevel"));
+			Assert.Equal("<CombatSkill_language:2>", Text(trees[3], "Practice/SkillNameSmall"));
+			Assert.Null(Line(trees[3], "Practice/PracticeBtn"));
+			Assert.Equal("7", Text(trees[3], "Practice/StepCount"));
+			Assert.Equal("<UI_language:1939>", Text(trees[3], "Practice/PracticeTips"));
+			Assert.EndsWith("Practice/BreakBtn disabled", Line(trees[3], "Practice/BreakBtn"));
+			Assert.Contains("Practice/OutlineTogGroup/0 on", trees[3]);
+		}
+
+		[Fact]
+		public void BreakthroughPlatePicksAGridAndShowsTheResult()
+		{
+			string text = Run("practice.json", "show SkillBreakPlate skillId=2 SelectedPage=33\nwait 4\ntree\nclick Grid_0_0\nclick Grid_0_1\nwait 1\ntree\n");
+			string[] trees = Trees(text);
+			Assert.EndsWith("NodeInteractRoot/Grid_0_0 pos=(48,-55) disabled", Line(trees[1], "NodeInteractRoot/Grid_0_0"));
+			Assert.EndsWith("NodeInteractRoot/Grid_0_1 pos=(144,-55)", Line(trees[1], "NodeInteractRoot/Grid_0_1"));
+			Assert.EndsWith("text=\"70%\"", Line(trees[1], "NodeTextRoot/Grid_0_1_Text"));
+			Assert.Equal("1/10", Text(trees[1], "UI_SkillBreakPlate/TalentLimitValue"));
+			Assert.Equal("<LK_Skill_Break_Status_1>", Text(trees[1], "UI_SkillBreakPlate/StatusTextNormal"));
+			InOrder(trees[1], "> click Grid_0_0", "not interactable", "> click Grid_0_1", "show GetItem");
+			Assert.Equal(1, Count(text, "no answer listed for method (5, 50)"));
+			Assert.Equal("2/10", Text(trees[2], "UI_SkillBreakPlate/TalentLimitValue"));
+			Assert.Equal("<LK_Situation_Success>", Text(trees[2], "UI_SkillBreakPlate/StatusTextNormal"));
+			Assert.EndsWith("text=\"80%\"", Line(trees[2], "NodeTextRoot/Grid_1_0_Text"));
+			Assert.EndsWith("disabled", Line(trees[2], "NodeInteractRoot/Grid_1_0"));
+			Assert.NotNull(Line(trees[2], "UI_SkillBreakPlate/Current"));
+			Assert.Contains("screens: MainMenu, SkillBreakPlate, GetItem\n", trees[2]);
+		}
 	}
 }
