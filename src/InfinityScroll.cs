@@ -240,8 +240,8 @@ public class InfinityScroll : MonoBehaviour
         if (null == _scroll) return;
         _container = _scroll.Content;
         _viewPort = _scroll.Viewport;
-        // A placeholder scroll (its prefab is missing) gets a blank, inactive cell template.
-        if (null == SrcPrefab && gameObject.isPlaceholder)
+        // A placeholder scroll (its prefab is missing) gets a blank, inactive cell template under its viewport.
+        if (gameObject.isPlaceholder && (null == SrcPrefab || SrcPrefab.transform.parent != _viewPort))
         {
             SrcPrefab = _viewPort.Find("SrcPrefab").GetComponent<Refers>();
             SrcPrefab.gameObject.SetActive(false);

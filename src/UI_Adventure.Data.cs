@@ -17,8 +17,12 @@ public partial class UI_Adventure
 	{
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_Adventure)] = panel =>
 		{
-			foreach (string layer in new[] { "LayerAdvBranchEdge", "LayerConnct", "LayerPoint", "LayerTopInfo", "Player" })
-				panel.transform.Find("Viewport/Canvas/Content/" + layer);
+			UI_Adventure adventure = (UI_Adventure)panel;
+			adventure.LayerAdvBranchEdge = panel.transform.Find("Viewport/Canvas/Content/LayerAdvBranchEdge");
+			adventure.LayerConnct = panel.transform.Find("Viewport/Canvas/Content/LayerConnct");
+			adventure.LayerPoint = panel.transform.Find("Viewport/Canvas/Content/LayerPoint");
+			adventure.LayerTopInfo = panel.transform.Find("Viewport/Canvas/Content/LayerTopInfo");
+			panel.transform.Find("Viewport/Canvas/Content/Player");
 			foreach ((string part, string key) in new[] { ("VertexEdgePrefab", "adventure_vertex_edge"), ("AdvancedBranchEdgePrefab", "adventure_advanced_branch_edge"),
 				("NodePrefab", "adventure_node"), ("VertexPrefab", "adventure_vertex"), ("SelectedCharPrefab", "adventure_selected_char") })
 				panel.CGet<Refers>(part).UserString = key;
