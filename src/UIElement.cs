@@ -127,7 +127,8 @@ public class UIElement
 	}
 
 	/// <summary>
-	/// Forgets every element's screen, arguments and handlers (the engine was reset).
+	/// Forgets every element's screen, arguments and handlers (the engine was reset); the character menu's
+	/// page elements, kept outside the registry, go.
 	/// </summary>
 	public static void ResetAll()
 	{
@@ -140,6 +141,7 @@ public class UIElement
 			element._state = EUiElementState.Sleep;
 			element.OnShowed = element.OnHide = element.OnActive = element.OnDeActive = element.OnListenerIdReady = null;
 		}
+		UI_CharacterMenu.SubPages.Clear();
 	}
 
 	public string Name { get; set; }

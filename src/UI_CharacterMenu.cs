@@ -114,7 +114,7 @@ public class UI_CharacterMenu : UIBase
 		};
 	}
 
-	private static readonly Dictionary<SubMenuType, CharacterMenuSubPageElement> SubPages = new Dictionary<SubMenuType, CharacterMenuSubPageElement>();
+	internal static readonly Dictionary<SubMenuType, CharacterMenuSubPageElement> SubPages = new Dictionary<SubMenuType, CharacterMenuSubPageElement>();
 
 	/// <summary>
 	/// The Key of the page in view (-1: none).

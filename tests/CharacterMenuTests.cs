@@ -261,9 +261,7 @@ namespace Tests
 		{
 			string text = Run("practice.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogCombatSkill\nwait 0.5\nclick SubTog3\nwait 0.5\n"
 				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_1\nwait 0.3\ntree\ntype InnerRatioSlider 30\nclick PracticeBtn\nwait 0.3\ntree\n"
-				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_0\nwait 0.3\ntree\nclick Close\nwait 0.3\n",
-				// The page keeps its tab for the next opening, in this process too.
-				new Action<TextWriter>(_ => UI_CharacterMenuCombatSkill.CurTabIndex = 0));
+				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_0\nwait 0.3\ntree\nclick SubTog0\nwait 0.3\ntree\n");
 			string[] trees = Trees(text);
 			Assert.Equal("<CombatSkill_language:1>", Text(trees[1], "Practice/SkillNameSmall"));
 			Assert.Equal("40%", Text(trees[1], "Practice/PracticeLevel"));
@@ -280,6 +278,9 @@ namespace Tests
 			Assert.Equal("<UI_language:1939>", Text(trees[3], "Practice/PracticeTips"));
 			Assert.EndsWith("Practice/BreakBtn disabled", Line(trees[3], "Practice/BreakBtn"));
 			Assert.Contains("Practice/OutlineTogGroup/0 on", trees[3]);
+			Assert.Contains("SubPageTogGroup/SubTog0 on", trees[4]);
+			Assert.NotNull(Line(trees[4], "UI_CharacterMenuCombatSkill/Overview"));
+			Assert.Null(Line(trees[4], "UI_CharacterMenuCombatSkill/Practice"));
 		}
 
 		[Fact]
