@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using Config.Common;
 using Start;
 using Xunit;
+using static Tests.Play;
 
 namespace Tests
 {
@@ -42,13 +43,6 @@ namespace Tests
 				LocalStringManager.LanguageDirectory = null;
 			}
 			return (output + "\n" + log).Replace("\r", "");
-		}
-
-		private static int At(string text, string part, int from = 0)
-		{
-			int found = text.IndexOf(part, from, StringComparison.Ordinal);
-			Assert.True(found >= 0, $"missing \"{part}\" after position {from} in:\n{text}");
-			return found + part.Length;
 		}
 
 		/// <summary>Continues the saved game and clicks the adventure site where the party stands.</summary>

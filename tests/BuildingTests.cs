@@ -8,6 +8,7 @@ using Config.Common;
 using Start;
 using UnityEngine;
 using Xunit;
+using static Tests.Play;
 
 namespace Tests
 {
@@ -138,13 +139,6 @@ namespace Tests
 					page.transform.SetParent(bookInfo, false);
 					page.AddComponent<CImage>();
 				}
-		}
-
-		private static int At(string text, string part, int from = 0)
-		{
-			int found = text.IndexOf(part, from, StringComparison.Ordinal);
-			Assert.True(found >= 0, $"missing \"{part}\" after position {from} in:\n{text}");
-			return found + part.Length;
 		}
 
 		private static string Call(int domain, int method) => $"backend: no answer listed for method ({domain}, {method})";

@@ -7,6 +7,7 @@ using Config.Common;
 using FrameWork;
 using Start;
 using Xunit;
+using static Tests.Play;
 
 namespace Tests
 {
@@ -68,17 +69,6 @@ namespace Tests
 		}
 
 		private static string Line(string tree, string part) => tree.Split('\n').FirstOrDefault(l => l.EndsWith(part) || l.Contains(part + " "));
-
-		private static void InOrder(string text, params string[] parts)
-		{
-			int at = 0;
-			foreach (string part in parts)
-			{
-				int found = text.IndexOf(part, at, StringComparison.Ordinal);
-				Assert.True(found >= 0, $"missing \"{part}\" after position {at} in:\n{text}");
-				at = found + part.Length;
-			}
-		}
 
 		private static int Count(string text, string part) => text.Split(part).Length - 1;
 

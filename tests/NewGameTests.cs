@@ -8,6 +8,7 @@ using FrameWork;
 using Start;
 using UnityEngine;
 using Xunit;
+using static Tests.Play;
 
 namespace Tests
 {
@@ -30,17 +31,6 @@ namespace Tests
 			{
 				Console.SetError(error);
 				ConfigRows.Directory = null;
-			}
-		}
-
-		private static void InOrder(string text, params string[] parts)
-		{
-			int at = 0;
-			foreach (string part in parts)
-			{
-				int found = text.IndexOf(part, at, StringComparison.Ordinal);
-				Assert.True(found >= 0, $"missing \"{part}\" after position {at} in:\n{text}");
-				at = found + part.Length;
 			}
 		}
 

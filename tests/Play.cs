@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using Start;
+using Xunit;
 
 namespace Tests
 {
@@ -28,6 +29,22 @@ namespace Tests
 				Console.SetOut(console);
 			}
 			return output.ToString().Replace("\r", "");
+		}
+
+		/// <summary>Asserts that the text holds part after position from; the position just after it.</summary>
+		public static int At(string text, string part, int from = 0)
+		{
+			int found = text.IndexOf(part, from, StringComparison.Ordinal);
+			Assert.True(found >= 0, $"missing \"{part}\" after position {from} in:\n{text}");
+			return found + part.Length;
+		}
+
+		/// <summary>Asserts that the text holds the parts in this order.</summary>
+		public static void InOrder(string text, params string[] parts)
+		{
+			int at = 0;
+			foreach (string part in parts)
+				at = At(text, part, at);
 		}
 
 		public static string NewDir()

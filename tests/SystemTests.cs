@@ -4,19 +4,13 @@ using System.Runtime.CompilerServices;
 using Config.Common;
 using Start;
 using Xunit;
+using static Tests.Play;
 
 namespace Tests
 {
 	public class SystemTests
 	{
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "system", name);
-
-		private static int At(string text, string part, int from = 0)
-		{
-			int found = text.IndexOf(part, from, StringComparison.Ordinal);
-			Assert.True(found >= 0, $"missing \"{part}\" after position {from} in:\n{text}");
-			return found + part.Length;
-		}
 
 		[Fact]
 		public void LoadingShowsATipAndItsProgressThenHandsOverToTheMainMenu()

@@ -7,6 +7,7 @@ using Config.Common;
 using Start;
 using UnityEngine;
 using Xunit;
+using static Tests.Play;
 
 namespace Tests
 {
@@ -63,17 +64,6 @@ namespace Tests
 		/// <summary>The texts of the tree lines whose path ends with that part, in tree order.</summary>
 		private static List<string> Texts(string tree, string part) => tree.Split('\n').Where(l => l.Contains(part + " ") && l.Contains(" text=\""))
 			.Select(l => l.Substring(l.IndexOf(" text=\"") + 7).TrimEnd('"')).ToList();
-
-		private static void InOrder(string text, params string[] parts)
-		{
-			int at = 0;
-			foreach (string part in parts)
-			{
-				int found = text.IndexOf(part, at, StringComparison.Ordinal);
-				Assert.True(found >= 0, $"missing \"{part}\" after position {at} in:\n{text}");
-				at = found + part.Length;
-			}
-		}
 
 		[Fact]
 		public void MapShowsEveryCellAndTheVisibleBlocksWithWhoIsThere()
