@@ -263,10 +263,6 @@ namespace Backend
 
 			public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
 			{
-				if (reader.TokenType != JsonToken.StartArray)
-				{
-					return JToken.Load(reader).ToObject(objectType);
-				}
 				JArray items = JArray.Load(reader);
 				int elementSize = Marshal.SizeOf(_elementType);
 				IntPtr memory = Marshal.AllocHGlobal(Marshal.SizeOf(objectType));
