@@ -149,7 +149,8 @@ public class InfinityScroll : MonoBehaviour
 
     void OnDisable()
     {
-        if (OnItemHide != null)
+        // A scroll hidden before its first use has no cells yet.
+        if (OnItemHide != null && InitSuccess)
         {
             var children = new List<Refers>(_container.GetComponentsInTopChildren<Refers>(false));
             children.ForEach(e =>

@@ -267,6 +267,9 @@ public class UIElement
 		{
 			Debug.LogError($"UI {Name}: OnInit failed: {e}");
 		}
+		// OnInit hid the screen (it has nothing to show).
+		if (_state == EUiElementState.Sleep)
+			return;
 		bool wasActive = _uiBase.gameObject.activeSelf;
 		_uiBase.gameObject.SetActive(true);
 		_uiBase.transform.SetAsLastSibling();

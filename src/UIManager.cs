@@ -176,6 +176,9 @@ public class UIManager : MonoBehaviour
 	{
 		foreach (StackLevel level in _stack)
 			level.Shown.Remove(element);
+		// The full-screen mask takes no focus, but its going gives the screen under it back.
+		if (element == UIElement.FullScreenMask)
+			_focus = null;
 		OnElementChanged();
 	}
 

@@ -135,6 +135,8 @@ public class UI_MonthNotify : UIBase
     public override void OnInit(ArgumentBox argsBox)
     {
         argsBox?.Get("NeedSave", out _needSave);
+        // Shown again while open (the month ended under it), no OnDisable cleared the count of the last list.
+        _notificationNameDataReadyCount = 0;
         bool showCustomItems = argsBox?.Get("CustomDisplayItems", out _showDataList) ?? false;
         _needRequestData = !showCustomItems;
         
