@@ -507,61 +507,7 @@ public partial class UI_Worldmap : UIBase
 			return;
 		}
 		bool isVisible = blockData.Visible || blockData.GetRootBlock().Visible;
-		bool alwaysShowName = _normalColorBlockSet.Contains(location) || IsLocationShouldInSight(location);
-		Map.RenderSystem.MapRenderSystem mapRenderSys = SingletonObject.getInstance<Map.RenderSystem.MapRenderSystem>();
-		ByteCoordinate blockPos = blockData.GetBlockPos();
-		mapRenderSys.SetBlockData(blockPos.X, blockPos.Y, true, GetMapBlockSpriteName(blockData, _mapModel), isVisible, alwaysShowName && blockData.Visible, GetMapBlockSpriteOffset(blockData, _mapModel));
-		// An effect whose name is no longer among the block's configured effects is hidden,
-		// destroyed and removed, so the lookup below can place a fresh one.
-		if (_mapBlockEffectDict.TryGetValue(blockData.BlockId, out GameObject oldBlockEffect) && Array.IndexOf(blockData.GetConfig().Effect ?? Array.Empty<string>(), oldBlockEffect.GetComponent<MapBlockEffect>()?.EffectName) < 0)
-		{
-			oldBlockEffect.GetComponent<MapBlockEffect>()?.ChangeVisibility(false);
-			UnityEngine.Object.Destroy(oldBlockEffect);
-			_mapBlockEffectDict.Remove(blockData.BlockId);
-		}
-		if (_mapBlockEffectDict.TryGetValue(blockData.BlockId, out GameObject effect))
-		{
-			effect.GetComponent<MapBlockEffect>()?.ChangeVisibility(isVisible);
-		}
-		else if (blockData.RootBlockId < 0 && blockData.GetConfig().Effect != null && blockData.GetConfig().Effect.Length != 0)
-		{
-			IDictionary<string, GameObject> cache = mapRenderSys.BlockEffectCache;
-			string effectName = blockData.GetConfig().Effect.GetRandom();
-			if (!string.IsNullOrEmpty(effectName))
-			{
-				// A cached prefab is placed at once; otherwise it loads and is cached for later blocks.
-				if (cache.TryGetValue(effectName, out GameObject cachedPrefab) && cachedPrefab != null)
-				{
-					PlaceBlockEffect(blockData, effectName, cachedPrefab, true).GetComponent<MapBlockEffect>()?.ChangeVisibility(isVisible);
-				}
-				else
-				{
-					ResLoader.Load<GameObject>(GetBlockEffectPath(effectName), delegate(GameObject prefab)
-					{
-						cache[effectName] = prefab;
-						PlaceBlockEffect(blockData, effectName, prefab, true).GetComponent<MapBlockEffect>()?.ChangeVisibility(isVisible);
-					}, delegate(string path)
-					{
-						throw new Exception("Cannot load block effect: " + effectName + "(" + path + ")");
-					});
-				}
-			}
-		}
-		if (_mapBlockEffectDict.TryGetValue(blockData.GetRootBlock().BlockId, out GameObject rootBlock))
-		{
-			MapBlockEffect rootEffect = rootBlock.GetComponent<MapBlockEffect>();
-			// Names that are always shown lift a dark root effect to half; the player's own root block
-			// always ends up fully lit.
-			if (alwaysShowName && rootEffect.CurrentState == MapBlockEffect.DisplayState.Dark)
-			{
-				rootEffect.CurrentState = MapBlockEffect.DisplayState.Half;
-			}
-			if (PlayerAtBlock.GetRootBlock().BlockId == blockData.GetRootBlock().BlockId)
-			{
-				rootEffect.CurrentState = MapBlockEffect.DisplayState.Light;
-			}
-		}
-		mapRenderSys.CommitChangeAndRefreshMap();
+		new BlockRefreshState { owner = this, block = blockData }.RefreshBlockPlayInfo(blockData);
 	}
 
 	public void RefreshAllBlockVisibility(bool isAnim = true)

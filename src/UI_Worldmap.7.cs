@@ -17,7 +17,7 @@ using UnityEngine.UI;
 
 public partial class UI_Worldmap : UIBase
 {
-	private IEnumerator _InputOffsetLoop()
+	private IEnumerator _ResetMapRendererInputOffset()
 	{
 		// Reused on every pass to avoid an allocation per wait; the wait is half a second, not one
 		// frame.
@@ -33,9 +33,9 @@ public partial class UI_Worldmap : UIBase
 		yield break;
 	}
 
-	private sealed partial class alc
+	private sealed partial class UpdateBlockCharacterCoroutineParams
 	{
-		internal void OnCharacterDisplayDataReceived(int offset, RawDataPool dataPool)
+		internal void OnUpdateBlockCharacter(int offset, RawDataPool dataPool)
 		{
 			CharacterInfoState state = new CharacterInfoState();
 			state.context = this;
@@ -105,7 +105,7 @@ public partial class UI_Worldmap : UIBase
 				caravanEnterEvent.Invoke();
 			}
 			characterInfo.gameObject.SetActive(true);
-			gnx.extraCallback?.Invoke();
+			blockInfo.extraCallback?.Invoke();
 		}
 
 		internal bool IsTaiwuCharacter(CharacterDisplayData t)
@@ -120,7 +120,7 @@ public partial class UI_Worldmap : UIBase
 
 		public int currentIndex;
 
-		public alc context;
+		public UpdateBlockCharacterCoroutineParams context;
 
 		internal void ClampCaravanIndex()
 		{
@@ -169,10 +169,10 @@ public partial class UI_Worldmap : UIBase
 			Refers caravanBack = context.characterInfo.CGet<Refers>("CaravalBack");
 			caravanBack.gameObject.SetActive(true);
 			caravanBack.CGet<TextMeshProUGUI>("Time").text = Mathf.Abs((int)context.blockCaravans[currentIndex].PathInArea.MoveWaitDays).ToString();
-			caravanBack.CGet<TextMeshProUGUI>("Target").text = "->" + context.gnx.mapModel.Areas[(int)context.blockCaravans[currentIndex].TargetArea].GetConfig().Name;
+			caravanBack.CGet<TextMeshProUGUI>("Target").text = "->" + context.blockInfo.mapModel.Areas[(int)context.blockCaravans[currentIndex].TargetArea].GetConfig().Name;
 			context.characterInfo.CGet<CImage>("Arrow").SetSprite("map_touxiangjiantou_1", false, null);
 			// The ring shows only when the player stands on this exact area and block.
-			context.characterInfo.CGet<CImage>("Ring").enabled = context.gnx.mapModel.CurrentAreaId == context.gnx.block.AreaId && context.gnx.mapModel.CurrentBlockId == context.gnx.block.BlockId;
+			context.characterInfo.CGet<CImage>("Ring").enabled = context.blockInfo.mapModel.CurrentAreaId == context.blockInfo.block.AreaId && context.blockInfo.mapModel.CurrentBlockId == context.blockInfo.block.BlockId;
 		}
 	}
 
@@ -229,7 +229,7 @@ public partial class UI_Worldmap : UIBase
 			Refers caravanBack = entry.state.context.characterInfo.CGet<Refers>("CaravalBack");
 			caravanBack.gameObject.SetActive(false);
 			entry.state.context.characterInfo.CGet<CImage>("Arrow").SetSprite(entry.pair.Item3, false, null);
-			entry.state.context.characterInfo.CGet<CImage>("Ring").enabled = entry.state.context.gnx.mapModel.CurrentAreaId == entry.state.context.gnx.block.AreaId && entry.state.context.gnx.mapModel.CurrentBlockId == entry.state.context.gnx.block.BlockId;
+			entry.state.context.characterInfo.CGet<CImage>("Ring").enabled = entry.state.context.blockInfo.mapModel.CurrentAreaId == entry.state.context.blockInfo.block.AreaId && entry.state.context.blockInfo.mapModel.CurrentBlockId == entry.state.context.blockInfo.block.BlockId;
 		}
 	}
 

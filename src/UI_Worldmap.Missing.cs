@@ -1,9 +1,5 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.IO;
-using System.Linq;
-using DG.Tweening;
 using GameData.Domains.Adventure;
 using GameData.Domains.Character;
 using GameData.Domains.Character.Display;
@@ -12,16 +8,10 @@ using GameData.Domains.Merchant;
 using GameData.GameDataBridge;
 using GameData.Serializer;
 using GameData.Utilities;
-using TMPro;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.UI;
 
 /// <summary>
-/// Members that the other pieces call and none declares. UI_Worldmap.7.cs stays out of the build: it repeats,
-/// in decompiled form with obfuscated names, the block refresh (.2 UpdateBlockRefers, now with its body), the
-/// block character parameters (.3 UpdateBlockCharacterCoroutineParams, below) and the travel confirmation (.4
-/// OnClickTravel); its input-offset loop and character-info helpers are carried here under the callers' names.
+/// Members that the other pieces call and none declares.
 /// </summary>
 public partial class UI_Worldmap
 {
@@ -168,19 +158,6 @@ public partial class UI_Worldmap
 		UpdateStationBtnVisible();
 	}
 
-	private IEnumerator _ResetMapRendererInputOffset()
-	{
-		// Every half second while enabled, the click receiver is put back on the shown area; the handle is
-		// cleared when the loop ends.
-		WaitForSeconds wait = new WaitForSeconds(0.5f);
-		while (isActiveAndEnabled)
-		{
-			_ResetClickReceiverOffset();
-			yield return wait;
-		}
-		_InputOffsetCoroutine = null;
-	}
-
 	/// <summary>
 	/// Runs the next step of a path walk that OnMoveAniComplete left; a walk stopped meanwhile is finished instead.
 	/// </summary>
@@ -221,20 +198,32 @@ public partial class UI_Worldmap
 	}
 
 	/// <summary>
-	/// The characters on a block's marker, sorted into the Xiangshu (infected), Zizhu and special groups.
+	/// The rules that sort the characters on a block's marker (UI_Worldmap.7.cs OnUpdateBlockCharacter) into the
+	/// Xiangshu (infected), Zizhu and special groups, with the delegates that it keeps of them.
 	/// </summary>
-	private static class BlockCharacterGroups
+	private sealed class akj
 	{
 		public const sbyte ZizhuOrgTemplateId = 16;
 
-		public static bool IsXiangshu(CharacterDisplayData character) => character.CompletelyInfected;
+		public static readonly akj gha = new akj();
 
-		public static bool IsZizhu(CharacterDisplayData character) => !IsXiangshu(character) && character.OrgInfo.OrgTemplateId == ZizhuOrgTemplateId;
+		public static Func<CharacterDisplayData, bool> ghl;
 
-		public static bool IsSpecial(CharacterDisplayData character) => !IsXiangshu(character) && !IsZizhu(character);
+		public static Func<CharacterDisplayData, bool> ghm;
+
+		public static Func<CharacterDisplayData, bool> ghn;
+
+		internal bool ghz(CharacterDisplayData character) => character.CompletelyInfected;
+
+		internal bool gia(CharacterDisplayData character) => !ghz(character) && character.OrgInfo.OrgTemplateId == ZizhuOrgTemplateId;
+
+		internal bool gib(CharacterDisplayData character) => !ghz(character) && !gia(character);
 	}
 
-	private sealed class UpdateBlockCharacterCoroutineParams
+	/// <summary>
+	/// What a block's character marker needs once its characters arrive (UI_Worldmap.3.cs UpdateBlockRefers fills it).
+	/// </summary>
+	private sealed partial class UpdateBlockCharacterCoroutineParams
 	{
 		public BlockInfoParams blockInfo;
 
@@ -244,229 +233,6 @@ public partial class UI_Worldmap
 
 		public int taiwuCharId;
 
-		internal void OnUpdateBlockCharacter(int offset, RawDataPool dataPool)
-		{
-			CharacterInfoState state = new CharacterInfoState();
-			state.context = this;
-			List<CharacterDisplayData> characters = null;
-			Serializer.Deserialize(dataPool, offset, ref characters);
-			characters ??= new List<CharacterDisplayData>();
-			// The Taiwu character is dropped before grouping, so it never appears in any group or count.
-			characters.RemoveAll(character => character.CharacterId == taiwuCharId);
-			state.currentGroup = null;
-			state.currentIndex = 0;
-			// Each entry holds the child button name, the members and the arrow sprite shown with the group.
-			List<(string, CharacterDisplayData[], string)> groups = new List<(string, CharacterDisplayData[], string)>
-			{
-				("Xiangshu", characters.Where(BlockCharacterGroups.IsXiangshu).ToArray(), "map_touxiangjiantou_1"),
-				("Zizhu", characters.Where(BlockCharacterGroups.IsZizhu).ToArray(), "map_touxiangjiantou_0"),
-				("Special", characters.Where(BlockCharacterGroups.IsSpecial).ToArray(), "map_touxiangjiantou_0")
-			};
-			foreach ((string, CharacterDisplayData[], string) pair in groups)
-			{
-				GroupView view = new GroupView { entry = new GroupEntry { state = state, pair = pair }, groupData = pair.Item2 };
-				CButton groupButton = characterInfo.CGet<CButton>(pair.Item1);
-				// Hidden first and shown only when the group has members, so a button left from another spot stays hidden.
-				groupButton.gameObject.SetActive(false);
-				if (view.groupData.Length != 0)
-				{
-					GroupButtonHandler handler = new GroupButtonHandler { view = view };
-					handler.groupRefresh = view.RefreshGroup;
-					handler.avatarRefresh = view.RefreshAvatar;
-					UnityEvent enterEvent = groupButton.GetComponent<PointerTrigger>().EnterEvent;
-					groupButton.gameObject.SetActive(true);
-					enterEvent.RemoveAllListeners();
-					enterEvent.AddListener(handler.OnPointerEnter);
-					groupButton.ClearAndAddListener(handler.OnClick);
-					// Shows this group at once; the last non-empty group (or the caravans) stays displayed.
-					enterEvent.Invoke();
-				}
-			}
-			CButton caravanButton = characterInfo.CGet<CButton>("Caraval");
-			caravanButton.gameObject.SetActive(false);
-			if (blockCaravans != null && blockCaravans.Length != 0)
-			{
-				CaravanButtonHandler caravanHandler = new CaravanButtonHandler { state = state };
-				caravanHandler.groupRefresh = state.ClampCaravanIndex;
-				caravanHandler.avatarRefresh = state.RefreshCaravanAvatar;
-				UnityEvent caravanEnterEvent = caravanButton.GetComponent<PointerTrigger>().EnterEvent;
-				caravanButton.gameObject.SetActive(true);
-				caravanEnterEvent.RemoveAllListeners();
-				caravanEnterEvent.AddListener(caravanHandler.OnPointerEnter);
-				caravanButton.ClearAndAddListener(caravanHandler.OnClick);
-				caravanEnterEvent.Invoke();
-			}
-			characterInfo.gameObject.SetActive(true);
-			blockInfo.extraCallback?.Invoke();
-		}
-	}
-
-	private sealed class CharacterInfoState
-	{
-		public CharacterDisplayData[] currentGroup;
-
-		public int currentIndex;
-
-		public UpdateBlockCharacterCoroutineParams context;
-
-		internal void ClampCaravanIndex()
-		{
-			// Caravans share the index with the character groups, so it is kept inside the caravan count.
-			currentIndex %= context.blockCaravans.Length;
-		}
-
-		internal void RefreshCaravanAvatar()
-		{
-			CaravanDisplayData caravan = context.blockCaravans[currentIndex];
-			Config.MerchantTypeItem merchantType = Config.MerchantType.Instance[Config.Merchant.Instance[(int)caravan.MerchantTemplateId].MerchantType];
-			Refers numberBack = context.characterInfo.CGet<Refers>("NumberBack");
-			numberBack.GetComponent<HorizontalLayoutGroup>().childControlWidth = true;
-			UICommon.Character.Avatar.Avatar avatar = context.characterInfo.CGet<UICommon.Character.Avatar.Avatar>("Avatar");
-			avatar.AlignPivotPart = UICommon.Character.Avatar.PivotPart.Head;
-			avatar.ResetToBlank();
-			ResLoader.Load<Sprite>(Path.Combine("RemakeResources/Textures/NpcFace/SmallFace/", merchantType.CaravanAvatar), avatar.Refresh, null);
-			NameLabel label = new NameLabel(numberBack, () => merchantType.Name);
-			label.Show(currentIndex, context.blockCaravans.Length);
-			Refers caravanBack = context.characterInfo.CGet<Refers>("CaravalBack");
-			caravanBack.gameObject.SetActive(true);
-			caravanBack.CGet<TextMeshProUGUI>("Time").text = Mathf.Abs((int)caravan.PathInArea.MoveWaitDays).ToString();
-			caravanBack.CGet<TextMeshProUGUI>("Target").text = "->" + context.blockInfo.mapModel.Areas[(int)caravan.TargetArea].GetConfig().Name;
-			context.characterInfo.CGet<CImage>("Arrow").SetSprite("map_touxiangjiantou_1", false, null);
-			// The ring shows only when the player stands on this exact area and block.
-			context.characterInfo.CGet<CImage>("Ring").enabled = context.blockInfo.mapModel.CurrentAreaId == context.blockInfo.block.AreaId && context.blockInfo.mapModel.CurrentBlockId == context.blockInfo.block.BlockId;
-		}
-	}
-
-	private sealed class GroupEntry
-	{
-		public (string, CharacterDisplayData[], string) pair;
-
-		public CharacterInfoState state;
-	}
-
-	private sealed class GroupView
-	{
-		public CharacterDisplayData[] groupData;
-
-		public GroupEntry entry;
-
-		internal void RefreshGroup()
-		{
-			// Only switching to another group's array resets the position; hovering the same group keeps it.
-			if (entry.state.currentGroup != groupData)
-			{
-				entry.state.currentIndex = 0;
-			}
-			entry.state.currentGroup = groupData;
-		}
-
-		internal void RefreshAvatar()
-		{
-			Refers characterInfo = entry.state.context.characterInfo;
-			Refers numberBack = characterInfo.CGet<Refers>("NumberBack");
-			numberBack.GetComponent<HorizontalLayoutGroup>().childControlWidth = true;
-			UICommon.Character.Avatar.Avatar avatar = characterInfo.CGet<UICommon.Character.Avatar.Avatar>("Avatar");
-			avatar.AlignPivotPart = UICommon.Character.Avatar.PivotPart.Head;
-			avatar.Refresh(groupData[entry.state.currentIndex]);
-			NameLabel label = new NameLabel(numberBack, () => NameCenter.GetNameByDisplayData(groupData[entry.state.currentIndex], false, false));
-			label.Show(entry.state.currentIndex, groupData.Length);
-			characterInfo.CGet<Refers>("CaravalBack").gameObject.SetActive(false);
-			characterInfo.CGet<CImage>("Arrow").SetSprite(entry.pair.Item3, false, null);
-			BlockInfoParams blockInfo = entry.state.context.blockInfo;
-			characterInfo.CGet<CImage>("Ring").enabled = blockInfo.mapModel.CurrentAreaId == blockInfo.block.AreaId && blockInfo.mapModel.CurrentBlockId == blockInfo.block.BlockId;
-		}
-	}
-
-	private sealed class GroupButtonHandler
-	{
-		public Action groupRefresh;
-
-		public Action avatarRefresh;
-
-		public GroupView view;
-
-		internal void OnPointerEnter()
-		{
-			groupRefresh();
-			avatarRefresh();
-		}
-
-		internal void OnClick()
-		{
-			// A click on another group resets to 0 and then steps to 1; the step wraps around.
-			groupRefresh();
-			view.entry.state.currentIndex = (view.entry.state.currentIndex + 1) % view.entry.state.currentGroup.Length;
-			avatarRefresh();
-		}
-	}
-
-	private sealed class CaravanButtonHandler
-	{
-		public Action groupRefresh;
-
-		public Action avatarRefresh;
-
-		public CharacterInfoState state;
-
-		internal void OnPointerEnter()
-		{
-			groupRefresh();
-			avatarRefresh();
-		}
-
-		internal void OnClick()
-		{
-			groupRefresh();
-			state.currentIndex = (state.currentIndex + 1) % state.context.blockCaravans.Length;
-			avatarRefresh();
-		}
-	}
-
-	/// <summary>
-	/// The "current / max" counter of a marker, replaced by the shown one's name: at once for a single entry,
-	/// after 4 seconds for several (a newer refresh kills the pending swap).
-	/// </summary>
-	private sealed class NameLabel
-	{
-		private readonly TextMeshProUGUI _current;
-
-		private readonly TextMeshProUGUI _line;
-
-		private readonly TextMeshProUGUI _max;
-
-		private readonly Func<string> _name;
-
-		public NameLabel(Refers numberBack, Func<string> name)
-		{
-			_current = numberBack.CGet<TextMeshProUGUI>("Current");
-			_line = numberBack.CGet<TextMeshProUGUI>("Splitter");
-			_max = numberBack.CGet<TextMeshProUGUI>("Max");
-			_name = name;
-		}
-
-		public void Show(int index, int count)
-		{
-			_current.enabled = true;
-			_line.enabled = true;
-			_max.enabled = true;
-			_current.text = string.Format("{0}", index + 1);
-			_max.text = string.Format("{0}", count);
-			_current.rectTransform.DOKill(false);
-			if (count > 1)
-			{
-				DOTween.Sequence().AppendInterval(4f).AppendCallback(ShowName).SetTarget(_current.rectTransform).PlayForward();
-			}
-			else
-			{
-				ShowName();
-			}
-		}
-
-		private void ShowName()
-		{
-			_current.text = _name();
-			_line.enabled = false;
-			_max.enabled = false;
-		}
+		private Predicate<CharacterDisplayData> gny;
 	}
 }
