@@ -14,36 +14,8 @@ namespace Tests
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "adventures", name);
 
 		/// <summary>Starts the program on a data file of data/adventures/dir (or at a full path) with the config rows and texts there, runs the commands; what it printed, then what it logged.</summary>
-		private static string Run(string script, string dir, string data = "data.json")
-		{
-			StringWriter output = new StringWriter();
-			StringWriter log = new StringWriter();
-			TextWriter console = Console.Out, error = Console.Error;
-			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
-			ConfigRows.Directory = Data(Path.Combine(dir, "Config"));
-			LocalStringManager.LanguageDirectory = Data(Path.Combine(dir, "Language", "CN"));
-			Console.SetOut(output);
-			Console.SetError(log);
-			Backend.BackendServer server = new Backend.BackendServer(Data(Path.Combine(dir, data)), 0);
-			server.Start();
-			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
-			Host host = new Host(output);
-			try
-			{
-				host.Start();
-				host.RunCommands(new StringReader(script));
-			}
-			finally
-			{
-				host.Stop();
-				server.Stop();
-				Console.SetOut(console);
-				Console.SetError(error);
-				ConfigRows.Directory = null;
-				LocalStringManager.LanguageDirectory = null;
-			}
-			return (output + "\n" + log).Replace("\r", "");
-		}
+		private static string Run(string script, string dir, string data = "data.json") =>
+			Play.Steps(Data(Path.Combine(dir, data)), Data(Path.Combine(dir, "Config")), Data(Path.Combine(dir, "Language", "CN")), null, script);
 
 		/// <summary>Continues the saved game and clicks the adventure site where the party stands.</summary>
 		private const string ToPrepare = "click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnContinue\nwait 4\nclick IconCommon\nwait 3\n";

@@ -17,36 +17,10 @@ namespace Tests
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "buildings", name);
 
 		/// <summary>Runs the program on data/buildings/&lt;job&gt; (its data.json and Config rows); what it printed, then what it logged.</summary>
-		private static string Run(string job, string script)
-		{
-			StringWriter log = new StringWriter();
-			TextWriter error = Console.Error;
-			ConfigRows.Directory = Data(Path.Combine(job, "Config"));
-			Console.SetError(log);
-			try
-			{
-				return Play.Run(script, File.ReadAllText(Data(Path.Combine(job, "data.json")))) + "\n" + log.ToString().Replace("\r", "");
-			}
-			finally
-			{
-				Console.SetError(error);
-				ConfigRows.Directory = null;
-			}
-		}
+		private static string Run(string job, string script) => Run(job, script, d => d);
 
 		/// <summary>Runs on data/buildings/&lt;job&gt; with its data.json changed by edit.</summary>
-		private static string Run(string job, string script, Func<string, string> edit)
-		{
-			ConfigRows.Directory = Data(Path.Combine(job, "Config"));
-			try
-			{
-				return Play.Run(script, edit(File.ReadAllText(Data(Path.Combine(job, "data.json")))));
-			}
-			finally
-			{
-				ConfigRows.Directory = null;
-			}
-		}
+		private static string Run(string job, string script, Func<string, string> edit) => Run(job, script, null, "", edit);
 
 		/// <summary>The resource bar's Building button opens the village's building area; its block 4 opens the building's screen.</summary>
 		private const string OpenBlock = "show ResourceBar\nwait 1\nclick Building\nwait 1\nclick Block4\nwait 1\n";
@@ -58,33 +32,7 @@ namespace Tests
 		{
 			string data = Path.GetTempFileName();
 			File.WriteAllText(data, (edit ?? (d => d))(File.ReadAllText(Data(Path.Combine(job, "data.json")))));
-			StringWriter output = new StringWriter();
-			TextWriter console = Console.Out, error = Console.Error;
-			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
-			ConfigRows.Directory = Data(Path.Combine(job, "Config"));
-			Console.SetOut(output);
-			Console.SetError(output);
-			Backend.BackendServer server = new Backend.BackendServer(data, 0);
-			server.Start();
-			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
-			Host host = new Host(output);
-			try
-			{
-				host.Start();
-				host.RunCommands(new StringReader(script));
-				midway();
-				host.RunCommands(new StringReader(rest));
-			}
-			finally
-			{
-				host.Stop();
-				server.Stop();
-				Environment.SetEnvironmentVariable("GAMEDATA_PORT", null);
-				Console.SetOut(console);
-				Console.SetError(error);
-				ConfigRows.Directory = null;
-			}
-			return output.ToString().Replace("\r", "");
+			return Play.Steps(data, Data(Path.Combine(job, "Config")), null, null, script, midway ?? (() => { }), rest);
 		}
 
 		/// <summary>

@@ -20,43 +20,8 @@ namespace Tests
 		/// an action opens a screen in-process as its callers do (lists can't be given on a command line); what it
 		/// printed, then what it logged.
 		/// </summary>
-		private static string Run(string dataFile, params object[] steps)
-		{
-			StringWriter output = new StringWriter();
-			StringWriter log = new StringWriter();
-			TextWriter console = Console.Out, error = Console.Error;
-			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
-			ConfigRows.Directory = Data("Config");
-			Console.SetOut(output);
-			Console.SetError(log);
-			Backend.BackendServer server = new Backend.BackendServer(Data(dataFile), 0);
-			server.Start();
-			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
-			Host host = new Host(output);
-			try
-			{
-				host.Start();
-				foreach (object step in steps)
-				{
-					if (step is Action<TextWriter> open)
-					{
-						open(output);
-						host.Execute("wait 0.1");
-					}
-					else
-						host.RunCommands(new StringReader((string)step));
-				}
-			}
-			finally
-			{
-				host.Stop();
-				server.Stop();
-				Console.SetOut(console);
-				Console.SetError(error);
-				ConfigRows.Directory = null;
-			}
-			return (output + "\n" + log).Replace("\r", "");
-		}
+		private static string Run(string dataFile, params object[] steps) =>
+			Play.Steps(Data(dataFile), Data("Config"), null, null, steps.SelectMany(step => step is string ? new[] { step } : new[] { step, "wait 0.1\n" }).ToArray());
 
 		private static string[] Trees(string text) => text.Split("> tree\n");
 

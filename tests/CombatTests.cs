@@ -14,36 +14,8 @@ namespace Tests
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "combat", name);
 
 		/// <summary>Starts the program on data/combat with its config rows, runs the commands, calls midway, runs the rest; what it printed.</summary>
-		private static string Run(string script, string data, Action midway = null, string rest = "")
-		{
-			StringWriter output = new StringWriter();
-			StringWriter log = new StringWriter();
-			TextWriter console = Console.Out, error = Console.Error;
-			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
-			ConfigRows.Directory = Data("Config");
-			Console.SetOut(output);
-			Console.SetError(log);
-			Backend.BackendServer server = new Backend.BackendServer(Data(data), 0);
-			server.Start();
-			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
-			Host host = new Host(output);
-			try
-			{
-				host.Start();
-				host.RunCommands(new StringReader(script));
-				midway?.Invoke();
-				host.RunCommands(new StringReader(rest));
-			}
-			finally
-			{
-				host.Stop();
-				server.Stop();
-				Console.SetOut(console);
-				Console.SetError(error);
-				ConfigRows.Directory = null;
-			}
-			return (output + "\n" + log).Replace("\r", "");
-		}
+		private static string Run(string script, string data, Action midway = null, string rest = "") =>
+			Play.Steps(Data(data), Data("Config"), null, null, script, midway ?? (() => { }), rest);
 
 		/// <summary>How many times the client called (domain, method), which the data file leaves unanswered.</summary>
 		private static int Calls(string text, int domain, int method) => text.Split('\n').Count(l => l == $"backend: no answer listed for method ({domain}, {method})");

@@ -21,36 +21,9 @@ namespace Tests
 		/// </summary>
 		private static string Run(string saveDir, params object[] steps)
 		{
-			StringWriter output = new StringWriter();
-			TextWriter console = Console.Out;
-			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", saveDir);
-			ConfigRows.Directory = Data("Config");
-			Console.SetOut(output);
-			Backend.BackendServer server = new Backend.BackendServer(Data("data.json"), 0);
-			server.Start();
-			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
-			Host host = new Host(output);
 			// The mod whose events the adventure's nodes name, as the event editor's settings keep it.
 			PlayerPrefs.SetString("EventEditorSaveDataPath", Data("Mod"));
-			try
-			{
-				host.Start();
-				foreach (object step in steps)
-				{
-					if (step is Action action)
-						action();
-					else
-						host.RunCommands(new StringReader((string)step));
-				}
-			}
-			finally
-			{
-				host.Stop();
-				server.Stop();
-				Console.SetOut(console);
-				ConfigRows.Directory = null;
-			}
-			return output.ToString().Replace("\r", "");
+			return Play.Steps(Data("data.json"), Data("Config"), null, saveDir, steps);
 		}
 
 		/// <summary>A save folder holding the saved adventure (a start node, an end node, a base branch between them).</summary>

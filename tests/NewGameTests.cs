@@ -17,22 +17,7 @@ namespace Tests
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "newgame", name);
 
 		/// <summary>Plays with the new-game config rows; what it printed, then what it logged.</summary>
-		private static string Run(string script, string dataFile, string saveDir = null)
-		{
-			StringWriter log = new StringWriter();
-			TextWriter error = Console.Error;
-			ConfigRows.Directory = Data("Config");
-			Console.SetError(log);
-			try
-			{
-				return Play.Run(script, File.ReadAllText(Data(dataFile)), saveDir) + "\n" + log.ToString().Replace("\r", "");
-			}
-			finally
-			{
-				Console.SetError(error);
-				ConfigRows.Directory = null;
-			}
-		}
+		private static string Run(string script, string dataFile, string saveDir = null) => Play.Steps(Data(dataFile), Data("Config"), null, saveDir, script);
 
 		[Fact]
 		public void ContinueLoadsTheSlotsWorldAndEntersTheGame()

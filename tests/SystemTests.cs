@@ -17,7 +17,7 @@ namespace Tests
 		{
 			StringWriter output = new StringWriter();
 			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
-			ConfigRows.Directory = Data("Config");
+			ConfigRows.Directory = Data(Path.Combine("..", "shared", "Config"));
 			LocalStringManager.LanguageDirectory = Data(Path.Combine("Language", "CN"));
 			// A seed whose draw picks a saying tip (ids 60..67), the one kind that needs only LoadingTips rows.
 			UnityEngine.Random.InitState(14);

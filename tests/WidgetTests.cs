@@ -14,34 +14,8 @@ namespace Tests
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "worldmap", name);
 
 		/// <summary>Starts the program, enters the game on the small world of data/worldmap, runs the commands; what it printed.</summary>
-		private static string InGame(string script)
-		{
-			StringWriter output = new StringWriter();
-			TextWriter console = Console.Out;
-			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
-			ConfigRows.Directory = Data("Config");
-			LocalStringManager.LanguageDirectory = Data(Path.Combine("Language", "CN"));
-			Console.SetOut(output);
-			Backend.BackendServer server = new Backend.BackendServer(Data("data.json"), 0);
-			server.Start();
-			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
-			Host host = new Host(output);
-			try
-			{
-				host.Start();
-				Game.Instance.ChangeGameState(EGameState.InGame);
-				host.RunCommands(new StringReader(script));
-			}
-			finally
-			{
-				host.Stop();
-				server.Stop();
-				Console.SetOut(console);
-				ConfigRows.Directory = null;
-				LocalStringManager.LanguageDirectory = null;
-			}
-			return output.ToString().Replace("\r", "");
-		}
+		private static string InGame(string script) =>
+			Play.Steps(Data("data.json"), Data("Config"), Data(Path.Combine("Language", "CN")), null, (Action)(() => Game.Instance.ChangeGameState(EGameState.InGame)), script);
 
 		[Fact]
 		public void HoveringAMapBlockShowsItsTipWithTheAreaName()

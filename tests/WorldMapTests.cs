@@ -21,43 +21,8 @@ namespace Tests
 		private static string InGameWith(string script, string data) => InGameSteps(data, script);
 
 		/// <summary>As InGame, on that data file, with steps: command scripts, and calls made between them where nothing in the build makes them.</summary>
-		private static string InGameSteps(string data, params object[] steps)
-		{
-			StringWriter output = new StringWriter();
-			StringWriter log = new StringWriter();
-			TextWriter console = Console.Out, error = Console.Error;
-			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
-			ConfigRows.Directory = Data("Config");
-			LocalStringManager.LanguageDirectory = Data(Path.Combine("Language", "CN"));
-			Console.SetOut(output);
-			Console.SetError(log);
-			Backend.BackendServer server = new Backend.BackendServer(data ?? Data("data.json"), 0);
-			server.Start();
-			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
-			Host host = new Host(output);
-			try
-			{
-				host.Start();
-				Game.Instance.ChangeGameState(EGameState.InGame);
-				foreach (object step in steps)
-				{
-					if (step is Action call)
-						call();
-					else
-						host.RunCommands(new StringReader((string)step));
-				}
-			}
-			finally
-			{
-				host.Stop();
-				server.Stop();
-				Console.SetOut(console);
-				Console.SetError(error);
-				ConfigRows.Directory = null;
-				LocalStringManager.LanguageDirectory = null;
-			}
-			return (output + "\n" + log).Replace("\r", "");
-		}
+		private static string InGameSteps(string data, params object[] steps) =>
+			Play.Steps(data ?? Data("data.json"), Data("Config"), Data(Path.Combine("Language", "CN")), null, steps.Prepend((Action)(() => Game.Instance.ChangeGameState(EGameState.InGame))).ToArray());
 
 		private static string[] Trees(string text) => text.Split("> tree\n");
 
