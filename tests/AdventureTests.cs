@@ -220,7 +220,7 @@ namespace Tests
 			Assert.Contains($"{duel}SelfCricketHolder/Jar2/Win", trees[5]);
 			Assert.Contains($"{duel}ScoreValue text=\"<UI_language:2047>  —  <UI_language:2046>\"", trees[5]);
 			Assert.DoesNotContain($"{duel}BtnStartCombat\n", trees[5]);
-			Assert.Single(text.Split('\n').Where(l => l.Contains("UIManager: CricketCombatResult has no screen in this build")));
+			Assert.Single(text.Split('\n').Where(l => l == "show CricketCombatResult"));
 
 			// Giving up asks first: declined, the duel goes on; confirmed, it is settled at once.
 			text = Run("click BtnRoleList\nwait 12\nclick CloseBtn\nclick BtnNo\nwait 0.3\ntree\nclick CloseBtn\nclick BtnYes\nwait 1\ntree\n", "cricket");
@@ -228,7 +228,7 @@ namespace Tests
 			Assert.StartsWith("screens: MainMenu, RecordSelect, CricketCombat\n", trees[1]);
 			Assert.Contains($"{duel}BattleState text=\"<UI_language:1256>\"", trees[1]);
 			Assert.Contains($"{duel}BattleState text=\"\"", trees[2]);
-			Assert.Single(text.Split('\n').Where(l => l.Contains("UIManager: CricketCombatResult has no screen in this build")));
+			Assert.Single(text.Split('\n').Where(l => l == "show CricketCombatResult"));
 		}
 	}
 }

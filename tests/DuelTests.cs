@@ -124,6 +124,22 @@ namespace Tests
 		}
 
 		[Fact]
+		public void AGivenUpCricketDuelShowsTheLossAndOurStakeAndItsConfirmClosesTheDuel()
+		{
+			const string result = "UIRoot/LayerPopUp/UI_CricketCombatResult/";
+			string cricket = Data("cricket");
+			string text = Play.Steps(Path.Combine(cricket, "result.json"), Path.Combine(cricket, "Config"), Path.Combine(cricket, "Language", "CN"), null,
+				"click BtnRoleList\nwait 12\nclick SetSelfWager\nwait 0.5\nclick ResourceLayout/Child1\nwait 0.5\nclick MainWindow/Confirm\nwait 0.5\n"
+				+ "click CloseBtn\nclick BtnYes\nwait 1\ntree\nclick Confirm\nwait 0.5\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{result}Lose\n", trees[1]);
+			Assert.DoesNotContain($"{result}Win\n", trees[1]);
+			Assert.Contains($"{result}Wager/Name text=\"Food\"", trees[1]);
+			Assert.Contains($"{result}Wager/Count text=\"10\"", trees[1]);
+			Assert.StartsWith("screens: MainMenu, RecordSelect\n", trees[2]);
+		}
+
+		[Fact]
 		public void DuelScreenOpensOnTheOwnTurnOfferingTheEdgeCells()
 		{
 			string text = Play.Run("wait 1\nshow LifeSkillBattle EnemyId=2 LifeSkillType=0\nwait 1\nshow LifeSkillBattle EnemyId=2 LifeSkillType=0\nwait 3\ntree\n", File.ReadAllText(Data("lsb.json")));

@@ -30,6 +30,14 @@ namespace Tests
 		}
 
 		[Fact]
+		public void RevertListsTheSlotsBackupsAndLoadsThePickedOne()
+		{
+			string text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnRevert\ntree\nclick Confirm\nclick BackupHolder/Backup\nclick Confirm\n", "slots.json");
+			InOrder(text, "show RevertArchive", "UI_RevertArchive/BackupHolder/Backup/GameTime text=\"2022-09-1", "UI_RevertArchive/Confirm disabled\n",
+				"Confirm is not interactable", "> click BackupHolder/Backup", "> click Confirm", "hide RevertArchive", "show Loading", "Clicked RevertWorld button", "Game state MainMenu -> Loading");
+		}
+
+		[Fact]
 		public void DeleteAsksFirstAndEmptiesTheSlotOnlyWhenConfirmed()
 		{
 			string text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnDelete\nclick BtnNo\ntree\nclick RecordInfo_0/BtnDelete\ntree\nclick BtnYes\nwait 0.2\ntree\n", "slots.json");

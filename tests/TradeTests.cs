@@ -27,6 +27,20 @@ namespace Tests
 		}
 
 		[Fact]
+		public void AStackOfBooksGoesToTheTradeAreaInTheCountChosenOnTheNumberSetter()
+		{
+			const string book = "UIRoot/LayerMain/UI_ExchangeBook/NpcItemScroll/Viewport/Content/scrollItem_0";
+			string text = Play.Run($"click BtnRoleList\nwait 3\nclick {book}\nwait 0.5\ntree\ntype Slider 2\nclick Confirm\nwait 1\ntree\n", File.ReadAllText(Data("ebstack.json")));
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{book}/Count text=\"X 3\"", trees[1]);
+			Assert.Contains("UIRoot/LayerPopUp/UI_NumberSetter/Number text=\"1\"\n", trees[1]);
+			Assert.Contains("UI_ExchangeBook/Npc/TradeItemScroll/Viewport/Content/scrollItem_0/Count text=\"X 2\"\n", trees[2]);
+			Assert.Contains($"{book}/Name", trees[2]);
+			Assert.DoesNotContain($"{book}/Count", trees[2]);
+			Assert.DoesNotContain("UI_NumberSetter", trees[2]);
+		}
+
+		[Fact]
 		public void EncyclopediaListsEveryVolumeOfItsFolder()
 		{
 			EncyclopediaModel.Directory = Data("Encyclopedia");
