@@ -2,7 +2,9 @@ using System;
 using System.IO;
 using System.Runtime.CompilerServices;
 using Config.Common;
+using FrameWork.ModSystem;
 using Start;
+using UnityEngine;
 using Xunit;
 using static Tests.Play;
 
@@ -62,6 +64,29 @@ namespace Tests
 			Assert.Contains("scrollItem_0/IsModEnabledToggle on\n", text);
 			Assert.Contains("RowContainer/ToggleContainer/Toggle off\n", text);
 			Assert.Contains("RowContainer/SliderContainer/Slider value=8\n", text);
+		}
+
+		[Fact]
+		public void AModMakesAPopupWithItsTextAndButtonAndItsConfirmClosesIt()
+		{
+			bool confirmed = false;
+			string text = Play.Steps(null, null, null, null, "wait 1\n", (Action)(() =>
+			{
+				GameObjectCreationUtils.Initialize();
+				Assert.True(GameObjectCreationUtils.IsReady);
+				GameObject popup = GameObjectCreationUtils.CreatePopupWindow(UIManager.Instance.GetLayerRoot(UILayer.LayerPopUp), "Mod Options", () => confirmed = true);
+				GameObjectCreationUtils.UGUICreateTMPText(popup.transform, "Names are kept", 0, 100, 400, 50);
+				GameObjectCreationUtils.UGUICreateCButton(popup.transform, 24, "Apply", "", 0, -100);
+			}), "tree\nclick Confirm\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			const string popupPath = "UIRoot/LayerPopUp/PopupWindowBase(Clone)";
+			Assert.Contains($"{popupPath}/Confirm\n", trees[1]);
+			Assert.Contains($"{popupPath}/Title text=\"Mod Options\"\n", trees[1]);
+			Assert.Contains($"{popupPath}/Text(Clone) pos=(0,100) text=\"Names are kept\"\n", trees[1]);
+			Assert.Contains($"{popupPath}/Button(Clone) pos=(0,-100) text=\"Apply\"\n", trees[1]);
+			Assert.DoesNotContain("Cancel", trees[1]);
+			Assert.True(confirmed);
+			Assert.DoesNotContain(popupPath, trees[2]);
 		}
 
 		private static void CopyDir(string from, string to)

@@ -11,7 +11,7 @@ namespace FrameWork.ModSystem
     /// Builds UI from prefabs looked up by name, and places elements by anchored position and size
     /// around a centered pivot. Initialize must run and IsReady must be true before any lookup.
     /// </summary>
-    public static class GameObjectCreationUtils
+    public static partial class GameObjectCreationUtils
     {
         const string UIPrefabPath = "RemakeResources/Prefab/UIPrefabs";
         const string CommonElementPath = "RemakeResources/Prefab/Core/UICommonElements";

@@ -117,7 +117,13 @@ namespace UnityEngine
 		public static AssetBundle LoadFromFile(string path) => Open(path);
 		public static AssetBundleCreateRequest LoadFromFileAsync(string path) => new AssetBundleCreateRequest { assetBundle = Open(path) };
 
-		public string[] GetAllAssetNames() => new string[0];
+		/// <summary>
+		/// Not the engine's: by bundle file name, the names of what a missing bundle holds that the program counts on
+		/// (the program fills it), each loaded as a blank asset.
+		/// </summary>
+		public static readonly Dictionary<string, string[]> PlaceholderAssetNames = new Dictionary<string, string[]>();
+
+		public string[] GetAllAssetNames() => PlaceholderAssetNames.TryGetValue(name, out string[] names) ? names : new string[0];
 		public Object LoadAsset(string name) => LoadAsset(name, typeof(Object));
 		public T LoadAsset<T>(string name) where T : Object => (T)LoadAsset(name, typeof(T));
 
