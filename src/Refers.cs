@@ -21,9 +21,7 @@ public class Refers : MonoBehaviour
 		Object found = index >= 0 && index < Objects.Count ? Objects[index] : null;
 		if (found == null)
 		{
-			Transform child = FindPart(transform, name);
-			if (child == null && gameObject.isPlaceholder)
-				child = transform.Find(name);
+			Transform child = FindPart(transform, name) ?? transform.Find(name);
 			if (child == null)
 				return default;
 			found = child.gameObject;
@@ -51,8 +49,8 @@ public class Refers : MonoBehaviour
 			foreach (Transform child in transform)
 				if (IsListName(child.name, name))
 					list.Add(As<T>(child.gameObject));
-		if (list.Count == 0 && gameObject.isPlaceholder)
-			list.Add(CGet<T>(name));
+		if (list.Count == 0 && CGet<T>(name) is T part && part != null)
+			list.Add(part);
 		return list;
 	}
 

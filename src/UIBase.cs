@@ -75,15 +75,9 @@ public class UIBase : Refers
 	{
 	}
 
-	/// <summary>
-	/// A click goes to OnClick; on a screen whose prefab is missing, also to the screen's public OnClick&lt;button
-	/// name&gt;() if it has one, the handler the prefab would have wired to the button.
-	/// </summary>
 	internal void ClickFromButton(CButton btn)
 	{
 		OnClick(btn);
-		if (gameObject.isPlaceholder)
-			GetType().GetMethod("OnClick" + btn.name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, Type.EmptyTypes, null)?.Invoke(this, null);
 	}
 
 	public virtual void QuickHide()

@@ -290,34 +290,11 @@ namespace Start
 		private static string PathOf(Transform node) => node.parent == null ? node.name : PathOf(node.parent) + "/" + node.name;
 
 		/// <summary>
-		/// The active object of that name or path; on a screen whose prefab is a placeholder, a part that
-		/// nothing asked for yet is made like the code would make it (CGet), with the given component; GROUP/KEY is the
-		/// toggle of that key in a placeholder toggle group.
+		/// The active object of that name or path.
 		/// </summary>
-		private GameObject Target(string nameOrPath, Type part = null)
+		private GameObject Target(string nameOrPath)
 		{
 			GameObject go = FindActive(nameOrPath);
-			if (go == null && part != null && UIManager.Instance != null)
-			{
-				UIElement focus = null;
-				List<List<UIElement>> stack = UIManager.Instance.GetStack();
-				if (stack.Count > 0)
-					foreach (UIElement element in stack[stack.Count - 1])
-						if (element.UiBase != null && (focus == null || element.Layer >= focus.Layer))
-							focus = element;
-				// A path through a shown screen (…/UI_X/…/NAME) makes the part NAME on that screen.
-				UIElement named = stack.Count > 0 ? stack[stack.Count - 1].Find(e => e.UiBase != null && nameOrPath.Contains(e.UiBase.name + "/")) : null;
-				focus = named ?? focus;
-				int slash = nameOrPath.LastIndexOf('/');
-				CToggleGroup[] groups = slash > 0 && int.TryParse(nameOrPath.Substring(slash + 1), out _) ? FindActive(nameOrPath.Substring(0, slash))?.GetComponents<CToggleGroup>() : null;
-				if (groups != null && groups.Length > 0 && groups[0].gameObject.isPlaceholder)
-					go = groups[0].Get(int.Parse(nameOrPath.Substring(slash + 1), CultureInfo.InvariantCulture))?.gameObject;
-				else if (focus != null && focus.UiBase.gameObject.isPlaceholder)
-				{
-					go = focus.UiBase.CGet<GameObject>(named != null ? nameOrPath.Substring(nameOrPath.LastIndexOf('/') + 1) : nameOrPath);
-					go?.GetComponent(part);
-				}
-			}
 			if (go == null)
 				_output.WriteLine("no active object " + nameOrPath);
 			return go;
@@ -327,12 +304,9 @@ namespace Start
 
 		private void Click(string nameOrPath)
 		{
-			GameObject go = Target(nameOrPath, typeof(CButton));
+			GameObject go = Target(nameOrPath);
 			if (go == null)
 				return;
-			// A placeholder part that the code only asked as something else (a position, an image) is the button there.
-			if (go.isPlaceholder && go.GetComponents<IPointerClickHandler>().Length == 0)
-				go.GetComponent<CButton>();
 			Selectable selectable = go.GetComponent<Selectable>();
 			if (selectable != null && !selectable.IsInteractable())
 				_output.WriteLine(nameOrPath + " is not interactable");
@@ -359,7 +333,7 @@ namespace Start
 			int space = rest.IndexOf(' ');
 			string nameOrPath = space < 0 ? rest : rest.Substring(0, space);
 			string text = space < 0 ? "" : rest.Substring(space + 1);
-			GameObject go = Target(nameOrPath, typeof(TMP_InputField));
+			GameObject go = Target(nameOrPath);
 			if (go == null || SetValue(go, text))
 			{
 				EngineLoop.Frame();
