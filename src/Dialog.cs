@@ -16,6 +16,14 @@ public class Dialog : UIBase
 
 	private DialogCmd _cmd;
 
+	/// <summary>
+	/// What the missing prefab holds that the code counts on: the yes and no buttons, whose clicks OnClick tells apart by name.
+	/// </summary>
+	static Dialog()
+	{
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(Dialog)] = panel => NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "BtnYes", "BtnNo");
+	}
+
 	public override void OnInit(ArgumentBox argsBox)
 	{
 		_cmd = null;

@@ -1,7 +1,7 @@
 using FrameWork;
 using UnityEngine;
 
-public class UI_ConfirmExitGame : UIBase
+public partial class UI_ConfirmExitGame : UIBase
 {
     public override void OnInit(ArgumentBox argsBox) {
         // Raises OnConfirmQuitGameState with ShowState true on show and false on hide.

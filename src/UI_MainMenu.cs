@@ -12,7 +12,7 @@ using UnityEngine.Serialization;
 /// Main menu: it restarts the title scroll every time it is enabled and routes button clicks to
 /// other screens.
 /// </summary>
-public class UI_MainMenu : UIBase
+public partial class UI_MainMenu : UIBase
 {
     private bool _playAnim = true;
 

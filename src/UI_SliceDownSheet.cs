@@ -6,7 +6,7 @@ using UnityEngine;
 /// Pop-up sheet placed beside a target element; reports exactly one of confirm or cancel when it
 /// closes.
 /// </summary>
-public class UI_SliceDownSheet : UIBase
+public partial class UI_SliceDownSheet : UIBase
 {
     public const string Msg = "Message";
     public const string OnConfirm = "OnConfirm";

@@ -1,6 +1,6 @@
 using FrameWork;
 
-public class UI_SystemOption : UIBase
+public partial class UI_SystemOption : UIBase
 {
     public override void OnInit(ArgumentBox argsBox)
     {

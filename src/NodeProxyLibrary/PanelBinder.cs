@@ -38,6 +38,19 @@ namespace NodeProxyLibrary
 		}
 
 		/// <summary>
+		/// Makes a button at each path under the panel: the buttons whose clicks the panel's OnClick tells apart by name.
+		/// </summary>
+		public static void PlaceholderButtons(Refers panel, params string[] paths)
+		{
+			foreach (string path in paths)
+			{
+				GameObject button = panel.transform.Find(path).gameObject;
+				if (button.GetComponents<CButton>().Length == 0)
+					button.AddComponent<CButton>();
+			}
+		}
+
+		/// <summary>
 		/// How many blank assets a missing prefab's object array holds.
 		/// </summary>
 		public const int PlaceholderArrayLength = 16;
