@@ -5,7 +5,7 @@ public partial class UI_CricketCombatResult
 	/// </summary>
 	static UI_CricketCombatResult()
 	{
-		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CricketCombatResult)] = panel =>
-			panel.transform.Find("Confirm").GetComponent<CButton>();
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CricketCombatResult)] = panel => NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel,
+			"Confirm");
 	}
 }
