@@ -24,13 +24,13 @@ public class CScrollRect : MonoBehaviour
 	public State CurState { get; private set; } = State.Normal;
 
 	/// <summary>
-	/// A placeholder prefab gets its parts (Viewport, Viewport/Content, Scrollbar) on first ask.
+	/// The scroll's parts, found by name on first ask: Viewport, Viewport/Content, Scrollbar.
 	/// </summary>
-	public RectTransform Viewport => _viewport != null || !gameObject.isPlaceholder ? _viewport : _viewport = transform.Find("Viewport") as RectTransform;
+	public RectTransform Viewport => _viewport != null ? _viewport : _viewport = transform.Find("Viewport") as RectTransform;
 
-	public RectTransform Content => _content != null || Viewport == null || !gameObject.isPlaceholder ? _content : _content = Viewport.Find("Content") as RectTransform;
+	public RectTransform Content => _content != null || Viewport == null ? _content : _content = Viewport.Find("Content") as RectTransform;
 
-	public Scrollbar ScrollBar => _scrollBar != null || !gameObject.isPlaceholder ? _scrollBar : _scrollBar = transform.Find("Scrollbar").GetComponent<Scrollbar>();
+	public Scrollbar ScrollBar => _scrollBar != null ? _scrollBar : _scrollBar = transform.Find("Scrollbar")?.GetComponent<Scrollbar>();
 
 	private void Awake()
 	{
