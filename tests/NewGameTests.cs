@@ -17,22 +17,7 @@ namespace Tests
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "newgame", name);
 
 		/// <summary>Plays with the new-game config rows; what it printed, then what it logged.</summary>
-		private static string Run(string script, string dataFile, string saveDir = null)
-		{
-			StringWriter log = new StringWriter();
-			TextWriter error = Console.Error;
-			ConfigRows.Directory = Data("Config");
-			Console.SetError(log);
-			try
-			{
-				return Play.Run(script, File.ReadAllText(Data(dataFile)), saveDir) + "\n" + log.ToString().Replace("\r", "");
-			}
-			finally
-			{
-				Console.SetError(error);
-				ConfigRows.Directory = null;
-			}
-		}
+		private static string Run(string script, string dataFile, string saveDir = null) => Play.Steps(Data(dataFile), Data("Config"), null, saveDir, script);
 
 		[Fact]
 		public void ContinueLoadsTheSlotsWorldAndEntersTheGame()
@@ -42,6 +27,14 @@ namespace Tests
 				"> click RecordInfo_0/BtnContinue", "show Loading", "hide RecordSelect", "show WorldMap", "hide Loading", "screens: ");
 			Assert.DoesNotContain("MainMenu", text.Substring(text.LastIndexOf("screens: ")).Split('\n')[0]);
 			InOrder(text, "Game state MainMenu -> Loading", "Game state Loading -> InGame");
+		}
+
+		[Fact]
+		public void RevertListsTheSlotsBackupsAndLoadsThePickedOne()
+		{
+			string text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnRevert\ntree\nclick Confirm\nclick BackupHolder/Backup\nclick Confirm\n", "slots.json");
+			InOrder(text, "show RevertArchive", "UI_RevertArchive/BackupHolder/Backup/GameTime text=\"2022-09-1", "UI_RevertArchive/Confirm disabled\n",
+				"Confirm is not interactable", "> click BackupHolder/Backup", "> click Confirm", "hide RevertArchive", "show Loading", "Clicked RevertWorld button", "Game state MainMenu -> Loading");
 		}
 
 		[Fact]
