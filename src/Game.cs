@@ -31,6 +31,11 @@ public partial class Game : MonoBehaviour
 	/// </summary>
 	public static string ArchiveDirPath;
 
+	/// <summary>
+	/// The game's command line (the program's path, then the language where one is given); the start sets it.
+	/// </summary>
+	public static string[] CommandLineArgs = Environment.GetCommandLineArgs();
+
 	private static readonly Stopwatch Clock = Stopwatch.StartNew();
 
 	/// <summary>
@@ -74,8 +79,8 @@ public partial class Game : MonoBehaviour
 		ClockAndLogInfo("Boot begin", true);
 		GlobalSettings settings = SingletonObject.getInstance<GlobalSettings>();
 		settings.LoadSettings();
-		if (string.IsNullOrEmpty(settings.Language))
-			settings.Language = "CN";
+		// The language as the mod reload picks it: the command line's first argument, else CN.
+		settings.Language = CommandLineArgs.Length > 1 ? CommandLineArgs[1] : "CN";
 		LocalStringManager.Init(LocalStringManager.GetLanguageFileKey(settings.Language));
 		while (!LocalStringManager.ConfigLanguageInitReady)
 			yield return null;

@@ -3,8 +3,9 @@ using System.IO;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// The system's file and folder dialogs (Windows). Where there is none, the folder dialog gives
-/// back the starting folder and the file dialog leaves the file as it was.
+/// The system's file and folder dialogs (Windows). Where there is none, each takes the system's next answer
+/// (SystemDialog); without one the folder dialog gives back the starting folder and the file dialog leaves the
+/// file as it was.
 /// </summary>
 public static class LocalDialog
 {
@@ -33,7 +34,12 @@ public static class LocalDialog
 	public static bool GetUnityOpenFileName([In, Out] OpenFileName openFileName)
 	{
 		if (!RuntimeInformation.IsOSPlatform(OSPlatform.Windows))
-			return false;
+		{
+			if (!SystemDialog.TryTake(out string file) || file.Length == 0)
+				return false;
+			openFileName.file = file;
+			return true;
+		}
 		bool ok = GetOpenFileName(openFileName);
 		openFileName.file = openFileName.file?.TrimEnd('\0');
 		return ok;
@@ -45,7 +51,7 @@ public static class LocalDialog
 	public static string GetUnitySaveDir(string title, string startPath)
 	{
 		if (!RuntimeInformation.IsOSPlatform(OSPlatform.Windows))
-			return Directory.Exists(startPath) ? startPath : string.Empty;
+			return SystemDialog.TryTake(out string folder) ? folder : Directory.Exists(startPath) ? startPath : string.Empty;
 		BrowseInfo info = new BrowseInfo { pszDisplayName = new string('\0', 260), lpszTitle = title, ulFlags = 0x00000040 | 0x00000010 };
 		IntPtr pidl = SHBrowseForFolder(info);
 		if (pidl == IntPtr.Zero)

@@ -493,7 +493,7 @@ public class UI_ModPanel : UIBase
 		// Waits a frame so the full-screen mask is drawn before the blocking reload work begins.
 		yield return new WaitForEndOfFrame();
 
-		var args = Environment.GetCommandLineArgs();
+		var args = Game.CommandLineArgs;
 		var settings = SingletonObject.getInstance<GlobalSettings>();
 		// The first command-line argument after the executable path, if present, picks the
 		// language.

@@ -15,7 +15,7 @@ namespace Start
 {
 	/// <summary>
 	/// The engine host's part: makes the first scene's root object with Game on it, runs frames, and carries out
-	/// the start's commands (tree, click, hover, type, key, wait, show, quit), one a line.
+	/// the start's commands (tree, click, rclick, dclick, drag, hover, wheel, type, key, answer, wait, show, quit), one a line.
 	/// </summary>
 	public class Host
 	{
@@ -23,6 +23,11 @@ namespace Start
 		/// Wall-clock seconds the start waits for the boot to reach the first screen.
 		/// </summary>
 		private const double BootSeconds = 60;
+
+		/// <summary>
+		/// Frames a drag takes from press to release.
+		/// </summary>
+		private const int DragFrames = 5;
 
 		private readonly TextWriter _output;
 		private GameObject _hovered;
@@ -35,15 +40,25 @@ namespace Start
 		public bool Quitting { get; private set; }
 
 		/// <summary>
+		/// The language given on the game's command line (none: the game picks CN).
+		/// </summary>
+		public string Language { get; set; }
+
+		/// <summary>
+		/// Whether the in-house editor mode is on (the editors' entries on the main menu).
+		/// </summary>
+		public bool EditorMode { get; set; }
+
+		/// <summary>
 		/// Starts the backend stand-in on loopback with the data file (none: handshake only), runs the game
 		/// with the commands, and stops everything.
 		/// </summary>
-		public static int Run(string dataPath, TextReader commands, TextWriter output)
+		public static int Run(string dataPath, TextReader commands, TextWriter output, string language = null, bool editorMode = false)
 		{
 			Backend.BackendServer server = new Backend.BackendServer(dataPath, 0);
 			server.Start();
 			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString(CultureInfo.InvariantCulture));
-			Host host = new Host(output);
+			Host host = new Host(output) { Language = language, EditorMode = editorMode };
 			try
 			{
 				host.Start();
@@ -65,6 +80,9 @@ namespace Start
 		{
 			GEvent.Add(UiEvents.OnUIElementShow, box => Report("show", box));
 			GEvent.Add(UiEvents.OnUIElementHide, box => Report("hide", box));
+			string program = Environment.GetCommandLineArgs()[0];
+			Game.CommandLineArgs = Language == null ? new[] { program } : new[] { program, Language };
+			SingletonObject.getInstance<AdventureEventEditorHelper>().PelviVikEditor = EditorMode;
 			new GameObject("Game").AddComponent<Game>();
 			Stopwatch clock = Stopwatch.StartNew();
 			do
@@ -81,6 +99,7 @@ namespace Start
 			SingletonObject.DestroyAll();
 			UIElement.ResetAll();
 			GEvent.Clear();
+			SystemDialog.Reset();
 		}
 
 		public void RunCommands(TextReader commands)
@@ -112,8 +131,23 @@ namespace Start
 					case "click":
 						Click(rest);
 						break;
+					case "rclick":
+						PointerClick(rest, PointerEventData.InputButton.Right, 1);
+						break;
+					case "dclick":
+						PointerClick(rest, PointerEventData.InputButton.Left, 2);
+						break;
+					case "drag":
+						Drag(rest);
+						break;
 					case "hover":
 						Hover(rest);
+						break;
+					case "wheel":
+						Wheel(float.Parse(rest, CultureInfo.InvariantCulture));
+						break;
+					case "answer":
+						SystemDialog.Answer(rest);
 						break;
 					case "type":
 						Type(rest);
@@ -384,9 +418,99 @@ namespace Start
 			EngineLoop.Frame();
 		}
 
-		private void Key(string keyName)
+		/// <summary>
+		/// The keys (K or K1+K2...) held together for one frame.
+		/// </summary>
+		private void Key(string keyNames)
 		{
-			Input.HoldKeyForOneFrame((KeyCode)Enum.Parse(typeof(KeyCode), keyName, true));
+			foreach (string keyName in keyNames.Split('+'))
+				Input.HoldKeyForOneFrame((KeyCode)Enum.Parse(typeof(KeyCode), keyName.Trim(), true));
+			EngineLoop.Frame();
+		}
+
+		/// <summary>
+		/// Where the object is on the screen (the pointer put on it).
+		/// </summary>
+		private static Vector2 ScreenPoint(GameObject go) => RectTransformUtility.WorldToScreenPoint(UIManager.Instance?.UiCamera, go.transform.position);
+
+		/// <summary>
+		/// Clicks with that button, count times in a row (a double click's second click has clickCount 2), each in
+		/// its own frame with the button pressed; the click goes to the object or the nearest parent that takes it.
+		/// </summary>
+		private void PointerClick(string nameOrPath, PointerEventData.InputButton button, int count)
+		{
+			GameObject go = Target(nameOrPath);
+			if (go == null)
+				return;
+			Selectable selectable = go.GetComponent<Selectable>();
+			if (selectable != null && !selectable.IsInteractable())
+			{
+				_output.WriteLine(nameOrPath + " is not interactable");
+				return;
+			}
+			Input.SetMousePosition(ScreenPoint(go));
+			for (int click = 1; click <= count; click++)
+			{
+				Input.HoldMouseButtonForOneFrame((int)button);
+				PointerEventData pointer = new PointerEventData(EventSystem.current) { button = button, clickCount = click, position = ScreenPoint(go) };
+				if (ExecuteEvents.ExecuteHierarchy(go, pointer, ExecuteEvents.pointerClickHandler) == null)
+					_output.WriteLine("nothing to click on " + nameOrPath);
+				EngineLoop.Frame();
+			}
+		}
+
+		/// <summary>
+		/// drag NAME-OR-PATH DX DY: presses the left button on the object, moves the pointer by (DX, DY) screen pixels
+		/// over DragFrames frames and releases it; the drag goes to the object or the nearest parent that takes it.
+		/// </summary>
+		private void Drag(string rest)
+		{
+			string[] parts = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+			GameObject go = parts.Length < 3 ? null : Target(string.Join(" ", parts, 0, parts.Length - 2));
+			if (go == null)
+				return;
+			Vector2 move = new Vector2(float.Parse(parts[parts.Length - 2], CultureInfo.InvariantCulture), float.Parse(parts[parts.Length - 1], CultureInfo.InvariantCulture));
+			Vector2 start = ScreenPoint(go);
+			PointerEventData pointer = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left, position = start, pressPosition = start };
+			Input.SetMousePosition(start);
+			Input.PressMouseButton(0);
+			ExecuteEvents.ExecuteHierarchy(go, pointer, ExecuteEvents.initializePotentialDrag);
+			EngineLoop.Frame();
+			GameObject dragged = ExecuteEvents.GetEventHandler<IDragHandler>(go);
+			if (dragged == null)
+				_output.WriteLine("nothing to drag on " + rest);
+			pointer.pointerDrag = dragged;
+			for (int frame = 1; frame <= DragFrames; frame++)
+			{
+				Vector2 at = start + move * frame / DragFrames;
+				pointer.delta = at - pointer.position;
+				pointer.position = at;
+				Input.SetMousePosition(at);
+				if (frame == 1)
+				{
+					ExecuteEvents.Execute(dragged, pointer, ExecuteEvents.beginDragHandler);
+					pointer.dragging = true;
+				}
+				ExecuteEvents.Execute(dragged, pointer, ExecuteEvents.dragHandler);
+				EngineLoop.Frame();
+			}
+			Input.ReleaseMouseButton(0);
+			ExecuteEvents.Execute(dragged, pointer, ExecuteEvents.endDragHandler);
+			pointer.dragging = false;
+			EngineLoop.Frame();
+		}
+
+		/// <summary>
+		/// The mouse wheel turned by that much for one frame, the pointer on the hovered object (which gets the scroll).
+		/// </summary>
+		private void Wheel(float amount)
+		{
+			Input.SetMouseScrollForOneFrame(new Vector2(0f, amount));
+			if (_hovered != null)
+			{
+				Input.SetMousePosition(ScreenPoint(_hovered));
+				ExecuteEvents.ExecuteHierarchy(_hovered, new PointerEventData(EventSystem.current) { scrollDelta = new Vector2(0f, amount), position = ScreenPoint(_hovered) }, ExecuteEvents.scrollHandler);
+			}
 			EngineLoop.Frame();
 		}
 

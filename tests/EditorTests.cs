@@ -1,12 +1,7 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using AdventureEditor.Beta;
 using Config.Common;
-using Start;
-using UnityEngine;
-using UnityEngine.EventSystems;
 using Xunit;
 
 namespace Tests
@@ -16,44 +11,24 @@ namespace Tests
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "editor", name);
 
 		/// <summary>
-		/// Starts the program on data/editor (its config rows and backend data) with saveDir as the save folder, runs
-		/// the steps (command scripts, and actions between them); what it printed.
+		/// Starts the program in editor mode on data/editor (its config rows and backend data) with saveDir as the save
+		/// folder; the event editor is first given the mod whose events the adventure's nodes name, as its save folder
+		/// through the system's folder dialog; then the script. What it printed.
 		/// </summary>
-		private static string Run(string saveDir, params object[] steps)
+		private static string Run(string saveDir, string script)
 		{
-			StringWriter output = new StringWriter();
-			TextWriter console = Console.Out;
-			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", saveDir);
 			ConfigRows.Directory = Data("Config");
-			Console.SetOut(output);
-			Backend.BackendServer server = new Backend.BackendServer(Data("data.json"), 0);
-			server.Start();
-			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
-			Host host = new Host(output);
-			// The mod whose events the adventure's nodes name, as the event editor's settings keep it.
-			PlayerPrefs.SetString("EventEditorSaveDataPath", Data("Mod"));
 			try
 			{
-				host.Start();
-				foreach (object step in steps)
-				{
-					if (step is Action action)
-						action();
-					else
-						host.RunCommands(new StringReader((string)step));
-				}
+				return Play.Run($"click BtnEventEdit\nanswer {Data("Mod")}\nclick BtnSelectSaveDirectory\nclick BtnMainMenu\n" + script, File.ReadAllText(Data("data.json")), saveDir, editorMode: true);
 			}
 			finally
 			{
-				host.Stop();
-				server.Stop();
-				Console.SetOut(console);
 				ConfigRows.Directory = null;
 			}
-			return output.ToString().Replace("\r", "");
 		}
 
-		/// <summary>A save folder holding the saved adventure (a start node, an end node, a base branch between them).</summary>
+		/// <summary>A save folder holding a saved adventure "Cave" (Cave.json: a start node, an end node, a base branch between them; Unlinked.json: no branch).</summary>
 		private static string SaveDir(string adventure = "Cave.json")
 		{
 			string dir = Play.NewDir();
@@ -61,24 +36,6 @@ namespace Tests
 			File.Copy(Data("AdventureEditor/" + adventure), Path.Combine(dir, "AdventureEditor", "Cave.json"));
 			return dir;
 		}
-
-		/// <summary>A click on a part of the editor's map (a node's click bridge) with that button and count, as the pointer gives it.</summary>
-		private static Action PointAt(string path, PointerEventData.InputButton button, int clickCount = 1) => () =>
-		{
-			GameObject go = UIElement.AdventureEditor.UiBase.transform.Find(path).gameObject;
-			ExecuteEvents.Execute(go, new PointerEventData(EventSystem.current) { button = button, clickCount = clickCount }, ExecuteEvents.pointerClickHandler);
-			EngineLoop.Frame();
-		};
-
-		/// <summary>A click on the editor's node whose text starts so, as the pointer gives it.</summary>
-		private static Action PointAtNode(string name, PointerEventData.InputButton button) => () =>
-		{
-			Transform node = UIElement.AdventureEditor.UiBase.transform.Find("NodeRoot").Cast<Transform>()
-				.First(n => n.gameObject.activeSelf && n.Find("NodeDesc").GetComponent<TMPro.TextMeshProUGUI>().text.StartsWith(name));
-			GameObject go = node.Find("ClickBridge").gameObject;
-			ExecuteEvents.Execute(go, new PointerEventData(EventSystem.current) { button = button, clickCount = 1 }, ExecuteEvents.pointerClickHandler);
-			EngineLoop.Frame();
-		};
 
 		/// <summary>Opens the editor and, through its menu's adventure browser, the saved adventure "Cave".</summary>
 		private const string Open = "show AdventureEditor\nclick BtnMenu\nclick 选择奇遇\nwait 1\nclick scrollItem_0/Button\nwait 1\n";
@@ -88,9 +45,8 @@ namespace Tests
 		{
 			string saveDir = SaveDir();
 			// The node editor's event input is named after the node's event (its prefab's way of keeping the id).
-			string text = Run(saveDir, Open + "tree\n",
-				PointAt("NodeRoot/start-1/ClickBridge", PointerEventData.InputButton.Left, 2),
-				"type NodeTitleInputField Cave Mouth\ntype NodeEditor/11111111-1111-1111-1111-111111111111 Leave\ntree\nclick ResultScroll/Viewport/Content/scrollItem_0/Button\nclick HideEdit\nwait 1\nclick BtnSaveAdventure\n" +
+			string text = Run(saveDir, Open + "tree\ndclick start-1/ClickBridge\n" +
+				"type NodeTitleInputField Cave Mouth\ntype NodeEditor/11111111-1111-1111-1111-111111111111 Leave\ntree\nclick ResultScroll/Viewport/Content/scrollItem_0/Button\nkey LeftControl+S\nclick HideEdit\nwait 1\n" +
 				"click start-1/ClickBridge\nclick BtnMenu\nclick 测试奇遇\nwait 1\nshow AdventureTestTools StartingNodeIndex=0\nwait 1\ntree\n" +
 				"click Close\nwait 1\nclick BtnMenu\nclick 覆盖配置\ntype MonthlyActionDropdown 2\ntree\nclick Confirm\n");
 			string[] trees = text.Split("> tree\n");
@@ -142,10 +98,8 @@ namespace Tests
 		[Fact]
 		public void LinkingAStartNodeToAnEndNodeMakesABranchAndTheStartNodeCannotLinkAgain()
 		{
-			string text = Run(Play.NewDir(), "show AdventureEditor\nclick BtnAddStartNode\nclick BtnAddEndNode\n",
-				PointAtNode("StartNode_0", PointerEventData.InputButton.Right), "tree\nclick <UI_language:3031>\n",
-				PointAtNode("EndNode_0", PointerEventData.InputButton.Left), "tree\n",
-				PointAtNode("StartNode_0", PointerEventData.InputButton.Right), "tree\n");
+			string text = Run(SaveDir("Unlinked.json"), Open + "rclick start-1/ClickBridge\ntree\nclick <UI_language:3031>\nclick end-1/ClickBridge\ntree\n" +
+				"rclick start-1/ClickBridge\ntree\n");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains("ButtonSheet/<UI_language:3031> text=\"<UI_language:3031>\"\n", trees[1]);
 			Assert.Contains("BaseBranchDropdown value=0 option=\"Branch_0\"", trees[2]);
@@ -158,7 +112,7 @@ namespace Tests
 		[Fact]
 		public void BranchWeightsAndOpeningCostsEditedInTheirPanelsGoIntoTheLiveConfig()
 		{
-			string text = Run(SaveDir(), Open, PointAt("BranchRoot/branch-1/InfoObj", PointerEventData.InputButton.Left, 2),
+			string text = Run(SaveDir(), Open + "dclick branch-1/InfoObj\n" +
 				"wait 1\ntype LifeSkillWeightsScroll/Viewport/Content/scrollItem_0/WeightValue 30\ntree\nclick HideEdit\nwait 1\n" +
 				"click BtnAdventureDetail\nwait 1\nclick SetOpenCondition\nwait 1\ntype ResourceInput_0 250\ntree\nclick AreaOpenCondition/BtnClose\nwait 1\n" +
 				"click BtnMenu\nclick 覆盖配置\nwait 1\n");
@@ -177,16 +131,7 @@ namespace Tests
 		public void DraggedNodeSnapsToTheGridAndItsBranchFollows()
 		{
 			// The end node dragged from (520,0) by (300,100): the nearest grid point is (910,0) (even rows are offset by 130).
-			Action drag = () =>
-			{
-				GameObject dragNode = UIElement.AdventureEditor.UiBase.transform.Find("NodeRoot/end-1/DragNode").gameObject;
-				PointerEventData pointer = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left, delta = new Vector2(300, 100) };
-				ExecuteEvents.Execute(dragNode, pointer, ExecuteEvents.beginDragHandler);
-				ExecuteEvents.Execute(dragNode, pointer, ExecuteEvents.dragHandler);
-				ExecuteEvents.Execute(dragNode, pointer, ExecuteEvents.endDragHandler);
-				EngineLoop.Frame();
-			};
-			string text = Run(SaveDir(), Open, drag, "tree\n");
+			string text = Run(SaveDir(), Open + "drag end-1/DragNode 300 100\ntree\n");
 			Assert.Contains("NodeRoot/end-1 pos=(910,0)\n", text);
 			Assert.Contains("BranchRoot/branch-1 pos=(455,0)\n", text);
 		}

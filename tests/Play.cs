@@ -5,10 +5,10 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>Runs the program from its start with a data file and a command script; returns what it printed.</summary>
+	/// <summary>Runs the program from its start with a data file, a command script, and the start's language and editor mode; returns what it printed.</summary>
 	public static class Play
 	{
-		public static string Run(string script, string data = null, string saveDir = null)
+		public static string Run(string script, string data = null, string saveDir = null, string language = null, bool editorMode = false)
 		{
 			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", saveDir ?? NewDir());
 			string dataPath = null;
@@ -22,7 +22,7 @@ namespace Tests
 			Console.SetOut(output);
 			try
 			{
-				Host.Run(dataPath, new StringReader(script), output);
+				Host.Run(dataPath, new StringReader(script), output, language, editorMode);
 			}
 			finally
 			{

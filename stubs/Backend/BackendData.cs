@@ -24,7 +24,16 @@ namespace Backend
 			public byte[] Args;
 		}
 
-		public readonly Dictionary<(ushort, ushort), byte[]> MethodReturns = new Dictionary<(ushort, ushort), byte[]>();
+		/// <summary>A method entry: the arguments it answers (null: any call), each as a type and its value as JSON, and its return.</summary>
+		private class MethodEntry
+		{
+			public ushort Domain;
+			public ushort Method;
+			public List<(Type Type, JToken Value)> Args;
+			public byte[] Return;
+		}
+
+		private readonly List<MethodEntry> _methods = new List<MethodEntry>();
 		/// <summary>The fields set when (domain, method) is called; a field's values in the order they are used.</summary>
 		private readonly List<(ushort Domain, ushort Method, DataUid Uid, byte[] Value)> _fieldsOnCall = new List<(ushort, ushort, DataUid, byte[])>();
 		private readonly Dictionary<(ushort, ushort), int> _callCounts = new Dictionary<(ushort, ushort), int>();
@@ -45,7 +54,13 @@ namespace Backend
 			JObject root = JObject.Parse(File.ReadAllText(path));
 			foreach (JToken entry in root["methods"] ?? new JArray())
 			{
-				data.MethodReturns[((ushort)entry["domain"], (ushort)entry["method"])] = SerializeValue(entry);
+				data._methods.Add(new MethodEntry
+				{
+					Domain = (ushort)entry["domain"],
+					Method = (ushort)entry["method"],
+					Args = entry["args"]?.Select(arg => ResolveType((string)arg["type"])).Zip(entry["args"], (type, arg) => (type, AsJson(arg["value"]?.ToObject(type, Json)))).ToList(),
+					Return = SerializeValue(entry)
+				});
 			}
 			foreach (JToken entry in root["fields"] ?? new JArray())
 			{
@@ -76,6 +91,57 @@ namespace Backend
 			}
 			return data;
 		}
+
+		/// <summary>
+		/// The return of a call of (domainId, methodId) with these serialized arguments (null: none listed): the first
+		/// entry whose arguments are the call's first ones, else the first entry without arguments. argsText tells the
+		/// call's arguments, read by the types an entry of that method lists, else as bytes.
+		/// </summary>
+		public byte[] Answer(ushort domainId, ushort methodId, byte[] args, out string argsText)
+		{
+			List<MethodEntry> entries = _methods.FindAll(entry => entry.Domain == domainId && entry.Method == methodId);
+			MethodEntry answer = null;
+			argsText = null;
+			foreach (MethodEntry entry in entries.Where(entry => entry.Args != null))
+			{
+				List<JToken> read = ReadArgs(entry.Args, args);
+				if (read == null)
+					continue;
+				argsText ??= "[" + string.Join(", ", read.Select(value => value.ToString(Formatting.None))) + "]";
+				if (answer == null && entry.Args.Select(arg => arg.Value).SequenceEqual(read, JToken.EqualityComparer))
+					answer = entry;
+			}
+			argsText ??= args.Length == 0 ? "[]" : "0x" + Convert.ToHexString(args);
+			return (answer ?? entries.Find(entry => entry.Args == null))?.Return;
+		}
+
+		/// <summary>The call's first arguments read as the entry's types (as JSON), or null when they can't be.</summary>
+		private static unsafe List<JToken> ReadArgs(List<(Type Type, JToken Value)> types, byte[] args)
+		{
+			RawDataPool pool = new RawDataPool(args.Length);
+			int offset = pool.Allocate(args.Length, out byte* bytes);
+			Marshal.Copy(args, 0, (IntPtr)bytes, args.Length);
+			List<JToken> values = new List<JToken>();
+			try
+			{
+				foreach ((Type Type, JToken Value) arg in types)
+				{
+					MethodInfo method = typeof(GameData.Serializer.Serializer).GetMethods(BindingFlags.Public | BindingFlags.Static).First(m => m.Name == "Deserialize" && !m.IsGenericMethodDefinition && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(new[] { typeof(RawDataPool), typeof(int), arg.Type.MakeByRefType() }));
+					object[] call = { pool, offset, null };
+					offset += (int)method.Invoke(null, call);
+					if (offset > args.Length)
+						return null;
+					values.Add(AsJson(call[2]));
+				}
+			}
+			catch (Exception e) when (e is InvalidOperationException || e is TargetInvocationException)
+			{
+				return null;
+			}
+			return values;
+		}
+
+		private static JToken AsJson(object value) => value == null ? JValue.CreateNull() : JToken.FromObject(value, Json);
 
 		/// <summary>
 		/// The display events sent after the handshake (-1, -1) or after a call of (domainId, methodId).

@@ -159,8 +159,9 @@ namespace Backend
 					int listenerId = reader.ReadInt32();
 					ushort domainId = reader.ReadUInt16();
 					ushort methodId = reader.ReadUInt16();
-					reader.ReadBytes(reader.ReadInt32());
-					if (_data.MethodReturns.TryGetValue((domainId, methodId), out byte[] value))
+					byte[] value = _data.Answer(domainId, methodId, reader.ReadBytes(reader.ReadInt32()), out string args);
+					Console.Error.WriteLine($"backend: call ({domainId}, {methodId}) {args}");
+					if (value != null)
 					{
 						if (listenerId >= 0)
 						{
@@ -169,7 +170,7 @@ namespace Backend
 					}
 					else
 					{
-						Console.Error.WriteLine($"backend: no answer listed for method ({domainId}, {methodId})");
+						Console.Error.WriteLine($"backend: no answer listed for method ({domainId}, {methodId}) {args}");
 					}
 					foreach ((DataUid Uid, byte[] Value) field in _data.TakeFieldsOnCall(domainId, methodId))
 					{

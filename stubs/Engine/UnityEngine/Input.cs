@@ -8,6 +8,8 @@ namespace UnityEngine
 		static readonly HashSet<KeyCode> down = new HashSet<KeyCode>();
 		static readonly HashSet<KeyCode> held = new HashSet<KeyCode>();
 		static readonly HashSet<KeyCode> up = new HashSet<KeyCode>();
+		/// <summary>Mouse buttons pressed and not yet released: held from frame to frame.</summary>
+		static readonly HashSet<KeyCode> kept = new HashSet<KeyCode>();
 
 		public static Vector3 mousePosition { get; private set; }
 		public static Vector2 mouseScrollDelta { get; private set; }
@@ -23,6 +25,15 @@ namespace UnityEngine
 		public static void SetMousePosition(Vector3 p) => mousePosition = p;
 		public static void HoldMouseButtonForOneFrame(int button) => HoldKeyForOneFrame(KeyCode.Mouse0 + button);
 		public static void SetMouseScrollForOneFrame(Vector2 delta) => mouseScrollDelta = delta;
+
+		/// <summary>Presses a mouse button and holds it until ReleaseMouseButton.</summary>
+		public static void PressMouseButton(int button)
+		{
+			HoldMouseButtonForOneFrame(button);
+			kept.Add(KeyCode.Mouse0 + button);
+		}
+
+		public static void ReleaseMouseButton(int button) => kept.Remove(KeyCode.Mouse0 + button);
 
 		static Event guiEvent;
 
@@ -60,13 +71,16 @@ namespace UnityEngine
 		{
 			up.Clear();
 			up.UnionWith(held);
+			up.ExceptWith(kept);
 			held.Clear();
+			held.UnionWith(kept);
 			down.Clear();
 			mouseScrollDelta = Vector2.zero;
 		}
 
 		internal static void Reset()
 		{
+			kept.Clear();
 			EndFrame();
 			up.Clear();
 			mousePosition = Vector3.zero;
@@ -78,6 +92,6 @@ namespace UnityEngine
 		public static bool GetMouseButton(int button) => GetKey(KeyCode.Mouse0 + button);
 		public static bool GetMouseButtonDown(int button) => GetKeyDown(KeyCode.Mouse0 + button);
 		public static bool GetMouseButtonUp(int button) => GetKeyUp(KeyCode.Mouse0 + button);
-		public static float GetAxis(string axisName) => 0f;
+		public static float GetAxis(string axisName) => axisName == "Mouse ScrollWheel" ? mouseScrollDelta.y : 0f;
 	}
 }
