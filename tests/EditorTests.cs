@@ -1,7 +1,6 @@
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Config.Common;
 using Xunit;
 
 namespace Tests
@@ -17,15 +16,7 @@ namespace Tests
 		/// </summary>
 		private static string Run(string saveDir, string script)
 		{
-			ConfigRows.Directory = Data("Config");
-			try
-			{
-				return Play.Run($"click BtnEventEdit\nanswer {Data("Mod")}\nclick BtnSelectSaveDirectory\nclick BtnMainMenu\n" + script, File.ReadAllText(Data("data.json")), saveDir, editorMode: true);
-			}
-			finally
-			{
-				ConfigRows.Directory = null;
-			}
+			return Play.Steps(Data("data.json"), Data("Config"), null, saveDir, null, true, $"click BtnEventEdit\nanswer {Data("Mod")}\nclick BtnSelectSaveDirectory\nclick UI_EventEditor/BtnMainMenu\n" + script);
 		}
 
 		/// <summary>A save folder holding a saved adventure "Cave" (Cave.json: a start node, an end node, a base branch between them; Unlinked.json: no branch).</summary>

@@ -235,7 +235,7 @@ namespace AdventureEditor.Beta
         {
             // What the missing prefab holds that the code reaches only through the parts' own instances: the edit
             // panel with its hide button, node editor and branch editor; the detail panel with the summary and the
-            // opening conditions; the item picker; the menu button's image.
+            // opening conditions; the item picker; the menu button's image; the buttons OnClick tells apart by name.
             NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_AdventureEditor)] = page =>
             {
                 var editPanel = page.CGet<GameObject>("MapElementEditPanel").GetComponent<MapElementEditPanel>();
@@ -248,6 +248,7 @@ namespace AdventureEditor.Beta
                 page.CGet<AdventureOpenItemCoreEditor>("OpenItemCoreEditor");
                 var menuButton = page.CGet<CButton>("BtnMenu");
                 menuButton.image = menuButton.GetComponent<CImage>();
+                NodeProxyLibrary.PanelBinder.PlaceholderButtons(page, "BtnAddStartNode", "BtnAddTransferNode", "BtnAddEndNode", "BtnSaveAdventure", "BtnAdventureDetail");
             };
         }
 
