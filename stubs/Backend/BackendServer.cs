@@ -2,13 +2,17 @@
 //
 // Data file (JSON; every part optional):
 // {
-//   "methods": [ { "domain": 4, "method": 19, "type": "List<ItemDisplayData>", "value": [ ... ] } ],
+//   "methods": [ { "domain": 4, "method": 19, "type": "List<ItemDisplayData>", "value": [ ... ],
+//                  "args": [ { "type": "int", "value": 2 } ] } ],
 //   "fields": [ { "domain": 5, "data": 25, "subId0": 1, "subId1": 34, "type": "int", "value": 100 } ],
 //   "displayEvents": [ { "event": "OpenCricketBattle", "args": [ { "type": "int", "value": 7 } ],
 //                        "onCall": { "domain": 12, "method": 2 } } ]
 // }
 // - methods: the return of each call of (domain, method), sent to the calling listener. A call the file
-//   doesn't list gets no answer. An entry without "type" answers with no value.
+//   doesn't list gets no answer. An entry without "type" answers with no value. An entry with "args" (a list of
+//   { "type", "value" }) answers only a call whose first arguments, deserialized as those types, equal those
+//   values; a call takes the first such entry, else the first entry without "args". Each call is logged on
+//   stderr with its arguments (read by the types an entry of that method lists, else as bytes).
 // - fields: monitored values by (domain, data, subId0, subId1); a missing sub id is MaxValue. When the
 //   client monitors a field, every listed value it covers is sent (a monitor's MaxValue sub id covers all).
 //   A data modification from the client replaces the value and goes to every monitor covering it.
@@ -170,7 +174,7 @@ namespace Backend
 					}
 					else
 					{
-						Console.Error.WriteLine($"backend: no answer listed for method ({domainId}, {methodId}) {args}");
+						Console.Error.WriteLine($"backend: no answer listed for method ({domainId}, {methodId})");
 					}
 					foreach ((DataUid Uid, byte[] Value) field in _data.TakeFieldsOnCall(domainId, methodId))
 					{
