@@ -7,7 +7,7 @@ using UnityEngine;
 /// loads the mod's events, and runs the editor hotkeys: Ctrl+S saves, Ctrl+Z and Ctrl+Y undo and
 /// redo in the window in front.
 /// </summary>
-public class UI_EventEditor : UIBase
+public partial class UI_EventEditor : UIBase
 {
 	private EventEditorWindowBase _frontWindow;
 
