@@ -4,7 +4,7 @@ using GameData.GameDataBridge;
 using TMPro;
 using UnityEngine;
 
-public class UI_AdvanceConfirm : UIBase
+public partial class UI_AdvanceConfirm : UIBase
 {
 	private CSlider _daysSlider;
 

@@ -15,6 +15,14 @@ public class UI_Bottom : UIBase
 {
 	private static readonly List<UI_Bottom> Shown = new List<UI_Bottom>();
 
+	/// <summary>
+	/// What the missing prefab holds that the code counts on: the buttons whose clicks OnClick tells apart by name.
+	/// </summary>
+	static UI_Bottom()
+	{
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_Bottom)] = panel => NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "VillagerWork", "AdvanceDays", "AdvanceMonth");
+	}
+
 	public override void OnInit(ArgumentBox argsBox)
 	{
 		if (!UIElement.MapBlockCharList.Exist)

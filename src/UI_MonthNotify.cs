@@ -26,7 +26,7 @@ using UnityEngine.UI;
 using UnityEngine.UI.Extensions;
 using UnityEngine.UI.Extensions.Tweens;
 
-public class UI_MonthNotify : UIBase
+public partial class UI_MonthNotify : UIBase
 {
     private List<NormalInformation> TaiwuReceivedNormalInformationInMonth
     {

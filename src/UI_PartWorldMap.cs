@@ -4,7 +4,7 @@ using UnityEngine.UI;
 
 /// <summary>
 /// The map of the player's state (UIElement.PartWorld; the wheel opens it from the world map): its nine areas,
-/// "Area0" to "Area8" by state index, each named, a discovered one pickable. Picking one shows it on the world map;
+/// "Area" and the area id, each named, a discovered one pickable. Picking one shows it on the world map;
 /// Travel goes to the picked area at once (UI_Worldmap.QuickTravelToArea), its progress on "Progress", and the map
 /// closes on arrival; Close closes it.
 /// </summary>
@@ -18,6 +18,14 @@ public class UI_PartWorldMap : UIBase
 
 	private short _pickedAreaId;
 
+	/// <summary>
+	/// What the missing prefab holds that the code counts on: the button whose click OnClick tells apart by name.
+	/// </summary>
+	static UI_PartWorldMap()
+	{
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_PartWorldMap)] = panel => NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "Close");
+	}
+
 	private static UI_Worldmap WorldMap => UIElement.WorldMap.UiBaseAs<UI_Worldmap>();
 
 	public override void OnInit(ArgumentBox argsBox)
@@ -26,7 +34,7 @@ public class UI_PartWorldMap : UIBase
 		for (int i = 0; i < 9; i++)
 		{
 			short areaId = mapModel.GetAreaIdByStateIndex(i);
-			CButton area = CGet<CButton>("Area" + i);
+			CButton area = CGet<CButton>("Area" + areaId);
 			area.interactable = mapModel.Areas[areaId].Discovered;
 			area.transform.Find("Name").GetComponent<TextMeshProUGUI>().text = mapModel.GetAreaName(areaId);
 			area.ClearAndAddListener(() => Pick(areaId));

@@ -4,7 +4,7 @@ using GameData.Domains.TaiwuEvent.DisplayEvent;
 using UICommon.Character;
 using UICommon.Character.Avatar;
 using UnityEngine;
-public class UI_ProcessingRegularEvents : UIBase
+public partial class UI_ProcessingRegularEvents : UIBase
 {
     private List<TaiwuEventSummaryDisplayData> _dataList;
     
