@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Config.Common;
+using Newtonsoft.Json.Linq;
 using Start;
 using UnityEngine;
 using Xunit;
@@ -20,9 +21,21 @@ namespace Tests
 
 		private static string InGameWith(string script, string data) => InGameSteps(data, script);
 
-		/// <summary>As InGame, on that data file, with steps: command scripts, and calls made between them where nothing in the build makes them.</summary>
-		private static string InGameSteps(string data, params object[] steps) =>
-			Play.Steps(data ?? Data("data.json"), Data("Config"), Data(Path.Combine("Language", "CN")), null, steps.Prepend((Action)(() => Game.Instance.ChangeGameState(EGameState.InGame))).ToArray());
+		/// <summary>
+		/// As InGame, on that data file (with the saved game of menu.json), with steps: command scripts, and calls made
+		/// between them where nothing in the build makes them. The game is entered from the main menu: the saved game
+		/// continued, its month report closed, its pending events left.
+		/// </summary>
+		private static string InGameSteps(string data, params object[] steps)
+		{
+			JObject world = JObject.Parse(File.ReadAllText(data ?? Data("data.json")));
+			((JArray)world["methods"]).Merge(JObject.Parse(File.ReadAllText(Data("menu.json")))["methods"]);
+			string merged = Path.GetTempFileName();
+			File.WriteAllText(merged, world.ToString());
+			return Play.Steps(merged, Data("Config"), Data(Path.Combine("Language", "CN")), null, steps.Prepend(EnterGame).ToArray());
+		}
+
+		private const string EnterGame = "click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnContinue\nwait 4\nclick UI_MonthNotify/Close\nwait 1\nclick AllDefault\nwait 0.5\n";
 
 		private static string[] Trees(string text) => text.Split("> tree\n");
 
@@ -94,7 +107,7 @@ namespace Tests
 		public void MonthReportOpensAndCloses()
 		{
 			string text = InGame("wait 1\nshow MonthNotify NeedSave=true\nwait 1\ntree\nclick Close\nwait 1\n");
-			InOrder(text, "show MonthNotify", "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n", "UI_MonthNotify/NotificationScrollView", "UI_MonthNotify/Close", "> click Close", "hide MonthNotify");
+			InOrder(text, "> show MonthNotify", "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n", "UI_MonthNotify/Close", "UI_MonthNotify/NotificationScrollView", "> click Close", "hide MonthNotify");
 		}
 
 		[Fact]
@@ -114,7 +127,7 @@ namespace Tests
 		[Fact]
 		public void PendingEventsListTheirCharactersAndAStartedOneLeavesTheList()
 		{
-			string text = InGame("wait 1\nshow ProcessingRegularEvents\nwait 1\ntree\nclick Button\nwait 0.5\ntree\n");
+			string text = InGame("wait 1\nshow ProcessingRegularEvents\nwait 1\ntree\nclick Content/101/Button\nwait 0.5\ntree\n");
 			string[] trees = Trees(text);
 			Assert.Contains("Viewport/Content/101 ", trees[1]);
 			Assert.Contains("Viewport/Content/102 ", trees[1]);
@@ -164,8 +177,11 @@ namespace Tests
 			Assert.Equal(2, text.Split('\n').Count(l => l.Contains("method (2, 7)")));
 		}
 
-		/// <summary>Shows that area of the player's state, as the state map (not in this build) does when one is picked.</summary>
-		private static Action ShowArea(short areaId) => () => UIElement.WorldMap.UiBaseAs<UI_Worldmap>().SetCameraToArea(areaId);
+		/// <summary>The wheel turned down past the map's smallest scale opens the state map.</summary>
+		private static readonly string OpenStateMap = "hover Cell0_0\n" + string.Concat(Enumerable.Repeat("wheel -1\n", 9)) + "wait 0.5\n";
+
+		/// <summary>Shows that area of the player's state: picked on the state map, which is then closed.</summary>
+		private static string ShowArea(short areaId) => OpenStateMap + $"click Area{areaId}\nwait 0.5\nclick UI_PartWorldMap/Close\nwait 0.3\n";
 
 		[Fact]
 		public void StationOfAnotherAreaUnlocksForAuthorityThatGrowsWithTheUnlockedOnes()
@@ -198,6 +214,38 @@ namespace Tests
 			InOrder(trees[2] + trees[3], "> click BtnYes", "hide Dialog", "show NewAreaNotify", "UI_Worldmap/Player pos=(22720,-11620)");
 			Assert.Equal(new[] { "Middle State·Stone Ford" }, Texts(trees[3], "UI_NewAreaNotify/AreaName"));
 			Assert.Single(text.Split('\n'), l => l.Contains("method (2, 12)"));
+		}
+
+		[Fact]
+		public void StateMapShowsAnotherAreaWhoseStationOpensForTheTripThenQuickTravelTakesThePlayerOn()
+		{
+			string text = InGameWith(OpenStateMap + "tree\nclick Area1\nwait 0.5\nclick UI_PartWorldMap/Close\nwait 0.3\nclick UnlockStation\nclick BtnYes\nwait 0.5\n"
+				+ "click TravelToStation\nwait 0.5\ntree\nclick BtnYes\nwait 2\ntree\nwait 5\n" + OpenStateMap + "click Area2\nwait 0.5\nclick Travel\nwait 1\ntree\n", Data("travel.json"));
+			string[] trees = Trees(text);
+			InOrder(trees[1], "UI_PartWorldMap/Area0/Name text=\"Guide Valley\"", "UI_PartWorldMap/Area1/Name text=\"Pine Ridge\"", "UI_PartWorldMap/Travel disabled", "Progress value=0\n");
+			Assert.Equal(new[] { "Travel to Middle StatePine Ridge (Station): 5 days, 100 money?" }, Texts(trees[2], "Dialog/Content"));
+			InOrder(trees[2] + trees[3], "> click BtnYes", "hide Dialog", "show NewAreaNotify", "UI_NewAreaNotify/AreaName text=\"Middle State·Pine Ridge\"");
+			// The quick trip to area 2: the route asked for (2/11) and sent back (2/12) brings the player there; its progress shows.
+			InOrder(trees[3] + trees[4], "> click Area2", "> click Travel", "show NewAreaNotify", "UI_Worldmap/Player pos=(22720,-11620)", "PartWorldMap/Progress value=0.9",
+				"UI_NewAreaNotify/AreaName text=\"Middle State·Stone Ford\"");
+			Assert.Equal(2, text.Split('\n').Count(l => l.Contains("method (2, 12)")));
+		}
+
+		[Fact]
+		public void DirectionKeyStepsAgainOnceTheStepIsOver()
+		{
+			string text = InGameWith("wait 1\nkey D\nwait 1.5\nkey D\nwait 1.5\ntree\n", Data("walk.json"));
+			InOrder(text, "> key D", "show FullScreenMask", "hide FullScreenMask", "> key D", "show FullScreenMask", "hide FullScreenMask");
+			Assert.Equal(2, text.Split('\n').Count(l => l.Contains("method (2, 7)")));
+			Assert.Contains("UI_Worldmap/Player pos=(640,-166)\n", Trees(text)[1]);
+		}
+
+		[Fact]
+		public void MonthEndingUnderTheOpenReportListsTheNewMonthsNotifications()
+		{
+			string text = InGameWith("show MonthNotify\nwait 1\nclick AdvanceMonth\nclick BtnYes\nwait 2\ntree\n", Data("monthend.json"));
+			string tree = Trees(text)[1];
+			InOrder(tree, "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n", "NotificationScrollView/Viewport/Content/scrollItem_0 ", "Content/scrollItem_1 ", "Content/scrollItem_2 ");
 		}
 
 		[Fact]
@@ -235,7 +283,7 @@ namespace Tests
 		[Fact]
 		public void BlockMarkerGroupsItsCharactersAndAClickStepsThroughTheGroup()
 		{
-			string text = InGameWith("wait 2\ntree\nclick InfoRoot/2/CharacterInfo/Special\ntree\nhover InfoRoot/2/CharacterInfo/Xiangshu\ntree\n", Data("overlays.json"));
+			string text = InGameWith("wait 2\nhover InfoRoot/2/CharacterInfo/Special\ntree\nclick InfoRoot/2/CharacterInfo/Special\ntree\nhover InfoRoot/2/CharacterInfo/Xiangshu\ntree\n", Data("overlays.json"));
 			string[] trees = Trees(text);
 			// Three characters stand on block 2: two in the special group, shown last, and one infected.
 			InOrder(trees[1], "InfoRoot/2/CharacterInfo\n", "CharacterInfo/Xiangshu\n", "NumberBack/Current text=\"1\"", "NumberBack/Max text=\"2\"", "CharacterInfo/Special\n");
