@@ -413,7 +413,7 @@ public partial class UI_Combat : UIBase
 		}
 		// The info panel follows the main skeleton. The constraint source is only replaced when it
 		// points elsewhere.
-		if (component.sourceCount == 0 || component.GetSource(0).sourceTransform != skeletonAnimation.GetComponent<RectTransform>())
+		if (component.GetSource(0).sourceTransform != skeletonAnimation.GetComponent<RectTransform>())
 		{
 			component.SetSource(0, new ConstraintSource
 			{
@@ -620,9 +620,9 @@ public partial class UI_Combat : UIBase
 	private void LoadSkillSkeletonAsset()
 	{
 		// This loop runs off the main thread and only parses JSON into SkeletonData. It spins
-		// until every requested skill has been parsed. If a requested asset never arrives in the
-		// read queue, it never ends.
-		while (_loadedSkeletonDataList.Count < _needLoadAssetSkillList.Count)
+		// until every requested skill has been parsed: applied by ApplySkeletonData, or waiting
+		// for it. If a requested asset never arrives in the read queue, it never ends.
+		while (_loadedDataAssetCount + _loadedSkeletonDataList.Count < _needLoadAssetSkillList.Count)
 		{
 			if (_needReadDataAssetList.Count == 0)
 			{

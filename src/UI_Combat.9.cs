@@ -5,9 +5,7 @@ using FrameWork;
 using GameData.Domains.Combat;
 using GameData.Domains.Character;
 using GameData.Domains.Character.Relation;
-using GameData.Domains.Combat.AI;
 using GameData.Domains.CombatSkill;
-using GameData.Domains.CombatSkill.Ling;
 using GameData.Domains.Map;
 using GameData.Domains.World;
 using GameData.Domains.SpecialEffect;
@@ -32,7 +30,8 @@ public partial class UI_Combat:UIBase
     private sealed class TeammateVisibilityClosure
     {
         public SkeletonAnimation teammateSkeleton;
-        public qr owner;
+        public UI_Combat owner;
+        public int charId;
 
         public TeammateVisibilityClosure()
         {
@@ -42,6 +41,6 @@ public partial class UI_Combat:UIBase
         /// Reads the flag at every call, so a later change to the dictionary shows on the next
         /// call.
         /// </summary>
-        internal void UpdateTeammateVisibility() { this.teammateSkeleton.gameObject.SetActive(owner.diu._teammateVisisbleDict[owner.charId]);}
+        internal void UpdateTeammateVisibility() { this.teammateSkeleton.gameObject.SetActive(owner._teammateVisisbleDict[charId]);}
     }
 }

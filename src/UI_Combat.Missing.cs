@@ -3,7 +3,9 @@ using System.Text;
 using FrameWork;
 using GameData.Domains.Character;
 using GameData.Domains.Combat;
+using GameData.Domains.CombatSkill;
 using GameData.Domains.Item;
+using GameData.Domains.Item.Display;
 using GameData.GameDataBridge;
 using GameData.Serializer;
 using GameData.Utilities;
@@ -53,14 +55,16 @@ public partial class UI_Combat : UIBase
 		CGet<CanvasGroup>("CombatBeginTips").gameObject.SetActive(true);
 		if (_commonAni == null)
 			Preload();
-		// The screen's references are taken in Awake, which runs when it is first activated (after OnInit).
+		// The screen's references are taken in Awake, which runs when it is first activated (after OnInit): the first
+		// fight is reset in Start.
 		if (_selfSkeletonList != null)
 			ResetCombat();
-		else
-			_resetOnEnable = true;
 	}
 
-	private bool _resetOnEnable;
+	private void Start()
+	{
+		ResetCombat();
+	}
 
 	/// <summary>
 	/// The combat type (8/1) decides how many defeat marks the bars hold (24 units a mark), then the begin tips run.
@@ -99,7 +103,7 @@ public partial class UI_Combat : UIBase
 			Serializer.Deserialize(dataPool, valueOffset, ref visible);
 			_teammateVisisbleDict[charId] = visible;
 			if (!isCurr)
-				GetSkeleton(charId).gameObject.SetActive(_teammateVisisbleDict[charId]);
+				new TeammateVisibilityClosure { teammateSkeleton = GetSkeleton(charId), owner = this, charId = charId }.UpdateTeammateVisibility();
 			return;
 		}
 		case CombatCharField.FlawCount:
@@ -304,9 +308,23 @@ public partial class UI_Combat : UIBase
 		{
 			ItemKey[] weapons = null;
 			Serializer.Deserialize(dataPool, valueOffset, ref weapons);
+			// The weapons' own data (8/7 ours, 8/8 the enemy's) is watched while they are the side's: usable, durability,
+			// inner ratio, cooldowns.
+			ushort weaponDataId = (ushort)(isAlly ? 7 : 8);
+			foreach (ItemKey weapon in (isAlly ? _selfWeaponList : _enemyWeaponList) ?? new ItemKey[0])
+				RemoveMonitorFieldId(8, weaponDataId, (ulong)weapon);
 			if (isAlly) _selfWeaponList = weapons; else _enemyWeaponList = weapons;
 			for (int i = 0; i < weapons.Length && i < 3; i++)
+			{
 				UpdateWeaponSlot(isAlly, i, weapons[i]);
+				// The slot's tip shows the weapon's item data (from the fighter's equipment), whose durability
+				// HandleCombatWeaponData keeps up to date.
+				ItemKey key = weapons[i];
+				ItemDisplayData itemData = _charEquipmentDataDict.TryGetValue(charId, out List<ItemDisplayData> equipment) ? equipment.Find(data => data.Key.Equals(key)) : null;
+				(isAlly ? _selfWeaponHolder : _enemyWeaponHolder).GetChild(i).GetComponent<MouseTipDisplayer>().RuntimeParam = EasyPool.Get<ArgumentBox>().SetObject("ItemData", itemData ?? new ItemDisplayData { Key = key });
+			}
+			foreach (ItemKey weapon in weapons)
+				AppendMonitorFieldId(new MonitorDataField(8, weaponDataId, (ulong)weapon, new uint[] { 2, 3, 4, 5, 6 }));
 			break;
 		}
 		case CombatCharField.UsingWeaponIndex:
@@ -452,8 +470,16 @@ public partial class UI_Combat : UIBase
 		{
 			List<short> skills = null;
 			Serializer.Deserialize(dataPool, valueOffset, ref skills);
+			// The assist skills' data (8/10 ours, 8/11 the enemy's) is watched while they are shown: cooldowns, constant
+			// effect, activation.
+			ushort skillDataId = (ushort)(isAlly ? 10 : 11);
+			if (_assistSkillDict.TryGetValue(charId, out List<short> shownSkills))
+				foreach (short skillId in shownSkills)
+					RemoveMonitorFieldId(8, skillDataId, (ulong)new CombatSkillKey(charId, skillId));
 			_assistSkillDict[charId] = skills;
 			UpdateAssistSkillList(isAlly);
+			foreach (short skillId in skills)
+				AppendMonitorFieldId(new MonitorDataField(8, skillDataId, (ulong)new CombatSkillKey(charId, skillId), new uint[] { 2, 3, 4, 5 }));
 			break;
 		}
 		}

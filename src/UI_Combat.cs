@@ -397,7 +397,7 @@ public partial class UI_Combat : UIBase
         _selfWeaponTrickHolder = _selfInfoBottom.CGet<RectTransform>("WeaponTrickHolder");
         _selfOtherActionHolder = _selfInfoBottom.CGet<RectTransform>("OtherActionHolder");
 
-        for (int i = 0; i < _selfTeammateCharAvatarList.Length; i++)
+        for (int i = 0; i < _selfTeammateHolder.childCount; i++)
         {
             // Offset by one because _selfTeam[0] is the controlled main character. The value is
             // copied per iteration so each closure keeps its own index.
@@ -522,7 +522,7 @@ public partial class UI_Combat : UIBase
         _enemyWeaponTrickHolder = _enemyInfoBottom.CGet<RectTransform>("WeaponTrickHolder");
         _enemyOtherActionHolder = _enemyInfoBottom.CGet<RectTransform>("OtherActionHolder");
 
-        for (int i = 0; i < _enemyTeammateCharAvatarList.Length; i++)
+        for (int i = 0; i < _enemyTeammateHolder.childCount; i++)
         {
             int teammateIndex = i + 1;
             Refers teammateRefers = _enemyTeammateHolder.GetChild(i).GetComponent<Refers>();
@@ -536,7 +536,6 @@ public partial class UI_Combat : UIBase
         for (int i = 3; i < 6; i++)
         {
             Config.WeaponItem weapon = Config.Weapon.Instance[weaponIds[i - 3]];
-            if (weapon == null) continue;
             Refers selfRefers = _selfWeaponHolder.GetChild(i).GetComponent<Refers>();
             Refers enemyRefers = _enemyWeaponHolder.GetChild(i).GetComponent<Refers>();
             selfRefers.CGet<CImage>("Icon").SetSprite(weapon.Icon);
@@ -606,11 +605,6 @@ public partial class UI_Combat : UIBase
         _lockCamera = false;
         _limitCameraAdjustSpeed = false;
         StartCoroutine(_cameraAdjustCoroutine);
-        if (_resetOnEnable)
-        {
-            _resetOnEnable = false;
-            ResetCombat();
-        }
     }
 
     #endregion

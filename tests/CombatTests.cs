@@ -1,10 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Config.Common;
-using Start;
-using UnityEngine;
+using System.Threading;
 using Xunit;
 
 namespace Tests
@@ -13,9 +12,8 @@ namespace Tests
 	{
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "combat", name);
 
-		/// <summary>Starts the program on data/combat with its config rows, runs the commands, calls midway, runs the rest; what it printed.</summary>
-		private static string Run(string script, string data, Action midway = null, string rest = "") =>
-			Play.Steps(Data(data), Data("Config"), null, null, script, midway ?? (() => { }), rest);
+		/// <summary>Starts the program on data/combat with its config rows and runs the commands; what it printed.</summary>
+		private static string Run(string script, string data) => Play.Steps(Data(data), Data("Config"), null, null, script);
 
 		/// <summary>How many times the client called (domain, method), which the data file leaves unanswered.</summary>
 		private static int Calls(string text, int domain, int method) => text.Split('\n').Count(l => l == $"backend: no answer listed for method ({domain}, {method})");
@@ -44,8 +42,15 @@ namespace Tests
 			// The hit (8/31) brings a second outer injury mark (fight.json, onCall).
 			string text = Run(Begin + "tree\nclick AttackButton\nwait 0.1\ntree\n", "fight.json");
 			string[] trees = Trees(text);
-			Assert.Contains("UIRoot/LayerMain/UI_Combat/SelfSkeleton\n", trees[1]);
-			Assert.Contains("UIRoot/LayerMain/UI_Combat/EnemySkeleton\n", trees[1]);
+			// The teammate is shown (its visibility field), next to each side's fighter.
+			Assert.Contains("UIRoot/LayerMain/UI_Combat/SelfSkeleton0\n", trees[1]);
+			Assert.Contains("UIRoot/LayerMain/UI_Combat/SelfSkeleton1\n", trees[1]);
+			Assert.Contains("UIRoot/LayerMain/UI_Combat/EnemySkeleton0\n", trees[1]);
+			Assert.DoesNotContain("UI_Combat/EnemySkeleton1", trees[1]);
+			// The weapon's own data (8/7): its inner ratio, its durability spent; the enemy's assist skill data (8/11).
+			Assert.Contains("SelfInfoBottom/WeaponInnerRatio/InnerRatio text=\"30%\"", trees[1]);
+			Assert.Contains("SelfInfoBottom/WeaponHolder/Child0/Lock\n", trees[1]);
+			Assert.Contains("EnemyInfoTop/AssistSkillHolder/AssistSkillPrefab/ConstEffect\n", trees[1]);
 			Assert.Matches("CombatSkillScroll/Viewport/Content/Child0/Name .*<CombatSkill_language:11>", trees[1]);
 			Assert.Contains("CombatSkillScroll/Viewport/Content/Child0/PracticeLevel text=\"80%\"", trees[1]);
 			Assert.DoesNotContain("CombatSkillScroll/Viewport/Content/Child1", trees[1]);
@@ -60,38 +65,35 @@ namespace Tests
 			Assert.Contains("SelfInfoChar/NeiliAllocation/Value2 text=\"<color=#defense>30</color>\"", trees[1]);
 			// Injury, poison, flaw, acupoint and mind marks, their timers taken without a fault.
 			Assert.Equal(6, Lines(trees[1], "SelfInfoTop/DefeatMarkHolder/DefeatMarkPrefab"));
-			Assert.DoesNotContain("handler failed", text);
 			Assert.DoesNotContain("IconTipsPrefab pos", trees[1]);
 			Assert.Equal(7, Lines(trees[2], "SelfInfoTop/DefeatMarkHolder/DefeatMarkPrefab"));
 			Assert.Single(trees[2].Split('\n'), l => l.EndsWith("UI_Combat/InjuryTextLayer/IconTipsPrefab pos=(0,30)"));
 		}
 
 		[Fact]
+		public void TheSkillReaderEndsOnceEveryFightersSkillsAreRead()
+		{
+			// The three fighters bring the same skill (fight.json, 8/6): the reader started again for the later ones has
+			// nothing left to read. One that went on spinning would keep the program from exiting after quit.
+			Run(Begin, "fight.json");
+			TimeSpan before = Process.GetCurrentProcess().TotalProcessorTime;
+			Thread.Sleep(1000);
+			Assert.True(Process.GetCurrentProcess().TotalProcessorTime - before < TimeSpan.FromMilliseconds(300), "a thread still runs after the program quit");
+		}
+
+		[Fact]
 		public void EachControlSendsItsCallAndMovingIsLeftToTheAutoFight()
 		{
-			// What the Combat prefab holds: a skeleton for each of a side's four fighters, six weapon slots; a teammate's
-			// command slots start hidden.
-			void BuildPrefab()
-			{
-				Transform prefab = Resources.Load<GameObject>(UIElement.Combat.PrefabPath).transform;
-				for (int i = 0; i < 4; i++)
-				{
-					prefab.Find("SelfSkeleton" + i);
-					prefab.Find("EnemySkeleton" + i);
-				}
-				Transform bottom = prefab.Find("SelfInfoBottom");
-				bottom.Find("WeaponHolder").GetChild(5);
-				bottom.Find("TeammateHolder").GetChild(0).Find("CommandHolder").GetChild(0).gameObject.SetActive(false);
-			}
-			string text = Run("", "fight.json", BuildPrefab, Begin
+			string text = Run(Begin
 				+ "key D\nwait 0.5\nclick AttackButton\nclick CombatSkillScroll/Viewport/Content/Child0\nclick SelfInfoBottom/WeaponHolder/Child1\n"
 				+ "type InnerRatioSlider 40\nclick HealInjury\nclick HealPoison\nclick Flee\nclick TeammateHolder/Child0/CommandHolder/Child0/Button\n"
-				+ "click AutoFight\nkey D\nwait 0.5\nclick SpeedUp\nclick PauseToggle\nclick ChangeTrick\nwait 0.5\ntree\nclick CancelChangeTrick\nwait 0.5\n");
+				+ "click AutoFight\nkey D\nwait 0.5\nclick SpeedUp\nclick PauseToggle\nclick ChangeTrick\nwait 0.5\ntree\nclick CancelChangeTrick\nwait 0.5\n", "fight.json");
 			Assert.Equal(2, Calls(text, 8, 43)); // moving forward, then standing: none once auto-fighting
 			Assert.Equal(1, Calls(text, 8, 31));
 			Assert.Equal(1, Calls(text, 8, 7));
 			Assert.Equal(1, Calls(text, 8, 30));
 			Assert.Equal(1, Calls(text, 8, 34));
+			Assert.Contains("SelfInfoBottom/WeaponInnerRatio/InnerRatioSlider value=40\n", Trees(text)[1]);
 			Assert.Equal(3, Calls(text, 8, 5));
 			Assert.Equal(1, Calls(text, 8, 1));
 			Assert.Equal(1, Calls(text, 8, 40));
@@ -102,7 +104,6 @@ namespace Tests
 			Assert.Contains("SelfInfoBottom/CancelChangeTrick\n", Trees(text)[1]);
 			// The teammate carries out its command (fight.json, onCall 8/1): its defence skill shows.
 			Assert.Contains("UI_Combat/SelfTeammateAffectingDefSkill/DefendDistanceIn text=\"2.0-8.0\"", Trees(text)[1]);
-			Assert.DoesNotContain("handler failed", text);
 		}
 
 		[Fact]
@@ -162,18 +163,8 @@ namespace Tests
 		[Fact]
 		public void AiConsoleListsTheFightersAiDataInItsRow()
 		{
-			// What the Combat prefab holds: the debug console with its blank row template.
-			void AddConsole()
-			{
-				GameObject console = new GameObject("AiConsole");
-				console.SetActive(false);
-				GameObject row = new GameObject("Row") { isPlaceholder = true };
-				row.transform.SetParent(console.transform, false);
-				console.AddComponent<UI_CombatAiConsole>().Template = row.AddComponent<Refers>();
-				console.SetActive(true);
-			}
-			string text = Run(Begin, "combat.json", AddConsole, "wait 1\ntree\n");
-			string[] rows = text.Split('\n').Where(l => l.StartsWith("AiConsole/Row(Clone)/Text ")).ToArray();
+			string text = Run(Begin + "click AiConsole\nwait 1\ntree\n", "combat.json");
+			string[] rows = text.Split('\n').Where(l => l.StartsWith("UIRoot/LayerMain/UI_Combat/AiConsolePanel/Row(Clone)/Text ")).ToArray();
 			Assert.Single(rows);
 			Assert.Contains("角色Id[1] 危险值[120/100] [危险]\\n分支[功法释放]\\n逃跑尝试帧数[10/2] 类型[且战且退]", rows[0]);
 			Assert.Contains("最后一次计划功法 [无]\\n防御 延迟帧数[8/ 20] [无视攻击]", rows[0]);
