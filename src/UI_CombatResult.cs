@@ -12,6 +12,14 @@ using UnityEngine;
 /// </summary>
 public class UI_CombatResult : UIBase
 {
+	/// <summary>
+	/// What the missing prefab holds that the code counts on: the confirm button, whose click OnClick tells by name.
+	/// </summary>
+	static UI_CombatResult()
+	{
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CombatResult)] = panel => NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "Confirm");
+	}
+
 	public override void OnInit(ArgumentBox argsBox)
 	{
 		argsBox.Get("CombatResult", out sbyte combatResult);
