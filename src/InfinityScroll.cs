@@ -240,12 +240,6 @@ public class InfinityScroll : MonoBehaviour
         if (null == _scroll) return;
         _container = _scroll.Content;
         _viewPort = _scroll.Viewport;
-        // A placeholder scroll (its prefab is missing) gets a blank, inactive cell template under its viewport.
-        if (gameObject.isPlaceholder && (null == SrcPrefab || SrcPrefab.transform.parent != _viewPort))
-        {
-            SrcPrefab = _viewPort.Find("SrcPrefab").GetComponent<Refers>();
-            SrcPrefab.gameObject.SetActive(false);
-        }
         if (Application.isPlaying)
         {
             // The pool key is derived from the prefab, so scrolls sharing a prefab share a pool
@@ -295,8 +289,8 @@ public class InfinityScroll : MonoBehaviour
         // Scroll step is a third of the cell height, whatever the axis.
         _scroll.ScrollSpeed = _cellSize.y / 3f;
         InitSuccess = true;
-        // A placeholder scroll has no page count saved with its prefab: count it as InitPageCount does.
-        if (0 == _pageCount && gameObject.isPlaceholder && Size + GapSize > 0)
+        // A page count not saved with the prefab is counted as InitPageCount does.
+        if (0 == _pageCount && Size + GapSize > 0)
             _pageCount = Mathf.CeilToInt(((Axis == Axis.Horizontal ? _viewPort.rect.width : _viewPort.rect.height) - PaddingSize) / (Size + GapSize) + 2) * LineCount;
 
     }

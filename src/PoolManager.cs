@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Object pools keyed by name: SetSrcObject names the template, GetObject hands out a pooled copy (active,
+/// Object pools keyed by name: SetSrcObject names the template (kept hidden), GetObject hands out a pooled copy (active,
 /// where the template lives) or a new one, Destroy puts a copy back inactive, RemoveData drops the pool.
 /// </summary>
 public static class PoolManager
@@ -20,6 +20,8 @@ public static class PoolManager
 		if (!Pools.TryGetValue(key, out Pool pool))
 			Pools[key] = pool = new Pool();
 		pool.Source = source;
+		if (source != null)
+			source.SetActive(false);
 	}
 
 	public static GameObject GetObject(string key)

@@ -9,7 +9,7 @@ namespace UnityEngine
 	/// <summary>
 	/// A script's component made on a placeholder gets, before its Awake, what the prefab's serialized
 	/// references would have given it: each unset public or [SerializeField] field of an object type refers to
-	/// the placeholder's part named after the field, and each unset list of objects to ListLength parts
+	/// the placeholder's part named after the field (one already made deeper, else a child), and each unset list of objects to ListLength parts
 	/// ("Field_0"...). Arrays and the engine's own components are left as they are.
 	/// </summary>
 	internal static class PlaceholderFields
@@ -55,11 +55,27 @@ namespace UnityEngine
 			field.SetValue(component, list);
 		}
 
+		/// <summary>
+		/// A part of that name already made anywhere under the object (a layout may have placed it deeper).
+		/// </summary>
+		static Transform Deep(Transform root, string name)
+		{
+			foreach (Transform child in root)
+			{
+				if (child.name == name)
+					return child;
+				Transform found = Deep(child, name);
+				if (found != null)
+					return found;
+			}
+			return null;
+		}
+
 		static bool IsObjectType(Type type) => typeof(Component).IsAssignableFrom(type) || type == typeof(GameObject);
 
 		static object Part(Component component, string name, Type type)
 		{
-			GameObject part = component.transform.Find(name).gameObject;
+			GameObject part = (Deep(component.transform, name) ?? component.transform.Find(name)).gameObject;
 			return type == typeof(GameObject) ? part : (object)part.GetComponent(type);
 		}
 	}
