@@ -15,7 +15,8 @@ namespace Start
 {
 	/// <summary>
 	/// The engine host's part: makes the first scene's root object with Game on it, runs frames, and carries out
-	/// the start's commands (tree, click, rclick, dclick, drag, hover, wheel, type, key, answer, wait, show, quit), one a line.
+	/// the start's commands (tree, click, rclick, dclick, drag, hover, wheel, type, key, answer, wait, show, quit), one
+	/// a line.
 	/// </summary>
 	public class Host
 	{
