@@ -486,6 +486,8 @@ public partial class UI_Worldmap : UIBase
 			yield return null;
 		}
 		RefreshAllBlockVisibility(isAnim: false);
+		// The blocks that OnEnterNewArea marked unloaded are drawn again (a quick trip waits for this).
+		WorldMapModel.MapBlockLoadFinish = true;
 		_RefreshCoroutine = null;
 	}
 

@@ -225,8 +225,8 @@ namespace Tests
 			InOrder(trees[1], "UI_PartWorldMap/Area0/Name text=\"Guide Valley\"", "UI_PartWorldMap/Area1/Name text=\"Pine Ridge\"", "UI_PartWorldMap/Travel disabled", "Progress value=0\n");
 			Assert.Equal(new[] { "Travel to Middle StatePine Ridge (Station): 5 days, 100 money?" }, Texts(trees[2], "Dialog/Content"));
 			InOrder(trees[2] + trees[3], "> click BtnYes", "hide Dialog", "show NewAreaNotify", "UI_NewAreaNotify/AreaName text=\"Middle State·Pine Ridge\"");
-			// The quick trip to area 2: the route asked for (2/11) and sent back (2/12) brings the player there; its progress shows.
-			InOrder(trees[3] + trees[4], "> click Area2", "> click Travel", "show NewAreaNotify", "UI_Worldmap/Player pos=(22720,-11620)", "PartWorldMap/Progress value=0.9",
+			// The quick trip to area 2: the route asked for (2/11) and sent back (2/12) brings the player there, and the map closes at its end.
+			InOrder(trees[3] + trees[4], "> click Area2", "> click Travel", "show NewAreaNotify", "hide PartWorld", "UI_Worldmap/Player pos=(22720,-11620)",
 				"UI_NewAreaNotify/AreaName text=\"Middle State·Stone Ford\"");
 			Assert.Equal(2, text.Split('\n').Count(l => l.Contains("method (2, 12)")));
 		}
