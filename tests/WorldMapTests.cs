@@ -243,7 +243,8 @@ namespace Tests
 		[Fact]
 		public void MonthEndingUnderTheOpenReportListsTheNewMonthsNotifications()
 		{
-			string text = InGameWith("show MonthNotify\nwait 1\nclick AdvanceMonth\nclick BtnYes\nwait 2\ntree\n", Data("monthend.json"));
+			// The report of the loaded month stays open: its monthly events are not yet dealt with.
+			string text = InGameWith("click AdvanceMonth\nclick BtnYes\nwait 2\ntree\n", Data("monthend.json"));
 			string tree = Trees(text)[1];
 			InOrder(tree, "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n", "NotificationScrollView/Viewport/Content/scrollItem_0 ", "Content/scrollItem_1 ", "Content/scrollItem_2 ");
 		}
