@@ -17,6 +17,7 @@ public class BasicGameData : ISingletonInit
 	public const ushort AdvancingMonthStateDataId = 4;
 	public const ushort SavingWorldDataId = 6;
 	public const ushort XiangshuAvatarTaskInOrderDataId = 7;
+	public const ushort CustomTextsDataId = 10;
 	public const ushort TaiwuCharIdDataId = 0;
 
 	private int _listenerId = -1;
@@ -40,12 +41,15 @@ public class BasicGameData : ISingletonInit
 
 	public sbyte[] XiangshuAvatarTaskInOrder;
 
+	/// <summary>
+	/// The texts the player gave (custom surnames and given names, building names) by text id.
+	/// </summary>
 	public readonly Dictionary<int, string> CustomTexts = new Dictionary<int, string>();
 
 	public void Init()
 	{
 		_listenerId = GameDataBridge.RegisterListener(OnNotifyGameData);
-		foreach (ushort dataId in new ushort[] { CurrDateDataId, DaysInCurrMonthDataId, XiangshuProgressDataId, MainStoryLineProgressDataId, AdvancingMonthStateDataId, SavingWorldDataId, XiangshuAvatarTaskInOrderDataId })
+		foreach (ushort dataId in new ushort[] { CurrDateDataId, DaysInCurrMonthDataId, XiangshuProgressDataId, MainStoryLineProgressDataId, AdvancingMonthStateDataId, SavingWorldDataId, XiangshuAvatarTaskInOrderDataId, CustomTextsDataId })
 			GameDataBridge.AddDataMonitor(_listenerId, new DataUid(DomainIds.World, dataId));
 		GameDataBridge.AddDataMonitor(_listenerId, new DataUid(DomainIds.Taiwu, TaiwuCharIdDataId));
 	}
@@ -116,6 +120,9 @@ public class BasicGameData : ISingletonInit
 					break;
 				case XiangshuAvatarTaskInOrderDataId:
 					Serializer.Deserialize(wrapper.DataPool, offset, ref XiangshuAvatarTaskInOrder);
+					break;
+				case CustomTextsDataId:
+					Serializer.DeserializeModifications(wrapper.DataPool, offset, CustomTexts);
 					break;
 			}
 		}

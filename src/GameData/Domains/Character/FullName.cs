@@ -55,10 +55,13 @@ namespace GameData.Domains.Character
 			return 10;
 		}
 
+		/// <summary>
+		/// The custom names where the player gave them, else the texts of the name ids (Surname_language, GivenName_language).
+		/// </summary>
 		public (string surname, string givenName) GetName(sbyte gender, Dictionary<int, string> customTexts)
 		{
-			string surname = CustomSurnameId >= 0 && customTexts.TryGetValue(CustomSurnameId, out string customSurname) ? customSurname : string.Empty;
-			string givenName = CustomGivenNameId >= 0 && customTexts.TryGetValue(CustomGivenNameId, out string customGivenName) ? customGivenName : string.Empty;
+			string surname = CustomSurnameId >= 0 && customTexts.TryGetValue(CustomSurnameId, out string customSurname) ? customSurname : LocalStringManager.GetConfig("Surname_language", SurnameId);
+			string givenName = CustomGivenNameId >= 0 && customTexts.TryGetValue(CustomGivenNameId, out string customGivenName) ? customGivenName : LocalStringManager.GetConfig("GivenName_language", GivenNameId);
 			return (surname, givenName);
 		}
 	}
