@@ -40,7 +40,7 @@ public class ResidentSortAndFilter : Refers
 		for (int i = 0; ; i++)
 		{
 			CToggle toggle = CGet<CToggle>("LivingPlace" + i);
-			if (toggle == null || (i >= _livingPlaces.Count && gameObject.isPlaceholder))
+			if (toggle == null)
 				break;
 			toggle.gameObject.SetActive(i < _livingPlaces.Count);
 			if (i >= _livingPlaces.Count)

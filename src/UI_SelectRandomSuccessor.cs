@@ -12,6 +12,21 @@ using UICommon.Character.Avatar;
 /// </summary>
 public class UI_SelectRandomSuccessor : UIBase
 {
+    /// <summary>
+    /// What the missing prefab holds that the code counts on: the candidates' toggle group, holding no toggle of its
+    /// own, so none is on before a pick, and Confirm disabled till one is made.
+    /// </summary>
+    static UI_SelectRandomSuccessor()
+    {
+        NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_SelectRandomSuccessor)] = panel =>
+        {
+            UnityEngine.GameObject group = new UnityEngine.GameObject("ToggleGroup");
+            group.transform.SetParent(panel.transform, false);
+            group.AddComponent<CToggleGroup>();
+            panel.CGet<CButton>("Confirm").interactable = false;
+        };
+    }
+
     private InfinityScroll _characterScroll;
 
     private CToggleGroup _toggleGroup;

@@ -11,7 +11,7 @@ using UICommon.Character.Elements;
 using UnityEngine;
 using UnityEngine.Events;
 
-public class UI_SelectResident : UIBase
+public partial class UI_SelectResident : UIBase
 {
     /// <summary>
     /// Count is the array size and not an icon; a new icon type goes before it.
