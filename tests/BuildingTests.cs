@@ -5,8 +5,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using Config.Common;
-using Start;
-using UnityEngine;
 using Xunit;
 using static Tests.Play;
 
@@ -16,8 +14,8 @@ namespace Tests
 	{
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "buildings", name);
 
-		/// <summary>Runs the program on data/buildings/&lt;job&gt; (its data.json and Config rows); what it printed, then what it logged.</summary>
-		private static string Run(string job, string script)
+		/// <summary>Runs the program on data/buildings/&lt;job&gt; (its data.json, changed by edit, and Config rows); what it printed, then what it logged.</summary>
+		private static string Run(string job, string script, Func<string, string> edit = null)
 		{
 			StringWriter log = new StringWriter();
 			TextWriter error = Console.Error;
@@ -25,25 +23,11 @@ namespace Tests
 			Console.SetError(log);
 			try
 			{
-				return Play.Run(script, File.ReadAllText(Data(Path.Combine(job, "data.json")))) + "\n" + log.ToString().Replace("\r", "");
+				return Play.Run(script, (edit ?? (d => d))(File.ReadAllText(Data(Path.Combine(job, "data.json"))))) + "\n" + log.ToString().Replace("\r", "");
 			}
 			finally
 			{
 				Console.SetError(error);
-				ConfigRows.Directory = null;
-			}
-		}
-
-		/// <summary>Runs on data/buildings/&lt;job&gt; with its data.json changed by edit.</summary>
-		private static string Run(string job, string script, Func<string, string> edit)
-		{
-			ConfigRows.Directory = Data(Path.Combine(job, "Config"));
-			try
-			{
-				return Play.Run(script, edit(File.ReadAllText(Data(Path.Combine(job, "data.json")))));
-			}
-			finally
-			{
 				ConfigRows.Directory = null;
 			}
 		}
@@ -52,94 +36,6 @@ namespace Tests
 		private const string OpenBlock = "show ResourceBar\nwait 1\nclick Building\nwait 1\nclick Block4\nwait 1\n";
 		private const string Manage = "UIRoot/LayerMain/UI_BuildingManage/";
 		private const string ItemPicker = "UIRoot/LayerPopUp/UI_SelectItem/ItemScroll/Viewport/Content/";
-
-		/// <summary>Runs on data/buildings/&lt;job&gt;: the commands, then midway, then the rest; what it printed, then what it logged.</summary>
-		private static string Run(string job, string script, Action midway, string rest, Func<string, string> edit = null)
-		{
-			string data = Path.GetTempFileName();
-			File.WriteAllText(data, (edit ?? (d => d))(File.ReadAllText(Data(Path.Combine(job, "data.json")))));
-			StringWriter output = new StringWriter();
-			TextWriter console = Console.Out, error = Console.Error;
-			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
-			ConfigRows.Directory = Data(Path.Combine(job, "Config"));
-			Console.SetOut(output);
-			Console.SetError(output);
-			Backend.BackendServer server = new Backend.BackendServer(data, 0);
-			server.Start();
-			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
-			Host host = new Host(output);
-			try
-			{
-				host.Start();
-				host.RunCommands(new StringReader(script));
-				midway();
-				host.RunCommands(new StringReader(rest));
-			}
-			finally
-			{
-				host.Stop();
-				server.Stop();
-				Environment.SetEnvironmentVariable("GAMEDATA_PORT", null);
-				Console.SetOut(console);
-				Console.SetError(error);
-				ConfigRows.Directory = null;
-			}
-			return output.ToString().Replace("\r", "");
-		}
-
-		/// <summary>
-		/// What the workbench prefab holds that a placeholder can't answer: its tab panel (a toggle a tab, keyed by
-		/// UIMakeTab, none on, with the separators "1".."4" between them), the make page's page switcher with its page,
-		/// and a holder of its own for each part whose holder the screen shows and hides.
-		/// </summary>
-		private static void AddWorkbenchParts()
-		{
-			Transform prefab = Resources.Load<GameObject>("RemakeResources/Prefab/Views/UI_Make").transform;
-			GameObject tabs = new GameObject("TabPanel");
-			tabs.transform.SetParent(prefab, false);
-			tabs.AddComponent<Refers>();
-			tabs.AddComponent<CToggleGroup>().AllowSwitchOff = true;
-			string[] names = { "Make", "Repair", "Poison", "RemovePoison", "Refine" };
-			for (int i = 0; i < names.Length; i++)
-			{
-				GameObject toggle = new GameObject("Toggle" + names[i]);
-				toggle.transform.SetParent(tabs.transform, false);
-				toggle.AddComponent<CToggle>().Key = i + 1;
-				if (i > 0)
-					new GameObject(i.ToString()).transform.SetParent(tabs.transform, false);
-			}
-			foreach (string path in new[] { "MaterialView/ItemViewMaterial", "EquipView/ItemViewEquip", "SlotView/ItemViewSlot", "Slots/SlotTemplate", "TotalCount/TotalCountLabel",
-				"ToolDurability/ToolDurabilityText", "ToolAddAttainment/ToolAddAttainmentText", "Make/Time/TimeLabel" })
-			{
-				Transform part = prefab;
-				foreach (string name in path.Split('/'))
-					part = part.Find(name);
-			}
-			Transform switcher = prefab.Find("Make").Find("PageSwitchController");
-			HorizontalPageSwitchController pages = switcher.gameObject.AddComponent<HorizontalPageSwitchController>();
-			pages.PageItemContainer = (RectTransform)switcher;
-			pages.PageItemList = new List<Refers> { switcher.Find("Page").GetComponent<Refers>() };
-			pages.BtnPrevPage = switcher.Find("BtnPrevPage").GetComponent<CButton>();
-			pages.BtnNextPage = switcher.Find("BtnNextPage").GetComponent<CButton>();
-			pages.BtnFirst = switcher.Find("BtnFirst").GetComponent<CButton>();
-			pages.BtnLast = switcher.Find("BtnLast").GetComponent<CButton>();
-		}
-
-		/// <summary>
-		/// What the building screen's prefab holds for the book room that a placeholder can't answer: its book info's
-		/// two rows of page icons, five each (a page a icon).
-		/// </summary>
-		private static void AddBookRoomParts()
-		{
-			Transform bookInfo = Resources.Load<GameObject>("RemakeResources/Prefab/Views/UI_BuildingManage").transform.Find("ShopInfoPage").Find("BookInfo");
-			foreach (string row in new[] { "OldPageInfo", "NewPageInfo" })
-				for (int i = 0; i < 5; i++)
-				{
-					GameObject page = new GameObject($"{row}_{i}");
-					page.transform.SetParent(bookInfo, false);
-					page.AddComponent<CImage>();
-				}
-		}
 
 		private static string Call(int domain, int method) => $"backend: no answer listed for method ({domain}, {method})";
 
@@ -192,6 +88,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void BuildingRenamedTwiceShowsItsNewName()
+		{
+			// Each rename (9, 73) gives the building a new text id (9, 19) and the world its text (1, 10).
+			string rename = $"click {Manage}FixedBuildingInfo/Rename\n";
+			string text = Run("manage", OpenBlock + rename + $"type {Manage}FixedBuildingInfo/CustomNameInput Smithy\nwait 0.5\n" + rename + "tree\n"
+				+ $"type {Manage}FixedBuildingInfo/CustomNameInput Forge\nwait 0.5\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains($"{Manage}FixedBuildingInfo/CustomNameInput input=\"Smithy\"", trees[1]);
+			Assert.Contains($"{Manage}FixedBuildingInfo/BuildingName text=\"Forge\"", trees[2]);
+		}
+
+		[Fact]
 		public void UpgradeBeyondTheResourcesIsRefused()
 		{
 			string text = Run("manage", OpenBlock + "click ToggleHolder/3\nwait 0.5\nclick ExpandQuickSelectBtn\ntree\nclick ConfirmBtn\nwait 0.5\n", data => data.Replace("500,", "50,"));
@@ -204,7 +112,7 @@ namespace Tests
 		[Fact]
 		public void WorkbenchShowsTheFinishedJobAndCollectsIt()
 		{
-			string text = Run("make", OpenBlock, AddWorkbenchParts, "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick ButtonConfirm\nwait 1\ntree\n");
+			string text = Run("make", OpenBlock + "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick ButtonConfirm\nwait 1\ntree\n");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{Make}TabPanel/ToggleMake on\n", trees[1]);
 			Assert.Contains($"{Make}TabPanel/ToggleRepair off\n", trees[1]);
@@ -219,7 +127,7 @@ namespace Tests
 		[Fact]
 		public void WorkbenchJobStillRunningShowsItsTimeAndCantBeCollected()
 		{
-			string text = Run("make", OpenBlock, AddWorkbenchParts, "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick ButtonConfirm\nwait 1\n",
+			string text = Run("make", OpenBlock + "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick ButtonConfirm\nwait 1\n",
 				data => data.Replace("\"LeftTime\": 0", "\"LeftTime\": 2"));
 			Assert.Contains($"{Make}Make/Time/TimeLabel text=\"<UI_language:1076>\"", text);
 			At(text, "ButtonConfirm is not interactable\n", At(text, "> click ButtonConfirm\n"));
@@ -255,7 +163,7 @@ namespace Tests
 		[Fact]
 		public void BookRoomShowsTheBookBeingMendedAndChangesItForABookTheItemPickerOffers()
 		{
-			string text = Run("books", "", AddBookRoomParts, OpenBlock + "click ToggleHolder/1\nwait 0.5\ntree\n"
+			string text = Run("books", OpenBlock + "click ToggleHolder/1\nwait 0.5\ntree\n"
 				+ $"click {BookPage}FixBookBtn\nwait 0.5\nclick BtnYes\nwait 0.5\ntree\nclick {ItemPicker}scrollItem_0\nwait 0.5\n");
 			string[] trees = text.Split("> tree\n");
 			// The book on its second page (9, 21 and 6, 13): 40 of the 100 progress points, its pages shown.
@@ -272,7 +180,7 @@ namespace Tests
 		[Fact]
 		public void BookRoomWithoutABookStartsMendingThePickedOneAndNoneStartsNothing()
 		{
-			string text = Run("books", "", AddBookRoomParts, OpenBlock + "click ToggleHolder/1\nwait 0.5\ntree\n"
+			string text = Run("books", OpenBlock + "click ToggleHolder/1\nwait 0.5\ntree\n"
 				+ $"click {BookPage}FixBookBtn\nwait 0.5\nclick UIRoot/LayerPopUp/UI_SelectItem/None\nwait 0.5\nclick {BookPage}FixBookBtn\nwait 0.5\nclick {ItemPicker}scrollItem_0\nwait 0.5\n",
 				data => Regex.Replace(data, "\"FixBookInfoList\": \\[[^\\]]*\\]", "\"FixBookInfoList\": []"));
 			string[] trees = text.Split("> tree\n");
@@ -286,7 +194,7 @@ namespace Tests
 			private const string Picker = "UIRoot/LayerPopUp/UI_SelectResident/CharacterScroll/Viewport/Content/";
 
 		[Fact]
-		public void ResidenceShowsItsResidentAndTakesInOnePickedFromTheVillage()
+		public void ResidenceShowsItsResidentByNameAndTakesInOnePickedFromTheVillage()
 		{
 			string text = Run("residents", OpenBlock + "tree\nclick ResidentsLayoutGroup/ResidentViewNew(Clone)/SelectCharBtn\nwait 1\ntree\n"
 				+ $"click {Picker}scrollItem_2\nclick PopupWindowBase/Confirm\nwait 1\n");
@@ -294,6 +202,8 @@ namespace Tests
 			Assert.Contains($"{Manage}ResidentTitleText text=\"<LK_Building_ResidentInfo>  (1/2)\"", trees[1]);
 			Assert.Equal(2, trees[1].Split('\n').Count(l => l == $"{Manage}ResidentsLayoutGroup/ResidentViewNew(Clone)"));
 			Assert.Contains($"{Manage}ResidentsLayoutGroup/ResidentViewNew(Clone)/SelectCharBack\n", trees[1]);
+			// The surname from its name id, the given name the player gave (1, 10).
+			Assert.Contains($"{Manage}ResidentsLayoutGroup/ResidentViewNew(Clone)/Name text=\"<Surname_language:3>Lan\"", trees[1]);
 			// The picker lists "none" first, then every villager the building domain names.
 			Assert.Contains($"{Picker}scrollItem_0/Name text=\"<UI_language:2991>\"", trees[2]);
 			Assert.Contains($"{Picker}scrollItem_3 ", trees[2]);
@@ -399,10 +309,12 @@ namespace Tests
 		{
 			const string picker = "UIRoot/LayerMain/UI_SelectRandomSuccessor/", rows = picker + "CharacterScroll/Viewport/Content/";
 			// Nothing in the build opens the successor picker: it is shown with the candidates its opener gives.
-			string text = Run("heal", $"show SelectRandomSuccessor Candidates=21,22\nwait 1\ntree\nclick {rows}scrollItem_1\ntree\nclick {picker}Confirm\nwait 0.5\n");
+			string text = Run("heal", $"show SelectRandomSuccessor Candidates=21,22\nwait 1\ntree\nclick {picker}Confirm\nclick {rows}scrollItem_1\ntree\nclick {picker}Confirm\nwait 0.5\n");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{picker}Window/Title text=\"<UI_language:67>\"", trees[1]);
 			Assert.Contains($"{rows}scrollItem_1 pos=(120,-10) off\n", trees[1]);
+			// Nothing is picked at the start: Confirm waits for a pick.
+			At(text, $"{picker}Confirm is not interactable\n", At(text, $"> click {picker}Confirm\n"));
 			Assert.Contains($"{rows}scrollItem_0 pos=(10,-10) off\n", trees[2]);
 			Assert.Contains($"{rows}scrollItem_1 pos=(120,-10) on\n", trees[2]);
 			At(text, Call(5, 14), At(text, "hide SelectRandomSuccessor\n", At(text, $"> click {picker}Confirm\n")));
@@ -413,7 +325,7 @@ namespace Tests
 		[Fact]
 		public void WorkbenchRepairsADamagedWeaponWithATool()
 		{
-			string text = Run("repair", OpenBlock, AddWorkbenchParts, Repair);
+			string text = Run("repair", OpenBlock + Repair);
 			Assert.Contains($"{Make}TabPanel/ToggleRepair on\n", text);
 			Assert.Contains($"{Make}ItemViewToolSelected/Name text=\"<color=#E8E8E8><CraftTool_language:1></color>\"", text);
 			Assert.Contains($"{Make}ItemViewTargetSelected\n", text);
@@ -425,7 +337,7 @@ namespace Tests
 		[Fact]
 		public void WorkbenchRefinesAWeaponOnceAMaterialIsPutInASlot()
 		{
-			string text = Run("repair", OpenBlock, AddWorkbenchParts, "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick TabPanel/ToggleRefine\nwait 1\n"
+			string text = Run("repair", OpenBlock + "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick TabPanel/ToggleRefine\nwait 1\n"
 				+ $"click {Make}ItemViewTools/Viewport/Content/scrollItem_0\nclick {Make}EquipView/ItemViewEquip/Viewport/Content/scrollItem_0\nwait 0.5\ntree\nclick ButtonConfirm\n"
 				+ $"click {SlotItems}scrollItem_0\nwait 0.5\ntree\nclick ButtonConfirm\nwait 1\ntree\n");
 			string[] trees = text.Split("> tree\n");
@@ -452,7 +364,7 @@ namespace Tests
 		public void WorkbenchPoisonsAWeaponButNotWithThePoisonItCarries()
 		{
 			// The poisoner's workbench opens on its one tab; the weapons are listed by grade: the poisoned one first.
-			string text = Run("poison", OpenBlock, AddWorkbenchParts, PickToolAndTarget + $"click {SlotItems}scrollItem_0\nclick ButtonConfirm\n"
+			string text = Run("poison", OpenBlock + PickToolAndTarget + $"click {SlotItems}scrollItem_0\nclick ButtonConfirm\n"
 				+ $"click {Targets}scrollItem_0\nclick {SlotItems}scrollItem_0\nwait 0.5\ntree\nclick ButtonConfirm\nwait 1\ntree\n");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{Make}TabPanel/TogglePoison on\n", trees[1]);
@@ -475,7 +387,7 @@ namespace Tests
 		public void WorkbenchRemovesAPoisonOnlyWithAnAntidoteOfItsGradeOrAbove()
 		{
 			// The same village's building is the antidote workbench: only the poisoned weapon is listed, and the antidotes.
-			string text = Run("poison", OpenBlock, AddWorkbenchParts, PickToolAndTarget + $"click {SlotItems}scrollItem_1\nclick ButtonConfirm\n"
+			string text = Run("poison", OpenBlock + PickToolAndTarget + $"click {SlotItems}scrollItem_1\nclick ButtonConfirm\n"
 				+ $"click {SlotItems}scrollItem_0\nwait 0.5\ntree\nclick ButtonConfirm\nwait 1\n", data => data.Replace("\"TemplateId\": 5,", "\"TemplateId\": 6,"));
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{Make}TabPanel/ToggleRemovePoison on\n", trees[1]);
@@ -495,7 +407,7 @@ namespace Tests
 		[Fact]
 		public void WorkbenchWontRepairAWeaponAtFullDurability()
 		{
-			string text = Run("repair", OpenBlock, AddWorkbenchParts, Repair, data => data.Replace("\"Durability\": 10", "\"Durability\": 60"));
+			string text = Run("repair", OpenBlock + Repair, data => data.Replace("\"Durability\": 10", "\"Durability\": 60"));
 			Assert.Contains($"{Make}ButtonConfirm disabled\n", text);
 			At(text, "ButtonConfirm is not interactable\n", At(text, "> click ButtonConfirm\n"));
 			Assert.DoesNotContain("show GetItem", text);
