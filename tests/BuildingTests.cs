@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
-using Config.Common;
 using Xunit;
 using static Tests.Play;
 
@@ -17,19 +16,9 @@ namespace Tests
 		/// <summary>Runs the program on data/buildings/&lt;job&gt; (its data.json, changed by edit, and Config rows); what it printed, then what it logged.</summary>
 		private static string Run(string job, string script, Func<string, string> edit = null)
 		{
-			StringWriter log = new StringWriter();
-			TextWriter error = Console.Error;
-			ConfigRows.Directory = Data(Path.Combine(job, "Config"));
-			Console.SetError(log);
-			try
-			{
-				return Play.Run(script, (edit ?? (d => d))(File.ReadAllText(Data(Path.Combine(job, "data.json"))))) + "\n" + log.ToString().Replace("\r", "");
-			}
-			finally
-			{
-				Console.SetError(error);
-				ConfigRows.Directory = null;
-			}
+			string data = Path.GetTempFileName();
+			File.WriteAllText(data, (edit ?? (d => d))(File.ReadAllText(Data(Path.Combine(job, "data.json")))));
+			return Play.Steps(data, Data(Path.Combine(job, "Config")), null, null, script);
 		}
 
 		/// <summary>The resource bar's Building button opens the village's building area; its block 4 opens the building's screen.</summary>
