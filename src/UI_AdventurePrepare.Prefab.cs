@@ -2,7 +2,7 @@ public partial class UI_AdventurePrepare
 {
 	/// <summary>
 	/// What the missing prefab holds that the code counts on: a row for each of the eight resource types
-	/// (UpdateResources) and the three item-cost slots (MaxItemCount).
+	/// (UpdateResources), the three item-cost slots (MaxItemCount) and the buttons OnClick tells apart by name.
 	/// </summary>
 	static UI_AdventurePrepare()
 	{
@@ -15,6 +15,7 @@ public partial class UI_AdventurePrepare
 			prepare._itemsRefers = new Refers[MaxItemCount];
 			for (int i = 0; i < MaxItemCount; i++)
 				prepare._itemsRefers[i] = panel.transform.Find($"_itemsRefers_{i}").GetComponent<Refers>();
+			NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "ButtonConfirm", "ButtonCancel", "AutoSelectItemsBtn");
 		};
 	}
 }

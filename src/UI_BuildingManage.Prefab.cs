@@ -3,13 +3,18 @@ using UnityEngine;
 public partial class UI_BuildingManage
 {
 	/// <summary>
-	/// What the missing prefab holds that the code counts on: the book room's book info holds two rows of page
-	/// icons, five each, a page an icon (UpdateBookCollectionRoomInfo).
+	/// What the missing prefab holds that the code counts on: the buttons whose clicks OnClick tells apart by name, on
+	/// the pages that the code finds them on, and the book room's book info with two rows of page icons, five each, a
+	/// page an icon (UpdateBookCollectionRoomInfo).
 	/// </summary>
 	static UI_BuildingManage()
 	{
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_BuildingManage)] = panel =>
 		{
+			NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "FixedBuildingInfo/Rename", "MakeItem", "ExpandInfoPage/ExpandQuickSelectBtn", "BuildingInfoPage/ResidentViewQuickBtn",
+				"ConfirmBtn", "CancelBtn", "RepairBuildingBtn", "Close", "RefineEntry");
+			foreach (string button in new[] { "ShopQuickSelectBtn", "QuickCollectItemBtn", "QuickSoldCollectBtn", "QuickRecruitPeopleBtn", "FirstPageBtn", "PageUpBtn", "PageDownBtn", "LastPageBtn" })
+				NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "ShopInfoPage/" + button);
 			Transform bookInfo = panel.transform.Find("ShopInfoPage/BookInfo");
 			foreach (string row in new[] { "OldPageInfo", "NewPageInfo" })
 				for (int i = 0; i < 5; i++)

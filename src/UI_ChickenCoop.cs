@@ -15,7 +15,7 @@ using UnityEngine.UI;
 using Config;
 using Image = UnityEngine.UI.Image;
 
-public class UI_ChickenCoop : UIBase
+public partial class UI_ChickenCoop : UIBase
 {
     InfinityScroll _scroll;
     GameObject _chickenPrefab;

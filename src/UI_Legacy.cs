@@ -15,7 +15,7 @@ using GameData.Utilities;
 using Spine.Unity;
 using UICommon.Character.Avatar;
 
-public class UI_Legacy : UIBase
+public partial class UI_Legacy : UIBase
 {
     private static readonly Vector3 DefaultPosition = new Vector3(-8f, 44f);
     private static readonly Vector3 MoveOutPosition = new Vector3(-8f, 1500f, 0f);

@@ -6,7 +6,7 @@ public partial class UI_Make
 	/// <summary>
 	/// What the missing prefab holds that the code counts on: its tab panel (a toggle a tab, keyed by UIMakeTab, none
 	/// on, with the separators "1".."4" between them, InitTab), the make page's page switcher with its page, and a
-	/// holder of its own for each part whose holder the screen shows and hides.
+	/// holder of its own for each part whose holder the screen shows and hides, and the buttons OnClick tells apart by name.
 	/// </summary>
 	static UI_Make()
 	{
@@ -36,6 +36,7 @@ public partial class UI_Make
 			pages.BtnNextPage = switcher.Find("BtnNextPage").GetComponent<CButton>();
 			pages.BtnFirst = switcher.Find("BtnFirst").GetComponent<CButton>();
 			pages.BtnLast = switcher.Find("BtnLast").GetComponent<CButton>();
+			NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "ButtonCancel", "ButtonConfirm");
 		};
 	}
 }

@@ -13,12 +13,12 @@ namespace Tests
 	{
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "buildings", name);
 
-		/// <summary>Runs the program on data/buildings/&lt;job&gt; (its data.json, changed by edit, and Config rows); what it printed, then what it logged.</summary>
+		/// <summary>Runs the program on data/buildings/&lt;job&gt; (its data.json, changed by edit, Config rows and texts); what it printed, then what it logged.</summary>
 		private static string Run(string job, string script, Func<string, string> edit = null)
 		{
 			string data = Path.GetTempFileName();
 			File.WriteAllText(data, (edit ?? (d => d))(File.ReadAllText(Data(Path.Combine(job, "data.json")))));
-			return Play.Steps(data, Data(Path.Combine(job, "Config")), null, null, script);
+			return Play.Steps(data, Data(Path.Combine(job, "Config")), Data(Path.Combine(job, "Language", "CN")), null, script);
 		}
 
 		/// <summary>The resource bar's Building button opens the village's building area; its block 4 opens the building's screen.</summary>
@@ -118,7 +118,7 @@ namespace Tests
 		{
 			string text = Run("make", OpenBlock + "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick ButtonConfirm\nwait 1\n",
 				data => data.Replace("\"LeftTime\": 0", "\"LeftTime\": 2"));
-			Assert.Contains($"{Make}Make/Time/TimeLabel text=\"<UI_language:1076>\"", text);
+			Assert.Contains($"{Make}Make/Time/TimeLabel text=\"2 months left\"", text);
 			At(text, "ButtonConfirm is not interactable\n", At(text, "> click ButtonConfirm\n"));
 			Assert.DoesNotContain("show GetItem", text);
 		}

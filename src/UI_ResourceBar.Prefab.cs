@@ -1,0 +1,11 @@
+public partial class UI_ResourceBar
+{
+	/// <summary>
+	/// What the missing prefab holds that the code counts on: the bar's buttons, whose clicks OnClick tells apart by name.
+	/// </summary>
+	static UI_ResourceBar()
+	{
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_ResourceBar)] = panel => NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel,
+			"Building", "InformationBroadcast", "Legacy", "SystemOption", "SaveChar", "SettlementInformation", "VillagerDetail", "VillagerWorking", "Scroll");
+	}
+}
