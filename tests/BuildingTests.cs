@@ -44,7 +44,7 @@ namespace Tests
 		public void VillagersSortByAgeOpenTheirMenuAndAreExpelledThroughTheDialog()
 		{
 			const string content = "UIRoot/LayerMain/UI_TaiwuVillagers/VerticalScrollView/Viewport/Content/";
-			string text = Run("villagers", $"show TaiwuVillagers\nwait 1\ntree\nclick UIRoot/LayerMain/UI_TaiwuVillagers/CharacterSort/Age\nwait 0.5\ntree\n"
+			string text = Run("villagers", $"show ResourceBar\nwait 1\nclick VillagerDetail\nwait 1\ntree\nclick UIRoot/LayerMain/UI_TaiwuVillagers/CharacterSort/Age\nwait 0.5\ntree\n"
 				+ $"click {content}scrollItem_0/ShowMainCharacterMenu\nwait 0.5\nclick {content}scrollItem_2/ExpelBtn\nwait 0.5\nclick BtnYes\nwait 0.5\n");
 			string[] trees = text.Split("> tree\n");
 			List<string> Rows(string tree) => tree.Split('\n').Where(l => l.StartsWith(content) && l.Contains("/LivingStatus/InfoValue text=")).Select(l => l.Substring(l.IndexOf("text="))).ToList();
@@ -397,6 +397,8 @@ namespace Tests
 		public void WorkbenchWontRepairAWeaponAtFullDurability()
 		{
 			string text = Run("repair", OpenBlock + Repair, data => data.Replace("\"Durability\": 10", "\"Durability\": 60"));
+			// The weapon at full durability isn't offered as a target.
+			Assert.DoesNotContain($"{Make}EquipView/ItemViewEquip/Viewport/Content/scrollItem_0 ", text);
 			Assert.Contains($"{Make}ButtonConfirm disabled\n", text);
 			At(text, "ButtonConfirm is not interactable\n", At(text, "> click ButtonConfirm\n"));
 			Assert.DoesNotContain("show GetItem", text);
