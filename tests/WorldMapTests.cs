@@ -240,7 +240,7 @@ namespace Tests
 			// Three characters stand on block 2: two in the special group, shown last, and one infected.
 			InOrder(trees[1], "InfoRoot/2/CharacterInfo\n", "CharacterInfo/Xiangshu\n", "NumberBack/Current text=\"1\"", "NumberBack/Max text=\"2\"", "CharacterInfo/Special\n");
 			InOrder(trees[2], "InfoRoot/2/CharacterInfo\n", "NumberBack/Current text=\"2\"", "NumberBack/Max text=\"2\"");
-			InOrder(trees[3], "InfoRoot/2/CharacterInfo\n", "NumberBack/Current text=\"\"", "NumberBack/Max text=\"1\"");
+			InOrder(trees[3], "InfoRoot/2/CharacterInfo\n", "NumberBack/Current text=\"<Surname_language:0><GivenName_language:0>\"", "NumberBack/Max text=\"1\"");
 			Assert.DoesNotContain("InfoRoot/5/CharacterInfo", trees[1]);
 		}
 
