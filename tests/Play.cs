@@ -12,8 +12,8 @@ namespace Tests
 	/// <summary>Runs the program from its start with a data file and a command script; returns what it printed.</summary>
 	public static class Play
 	{
-		/// <summary>Runs the script on a data file's text (null: none), with the shared config rows.</summary>
-		public static string Run(string script, string data = null, string saveDir = null)
+		/// <summary>Runs the script on a data file's text (null: none), with the shared config rows, the start's language and editor mode.</summary>
+		public static string Run(string script, string data = null, string saveDir = null, string language = null, bool editorMode = false)
 		{
 			string dataPath = null;
 			if (data != null)
@@ -21,16 +21,18 @@ namespace Tests
 				dataPath = Path.GetTempFileName();
 				File.WriteAllText(dataPath, data);
 			}
-			return Steps(dataPath, null, null, saveDir, script);
+			return Steps(dataPath, null, null, saveDir, language, editorMode, script);
 		}
+
+		public static string Steps(string dataPath, string configDir, string languageDir, string saveDir, params object[] steps) => Steps(dataPath, configDir, languageDir, saveDir, null, false, steps);
 
 		/// <summary>
 		/// Starts the program: the backend stand-in on the data file (null: handshake only), the config rows of
 		/// data/shared with those of configDir over them, the texts of languageDir, saveDir (null: a new one) as the
-		/// save folder. Carries out the steps: a string is command lines, an action a call made between them.
-		/// What it printed, then what it logged; the test fails if the run logged an exception.
+		/// save folder, the language given first to the start (null: none) and its editor mode. Carries out the steps:
+		/// a string is command lines, an action a call made between them. What it printed, then what it logged; the test fails if the run logged an exception.
 		/// </summary>
-		public static string Steps(string dataPath, string configDir, string languageDir, string saveDir, params object[] steps)
+		public static string Steps(string dataPath, string configDir, string languageDir, string saveDir, string language, bool editorMode, params object[] steps)
 		{
 			StringWriter output = new StringWriter();
 			StringWriter log = new StringWriter();
@@ -43,7 +45,7 @@ namespace Tests
 			Backend.BackendServer server = new Backend.BackendServer(dataPath, 0);
 			server.Start();
 			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
-			Host host = new Host(output);
+			Host host = new Host(output) { Language = language, EditorMode = editorMode };
 			// A seed whose first draws pick a saying (LoadingTips 60..67) as the boot's loading tip: the tip whose rows the shared folder gives.
 			UnityEngine.Random.InitState(14);
 			try
