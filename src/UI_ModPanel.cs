@@ -12,7 +12,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class UI_ModPanel : UIBase
+public partial class UI_ModPanel : UIBase
 {
 	private Refers _basicInfoRefers;
 	private InfinityScroll _modsScroll;
