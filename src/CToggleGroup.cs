@@ -108,7 +108,11 @@ public class CToggleGroup : MonoBehaviour
 		TurnOn(toggle, invokeOnToggle, sendEvent);
 	}
 
-	public void SetWithoutNotify(int key, bool invokeOnToggle = false) => TurnOn(Get(key), invokeOnToggle, false);
+	/// <summary>
+	/// Turns the toggle of that key on without calling the group's OnActiveToggleChange; invokeOnToggle lets the
+	/// toggles' own onValueChanged fire.
+	/// </summary>
+	public void SetWithoutNotify(int key, bool invokeOnToggle = false) => TurnOn(Get(key), false, invokeOnToggle);
 
 	/// <summary>
 	/// Records a toggle's new state as if the player had changed it.
