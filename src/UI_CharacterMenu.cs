@@ -53,6 +53,10 @@ public class UI_CharacterMenu : UIBase
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Attainment/PresetTogGroup", 3);
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Practice/OutlineTogGroup", 5);
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Practice/OtherPageTogGroup", 10);
+			// One side of each of the five pages: up to five side pages on, none at first.
+			CToggleGroup otherPages = page.transform.Find("Practice/OtherPageTogGroup").GetComponent<CToggleGroup>();
+			otherPages.AllOnNum = 5;
+			otherPages.AllowSwitchOff = true;
 			// The practice panel's own level text (before the skill list's of that name) and its inner ratio slider, 0 to 100.
 			page.transform.Find("Practice/PracticeLevel");
 			UnityEngine.UI.Slider innerRatio = page.transform.Find("Practice/InnerRatioSlider").GetComponent<CSlider>();
@@ -60,6 +64,18 @@ public class UI_CharacterMenu : UIBase
 			innerRatio.wholeNumbers = true;
 			// The break button's blocking tip is off until something blocks it.
 			page.transform.Find("Practice/BreakBtn").GetComponent<MouseTipDisplayer>().enabled = false;
+		};
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuInfo)] = page =>
+		{
+			// The inscribe button wired to its handler; the birth month icon's tip tells its five elements.
+			page.transform.Find("InscribeBtn").GetComponent<CButton>().onClick.AddListener(((UI_CharacterMenuInfo)page).OnClickInscribeBtn);
+			page.transform.Find("InnateFiveElementsType").GetComponent<MouseTipDisplayer>().Type = TipType.InnateFiveElements;
+		};
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuEquip)] = page =>
+		{
+			// The equipment slots in slot order.
+			for (int i = 0; i < GameData.Domains.Item.EquipmentSlot.Count; i++)
+				page.transform.Find("EquipSlot_" + i).GetComponent<Refers>();
 		};
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuRelationShip)] = page =>
 		{
@@ -84,8 +100,9 @@ public class UI_CharacterMenu : UIBase
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "SortAndFilter/_filterTogGroup", 6);
 			for (InformationSortAndFilter.SortType type = InformationSortAndFilter.SortType.Time; type < InformationSortAndFilter.SortType.Count; type++)
 				page.transform.Find("SortAndFilter/SortTypeHolder/" + type);
-			// A secret's holder count has a row of its own, hidden when nobody holds the secret.
+			// A secret's holder count has a row of its own, hidden when nobody holds the secret; its tip tells the secret.
 			page.transform.Find("SecretInformationTemplate/HolderCountRow/HolderCount");
+			page.transform.Find("SecretInformationTemplate/TipsTrigger").GetComponent<MouseTipDisplayer>().Type = TipType.SecretInformation;
 		};
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuLifeRecords)] = page =>
 		{
