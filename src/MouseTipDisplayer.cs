@@ -44,15 +44,6 @@ public class MouseTipDisplayer : MonoBehaviour, IPointerEnterHandler, IPointerEx
 		HideTips();
 	}
 
-	/// <summary>
-	/// A placeholder displayer (its prefab is missing) gets the two preset slots that the code fills.
-	/// </summary>
-	private void Awake()
-	{
-		if (PresetParam == null && gameObject.isPlaceholder)
-			PresetParam = new string[2];
-	}
-
 	private void OnEnable()
 	{
 		if (_pointerInside)

@@ -25,7 +25,7 @@ using Component = UnityEngine.Component;
 using Object = UnityEngine.Object;
 using Avatar = UICommon.Character.Avatar.Avatar;
 
-public class UI_RecordSelect : UIBase
+public partial class UI_RecordSelect : UIBase
 {
 	private const string TextureDir = "RemakeResources/Textures/GameLineScroll/";
 	private const string IllustrationDir = "RemakeResources/SpineAnimations/DynamicIllustration/";
@@ -122,7 +122,7 @@ public class UI_RecordSelect : UIBase
 		// Collapsing is refused during an unlock showing or while any scroll tween is still
 		// running.
 		if (_showingUnlock || _scrollAniSeq != null) return;
-		if (_illustrationRefers.gameObject.activeSelf && _expandedScroll != null) HideIllustration();
+		if (_illustrationRefers.gameObject.activeSelf) HideIllustration();
 		else if (_expandedScroll != null)
         {
 			CollapseScroll(true);

@@ -1,0 +1,22 @@
+public partial class UI_NewGame
+{
+	/// <summary>
+	/// What the missing prefab holds that the code counts on: the birth month slider's range (a month of the
+	/// year), the five-elements tips of the birth month icons, and the inscription page's buttons that pick or
+	/// change the inscribed character, wired to the window that offers them.
+	/// </summary>
+	static UI_NewGame()
+	{
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_NewGame)] = panel =>
+		{
+			UI_NewGame newGame = (UI_NewGame)panel;
+			CSlider birthday = panel.transform.Find("FaceView/BirthdaySlider").GetComponent<CSlider>();
+			birthday.maxValue = 11;
+			birthday.wholeNumbers = true;
+			foreach (string icon in new[] { "FaceView/BirthIcon", "FaceView/Icon", "InscriptionView/BirthIcon" })
+				panel.transform.Find(icon).GetComponent<MouseTipDisplayer>().Type = TipType.InnateFiveElements;
+			foreach (string button in new[] { "InscriptionView/Btn_SelectInscribedChar", "InscriptionView/Btn_ChangeInscribedChar" })
+				panel.transform.Find(button).GetComponent<CButton>().onClick.AddListener(newGame.OnClickOpenInscriptionWindow);
+		};
+	}
+}
