@@ -44,6 +44,8 @@ public class UI_CharacterMenu : UIBase
 
 	static UI_CharacterMenu()
 	{
+		// The menu's close button (OnClick).
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenu)] = menu => menu.transform.Find("Close").GetComponent<CButton>();
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuCombatSkill)] = page =>
 		{
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Overview/TypeTogGroup", 14);

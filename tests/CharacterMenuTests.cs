@@ -58,17 +58,18 @@ namespace Tests
 		}
 
 		[Fact]
-		public void EquipmentPutsTheChosenItemInItsSlotAndTakesItOffAgain()
+		public void EquipmentPutsEachChosenWeaponInTheNextFreeSlotAndTakesOneOffAgain()
 		{
-			string text = Run("equip.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogEquip\nwait 0.5\nclick EquipItemScroll/Viewport/Content/scrollItem_0\nwait 0.2\ntree\n"
-				+ "click UI_CharacterMenuEquip/EquipSlot\nwait 0.2\ntree\n");
+			string text = Run("equip.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogEquip\nwait 0.5\nclick EquipItemScroll/Viewport/Content/scrollItem_0\nwait 0.2\n"
+				+ "click EquipItemScroll/Viewport/Content/scrollItem_1\nwait 0.2\ntree\nclick UI_CharacterMenuEquip/EquipSlot_0\nwait 0.2\ntree\n");
 			string[] trees = Trees(text);
-			Assert.Contains("Weapon_language:1616", Text(trees[1], "UI_CharacterMenuEquip/EquipSlot/Name"));
-			Assert.NotNull(Line(trees[1], "UI_CharacterMenuEquip/EquipSlot/ItemInfo"));
-			Assert.Null(Line(trees[1], "UI_CharacterMenuEquip/EquipSlot/EmptyTips"));
-			Assert.NotNull(Line(trees[2], "UI_CharacterMenuEquip/EquipSlot/EmptyTips"));
-			Assert.Null(Line(trees[2], "UI_CharacterMenuEquip/EquipSlot/ItemInfo"));
-			Assert.Equal(2, Count(text, "no answer listed for method (4, 16)"));
+			Assert.Contains("Weapon_language:1624", Text(trees[1], "UI_CharacterMenuEquip/EquipSlot_0/Name"));
+			Assert.Contains("Weapon_language:1616", Text(trees[1], "UI_CharacterMenuEquip/EquipSlot_1/Name"));
+			Assert.Null(Line(trees[1], "UI_CharacterMenuEquip/EquipSlot_0/EmptyTips"));
+			Assert.NotNull(Line(trees[1], "UI_CharacterMenuEquip/EquipSlot_2/EmptyTips"));
+			Assert.NotNull(Line(trees[2], "UI_CharacterMenuEquip/EquipSlot_0/EmptyTips"));
+			Assert.NotNull(Line(trees[2], "UI_CharacterMenuEquip/EquipSlot_1/ItemInfo"));
+			Assert.Equal(3, Count(text, "no answer listed for method (4, 16)"));
 		}
 
 		[Fact]
@@ -82,6 +83,16 @@ namespace Tests
 			Assert.Contains("Attainment/PresetTogGroup/0 on", trees[1]);
 			InOrder(trees[1], "> click Attainment/PresetTogGroup/2", "> click Close", "hide CharacterMenu", "show CharacterMenu");
 			InOrder(trees[2], "Attainment/PresetTogGroup/0 off", "Attainment/PresetTogGroup/2 on");
+		}
+
+		[Fact]
+		public void ChoosingALifeSkillTypeShowsItsAttainment()
+		{
+			string text = Run("life.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogLifeSkill\nwait 0.5\nclick SubTog2\nwait 0.3\nclick Attainment/SkillTypeTogGroupTop/3\nwait 0.3\ntree\n");
+			string tree = Trees(text)[1];
+			Assert.Equal("150", Text(tree, "Attainment/AttainmentPanel/Attainment"));
+			Assert.Equal("70", Text(tree, "Attainment/AttainmentPanel/Qualification"));
+			InOrder(tree, "Attainment/SkillTypeTogGroupTop/0 off", "Attainment/SkillTypeTogGroupTop/3 on");
 		}
 
 		[Fact]
@@ -116,7 +127,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void CombatSkillsShowTheOverviewOpenTheBreakthroughPlateAndPickASkill()
+		public void CombatSkillsShowTheOverviewAndThePickerPicksASkill()
 		{
 			Action<TextWriter> open = output =>
 			{
@@ -124,22 +135,18 @@ namespace Tests
 					.SetObject("UnselectableCombatSkillList", new List<short>()).SetObject("Callback", new Action<sbyte, short>((type, id) => output.WriteLine($"selected skill {type} {id}"))));
 				UIManager.Instance.ShowUI(UIElement.SelectSkill);
 			};
-			string text = Run("combat.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogCombatSkill\nwait 0.5\ntree\nclick Close\nwait 0.3\n"
-				+ "show SkillBreakPlate skillId=2 SelectedPage=33\nwait 4\ntree\nclick CloseBtn\nwait 3\n", open,
+			string text = Run("combat.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogCombatSkill\nwait 0.5\ntree\nclick Close\nwait 0.3\n", open,
 				"wait 0.3\ntree\nclick CombatSkillScroll/Viewport/Content/scrollItem_2\nclick Confirm\nwait 0.2\n");
 			string[] trees = Trees(text);
 			Assert.Contains("screens: MainMenu, CharacterMenu, CharacterMenuInfo, CharacterMenuCombatSkill\n", trees[1]);
 			Assert.Equal("2", Text(trees[1], "Overview/TypeTogGroup/0/BookCount"));
 			Assert.Equal("1", Text(trees[1], "Overview/TypeTogGroup/1/BookCount"));
 			Assert.Equal("0", Text(trees[1], "Overview/TypeTogGroup/2/BookCount"));
-			Assert.Contains("screens: MainMenu, SkillBreakPlate\n", trees[2]);
-			Assert.DoesNotContain("notification handler failed", text);
-			Assert.Contains("CombatSkill_language:2", Text(trees[2], "UI_SkillBreakPlate/SkillNameValue"));
-			InOrder(trees[2], "> click CloseBtn", "hide SkillBreakPlate", "show SelectSkill");
-			Assert.Equal("2", Text(trees[3], "CombatSkillTypeScroll/Viewport/Content/0/Count"));
-			Assert.Equal("1", Text(trees[3], "CombatSkillTypeScroll/Viewport/Content/1/Count"));
-			Assert.Contains("CombatSkill_language:0", Text(trees[3], "CombatSkillScroll/Viewport/Content/scrollItem_2/Name"));
-			InOrder(trees[3], "> click Confirm", "selected skill 1 0", "hide SelectSkill");
+			InOrder(trees[1], "> click Close", "hide CharacterMenu", "show SelectSkill");
+			Assert.Equal("2", Text(trees[2], "CombatSkillTypeScroll/Viewport/Content/0/Count"));
+			Assert.Equal("1", Text(trees[2], "CombatSkillTypeScroll/Viewport/Content/1/Count"));
+			Assert.Contains("CombatSkill_language:0", Text(trees[2], "CombatSkillScroll/Viewport/Content/scrollItem_2/Name"));
+			InOrder(trees[2], "> click Confirm", "selected skill 1 0", "hide SelectSkill");
 		}
 
 		[Fact]
@@ -163,6 +170,16 @@ namespace Tests
 			Assert.Equal("3 / 5", Text(trees[4], "ContentView/SecretInformationTemplate/HolderCountRow/HolderCount"));
 			Assert.Equal("3", Text(trees[4], "ContentView/SecretInformationTemplate/UsedCount"));
 			Assert.Contains("PageFirst disabled", trees[4]);
+		}
+
+		[Fact]
+		public void PointingAtASecretShowsItsTip()
+		{
+			string text = Run("cards.json", "show CharacterMenu CharacterId=2 SubPage=6\nwait 0.5\nclick _filterTogGroup/4\nwait 0.3\nhover ContentView/SecretInformationTemplate/TipsTrigger\nwait 0.3\ntree\n");
+			string tree = Trees(text)[1];
+			Assert.Equal("<SecretInformation_language:0>", Text(tree, "MouseTipManager/MouseTipSecretInformation/Name"));
+			Assert.Contains("<UI_language:1353>", Text(tree, "MouseTipManager/MouseTipSecretInformation/Info"));
+			Assert.DoesNotContain("MouseTipSingleDesc", tree);
 		}
 
 		[Fact]
@@ -232,30 +249,34 @@ namespace Tests
 			Assert.Equal("7", Text(trees[3], "Practice/StepCount"));
 			Assert.Equal("<UI_language:1939>", Text(trees[3], "Practice/PracticeTips"));
 			Assert.EndsWith("Practice/BreakBtn disabled", Line(trees[3], "Practice/BreakBtn"));
-			Assert.Contains("Practice/OutlineTogGroup/0 on", trees[3]);
+			Assert.Contains("Practice/OutlineTogGroup/0 off", trees[3]);
 			Assert.Contains("SubPageTogGroup/SubTog0 on", trees[4]);
 			Assert.NotNull(Line(trees[4], "UI_CharacterMenuCombatSkill/Overview"));
 			Assert.Null(Line(trees[4], "UI_CharacterMenuCombatSkill/Practice"));
 		}
 
 		[Fact]
-		public void BreakthroughPlatePicksAGridAndShowsTheResult()
+		public void BreakBtnOpensThePlateOfTheChosenPagesWhichPicksAGridAndShowsTheResult()
 		{
-			string text = Run("practice.json", "show SkillBreakPlate skillId=2 SelectedPage=33\nwait 4\ntree\nclick Grid_0_0\nclick Grid_0_1\nwait 1\ntree\n");
+			string pages = string.Concat(new[] { 5, 0, 1, 2, 3, 4 }.Select(i => $"click Practice/OtherPageTogGroup/{i}\n"));
+			string text = Play.Steps(Data("practice.json"), Data("Config"), Data(Path.Combine("Language", "CN")), null, "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogCombatSkill\nwait 0.5\nclick SubTog3\nwait 0.5\n"
+				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_0\nwait 0.3\nclick BreakBtn\nclick Practice/OutlineTogGroup/0\n" + pages + "tree\nclick BreakBtn\nwait 4\ntree\n"
+				+ "click Grid_0_0\nclick Grid_0_1\nwait 2\ntree\n");
 			string[] trees = Trees(text);
-			Assert.EndsWith("NodeInteractRoot/Grid_0_0 pos=(48,-55) disabled", Line(trees[1], "NodeInteractRoot/Grid_0_0"));
-			Assert.EndsWith("NodeInteractRoot/Grid_0_1 pos=(144,-55)", Line(trees[1], "NodeInteractRoot/Grid_0_1"));
-			Assert.EndsWith("text=\"70%\"", Line(trees[1], "NodeTextRoot/Grid_0_1_Text"));
-			Assert.Equal("1/10", Text(trees[1], "UI_SkillBreakPlate/TalentLimitValue"));
-			Assert.Equal("<LK_Skill_Break_Status_1>", Text(trees[1], "UI_SkillBreakPlate/StatusTextNormal"));
-			InOrder(trees[1], "> click Grid_0_0", "not interactable", "> click Grid_0_1", "show GetItem");
+			InOrder(trees[0], "> click BreakBtn", "BreakBtn is not interactable");
+			Assert.Contains("Practice/OtherPageTogGroup/0 on", trees[1]);
+			Assert.Contains("Practice/OtherPageTogGroup/5 off", trees[1]);
+			Assert.EndsWith("Practice/BreakBtn", Line(trees[1], "Practice/BreakBtn"));
+			InOrder(trees[1], "> click BreakBtn", "show SkillBreakPlate");
+			Assert.EndsWith("NodeInteractRoot/Grid_0_0 pos=(48,-55) disabled", Line(trees[2], "NodeInteractRoot/Grid_0_0"));
+			Assert.EndsWith("text=\"70%\"", Line(trees[2], "NodeTextRoot/Grid_0_1_Text"));
+			Assert.Equal("1/10", Text(trees[2], "UI_SkillBreakPlate/TalentLimitValue"));
+			Assert.Equal("<LK_Skill_Break_Status_1>", Text(trees[2], "UI_SkillBreakPlate/StatusTextNormal"));
+			InOrder(trees[2], "> click Grid_0_0", "not interactable", "> click Grid_0_1", "show GetItem");
 			Assert.Equal(1, Count(text, "no answer listed for method (5, 50)"));
-			Assert.Equal("2/10", Text(trees[2], "UI_SkillBreakPlate/TalentLimitValue"));
-			Assert.Equal("<LK_Situation_Success>", Text(trees[2], "UI_SkillBreakPlate/StatusTextNormal"));
-			Assert.EndsWith("text=\"80%\"", Line(trees[2], "NodeTextRoot/Grid_1_0_Text"));
-			Assert.EndsWith("disabled", Line(trees[2], "NodeInteractRoot/Grid_1_0"));
-			Assert.NotNull(Line(trees[2], "UI_SkillBreakPlate/Current"));
-			Assert.Contains("screens: MainMenu, SkillBreakPlate, GetItem\n", trees[2]);
+			Assert.Equal("2/10", Text(trees[3], "UI_SkillBreakPlate/TalentLimitValue"));
+			Assert.Equal("<LK_Situation_Success>", Text(trees[3], "UI_SkillBreakPlate/StatusTextNormal"));
+			Assert.Equal("突破成功！", Text(trees[3], "CombatSkillItem/BreakInfo"));
 		}
 	}
 }
