@@ -123,15 +123,31 @@ namespace Tests
 			Assert.Equal(-1, game.ApplyOperation(side, new L.Operation.Suicide(side)));
 		}
 
+		/// <summary>
+		/// The debate duel against character 2, with the books' rows, that the backend opens (OpenLifeSkillBattle) when
+		/// the saves are asked for (the save list's button).
+		/// </summary>
+		private static string Debate(string script) => Play.Steps(Data("lsb.json"), Data(Path.Combine("lsb", "Config")), null, null, "click BtnRoleList\nwait 3\n" + script);
+
 		[Fact]
 		public void DuelScreenOpensOnTheOwnTurnOfferingTheEdgeCells()
 		{
-			string text = Play.Run("wait 1\nshow LifeSkillBattle EnemyId=2 LifeSkillType=0\nwait 1\nshow LifeSkillBattle EnemyId=2 LifeSkillType=0\nwait 3\ntree\n", File.ReadAllText(Data("lsb.json")));
-			string tree = text.Split("> tree\n")[1];
+			string tree = Debate("tree\n").Split("> tree\n")[1];
 			Assert.Contains("UI_LifeSkillBattle/Status text=\"<UI_LifeSkillBattle_Status_SelfTurn>\"", tree);
 			List<string> offered = tree.Split('\n').Where(l => l.EndsWith("/Operation text=\"<UI_LifeSkillBattle_Operation_Question>\""))
 				.Select(l => l.Split("/Cells/")[1].Split("/Operation")[0]).ToList();
 			Assert.Equal(new[] { "(-3, -3)", "(0, -3)", "(3, -3)", "(-3, 0)", "(3, 0)", "(-3, 3)", "(0, 3)", "(3, 3)" }, offered);
+		}
+
+		[Fact]
+		public void AGivenUpDebateEndsAndItsCloseButtonLeavesTheDuel()
+		{
+			string text = Debate("click PanelSelf/ExtraOps/Suicide\nclick BtnYes\nwait 3\ntree\nclick CloseButton\nwait 1\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.Contains("UI_LifeSkillBattle/Status text=\"<UI_LifeSkillBattle_Status_AdversaryWin><UI_LifeSkillBattle_Status_Close>\"", trees[1]);
+			Assert.Contains("UIRoot/LayerMain/UI_LifeSkillBattle/CloseButton\n", trees[1]);
+			Play.InOrder(trees[1], "> click CloseButton", "hide LifeSkillBattle");
+			Assert.DoesNotContain("LifeSkillBattle", trees[2].Split('\n')[0]);
 		}
 	}
 }
