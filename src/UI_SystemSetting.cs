@@ -6,7 +6,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
-public class UI_SystemSetting : UIBase
+public partial class UI_SystemSetting : UIBase
 {
     private readonly List<Vector2Int> _presetResolutions = new List<Vector2Int>
     {
