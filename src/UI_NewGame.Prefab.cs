@@ -1,15 +1,21 @@
 public partial class UI_NewGame
 {
 	/// <summary>
-	/// What the missing prefab holds that the code counts on: the birth month slider's range (a month of the
-	/// year), the five-elements tips of the birth month icons, and the inscription page's buttons that pick or
-	/// change the inscribed character, wired to the window that offers them.
+	/// What the missing prefab holds that the code counts on: the buttons OnClick tells apart by name, the
+	/// difficulty toggles (four levels and custom) and each world setting's options (_hardLevelPresets), the birth
+	/// month slider's range (a month of the year), the five-elements tips of the birth month icons, and the
+	/// inscription page's buttons that pick or change the inscribed character, wired to the window that offers them.
 	/// </summary>
 	static UI_NewGame()
 	{
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_NewGame)] = panel =>
 		{
 			UI_NewGame newGame = (UI_NewGame)panel;
+			NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "NameView/RandomName", "FaceView/RandomAvatar", "CloseButton", "ClearAbility");
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, "SettingView/SetDifficultyHolder", 5);
+			int[] optionCounts = { 4, 4, 4, 4, 4, 2, 2, 4 };
+			for (int i = 0; i < optionCounts.Length; i++)
+				NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, $"SettingView/SetValueHolder{i + 1}", optionCounts[i]);
 			CSlider birthday = panel.transform.Find("FaceView/BirthdaySlider").GetComponent<CSlider>();
 			birthday.maxValue = 11;
 			birthday.wholeNumbers = true;
