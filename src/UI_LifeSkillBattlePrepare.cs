@@ -11,6 +11,20 @@ public class UI_LifeSkillBattlePrepare : UIBase
 
 	private sbyte _selectedType = -1;
 
+	/// <summary>
+	/// What the missing prefab holds that the code counts on: the buttons OnClick tells apart by name, one a
+	/// life-skill type.
+	/// </summary>
+	static UI_LifeSkillBattlePrepare()
+	{
+		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_LifeSkillBattlePrepare)] = panel =>
+		{
+			NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "SelfFirst", "AdversaryFirst", "Confirm");
+			for (int type = 0; type < Config.LifeSkillType.Total; type++)
+				NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "LifeSkillType" + type);
+		};
+	}
+
 	public override void OnInit(ArgumentBox argsBox)
 	{
 		Result = -1;

@@ -142,7 +142,7 @@ namespace Tests
 		[Fact]
 		public void AGivenUpDebateEndsAndItsCloseButtonLeavesTheDuel()
 		{
-			string text = Debate("click PanelSelf/ExtraOps/Suicide\nclick BtnYes\nwait 3\ntree\nclick CloseButton\nwait 1\ntree\n");
+			string text = Debate("click PanelSelf/ExtraOps/Suicide\nwait 3\ntree\nclick CloseButton\nwait 1\ntree\n");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains("UI_LifeSkillBattle/Status text=\"<UI_LifeSkillBattle_Status_AdversaryWin><UI_LifeSkillBattle_Status_Close>\"", trees[1]);
 			Assert.Contains("UIRoot/LayerMain/UI_LifeSkillBattle/CloseButton\n", trees[1]);
