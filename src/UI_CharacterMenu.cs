@@ -90,6 +90,7 @@ public class UI_CharacterMenu : UIBase
 			scroll.content = relationShip.ContentRoot;
 			relationShip.GroupSwitchTemplate.SetParent(relationShip.TagToggleGroup.transform, false);
 			relationShip.GroupChainTemplate.SetParent(page.transform.Find("GroupChainRoot"), false);
+			NodeProxyLibrary.PanelBinder.PlaceholderButtons(page, "BtnGenealogy");
 			// The rows that Awake and the genealogy fill start empty: a group, chain, toggle or relative not in them is not there.
 			foreach (Transform row in new[] { relationShip.GroupRoot, relationShip.GroupChainTemplate.parent, relationShip.GroupSwitchTemplate.parent, relationShip.GroupTemplateGenelogy.Find("List") })
 				row.gameObject.isPlaceholder = false;

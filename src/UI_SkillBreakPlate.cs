@@ -20,9 +20,10 @@ public class UI_SkillBreakPlate : UIBase
 {
 	static UI_SkillBreakPlate()
 	{
-		// A missing prefab's warnings start hidden, as the prefab has them.
+		// A missing prefab's warnings start hidden, as the prefab has them; its close button (OnClick).
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_SkillBreakPlate)] = page =>
 		{
+			NodeProxyLibrary.PanelBinder.PlaceholderButtons(page, "CloseBtn");
 			page.transform.Find("ExpNotEnough").gameObject.SetActive(false);
 			page.transform.Find("InjuryOverload").gameObject.SetActive(false);
 		};
