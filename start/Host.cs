@@ -289,9 +289,8 @@ namespace Start
 				List<List<UIElement>> stack = UIManager.Instance.GetStack();
 				for (int i = stack.Count - 1; i >= 0; i--)
 				{
-					List<UIElement> level = new List<UIElement>(stack[i]);
-					level.Sort((a, b) => b.Layer.CompareTo(a.Layer));
-					foreach (UIElement element in level)
+					// The higher layer first, and in one layer the one shown last (drawn on top).
+					foreach (UIElement element in System.Linq.Enumerable.OrderByDescending(System.Linq.Enumerable.Reverse(stack[i]), e => e.Layer))
 						if (element.UiBase != null)
 							roots.Add(element.UiBase.transform);
 				}

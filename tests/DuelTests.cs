@@ -158,11 +158,11 @@ namespace Tests
 		[Fact]
 		public void AGivenUpDebateEndsAndItsCloseButtonLeavesTheDuel()
 		{
-			string text = Debate("click PanelSelf/ExtraOps/Suicide\nwait 3\ntree\nclick UI_LifeSkillBattle/CloseButton\nwait 1\ntree\n");
+			string text = Debate("click PanelSelf/ExtraOps/Suicide\nwait 3\ntree\nclick CloseButton\nwait 1\ntree\n");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains("UI_LifeSkillBattle/Status text=\"<UI_LifeSkillBattle_Status_AdversaryWin><UI_LifeSkillBattle_Status_Close>\"", trees[1]);
 			Assert.Contains("UIRoot/LayerMain/UI_LifeSkillBattle/CloseButton\n", trees[1]);
-			Play.InOrder(trees[1], "> click UI_LifeSkillBattle/CloseButton", "hide LifeSkillBattle");
+			Play.InOrder(trees[1], "> click CloseButton", "hide LifeSkillBattle");
 			Assert.DoesNotContain("LifeSkillBattle", trees[2].Split('\n')[0]);
 		}
 	}
