@@ -6,7 +6,8 @@ public partial class UI_Make
 	/// <summary>
 	/// What the missing prefab holds that the code counts on: its tab panel (a toggle a tab, keyed by UIMakeTab, none
 	/// on, with the separators "1".."4" between them, InitTab), the make page's page switcher with its page, and a
-	/// holder of its own for each part whose holder the screen shows and hides, and the buttons OnClick tells apart by name.
+	/// holder of its own for each part whose holder the screen shows and hides, the buttons OnClick tells apart by name, and
+	/// the making preview's tip (a MakeItem tip).
 	/// </summary>
 	static UI_Make()
 	{
@@ -37,6 +38,7 @@ public partial class UI_Make
 			pages.BtnFirst = switcher.Find("BtnFirst").GetComponent<CButton>();
 			pages.BtnLast = switcher.Find("BtnLast").GetComponent<CButton>();
 			NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "ButtonCancel", "ButtonConfirm");
+			panel.transform.Find("PreviewTip").GetComponent<MouseTipDisplayer>().Type = TipType.MakeItem;
 		};
 	}
 }

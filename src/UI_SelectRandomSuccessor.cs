@@ -24,6 +24,8 @@ public class UI_SelectRandomSuccessor : UIBase
             group.transform.SetParent(panel.transform, false);
             group.AddComponent<CToggleGroup>();
             panel.CGet<CButton>("Confirm").interactable = false;
+            // A candidate's age tip shows the innate five elements (CharacterAge).
+            panel.transform.Find("CharacterScroll/SrcPrefab/CharacterAgeInfo/MouseTip").GetComponent<MouseTipDisplayer>().Type = TipType.InnateFiveElements;
         };
     }
 
