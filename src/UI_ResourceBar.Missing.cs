@@ -15,14 +15,6 @@ using ResourceType = GameData.Domains.Character.ResourceType;
 /// </summary>
 public partial class UI_ResourceBar
 {
-	/// <summary>
-	/// What the missing prefab holds that the code counts on: the village's Building button, which OnClick tells apart by name.
-	/// </summary>
-	static UI_ResourceBar()
-	{
-		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_ResourceBar)] = panel => NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "TaiwuVillageInfo/Building");
-	}
-
 	public override void OnNotifyGameData(List<NotificationWrapper> notifications)
 	{
 		foreach (NotificationWrapper wrapper in notifications)
