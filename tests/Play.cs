@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using Config.Common;
@@ -22,6 +23,20 @@ namespace Tests
 				File.WriteAllText(dataPath, data);
 			}
 			return Steps(dataPath, null, null, saveDir, language, editorMode, script);
+		}
+
+		/// <summary>The clicks that enter the game from the main menu: the saved game of data/shared/world.json continued.</summary>
+		public const string EnterGame = "click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnContinue\nwait 4\n";
+
+		/// <summary>A new data file: that one over data/shared/world.json (the saved game and its small world); its answers are asked first, its fields set last.</summary>
+		public static string InWorld(string dataPath, [CallerFilePath] string source = null)
+		{
+			JObject own = JObject.Parse(File.ReadAllText(dataPath)), world = JObject.Parse(File.ReadAllText(Path.Combine(Path.GetDirectoryName(source), "data", "shared", "world.json")));
+			own["methods"] = new JArray(((JArray)own["methods"] ?? new JArray()).Concat(world["methods"]));
+			own["fields"] = new JArray(world["fields"].Concat((JArray)own["fields"] ?? new JArray()));
+			string merged = Path.GetTempFileName();
+			File.WriteAllText(merged, own.ToString());
+			return merged;
 		}
 
 		public static string Steps(string dataPath, string configDir, string languageDir, string saveDir, params object[] steps) => Steps(dataPath, configDir, languageDir, saveDir, null, false, steps);

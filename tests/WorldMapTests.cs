@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Config.Common;
-using Newtonsoft.Json.Linq;
 using Start;
 using UnityEngine;
 using Xunit;
@@ -22,20 +21,16 @@ namespace Tests
 		private static string InGameWith(string script, string data) => InGameSteps(data, script);
 
 		/// <summary>
-		/// As InGame, on that data file (with the saved game of menu.json), with steps: command scripts, and calls made
+		/// As InGame, on that data file (over the saved game of data/shared/world.json), with steps: command scripts, and calls made
 		/// between them where nothing in the build makes them. The game is entered from the main menu: the saved game
 		/// continued, its month report closed, its pending events left.
 		/// </summary>
 		private static string InGameSteps(string data, params object[] steps)
 		{
-			JObject world = JObject.Parse(File.ReadAllText(data ?? Data("data.json")));
-			((JArray)world["methods"]).Merge(JObject.Parse(File.ReadAllText(Data("menu.json")))["methods"]);
-			string merged = Path.GetTempFileName();
-			File.WriteAllText(merged, world.ToString());
-			return Play.Steps(merged, Data("Config"), Data(Path.Combine("Language", "CN")), null, steps.Prepend(EnterGame).ToArray());
+			return Play.Steps(InWorld(data ?? Data("data.json")), Data("Config"), Data(Path.Combine("Language", "CN")), null, steps.Prepend(EnterGame).ToArray());
 		}
 
-		private const string EnterGame = "click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnContinue\nwait 4\nclick UI_MonthNotify/Close\nwait 1\nclick AllDefault\nwait 0.5\n";
+		private const string EnterGame = Play.EnterGame + "click UI_MonthNotify/Close\nwait 1\nclick AllDefault\nwait 0.5\n";
 
 		private static string[] Trees(string text) => text.Split("> tree\n");
 
