@@ -18,11 +18,11 @@ namespace Tests
 		{
 			string data = Path.GetTempFileName();
 			File.WriteAllText(data, (edit ?? (d => d))(File.ReadAllText(Data(Path.Combine(job, "data.json")))));
-			return Play.Steps(data, Data(Path.Combine(job, "Config")), Data(Path.Combine(job, "Language", "CN")), null, script);
+			return Play.Steps(InWorld(data), Data(Path.Combine(job, "Config")), Data(Path.Combine(job, "Language", "CN")), null, script);
 		}
 
-		/// <summary>The resource bar's Building button opens the village's building area; its block 4 opens the building's screen.</summary>
-		private const string OpenBlock = "show ResourceBar\nwait 1\nclick Building\nwait 1\nclick Block4\nwait 1\n";
+		/// <summary>The game is entered from the main menu; the resource bar's Building button opens the village's building area; its block 4 opens the building's screen.</summary>
+		private const string OpenBlock = EnterGame + "click Building\nwait 1\nclick Block4\nwait 1\n";
 		private const string Manage = "UIRoot/LayerMain/UI_BuildingManage/";
 		private const string ItemPicker = "UIRoot/LayerPopUp/UI_SelectItem/ItemScroll/Viewport/Content/";
 
@@ -32,6 +32,7 @@ namespace Tests
 		public void LegacyTooDearIsRefusedOneBoughtThroughTheDialogAndConfirmHandsThemOver()
 		{
 			const string item = "UIRoot/LayerMain/UI_Legacy/LegacyScroll/Viewport/Content/scrollItem_";
+			// The build opens the legacy only to view (the resource bar's Legacy, Inherit=false); the hand-over at a leader's death is shown as its opener would.
 			string text = Run("legacy", $"show Legacy Inherit=true\nwait 1\nclick {item}2/Toggle\nclick {item}0/Toggle\nclick BtnYes\nwait 0.5\n"
 				+ "click ButtonConfirm\nclick BtnYes\nwait 3\n");
 			At(text, $"{item}2/Toggle is not interactable", At(text, $"> click {item}2/Toggle\n"));
@@ -44,7 +45,7 @@ namespace Tests
 		public void VillagersSortByAgeOpenTheirMenuAndAreExpelledThroughTheDialog()
 		{
 			const string content = "UIRoot/LayerMain/UI_TaiwuVillagers/VerticalScrollView/Viewport/Content/";
-			string text = Run("villagers", $"show ResourceBar\nwait 1\nclick VillagerDetail\nwait 1\ntree\nclick UIRoot/LayerMain/UI_TaiwuVillagers/CharacterSort/Age\nwait 0.5\ntree\n"
+			string text = Run("villagers", EnterGame + $"click VillagerDetail\nwait 1\ntree\nclick UIRoot/LayerMain/UI_TaiwuVillagers/CharacterSort/Age\nwait 0.5\ntree\n"
 				+ $"click {content}scrollItem_0/ShowMainCharacterMenu\nwait 0.5\nclick {content}scrollItem_2/ExpelBtn\nwait 0.5\nclick BtnYes\nwait 0.5\n");
 			string[] trees = text.Split("> tree\n");
 			List<string> Rows(string tree) => tree.Split('\n').Where(l => l.StartsWith(content) && l.Contains("/LivingStatus/InfoValue text=")).Select(l => l.Substring(l.IndexOf("text="))).ToList();
@@ -277,7 +278,7 @@ namespace Tests
 		{
 			const string heal = "UIRoot/LayerMain/UI_Heal/";
 			// Nothing in the build opens the healing screen: it is shown with the lists its opener gives.
-			string text = Run("heal", "show ResourceBar\nwait 1\nshow Heal DoctorList=10, PatientList=21, NeedPay=true\nwait 1\ntree\nclick HealInjury\nwait 0.5\ntree\nclick HealPoison\n");
+			string text = Run("heal", EnterGame + "show Heal DoctorList=10, PatientList=21, NeedPay=true\nwait 1\ntree\nclick HealInjury\nwait 0.5\ntree\nclick HealPoison\n");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{heal}CurrDoctor/HerbCount text=\"10\"", trees[1]);
 			Assert.Contains($"{heal}CurrPatient/MoneyCount text=\"1000\"", trees[1]);
