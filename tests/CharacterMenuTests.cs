@@ -16,12 +16,15 @@ namespace Tests
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "charmenu", name);
 
 		/// <summary>
-		/// Starts the program on a data file of data/charmenu and carries out the steps: a string is command lines,
+		/// Starts the program on a data file of data/charmenu over the saved game of data/shared and carries out the steps: a string is command lines,
 		/// an action opens a screen in-process as its callers do (lists can't be given on a command line); what it
 		/// printed, then what it logged.
 		/// </summary>
 		private static string Run(string dataFile, params object[] steps) =>
-			Play.Steps(Data(dataFile), Data("Config"), null, null, steps.SelectMany(step => step is string ? new[] { step } : new[] { step, "wait 0.1\n" }).ToArray());
+			Play.Steps(InWorld(Data(dataFile)), Data("Config"), null, null, steps.SelectMany(step => step is string ? new[] { step } : new[] { step, "wait 0.1\n" }).ToArray());
+
+		/// <summary>The game entered, the villagers list (the resource bar's VillagerDetail) opens the menu of its villager, the data file's character.</summary>
+		private const string ToMenu = "click VillagerDetail\nwait 1\nclick ShowMainCharacterMenu\nwait 0.5\n", Open = EnterGame + ToMenu;
 
 		private static string[] Trees(string text) => text.Split("> tree\n");
 
@@ -40,6 +43,7 @@ namespace Tests
 		[Fact]
 		public void BasicInfoShowsTheCharactersValuesAndItsButtonsSendTheirCalls()
 		{
+			// No opener in the build sets IsChoosingSuccessor: the menu is shown with the arguments such an opener gives.
 			string text = Run("info.json", "show CharacterMenu CharacterId=2 IsTaiwuTeam=true IsChoosingSuccessor=true\nwait 0.5\ntree\nclick InscribeBtn\nwait 0.2\nclick KickOutBtn\nwait 0.2\n"
 				+ "show CharacterMenu CharacterId=2 IsTaiwuTeam=true IsChoosingSuccessor=true\nwait 0.5\nclick ChooseSuccessorBtn\nwait 0.2\n"
 				+ "show CharacterMenu CharacterId=3 IsTaiwuTeam=true\nwait 0.5\nclick TalkBtn\nwait 0.2\n");
@@ -60,7 +64,7 @@ namespace Tests
 		[Fact]
 		public void EquipmentPutsEachChosenWeaponInTheNextFreeSlotAndTakesOneOffAgain()
 		{
-			string text = Run("equip.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogEquip\nwait 0.5\nclick EquipItemScroll/Viewport/Content/scrollItem_0\nwait 0.2\n"
+			string text = Run("equip.json", Open + "click TogEquip\nwait 0.5\nclick EquipItemScroll/Viewport/Content/scrollItem_0\nwait 0.2\n"
 				+ "click EquipItemScroll/Viewport/Content/scrollItem_1\nwait 0.2\ntree\nclick UI_CharacterMenuEquip/EquipSlot_0\nwait 0.2\ntree\n");
 			string[] trees = Trees(text);
 			Assert.Contains("Weapon_language:1624", Text(trees[1], "UI_CharacterMenuEquip/EquipSlot_0/Name"));
@@ -75,8 +79,8 @@ namespace Tests
 		[Fact]
 		public void LifeSkillsShowTheAttainmentAndKeepTheChosenPreset()
 		{
-			string text = Run("life.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogLifeSkill\nwait 0.5\nclick SubTog2\nwait 0.3\ntree\n"
-				+ "click Attainment/PresetTogGroup/2\nwait 0.3\nclick Close\nwait 0.3\nshow CharacterMenu CharacterId=1 SubPage=4\nwait 0.5\ntree\n");
+			string text = Run("life.json", Open + "click TogLifeSkill\nwait 0.5\nclick SubTog2\nwait 0.3\ntree\n"
+				+ "click Attainment/PresetTogGroup/2\nwait 0.3\nclick Close\nwait 0.3\nclick ShowMainCharacterMenu\nwait 0.5\nclick TogLifeSkill\nwait 0.5\ntree\n");
 			string[] trees = Trees(text);
 			Assert.Equal("120", Text(trees[1], "Attainment/AttainmentPanel/Attainment"));
 			Assert.Equal("40", Text(trees[1], "Attainment/AttainmentPanel/Qualification"));
@@ -88,7 +92,7 @@ namespace Tests
 		[Fact]
 		public void ChoosingALifeSkillTypeShowsItsAttainment()
 		{
-			string text = Run("life.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogLifeSkill\nwait 0.5\nclick SubTog2\nwait 0.3\nclick Attainment/SkillTypeTogGroupTop/3\nwait 0.3\ntree\n");
+			string text = Run("life.json", Open + "click TogLifeSkill\nwait 0.5\nclick SubTog2\nwait 0.3\nclick Attainment/SkillTypeTogGroupTop/3\nwait 0.3\ntree\n");
 			string tree = Trees(text)[1];
 			Assert.Equal("150", Text(tree, "Attainment/AttainmentPanel/Attainment"));
 			Assert.Equal("70", Text(tree, "Attainment/AttainmentPanel/Qualification"));
@@ -135,10 +139,10 @@ namespace Tests
 					.SetObject("UnselectableCombatSkillList", new List<short>()).SetObject("Callback", new Action<sbyte, short>((type, id) => output.WriteLine($"selected skill {type} {id}"))));
 				UIManager.Instance.ShowUI(UIElement.SelectSkill);
 			};
-			string text = Run("combat.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogCombatSkill\nwait 0.5\ntree\nclick Close\nwait 0.3\n", open,
+			string text = Run("combat.json", Open + "click TogCombatSkill\nwait 0.5\ntree\nclick Close\nwait 0.3\n", open,
 				"wait 0.3\ntree\nclick CombatSkillScroll/Viewport/Content/scrollItem_2\nclick Confirm\nwait 0.2\n");
 			string[] trees = Trees(text);
-			Assert.Contains("screens: MainMenu, CharacterMenu, CharacterMenuInfo, CharacterMenuCombatSkill\n", trees[1]);
+			Assert.Contains(", CharacterMenu, CharacterMenuInfo, CharacterMenuCombatSkill\n", trees[1]);
 			Assert.Equal("2", Text(trees[1], "Overview/TypeTogGroup/0/BookCount"));
 			Assert.Equal("1", Text(trees[1], "Overview/TypeTogGroup/1/BookCount"));
 			Assert.Equal("0", Text(trees[1], "Overview/TypeTogGroup/2/BookCount"));
@@ -152,7 +156,7 @@ namespace Tests
 		[Fact]
 		public void InformationCardsSortByGradeAndShowSecretsByMonthOnTheTimeline()
 		{
-			string text = Run("cards.json", "show CharacterMenu CharacterId=2 SubPage=6\nwait 0.5\ntree\nclick SortTypeHolder/Grade\nwait 0.2\ntree\n"
+			string text = Run("cards.json", Open + "click TogInformations\nwait 0.5\ntree\nclick SortTypeHolder/Grade\nwait 0.2\ntree\n"
 				+ "click _filterTogGroup/4\nwait 0.3\ntree\nclick PageFirst\nwait 0.2\ntree\n");
 			string[] trees = Trees(text);
 			Assert.Equal("(3)", Text(trees[1], "_filterTogGroup/0/Amount"));
@@ -175,7 +179,7 @@ namespace Tests
 		[Fact]
 		public void PointingAtASecretShowsItsTip()
 		{
-			string text = Run("cards.json", "show CharacterMenu CharacterId=2 SubPage=6\nwait 0.5\nclick _filterTogGroup/4\nwait 0.3\nhover ContentView/SecretInformationTemplate/TipsTrigger\nwait 0.3\ntree\n");
+			string text = Run("cards.json", Open + "click TogInformations\nwait 0.5\nclick _filterTogGroup/4\nwait 0.3\nhover ContentView/SecretInformationTemplate/TipsTrigger\nwait 0.3\ntree\n");
 			string tree = Trees(text)[1];
 			Assert.Equal("<SecretInformation_language:0>", Text(tree, "MouseTipManager/MouseTipSecretInformation/Name"));
 			Assert.Contains("<UI_language:1353>", Text(tree, "MouseTipManager/MouseTipSecretInformation/Info"));
@@ -185,7 +189,8 @@ namespace Tests
 		[Fact]
 		public void LifeRecordsShowTheYearsOfAPageTheirRecordsInDetailAndPageBack()
 		{
-			string text = Run("records.json", "show CharacterMenu CharacterId=2 SubPage=8\nwait 0.5\ntree\nclick ViewMode\nwait 0.5\ntree\n"
+			// Its date (month 100) is past the first year: the month report opens on entering the game, then the month's events.
+			string text = Run("records.json", EnterGame + "click UI_MonthNotify/Close\nwait 1\nclick AllDefault\nwait 0.5\n" + ToMenu + "click TogLifeRecords\nwait 0.5\ntree\nclick ViewMode\nwait 0.5\ntree\n"
 				+ "click ViewMode\nwait 0.5\nclick BtnFirst\nwait 0.5\ntree\n");
 			string[] trees = Trees(text);
 			InOrder(trees[1], "ItemRoot/Year_6 ", "ItemRoot/Year_7 ", "ItemRoot/Year_8 ", "ItemRoot/Year_9 ");
@@ -207,7 +212,7 @@ namespace Tests
 		[Fact]
 		public void RelationshipsShowEachGroupAroundTheCharacterAndTheGenealogyByGeneration()
 		{
-			string text = Run("relations.json", "show CharacterMenu CharacterId=2 SubPage=7\nwait 0.5\ntree\nclick SubTog1\nwait 0.5\ntree\n"
+			string text = Run("relations.json", Open + "click TogRelationShip\nwait 0.5\ntree\nclick SubTog1\nwait 0.5\ntree\n"
 				+ "click TagToggleGroup/Parents\nwait 0.5\ntree\n");
 			string[] trees = Trees(text);
 			Assert.Equal("<LK_RelationShip_Parent>(2)", Text(trees[1], "GroupRoot/Parent/TextPanel/Text"));
@@ -231,7 +236,7 @@ namespace Tests
 		[Fact]
 		public void PracticeRaisesTheChosenSkillSetsItsInnerRatioAndShowsTheBreakOfAFullyPractisedOne()
 		{
-			string text = Run("practice.json", "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogCombatSkill\nwait 0.5\nclick SubTog3\nwait 0.5\n"
+			string text = Run("practice.json", Open + "click TogCombatSkill\nwait 0.5\nclick SubTog3\nwait 0.5\n"
 				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_1\nwait 0.3\ntree\ntype InnerRatioSlider 30\nclick PracticeBtn\nwait 0.3\ntree\n"
 				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_0\nwait 0.3\ntree\nclick SubTog0\nwait 0.3\ntree\n");
 			string[] trees = Trees(text);
@@ -259,7 +264,7 @@ namespace Tests
 		public void BreakBtnOpensThePlateOfTheChosenPagesWhichPicksAGridAndShowsTheResult()
 		{
 			string pages = string.Concat(new[] { 5, 0, 1, 2, 3, 4 }.Select(i => $"click Practice/OtherPageTogGroup/{i}\n"));
-			string text = Play.Steps(Data("practice.json"), Data("Config"), Data(Path.Combine("Language", "CN")), null, "show CharacterMenu CharacterId=1\nwait 0.3\nclick TogCombatSkill\nwait 0.5\nclick SubTog3\nwait 0.5\n"
+			string text = Play.Steps(InWorld(Data("practice.json")), Data("Config"), Data(Path.Combine("Language", "CN")), null, Open + "click TogCombatSkill\nwait 0.5\nclick SubTog3\nwait 0.5\n"
 				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_0\nwait 0.3\nclick BreakBtn\nclick Practice/OutlineTogGroup/0\n" + pages + "tree\nclick BreakBtn\nwait 4\ntree\n"
 				+ "click Grid_0_0\nclick Grid_0_1\nwait 2\ntree\n");
 			string[] trees = Trees(text);
