@@ -12,8 +12,8 @@ namespace Tests
 	{
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "combat", name);
 
-		/// <summary>Starts the program on data/combat with its config rows and runs the commands; what it printed.</summary>
-		private static string Run(string script, string data) => Play.Steps(Data(data), Data("Config"), null, null, script);
+		/// <summary>Starts the program on data/combat over the saved game of data/shared, with its config rows, and runs the commands; what it printed.</summary>
+		private static string Run(string script, string data) => Play.Steps(Play.InWorld(Data(data)), Data("Config"), null, null, script);
 
 		/// <summary>How many times the client called (domain, method), which the data file leaves unanswered.</summary>
 		private static int Calls(string text, int domain, int method) => text.Split('\n').Count(l => l == $"backend: no answer listed for method ({domain}, {method})");
@@ -22,7 +22,8 @@ namespace Tests
 
 		private static int Lines(string tree, string ending) => tree.Split('\n').Count(l => l.EndsWith(ending));
 
-		private const string Begin = "show CombatBegin CombatConfigId=0 EnemyTeam=2,\nwait 12\n";
+		/// <summary>The game entered, a step onto the next block, where the backend starts a combat with character 2 (its StartCombat display event).</summary>
+		private const string Begin = Play.EnterGame + "click Cell1_0\nclick Cell1_0\nwait 12\n";
 
 		[Fact]
 		public void CombatBeginOpensTheFightWithDistanceAndMarksFromTheData()
@@ -126,6 +127,7 @@ namespace Tests
 		public void QuitConfirmPausesMercySparesTheEnemyAndTheResultEndsTheCombat()
 		{
 			// A hit brings the mercy choice; sparing (8/4) ends the combat (end.json, onCall).
+			// Nothing in the build asks to quit during a combat (the window's close): the quit confirm is shown as it would be.
 			string text = Run(Begin + "show ConfirmExitGame\nwait 0.5\ntree\nclick BtnNo\nwait 0.5\ntree\n"
 				+ "click AttackButton\nwait 0.5\nclick AutoFight\ntree\nwait 3\ntree\nclick Confirm\nwait 1\ntree\n", "end.json");
 			string[] trees = Trees(text);
@@ -140,7 +142,7 @@ namespace Tests
 			Assert.Contains("UI_CombatResult/Result text=\"<LK_Combat_Result_5>\"", trees[4]);
 			Assert.Contains("UI_CombatResult/Exp text=\"150\"", trees[4]);
 			Assert.Contains("UI_CombatResult/ItemHolder/Child0/Amount text=\"3\"", trees[4]);
-			Assert.StartsWith("screens: MainMenu", trees[5]);
+			Assert.StartsWith("screens: WorldMap", trees[5]);
 			Assert.DoesNotContain("UI_Combat/", trees[5]);
 			Assert.DoesNotContain("UI_CombatResult", trees[5]);
 		}
@@ -148,6 +150,7 @@ namespace Tests
 		[Fact]
 		public void DamageFormulaPanelShowsTheShownTypesOfTheMonitoredFormula()
 		{
+			// Nothing in the build opens the damage formula panel: it is shown.
 			string text = Play.Run("show CombatDamageFormula\nwait 1\ntree\n", File.ReadAllText(Data("formula.json")));
 			Assert.Contains("HitHolder/Child0/BaseValue text=\"120\"", text);
 			Assert.Contains("HitHolder/Child0/AgileAdd text=\"15\"", text);
