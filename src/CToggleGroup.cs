@@ -24,16 +24,13 @@ public class CToggleGroup : MonoBehaviour
 	public int Count() => _toggles.Count;
 
 	/// <summary>
-	/// Takes in the toggles under the group and tells the owner which one the prefab has on (a placeholder group
-	/// without toggles, the one of key 0).
+	/// Takes in the toggles under the group and tells the owner which one the prefab has on.
 	/// </summary>
 	public void InitPreOnToggle()
 	{
 		if (!_collected)
 			AddAllChildToggles();
 		CToggle preOn = GetActive();
-		if (preOn == null && !AllowSwitchOff && _toggles.Count == 0 && gameObject.isPlaceholder)
-			Get(0);
 		if (preOn == null && !AllowSwitchOff && _toggles.Count > 0)
 		{
 			preOn = _toggles[0];
@@ -75,18 +72,11 @@ public class CToggleGroup : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The toggle of that key; a placeholder group (its prefab is missing) makes it, named by the key, on the first ask.
+	/// The toggle of that key.
 	/// </summary>
 	public CToggle Get(int key)
 	{
-		CToggle toggle = _toggles.Find(t => t != null && t.Key == key);
-		if (toggle == null && key >= 0 && gameObject.isPlaceholder)
-		{
-			toggle = transform.Find(key.ToString()).GetComponent<CToggle>();
-			toggle.Key = key;
-			Add(toggle);
-		}
-		return toggle;
+		return _toggles.Find(t => t != null && t.Key == key);
 	}
 
 	public List<CToggle> GetAll() => new List<CToggle>(_toggles);

@@ -3,7 +3,8 @@ using UnityEngine;
 public partial class UI_BuildingManage
 {
 	/// <summary>
-	/// What the missing prefab holds that the code counts on: the buttons whose clicks OnClick tells apart by name, on
+	/// What the missing prefab holds that the code counts on: the page tabs (TogKeyInfo, TogKeyShop, TogKeyUpgrade and
+	/// TogKeyRemove: keys 0, 1, 3 and 4), the buttons whose clicks OnClick tells apart by name, on
 	/// the pages that the code finds them on, and the book room's book info with two rows of page icons, five each, a
 	/// page an icon (UpdateBookCollectionRoomInfo).
 	/// </summary>
@@ -11,6 +12,8 @@ public partial class UI_BuildingManage
 	{
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_BuildingManage)] = panel =>
 		{
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, "ToggleHolder", 2, TogKeyInfo);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, "ToggleHolder", 2, TogKeyUpgrade);
 			NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "FixedBuildingInfo/Rename", "MakeItem", "ExpandInfoPage/ExpandQuickSelectBtn", "BuildingInfoPage/ResidentViewQuickBtn",
 				"ConfirmBtn", "CancelBtn", "RepairBuildingBtn", "Close", "RefineEntry");
 			foreach (string button in new[] { "ShopQuickSelectBtn", "QuickCollectItemBtn", "QuickSoldCollectBtn", "QuickRecruitPeopleBtn", "FirstPageBtn", "PageUpBtn", "PageDownBtn", "LastPageBtn" })

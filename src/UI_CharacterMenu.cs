@@ -55,6 +55,9 @@ public class UI_CharacterMenu : UIBase
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Attainment/PresetTogGroup", 3);
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Practice/OutlineTogGroup", 5);
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, "Practice/OtherPageTogGroup", 10);
+			// Each skill list's type filter, a toggle a combat skill type (its learned count on it).
+			foreach (string list in new[] { "Detail/DetailSkillScroll", "Attainment/CombatSkillScrollView", "Practice/CombatSkillScrollView" })
+				NodeProxyLibrary.PanelBinder.PlaceholderToggles(page, list + "/SortAndFilter/TypeFilter", 14);
 			// One side of each of the five pages: up to five side pages on, none at first.
 			CToggleGroup otherPages = page.transform.Find("Practice/OtherPageTogGroup").GetComponent<CToggleGroup>();
 			otherPages.AllOnNum = 5;

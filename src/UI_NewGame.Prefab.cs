@@ -1,7 +1,10 @@
 public partial class UI_NewGame
 {
 	/// <summary>
-	/// What the missing prefab holds that the code counts on: the buttons OnClick tells apart by name, the
+	/// What the missing prefab holds that the code counts on: the buttons OnClick tells apart by name, the mode
+	/// switch (new character 0, inscription 1), the pages NewGameToggle0..5 (keyed by their number), the five goodness
+	/// bands, the gender toggles (UI_NewGame.ToggleKey: 1 and 2), the six land forms and the fifteen states' map cells
+	/// (keys 1 to 15), the
 	/// difficulty toggles (four levels and custom) and each world setting's options (_hardLevelPresets), the birth
 	/// month slider's range (a month of the year), the five-elements tips of the birth month icons, and the
 	/// inscription page's buttons that pick or change the inscribed character, wired to the window that offers them.
@@ -12,6 +15,18 @@ public partial class UI_NewGame
 		{
 			UI_NewGame newGame = (UI_NewGame)panel;
 			NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "NameView/RandomName", "FaceView/RandomAvatar", "CloseButton", "ClearAbility");
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, "SwitchMode", 2);
+			CToggleGroup pages = panel.transform.Find("NewGameToggleGroup").GetComponent<CToggleGroup>();
+			for (int i = 0; i < 6; i++)
+			{
+				CToggle page = pages.transform.Find("NewGameToggle" + i).GetComponent<CToggle>();
+				page.Key = i;
+				pages.Add(page);
+			}
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, "NameView/GoodnessToggleGroup", 5);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, "FaceView/AgeBack", 2, 1);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, "HomeView/HomeTypSelect", 6);
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, "HomeView/MapCells", 15, 1);
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, "SettingView/SetDifficultyHolder", 5);
 			int[] optionCounts = { 4, 4, 4, 4, 4, 2, 2, 4 };
 			for (int i = 0; i < optionCounts.Length; i++)

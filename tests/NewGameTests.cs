@@ -52,7 +52,7 @@ namespace Tests
 		{
 			string dir = Play.NewDir();
 			string text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_2\nwait 3\ntype SurnameInputField Lu\ntype NameInputField\nclick BtnStartNewGame\n"
-				+ "type NameInputField Yue\nclick SetDifficultyHolder/2\nclick AgeBack/0\nclick RandomAvatar\n"
+				+ "type NameInputField Yue\nclick SetDifficultyHolder/2\nclick AgeBack/2\nclick RandomAvatar\n"
 				+ "click FamilyAbilityView/Viewport/Content/scrollItem_0/AbilityCellBtn\nclick FamilyAbilityView/Viewport/Content/scrollItem_0/AbilityCellBtn\nclick SkillAbilityView/Viewport/Content/scrollItem_1/AbilityCellBtn\nclick BtnStartNewGame\nwait 3\n", "newgame.json", dir);
 			InOrder(text, "show NewGame", "> click BtnStartNewGame", "BtnStartNewGame is not interactable", "> click BtnStartNewGame", "show Loading", "hide NewGame", "show WorldMap",
 				"Protagonist created", "Game state Loading -> InGame");
