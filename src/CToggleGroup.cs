@@ -88,14 +88,19 @@ public class CToggleGroup : MonoBehaviour
 	public void Set(int key, bool invokeOnToggle = true, bool useSound = true, bool ignorePreSelect = false, bool sendEvent = true) => Set(Get(key), invokeOnToggle, useSound, ignorePreSelect, sendEvent);
 
 	/// <summary>
-	/// Turns the toggle on (the others off with one on at a time); ignorePreSelect skips a toggle already on,
+	/// Turns the toggle on (the others off with one on at a time), telling the owner with invokeOnToggle. In a group
+	/// where a toggle can go off by itself (several on, or switching off), invokeOnToggle false turns it off instead;
+	/// there it goes on or off as a click would, telling the owner. ignorePreSelect skips a toggle already on,
 	/// sendEvent false leaves the toggles' own onValueChanged quiet.
 	/// </summary>
 	public void Set(CToggle toggle, bool invokeOnToggle = true, bool useSound = true, bool ignorePreSelect = false, bool sendEvent = true)
 	{
 		if (ignorePreSelect && toggle != null && toggle.isOn)
 			return;
-		TurnOn(toggle, invokeOnToggle, sendEvent);
+		if (invokeOnToggle || (AllOnNum <= 1 && !AllowSwitchOff))
+			TurnOn(toggle, invokeOnToggle, sendEvent);
+		else if (toggle != null && toggle.isOn)
+			NotifyToggle(toggle, false);
 	}
 
 	/// <summary>

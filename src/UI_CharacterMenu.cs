@@ -62,6 +62,8 @@ public class UI_CharacterMenu : UIBase
 			CToggleGroup otherPages = page.transform.Find("Practice/OtherPageTogGroup").GetComponent<CToggleGroup>();
 			otherPages.AllOnNum = 5;
 			otherPages.AllowSwitchOff = true;
+			// The outline page: one on, or none (a skill without a plate; BreakBtn waits for one).
+			page.transform.Find("Practice/OutlineTogGroup").GetComponent<CToggleGroup>().AllowSwitchOff = true;
 			// The practice panel's own level text (before the skill list's of that name) and its inner ratio slider, 0 to 100.
 			page.transform.Find("Practice/PracticeLevel");
 			UnityEngine.UI.Slider innerRatio = page.transform.Find("Practice/InnerRatioSlider").GetComponent<CSlider>();
@@ -92,6 +94,8 @@ public class UI_CharacterMenu : UIBase
 			scroll.viewport = relationShip.Viewport as RectTransform;
 			scroll.content = relationShip.ContentRoot;
 			relationShip.GroupSwitchTemplate.SetParent(relationShip.TagToggleGroup.transform, false);
+			// No group picked centres the view (OnGroupSwitch(-1)).
+			relationShip.TagToggleGroup.AllowSwitchOff = true;
 			relationShip.GroupChainTemplate.SetParent(page.transform.Find("GroupChainRoot"), false);
 			NodeProxyLibrary.PanelBinder.PlaceholderButtons(page, "BtnGenealogy");
 			// The rows that Awake and the genealogy fill start empty: a group, chain, toggle or relative not in them is not there.

@@ -406,7 +406,7 @@ public class UI_CharacterMenuCombatSkill : UI_CharacterMenuSubPageBase
                 togNew.GetComponent<Refers>().CGet<GameObject>("HighLight").SetActive(true);
                 togNew.GetComponent<Refers>().CGet<GameObject>("MouseOver").SetActive(true);
                 // Keeps at most one variant per page index active.
-                _otherPageTogGroup.NotifyToggle(_otherPageTogGroup.Get(_reverseOtherPageDict[togNew.Key]), false);
+                _otherPageTogGroup.Set(_reverseOtherPageDict[togNew.Key], false, false);
             }
             if (togOld != null)
             {
@@ -1618,9 +1618,9 @@ public class UI_CharacterMenuCombatSkill : UI_CharacterMenuSubPageBase
             CToggle outlineActiveTog = _outlinePageTogGroup.GetActive();
             List<CToggle> otherActiveToggles = _otherPageTogGroup.GetAll();
             if (outlineActiveTog != null)
-                _outlinePageTogGroup.NotifyToggle(outlineActiveTog, false);
+                _outlinePageTogGroup.Set(outlineActiveTog, false);
             foreach (CToggle tog in otherActiveToggles)
-                _otherPageTogGroup.NotifyToggle(tog, false);
+                _otherPageTogGroup.Set(tog, false);
         }
         _autoSelectingPage = false;
         for (sbyte index = 0; index < _outlinePageTogGroup.Count(); index++)

@@ -239,6 +239,16 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SkillPickersTypeTurnedOffTurnsAllOffAndAllTurnedOffTurnsEveryTypeOff()
+		{
+			const string types = "UIRoot/LayerPopUp/UI_SelectSkill/LifeSkillTypeScroll/Viewport/Content/";
+			string[] trees = Run("shrine", OpenShrine + $"click {types}0\ntree\nclick {types}All\nclick {types}All\ntree\n").Split("> tree\n");
+			Assert.Contains($"{types}All off\n", trees[2]);
+			Assert.Contains($"{types}0 off\n", trees[3]);
+			Assert.DoesNotContain("LifeSkillScroll/Viewport/Content/scrollItem_0", trees[3]);
+		}
+
+		[Fact]
 		public void ShrineBonusBeyondTheAuthorityIsRefused()
 		{
 			// The third purchase costs 2 x 100 authority; the leader has 150.

@@ -43,7 +43,7 @@ namespace Tests
 			string text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnDelete\nclick BtnNo\ntree\nclick RecordInfo_0/BtnDelete\ntree\nclick BtnYes\nwait 0.2\ntree\n", "slots.json");
 			string empty = text.Split('\n').First(l => l.Contains("/RecordInfo_1/Name "));
 			empty = empty.Substring(empty.IndexOf("/Name ") + 6);
-			InOrder(text, "> click RecordInfo_0/BtnDelete", "show Dialog", "> click BtnNo", "hide Dialog", "RecordInfo_0/Location2 text=\"Pine Town\"",
+			InOrder(text, "> click RecordInfo_0/BtnDelete", "show Dialog", "> click BtnNo", "hide Dialog", "RecordRoot/RecordInfo_0 off\n", "RecordInfo_0/Location2 text=\"Pine Town\"",
 				"> click RecordInfo_0/BtnDelete", "show Dialog", "UIRoot/LayerPopUp/Dialog/Title", "> click BtnYes", "hide Dialog", "> tree", "RecordInfo_0/Name " + empty);
 		}
 
