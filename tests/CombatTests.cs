@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -76,9 +77,27 @@ namespace Tests
 			// The three fighters bring the same skill (fight.json, 8/6): the reader started again for the later ones has
 			// nothing left to read. One that went on spinning would keep the program from exiting after quit.
 			Run(Begin, "fight.json");
-			TimeSpan before = Process.GetCurrentProcess().TotalProcessorTime;
+			Dictionary<int, TimeSpan> before = ThreadTimes();
 			Thread.Sleep(1000);
-			Assert.True(Process.GetCurrentProcess().TotalProcessorTime - before < TimeSpan.FromMilliseconds(300), "a thread still runs after the program quit");
+			// A thread that went on spinning ran for most of that second.
+			Assert.DoesNotContain(ThreadTimes(), t => before.TryGetValue(t.Key, out TimeSpan was) && t.Value - was > TimeSpan.FromMilliseconds(500));
+		}
+
+		/// <summary>The processor time of each of the process's threads that is still there, by thread id.</summary>
+		private static Dictionary<int, TimeSpan> ThreadTimes()
+		{
+			Dictionary<int, TimeSpan> times = new Dictionary<int, TimeSpan>();
+			foreach (ProcessThread thread in Process.GetCurrentProcess().Threads)
+			{
+				try
+				{
+					times[thread.Id] = thread.TotalProcessorTime;
+				}
+				catch (InvalidOperationException)
+				{
+				}
+			}
+			return times;
 		}
 
 		[Fact]
