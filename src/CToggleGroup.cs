@@ -24,16 +24,13 @@ public class CToggleGroup : MonoBehaviour
 	public int Count() => _toggles.Count;
 
 	/// <summary>
-	/// Takes in the toggles under the group and tells the owner which one the prefab has on (a placeholder group
-	/// without toggles, the one of key 0).
+	/// Takes in the toggles under the group and tells the owner which one the prefab has on.
 	/// </summary>
 	public void InitPreOnToggle()
 	{
 		if (!_collected)
 			AddAllChildToggles();
 		CToggle preOn = GetActive();
-		if (preOn == null && !AllowSwitchOff && _toggles.Count == 0 && gameObject.isPlaceholder)
-			Get(0);
 		if (preOn == null && !AllowSwitchOff && _toggles.Count > 0)
 		{
 			preOn = _toggles[0];
@@ -75,18 +72,11 @@ public class CToggleGroup : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The toggle of that key; a placeholder group (its prefab is missing) makes it, named by the key, on the first ask.
+	/// The toggle of that key.
 	/// </summary>
 	public CToggle Get(int key)
 	{
-		CToggle toggle = _toggles.Find(t => t != null && t.Key == key);
-		if (toggle == null && key >= 0 && gameObject.isPlaceholder)
-		{
-			toggle = transform.Find(key.ToString()).GetComponent<CToggle>();
-			toggle.Key = key;
-			Add(toggle);
-		}
-		return toggle;
+		return _toggles.Find(t => t != null && t.Key == key);
 	}
 
 	public List<CToggle> GetAll() => new List<CToggle>(_toggles);
@@ -98,14 +88,19 @@ public class CToggleGroup : MonoBehaviour
 	public void Set(int key, bool invokeOnToggle = true, bool useSound = true, bool ignorePreSelect = false, bool sendEvent = true) => Set(Get(key), invokeOnToggle, useSound, ignorePreSelect, sendEvent);
 
 	/// <summary>
-	/// Turns the toggle on (the others off with one on at a time); ignorePreSelect skips a toggle already on,
+	/// Turns the toggle on (the others off with one on at a time), telling the owner with invokeOnToggle. In a group
+	/// where a toggle can go off by itself (several on, or switching off), invokeOnToggle false turns it off instead;
+	/// there it goes on or off as a click would, telling the owner. ignorePreSelect skips a toggle already on,
 	/// sendEvent false leaves the toggles' own onValueChanged quiet.
 	/// </summary>
 	public void Set(CToggle toggle, bool invokeOnToggle = true, bool useSound = true, bool ignorePreSelect = false, bool sendEvent = true)
 	{
 		if (ignorePreSelect && toggle != null && toggle.isOn)
 			return;
-		TurnOn(toggle, invokeOnToggle, sendEvent);
+		if (invokeOnToggle || (AllOnNum <= 1 && !AllowSwitchOff))
+			TurnOn(toggle, invokeOnToggle, sendEvent);
+		else if (toggle != null && toggle.isOn)
+			NotifyToggle(toggle, false);
 	}
 
 	/// <summary>

@@ -43,7 +43,7 @@ namespace Tests
 			string text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnDelete\nclick BtnNo\ntree\nclick RecordInfo_0/BtnDelete\ntree\nclick BtnYes\nwait 0.2\ntree\n", "slots.json");
 			string empty = text.Split('\n').First(l => l.Contains("/RecordInfo_1/Name "));
 			empty = empty.Substring(empty.IndexOf("/Name ") + 6);
-			InOrder(text, "> click RecordInfo_0/BtnDelete", "show Dialog", "> click BtnNo", "hide Dialog", "RecordInfo_0/Location2 text=\"Pine Town\"",
+			InOrder(text, "> click RecordInfo_0/BtnDelete", "show Dialog", "> click BtnNo", "hide Dialog", "RecordRoot/RecordInfo_0 off\n", "RecordInfo_0/Location2 text=\"Pine Town\"",
 				"> click RecordInfo_0/BtnDelete", "show Dialog", "UIRoot/LayerPopUp/Dialog/Title", "> click BtnYes", "hide Dialog", "> tree", "RecordInfo_0/Name " + empty);
 		}
 
@@ -52,7 +52,7 @@ namespace Tests
 		{
 			string dir = Play.NewDir();
 			string text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_2\nwait 3\ntype SurnameInputField Lu\ntype NameInputField\nclick BtnStartNewGame\n"
-				+ "type NameInputField Yue\nclick SetDifficultyHolder/2\nclick AgeBack/0\nclick RandomAvatar\n"
+				+ "type NameInputField Yue\nclick SetDifficultyHolder/2\nclick AgeBack/2\nclick RandomAvatar\n"
 				+ "click FamilyAbilityView/Viewport/Content/scrollItem_0/AbilityCellBtn\nclick FamilyAbilityView/Viewport/Content/scrollItem_0/AbilityCellBtn\nclick SkillAbilityView/Viewport/Content/scrollItem_1/AbilityCellBtn\nclick BtnStartNewGame\nwait 3\n", "newgame.json", dir);
 			InOrder(text, "show NewGame", "> click BtnStartNewGame", "BtnStartNewGame is not interactable", "> click BtnStartNewGame", "show Loading", "hide NewGame", "show WorldMap",
 				"Protagonist created", "Game state Loading -> InGame");
