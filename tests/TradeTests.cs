@@ -15,7 +15,7 @@ namespace Tests
 		[Fact]
 		public void PickedNpcBookMovesToTheTradeAreaAndConfirmStaysOffWhenTheTaiwuLacksAuthority()
 		{
-			string text = Play.Run("wait 1\nshow ExchangeBook NpcCharId=2 IsFavorExchange=true\nwait 1\nshow ExchangeBook NpcCharId=2 IsFavorExchange=true\nwait 2\n"
+			string text = Play.Run("click BtnRoleList\nwait 3\n"
 				+ "click UIRoot/LayerMain/UI_ExchangeBook/NpcItemScroll/Viewport/Content/scrollItem_0\nwait 1\ntree\n", File.ReadAllText(Data("eb.json")));
 			string tree = text.Split("> tree\n")[1];
 			Assert.Single(Lines(tree, "UI_ExchangeBook/Npc/TradeItemScroll/Viewport/Content/scrollItem_0 "));
@@ -47,6 +47,7 @@ namespace Tests
 			string text;
 			try
 			{
+				// Nothing in the build opens the encyclopedia: it is shown.
 				text = Play.Run("wait 1\nshow Encyclopedia\nwait 2\ntree\n");
 			}
 			finally
