@@ -11,8 +11,8 @@ namespace Tests
 		[Fact]
 		public void MethodEntriesAnswerTheCallsOfTheirArguments()
 		{
-			// The book trade asks each side's books by character id (1: the Taiwu, 2: the NPC); each gets its own list.
-			string text = Play.Run("wait 1\nshow ExchangeBook NpcCharId=2 IsFavorExchange=true\nwait 1\ntree\n", File.ReadAllText(Data("trade-args.json")));
+			// The book trade (the backend's display event on the save slots' call) asks each side's books by character id (1: the Taiwu, 2: the NPC); each gets its own list.
+			string text = Play.Run("click BtnRoleList\nwait 3\ntree\n", File.ReadAllText(Data("trade-args.json")));
 			Assert.Contains("UI_ExchangeBook/TaiwuItemScroll/Viewport/Content/scrollItem_0 ", text);
 			Assert.DoesNotContain("UI_ExchangeBook/TaiwuItemScroll/Viewport/Content/scrollItem_1 ", text);
 			Assert.Contains("UI_ExchangeBook/NpcItemScroll/Viewport/Content/scrollItem_1 ", text);
