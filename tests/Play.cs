@@ -28,10 +28,10 @@ namespace Tests
 		/// <summary>The clicks that enter the game from the main menu: the saved game of data/shared/world.json continued.</summary>
 		public const string EnterGame = "click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnContinue\nwait 4\n";
 
-		/// <summary>A new data file: that one over data/shared/world.json (the saved game and its small world); its answers are asked first, its fields set last.</summary>
+		/// <summary>A new data file: that one (null: none) over data/shared/world.json (the saved game and its small world); its answers are asked first, its fields set last.</summary>
 		public static string InWorld(string dataPath, [CallerFilePath] string source = null)
 		{
-			JObject own = JObject.Parse(File.ReadAllText(dataPath)), world = JObject.Parse(File.ReadAllText(Path.Combine(Path.GetDirectoryName(source), "data", "shared", "world.json")));
+			JObject own = JObject.Parse(dataPath == null ? "{}" : File.ReadAllText(dataPath)), world = JObject.Parse(File.ReadAllText(Path.Combine(Path.GetDirectoryName(source), "data", "shared", "world.json")));
 			own["methods"] = new JArray(((JArray)own["methods"] ?? new JArray()).Concat(world["methods"]));
 			own["fields"] = new JArray(world["fields"].Concat((JArray)own["fields"] ?? new JArray()));
 			string merged = Path.GetTempFileName();

@@ -41,7 +41,7 @@ namespace Tests
 		[Fact]
 		public void InGameMenuReturnsToTheMainMenuAfterConfirming()
 		{
-			string text = Play.Run("show SystemOption\nclick ReturnToMainMenu\nclick BtnYes\n");
+			string text = Play.Steps(Play.InWorld(null), null, null, null, Play.EnterGame + "click SystemOption\nclick ReturnToMainMenu\nclick BtnYes\n");
 			Assert.Contains("show Dialog", text);
 			Assert.True(text.LastIndexOf("show MainMenu") > text.IndexOf("show Dialog"), text);
 		}
