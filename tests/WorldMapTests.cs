@@ -30,6 +30,9 @@ namespace Tests
 			return Play.Steps(InWorld(data ?? Data("data.json")), Data("Config"), Data(Path.Combine("Language", "CN")), null, steps.Prepend(EnterGame).ToArray());
 		}
 
+		/// <summary>Enters the game on data.json as far as its month report, then runs the commands.</summary>
+		private static string Entering(string script) => Play.Steps(InWorld(Data("data.json")), Data("Config"), Data(Path.Combine("Language", "CN")), null, Play.EnterGame + script);
+
 		private const string EnterGame = Play.EnterGame + "click UI_MonthNotify/Close\nwait 1\nclick AllDefault\nwait 0.5\n";
 
 		private static string[] Trees(string text) => text.Split("> tree\n");
@@ -88,7 +91,7 @@ namespace Tests
 		public void MoveBeyondTheDaysLeftAsksToAdvanceAndTheAdvanceConfirmCountsTheDaysLeft()
 		{
 			string text = InGame("wait 1\nclick Cell0_1\nclick Cell0_1\nwait 0.5\ntree\nclick BtnYes\nwait 0.5\nclick BtnYes\nwait 0.5\n"
-				+ "show AdvanceConfirm\nwait 0.5\ntree\nclick Decrease\ntree\nclick BtnYes\nwait 0.5\n");
+				+ "click AdvanceDays\nwait 0.5\ntree\nclick Decrease\ntree\nclick BtnYes\nwait 0.5\n");
 			string[] trees = Trees(text);
 			Assert.Equal(new[] { "10" }, Texts(trees[1], "/CostValue").Where(t => t.Length > 0));
 			InOrder(trees[0], "> click Cell0_1", "> click Cell0_1", "show Dialog");
@@ -101,14 +104,14 @@ namespace Tests
 		[Fact]
 		public void MonthReportOpensAndCloses()
 		{
-			string text = InGame("wait 1\nshow MonthNotify NeedSave=true\nwait 1\ntree\nclick Close\nwait 1\n");
-			InOrder(text, "> show MonthNotify", "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n", "UI_MonthNotify/Close", "UI_MonthNotify/NotificationScrollView", "> click Close", "hide MonthNotify");
+			string text = Entering("wait 1\ntree\nclick Close\nwait 1\n");
+			InOrder(text, "> click RecordInfo_0/BtnContinue", "show MonthNotify", "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n", "UI_MonthNotify/Close", "UI_MonthNotify/NotificationScrollView", "> click Close", "hide MonthNotify");
 		}
 
 		[Fact]
 		public void SpendingEveryDayLeftEndsTheMonthAndItsReportOpensByItselfThenThePendingEvents()
 		{
-			string text = InGameWith("wait 1\nshow AdvanceConfirm\nwait 0.5\nclick BtnYes\nwait 0.5\ntree\nclick BtnYes\nwait 1\ntree\nclick Close\nwait 1\ntree\n", Data("month.json"));
+			string text = InGameWith("wait 1\nclick AdvanceDays\nwait 0.5\nclick BtnYes\nwait 0.5\ntree\nclick BtnYes\nwait 1\ntree\nclick Close\nwait 1\ntree\n", Data("month.json"));
 			string[] trees = Trees(text);
 			// All 9 days spent (1/9): none are left, so the advance dialog gives way to the month-end question.
 			InOrder(trees[0], "> click BtnYes", "show Dialog", "hide AdvanceConfirm");
@@ -122,22 +125,12 @@ namespace Tests
 		[Fact]
 		public void PendingEventsListTheirCharactersAndAStartedOneLeavesTheList()
 		{
-			string text = InGame("wait 1\nshow ProcessingRegularEvents\nwait 1\ntree\nclick Content/101/Button\nwait 0.5\ntree\n");
+			string text = Entering("click UI_MonthNotify/Close\nwait 1\ntree\nclick Content/101/Button\nwait 0.5\ntree\n");
 			string[] trees = Trees(text);
 			Assert.Contains("Viewport/Content/101 ", trees[1]);
 			Assert.Contains("Viewport/Content/102 ", trees[1]);
 			Assert.DoesNotContain("Viewport/Content/101 ", trees[2]);
 			Assert.Contains("Viewport/Content/102 ", trees[2]);
-		}
-
-		[Fact]
-		public void NewAreaBannerNamesStateAndAreaAndGoesAwayByItself()
-		{
-			string text = InGame("wait 1\nshow NewAreaNotify AreaTemplateId=0\nwait 0.2\ntree\nwait 5\ntree\n");
-			string[] trees = Trees(text);
-			Assert.Equal(new[] { "Middle State·Guide Valley" }, Texts(trees[1], "UI_NewAreaNotify/AreaName"));
-			InOrder(trees[1], "> wait 5", "hide NewAreaNotify");
-			Assert.DoesNotContain("NewAreaNotify", trees[2].Split('\n')[0]);
 		}
 
 		[Fact]
@@ -220,6 +213,7 @@ namespace Tests
 			InOrder(trees[1], "UI_PartWorldMap/Area0/Name text=\"Guide Valley\"", "UI_PartWorldMap/Area1/Name text=\"Pine Ridge\"", "UI_PartWorldMap/Travel disabled", "Progress value=0\n");
 			Assert.Equal(new[] { "Travel to Middle StatePine Ridge (Station): 5 days, 100 money?" }, Texts(trees[2], "Dialog/Content"));
 			InOrder(trees[2] + trees[3], "> click BtnYes", "hide Dialog", "show NewAreaNotify", "UI_NewAreaNotify/AreaName text=\"Middle State·Pine Ridge\"");
+			InOrder(trees[3], "> wait 5", "hide NewAreaNotify", "> click Area2"); // the banner goes away by itself
 			// The quick trip to area 2: the route asked for (2/11) and sent back (2/12) brings the player there, and the map closes at its end.
 			InOrder(trees[3] + trees[4], "> click Area2", "> click Travel", "show NewAreaNotify", "hide PartWorld", "UI_Worldmap/Player pos=(22720,-11620)",
 				"UI_NewAreaNotify/AreaName text=\"Middle State·Stone Ford\"");
