@@ -29,6 +29,7 @@ namespace Tests
 		}
 
 		/// <summary>Opens the editor and, through its menu's adventure browser, the saved adventure "Cave".</summary>
+		// Nothing in the build opens the adventure editor or its test tools (the in-house tools' entries): they are shown.
 		private const string Open = "show AdventureEditor\nclick BtnMenu\nclick 选择奇遇\nwait 1\nclick scrollItem_0/Button\nwait 1\n";
 
 		[Fact]
