@@ -261,12 +261,13 @@ namespace Tests
 		}
 
 		[Fact]
-		public void BreakBtnOpensThePlateOfTheChosenPagesWhichPicksAGridAndShowsTheResult()
+		public void BreakBtnOpensThePlateOfTheChosenPagesWhichPicksAGridAndShowsTheSucceededOrFailedResult()
 		{
 			string pages = string.Concat(new[] { 5, 0, 1, 2, 3, 4 }.Select(i => $"click Practice/OtherPageTogGroup/{i}\n"));
-			string text = Play.Steps(InWorld(Data("practice.json")), Data("Config"), Data(Path.Combine("Language", "CN")), null, Open + "click TogCombatSkill\nwait 0.5\nclick SubTog3\nwait 0.5\n"
+			string Break(string data) => Play.Steps(InWorld(data), Data("Config"), Data(Path.Combine("Language", "CN")), null, Open + "click TogCombatSkill\nwait 0.5\nclick SubTog3\nwait 0.5\n"
 				+ "click Practice/CombatSkillScrollView/Viewport/Content/scrollItem_0\nwait 0.3\nclick BreakBtn\nclick Practice/OutlineTogGroup/0\n" + pages + "tree\nclick BreakBtn\nwait 4\ntree\n"
 				+ "click Grid_0_0\nclick Grid_0_1\nwait 2\ntree\n");
+			string text = Break(Data("practice.json"));
 			string[] trees = Trees(text);
 			InOrder(trees[0], "> click BreakBtn", "BreakBtn is not interactable");
 			Assert.Contains("Practice/OtherPageTogGroup/0 on", trees[1]);
@@ -282,6 +283,12 @@ namespace Tests
 			Assert.Equal("2/10", Text(trees[3], "UI_SkillBreakPlate/TalentLimitValue"));
 			Assert.Equal("<LK_Situation_Success>", Text(trees[3], "UI_SkillBreakPlate/StatusTextNormal"));
 			Assert.Equal("突破成功！", Text(trees[3], "CombatSkillItem/BreakInfo"));
+			// The plate failed at that pick instead: the result tells of the failure.
+			string failed = Path.GetTempFileName();
+			File.WriteAllText(failed, File.ReadAllText(Data("practice.json")).Replace("\"Finished\": true,\n      \"Failed\": false", "\"Finished\": false,\n      \"Failed\": true"));
+			string tree = Trees(Break(failed))[3];
+			Assert.Equal("突破失败！", Text(tree, "CombatSkillItem/BreakInfo"));
+			Assert.NotNull(Line(tree, "CombatSkillItem/BreakFalse"));
 		}
 	}
 }
