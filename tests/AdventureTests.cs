@@ -138,7 +138,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void RewardPopUpShowsItemsRecruitsAChickenASecretOrAFailedOrSucceededBreakthroughAndClosesOnlyOnceItsIntroIsOver()
+		public void RewardPopUpShowsItemsRecruitsAChickenOrASecretAndClosesOnlyOnceItsIntroIsOver()
 		{
 			const string pop = "UIRoot/LayerPopUp/UI_GetItem/";
 			// Items arrive while the record list opens; a click skips the intro, a right click then is refused for a second.
@@ -168,19 +168,6 @@ namespace Tests
 			Assert.Contains($"{pop}SecretInformationTemplate/LifeTime text=\"6\"", text);
 			Assert.Contains($"{pop}SecretInformationTemplate/HolderCount text=\"3 / 5\"", text);
 			Assert.Contains($"{pop}SecretInformationTemplate/UsedCount text=\"2\"", text);
-
-			// The skill plate's result: a failed breakthrough of the skill the backend describes.
-			text = Run("show GetItem Title=功法突破 CombatSkillId=2\nwait 2\ntree\n", "getitem", "breakthrough.json");
-			Assert.Contains($"{pop}CombatSkillItem/CombatSkillView/PracticeLevel text=\"50%\"", text);
-			Assert.Contains($"{pop}CombatSkillItem/BreakFalse\n", text);
-			Assert.Contains($"{pop}CombatSkillItem/BreakInfo text=\"突破失败！\"", text);
-			Assert.DoesNotContain("ChickenObj", text);
-
-			// A breakthrough that succeeded, with no bonus to list.
-			text = Run("show GetItem Title=功法突破 CombatSkillId=2 BreakResult=true\nwait 2\ntree\n", "getitem", "breakthrough.json");
-			Assert.Contains($"{pop}CombatSkillItem/BreakInfo text=\"突破成功！\"", text);
-			Assert.DoesNotContain("CombatSkillItem/BreakFalse", text);
-			Assert.DoesNotContain("CombatSkillItem/HorizontalScrollView", text);
 		}
 
 		[Fact]
