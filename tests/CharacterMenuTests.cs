@@ -102,19 +102,17 @@ namespace Tests
 		[Fact]
 		public void CharacterPickerLocksACompletelyInfectedCharacterAndConfirmsAnother()
 		{
-			Action<TextWriter> open = output =>
-			{
-				UIElement.SelectChar.SetOnInitArgs(new ArgumentBox().SetObject("charIdList", new List<int> { 2, 3 })
-					.SetObject("callback", new Action<int>(id => output.WriteLine("selected " + id))).Set("ShowNone", true).Set("Title", "pick"));
-				UIManager.Instance.ShowUI(UIElement.SelectChar);
-			};
-			string text = Run("selectchar.json", open, "wait 0.3\ntree\nclick scrollItem_1\nclick scrollItem_2\nclick Confirm\nwait 0.2\n");
-			string tree = Trees(text)[1];
-			Assert.Contains("CharacterScroll/Viewport/Content/scrollItem_1 ", tree);
-			Assert.EndsWith("disabled", Line(tree, "CharacterScroll/Viewport/Content/scrollItem_1"));
-			Assert.DoesNotContain("disabled", Line(tree, "CharacterScroll/Viewport/Content/scrollItem_2"));
-			InOrder(tree, "> click scrollItem_1", "not interactable", "> click scrollItem_2", "> click Confirm", "selected 3", "hide SelectChar");
-			Assert.DoesNotContain("selected 2", text);
+			// The building of block 4 picks its upgrade's operator among the villagers, the best in its skill first.
+			const string picked = "CharacterScrollSkillInfo/Viewport/Content/scrollItem_";
+			string text = Play.Steps(InWorld(Data("operator.json")), Path.Combine(Data(".."), "buildings", "manage", "Config"), null, null, EnterGame
+				+ "click Building\nwait 1\nclick Block4\nwait 1\nclick ToggleHolder/3\nwait 0.5\nclick ExpandManpowerHolder/Child0/SelectCharBtn\nwait 0.3\ntree\n"
+				+ $"click {picked}1\nclick {picked}2\nclick Confirm\nwait 0.2\ntree\n");
+			string[] trees = Trees(text);
+			Assert.EndsWith("disabled", Line(trees[1], picked + "1"));
+			Assert.DoesNotContain("disabled", Line(trees[1], picked + "2"));
+			Assert.Contains(":50", Text(trees[1], picked + "2/SkillTypeNum"));
+			InOrder(trees[1], "> click " + picked + "1", "not interactable", "> click " + picked + "2", "> click Confirm", "hide SelectChar");
+			Assert.Equal("50", Text(trees[2], "ExpandManpowerHolder/Child0/Property/Property"));
 		}
 
 		[Fact]
