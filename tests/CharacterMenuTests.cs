@@ -104,7 +104,7 @@ namespace Tests
 		{
 			// The building of block 4 picks its upgrade's operator among the villagers, the best in its skill first.
 			const string picked = "CharacterScrollSkillInfo/Viewport/Content/scrollItem_";
-			string text = Play.Steps(InWorld(Data("operator.json")), Path.Combine(Data(".."), "buildings", "manage", "Config"), null, null, EnterGame
+			string text = Run("operator.json", EnterGame
 				+ "click Building\nwait 1\nclick Block4\nwait 1\nclick ToggleHolder/3\nwait 0.5\nclick ExpandManpowerHolder/Child0/SelectCharBtn\nwait 0.3\ntree\n"
 				+ $"click {picked}1\nclick {picked}2\nclick Confirm\nwait 0.2\ntree\n");
 			string[] trees = Trees(text);
@@ -131,14 +131,11 @@ namespace Tests
 		[Fact]
 		public void CombatSkillsShowTheOverviewAndThePickerPicksASkill()
 		{
-			Action<TextWriter> open = output =>
-			{
-				UIElement.SelectSkill.SetOnInitArgs(new ArgumentBox().Set("CharId", 1).Set("ShowCombatSkill", true).SetObject("CombatSkillIdList", new List<short> { 0, 1, 2 })
-					.SetObject("UnselectableCombatSkillList", new List<short>()).SetObject("Callback", new Action<sbyte, short>((type, id) => output.WriteLine($"selected skill {type} {id}"))));
-				UIManager.Instance.ShowUI(UIElement.SelectSkill);
-			};
-			string text = Run("combat.json", Open + "click TogCombatSkill\nwait 0.5\ntree\nclick Close\nwait 0.3\n", open,
-				"wait 0.3\ntree\nclick CombatSkillScroll/Viewport/Content/scrollItem_2\nclick Confirm\nwait 0.2\n");
+			// The shrine (block 4) opens its leader's menu, and its student's bonus through the skill picker: a combat skill is picked.
+			const string skills = "CombatSkillScroll/Viewport/Content/scrollItem_";
+			string text = Run("shrine.json", EnterGame + "click Building\nwait 1\nclick Block4\nwait 1\nclick ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\n"
+				+ "click TaiwuInfo/OpenCharMenu\nwait 0.5\nclick TogCombatSkill\nwait 0.5\ntree\nclick Close\nwait 0.3\nclick StudentScroll/Viewport/Content/scrollItem_0\nwait 0.5\n"
+				+ $"click SkillTypeTogGroup/1\nwait 0.3\ntree\nclick {skills}2\nclick Confirm\nwait 0.3\nclick BtnYes\nwait 0.5\ntree\n");
 			string[] trees = Trees(text);
 			Assert.Contains(", CharacterMenu, CharacterMenuInfo, CharacterMenuCombatSkill\n", trees[1]);
 			Assert.Equal("2", Text(trees[1], "Overview/TypeTogGroup/0/BookCount"));
@@ -147,8 +144,10 @@ namespace Tests
 			InOrder(trees[1], "> click Close", "hide CharacterMenu", "show SelectSkill");
 			Assert.Equal("2", Text(trees[2], "CombatSkillTypeScroll/Viewport/Content/0/Count"));
 			Assert.Equal("1", Text(trees[2], "CombatSkillTypeScroll/Viewport/Content/1/Count"));
-			Assert.Contains("CombatSkill_language:0", Text(trees[2], "CombatSkillScroll/Viewport/Content/scrollItem_2/Name"));
-			InOrder(trees[2], "> click Confirm", "selected skill 1 0", "hide SelectSkill");
+			Assert.Contains("CombatSkill_language:0", Text(trees[2], skills + "2/Name"));
+			Assert.EndsWith("disabled", Line(trees[2], skills + "1"));
+			// The bonus bought for the student (21): of the combat skill (group 1 in its high bits, type 0) 0, +3.
+			At(text, "backend: call (9, 15) 0x1500000010030000", At(text, "hide SelectSkill", At(text, "> click BtnYes")));
 		}
 
 		[Fact]
