@@ -8,6 +8,7 @@ public enum ECricketAnim
 	Attack,
 	Attack2,
 	Def,
+	Anti,
 	Anti1,
 	Die
 }

@@ -114,9 +114,10 @@ public class MouseTipDisplayer : MonoBehaviour, IPointerEnterHandler, IPointerEx
 
 	/// <summary>
 	/// Refills the tip with the current arguments if it shows for this displayer; with
-	/// reposition it is also moved to the pointer.
+	/// reposition it is also moved to the pointer. isCombatWith is the caller's flag for a tip shown
+	/// against an opponent; no tip of this build reads it.
 	/// </summary>
-	public void Refresh(bool reposition = true)
+	public void Refresh(bool reposition = true, bool isCombatWith = false)
 	{
 		if (IsShowing)
 			Manager.ShowTip(this, reposition);

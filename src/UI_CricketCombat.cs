@@ -1684,7 +1684,7 @@ public partial class UI_CricketCombat : UIBase
 				ItemDisplayData defenderItem = (self ? _enemyCrickets[_currRound] : _inventoryItems.Find((ItemDisplayData data) => data.Key.Equals(_selfCricketKeys[_currRound])));
 				defenderItem.Durability--;
 				defender.Durability--;
-				defender.GetComponent<MouseTipDisplayer>().Refresh();
+				defender.GetComponent<MouseTipDisplayer>().Refresh(isCombatWith: false);
 				GetJarRefers(!self, _currRound).CGet<TextMeshProUGUI>("Durability").text = $"{defender.Durability}/{defenderItem.MaxDurability}";
 				ShowDamageInfo(defender.transform, 0, 0, 1);
 				durabilityHit = true;
@@ -1757,7 +1757,7 @@ public partial class UI_CricketCombat : UIBase
 				}
 				PlayRandomCricketHitSound();
 			});
-			seq.AppendInterval(attacker.GetEventTime(ECricketAnim.Anti1, "act0"));
+			seq.AppendInterval(attacker.GetEventTime(ECricketAnim.Anti, "act0"));
 			seq.AppendCallback(delegate
 			{
 				// Counters recurse with the roles swapped. counterTimes parity tracks who

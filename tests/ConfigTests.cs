@@ -39,7 +39,7 @@ namespace Tests
 			Assert.Equal("icon_Weapon_lianhuanbaijiebian", Weapon.Instance[808].Icon);
 			int rows = 0;
 			Weapon.Instance.Iterate(x => { rows++; return true; });
-			Assert.Equal(74, rows);
+			Assert.Equal(74 + 3, rows); // and the bare-hand rows 0-2 that the start ships
 		}
 	}
 }

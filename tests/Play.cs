@@ -42,8 +42,8 @@ namespace Tests
 		public static string Steps(string dataPath, string configDir, string languageDir, string saveDir, params object[] steps) => Steps(dataPath, configDir, languageDir, saveDir, null, false, steps);
 
 		/// <summary>
-		/// Starts the program: the backend stand-in on the data file (null: handshake only), the config rows of
-		/// data/shared with those of configDir over them, the texts of languageDir, saveDir (null: a new one) as the
+		/// Starts the program: the backend stand-in on the data file (null: handshake only), the config rows the
+		/// start ships and those of data/shared with those of configDir over them, the texts of languageDir, saveDir (null: a new one) as the
 		/// save folder, the language given first to the start (null: none) and its editor mode. Carries out the steps:
 		/// a string is command lines, an action a call made between them. What it printed, then what it logged; the test fails if the run logged an exception.
 		/// </summary>
@@ -61,7 +61,7 @@ namespace Tests
 			server.Start();
 			Environment.SetEnvironmentVariable("GAMEDATA_PORT", server.Port.ToString());
 			Host host = new Host(output) { Language = language, EditorMode = editorMode };
-			// A seed whose first draws pick a saying (LoadingTips 60..67) as the boot's loading tip: the tip whose rows the shared folder gives.
+			// A seed whose first draws pick a saying (LoadingTips 60..67) as the boot's loading tip, the same in every run.
 			UnityEngine.Random.InitState(14);
 			try
 			{
@@ -93,13 +93,14 @@ namespace Tests
 		}
 
 		/// <summary>
-		/// A new folder holding the config rows of configDir over the shared ones (data/shared/Config): a table that
-		/// both give keeps configDir's rows, and an id that configDir leaves without a row takes the shared row.
+		/// A new folder holding the config rows of configDir over the shared ones (those the start ships, and the
+		/// small world's of data/shared/Config): a table that both give keeps configDir's rows, and an id that
+		/// configDir leaves without a row takes the shared row.
 		/// </summary>
 		private static string ConfigFolder(string configDir, [CallerFilePath] string source = null)
 		{
 			string folder = NewDir(), shared = Path.Combine(Path.GetDirectoryName(source), "data", "shared", "Config");
-			foreach (string file in Directory.GetFiles(shared))
+			foreach (string file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "Config")).Concat(Directory.GetFiles(shared)))
 				File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
 			if (configDir == null || !Directory.Exists(configDir))
 				return folder;

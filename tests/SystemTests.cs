@@ -19,9 +19,10 @@ namespace Tests
 		{
 			StringWriter output = new StringWriter();
 			Environment.SetEnvironmentVariable("GAME_PERSISTENT_PATH", Play.NewDir());
-			ConfigRows.Directory = Data(Path.Combine("..", "shared", "Config"));
+			// The rows the start ships (Config next to the executable) give the tip.
+			ConfigRows.Directory = null;
 			LocalStringManager.LanguageDirectory = Data(Path.Combine("Language", "CN"));
-			// A seed whose draw picks a saying tip (ids 60..67), the one kind that needs only LoadingTips rows.
+			// A seed whose draw picks a saying tip (ids 60..67), whose text the language file gives.
 			UnityEngine.Random.InitState(14);
 			Backend.BackendServer server = new Backend.BackendServer(null, 0);
 			server.Start();
