@@ -80,9 +80,11 @@ public class UI_CharacterMenu : UIBase
 		};
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuEquip)] = page =>
 		{
-			// The equipment slots in slot order.
+			// The equipment slots in slot order; an item's texts and power are under its info, hidden with it in an empty slot.
 			for (int i = 0; i < GameData.Domains.Item.EquipmentSlot.Count; i++)
-				page.transform.Find("EquipSlot_" + i).GetComponent<Refers>();
+				foreach (string part in new[] { "Name", "Grade", "DurabilityHigh", "DurabilityLow", "DurabilityMax", "Weight", "Power", "PowerValue" })
+					page.transform.Find($"EquipSlot_{i}/ItemInfo/{part}");
+			page.transform.Find("EquipSlot_4/ItemInfo/ClothLevel");
 		};
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuRelationShip)] = page =>
 		{
@@ -125,9 +127,10 @@ public class UI_CharacterMenu : UIBase
 			page.transform.Find("DetailPanel/SplitLinePrefab").GetComponent<CImage>();
 			// A detail page holds lines up to its height.
 			((RectTransform)page.transform.Find("DetailPanel/PagePrefab")).sizeDelta = new Vector2(600f, 600f);
-			// The pool of items and the row they show in start empty: an item not in them is not there.
+			// The pool of items and the row they show in start empty: an item not in them is not there; the pool is hidden.
 			foreach (string container in new[] { "SummaryPanel/PrefabCacheRoot", "SummaryPanel/ItemRoot" })
 				page.transform.Find(container).gameObject.isPlaceholder = false;
+			page.transform.Find("SummaryPanel/PrefabCacheRoot").gameObject.SetActive(false);
 		};
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_CharacterMenuLifeSkill)] = page =>
 		{

@@ -67,11 +67,13 @@ namespace Tests
 			string text = Run("equip.json", Open + "click TogEquip\nwait 0.5\nclick EquipItemScroll/Viewport/Content/scrollItem_0\nwait 0.2\n"
 				+ "click EquipItemScroll/Viewport/Content/scrollItem_1\nwait 0.2\ntree\nclick UI_CharacterMenuEquip/EquipSlot_0\nwait 0.2\ntree\n");
 			string[] trees = Trees(text);
-			Assert.Contains("Weapon_language:1624", Text(trees[1], "UI_CharacterMenuEquip/EquipSlot_0/Name"));
-			Assert.Contains("Weapon_language:1616", Text(trees[1], "UI_CharacterMenuEquip/EquipSlot_1/Name"));
+			Assert.Contains("Weapon_language:1624", Text(trees[1], "UI_CharacterMenuEquip/EquipSlot_0/ItemInfo/Name"));
+			Assert.Contains("Weapon_language:1616", Text(trees[1], "UI_CharacterMenuEquip/EquipSlot_1/ItemInfo/Name"));
 			Assert.Null(Line(trees[1], "UI_CharacterMenuEquip/EquipSlot_0/EmptyTips"));
 			Assert.NotNull(Line(trees[1], "UI_CharacterMenuEquip/EquipSlot_2/EmptyTips"));
 			Assert.NotNull(Line(trees[2], "UI_CharacterMenuEquip/EquipSlot_0/EmptyTips"));
+			// The item taken off leaves no name in its slot.
+			Assert.DoesNotContain(trees[2].Split('\n'), l => l.Contains("EquipSlot_0/") && l.Contains("Name text="));
 			Assert.NotNull(Line(trees[2], "UI_CharacterMenuEquip/EquipSlot_1/ItemInfo"));
 			Assert.Equal(3, Count(text, "no answer listed for method (4, 16)"));
 		}
@@ -203,7 +205,8 @@ namespace Tests
 			InOrder(trees[3], "ItemRoot/Year_1 ", "ItemRoot/Year_5 ");
 			Assert.DoesNotContain("ItemRoot/Year_6 ", trees[3]);
 			Assert.Contains("PageSwitchController/BtnFirst disabled", trees[3]);
-			Assert.Equal(0, Count(trees[3], "PrefabCacheRoot/"));
+			// The pool of items is hidden.
+			Assert.DoesNotContain("PrefabCacheRoot", text);
 		}
 
 		[Fact]
