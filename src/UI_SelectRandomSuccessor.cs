@@ -10,25 +10,8 @@ using UICommon.Character.Avatar;
 /// Popup that lists the candidate ids passed in as "Candidates" and sends the picked one to the
 /// game when Confirm is pressed.
 /// </summary>
-public class UI_SelectRandomSuccessor : UIBase
+public partial class UI_SelectRandomSuccessor : UIBase
 {
-    /// <summary>
-    /// What the missing prefab holds that the code counts on: the candidates' toggle group, holding no toggle of its
-    /// own, so none is on before a pick, and Confirm disabled till one is made.
-    /// </summary>
-    static UI_SelectRandomSuccessor()
-    {
-        NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_SelectRandomSuccessor)] = panel =>
-        {
-            UnityEngine.GameObject group = new UnityEngine.GameObject("ToggleGroup");
-            group.transform.SetParent(panel.transform, false);
-            group.AddComponent<CToggleGroup>();
-            panel.CGet<CButton>("Confirm").interactable = false;
-            // A candidate's age tip shows the innate five elements (CharacterAge).
-            panel.transform.Find("CharacterScroll/SrcPrefab/CharacterAgeInfo/MouseTip").GetComponent<MouseTipDisplayer>().Type = TipType.InnateFiveElements;
-        };
-    }
-
     private InfinityScroll _characterScroll;
 
     private CToggleGroup _toggleGroup;

@@ -312,6 +312,8 @@ namespace Tests
 			string text = Run("heal", $"show SelectRandomSuccessor Candidates=21,22\nwait 1\ntree\nclick {picker}Confirm\nclick {rows}scrollItem_1\ntree\nclick {picker}Confirm\nwait 0.5\n");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{picker}Window/Title text=\"<UI_language:67>\"", trees[1]);
+			// One Confirm, the screen's: the window holds none of its own.
+			Assert.DoesNotContain($"{picker}Window/Confirm", trees[1]);
 			Assert.Contains($"{rows}scrollItem_1 pos=(120,-10) off\n", trees[1]);
 			// Nothing is picked at the start: Confirm waits for a pick.
 			At(text, $"{picker}Confirm is not interactable\n", At(text, $"> click {picker}Confirm\n"));
