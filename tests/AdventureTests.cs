@@ -18,7 +18,7 @@ namespace Tests
 			Play.Steps(Data(Path.Combine(dir, data)), Data(Path.Combine(dir, "Config")), Data(Path.Combine(dir, "Language", "CN")), null, script);
 
 		/// <summary>Continues the saved game and clicks the adventure site where the party stands.</summary>
-		private const string ToPrepare = "click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnContinue\nwait 4\nclick IconCommon\nwait 3\n";
+		private const string ToPrepare = "click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnLayout/BtnContinue\nwait 4\nclick IconCommon\nwait 3\n";
 
 		private const string Prepare = "UIRoot/LayerMain/UI_AdventurePrepare/";
 

@@ -22,9 +22,9 @@ namespace Tests
 		[Fact]
 		public void ContinueLoadsTheSlotsWorldAndEntersTheGame()
 		{
-			string text = Run("click BtnRoleList\nwait 1\ntree\nclick RecordInfo_0/BtnContinue\nwait 3\ntree\n", "slots.json");
+			string text = Run("click BtnRoleList\nwait 1\ntree\nclick RecordInfo_0/BtnLayout/BtnContinue\nwait 3\ntree\n", "slots.json");
 			InOrder(text, "show RecordSelect", "RecordInfo_0/Name text=\"", "Yue\"", "RecordInfo_0/Location text=\"North\"", "RecordInfo_0/Location2 text=\"Pine Town\"",
-				"> click RecordInfo_0/BtnContinue", "show Loading", "hide RecordSelect", "show WorldMap", "hide Loading", "screens: ");
+				"> click RecordInfo_0/BtnLayout/BtnContinue", "show Loading", "hide RecordSelect", "show WorldMap", "hide Loading", "screens: ");
 			Assert.DoesNotContain("MainMenu", text.Substring(text.LastIndexOf("screens: ")).Split('\n')[0]);
 			InOrder(text, "Game state MainMenu -> Loading", "Game state Loading -> InGame");
 		}
@@ -40,11 +40,12 @@ namespace Tests
 		[Fact]
 		public void DeleteAsksFirstAndEmptiesTheSlotOnlyWhenConfirmed()
 		{
-			string text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnDelete\nclick BtnNo\ntree\nclick RecordInfo_0/BtnDelete\ntree\nclick BtnYes\nwait 0.2\ntree\n", "slots.json");
+			string text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnDelete\nclick BtnNo\ntree\nclick RecordInfo_0/BtnDelete\ntree\nclick BtnYes\nwait 0.2\ntree\nclick BtnContinue\n", "slots.json");
 			string empty = text.Split('\n').First(l => l.Contains("/RecordInfo_1/Name "));
 			empty = empty.Substring(empty.IndexOf("/Name ") + 6);
 			InOrder(text, "> click RecordInfo_0/BtnDelete", "show Dialog", "> click BtnNo", "hide Dialog", "RecordRoot/RecordInfo_0 off\n", "RecordInfo_0/Location2 text=\"Pine Town\"",
-				"> click RecordInfo_0/BtnDelete", "show Dialog", "UIRoot/LayerPopUp/Dialog/Title", "> click BtnYes", "hide Dialog", "> tree", "RecordInfo_0/Name " + empty);
+				"> click RecordInfo_0/BtnDelete", "show Dialog", "UIRoot/LayerPopUp/Dialog/Title", "> click BtnYes", "hide Dialog", "> tree", "RecordInfo_0/Name " + empty,
+				"> click BtnContinue\nno active object BtnContinue");
 		}
 
 		[Fact]

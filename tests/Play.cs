@@ -26,7 +26,7 @@ namespace Tests
 		}
 
 		/// <summary>The clicks that enter the game from the main menu: the saved game of data/shared/world.json continued.</summary>
-		public const string EnterGame = "click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnContinue\nwait 4\n";
+		public const string EnterGame = "click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnLayout/BtnContinue\nwait 4\n";
 
 		/// <summary>A new data file: that one (null: none) over data/shared/world.json (the saved game and its small world); its answers are asked first, its fields set last.</summary>
 		public static string InWorld(string dataPath, [CallerFilePath] string source = null)

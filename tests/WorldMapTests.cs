@@ -105,7 +105,7 @@ namespace Tests
 		public void MonthReportOpensAndCloses()
 		{
 			string text = Entering("wait 1\ntree\nclick Close\nwait 1\n");
-			InOrder(text, "> click RecordInfo_0/BtnContinue", "show MonthNotify", "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n", "UI_MonthNotify/Close", "UI_MonthNotify/NotificationScrollView", "> click Close", "hide MonthNotify");
+			InOrder(text, "> click RecordInfo_0/BtnLayout/BtnContinue", "show MonthNotify", "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n", "UI_MonthNotify/Close", "UI_MonthNotify/NotificationScrollView", "> click Close", "hide MonthNotify");
 		}
 
 		[Fact]
