@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// 简易信息窗口（会阻断点击）
 /// </summary>
-public class UI_MessageWindow : UIBase
+public partial class UI_MessageWindow : UIBase
 {
     public override void OnInit(ArgumentBox argsBox)
     {

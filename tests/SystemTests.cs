@@ -89,6 +89,17 @@ namespace Tests
 			Assert.DoesNotContain(popupPath, trees[2]);
 		}
 
+		[Fact]
+		public void TheMessageWindowShowsItsTextAndClosesByConfirmOrAClickAnywhere()
+		{
+			// Nothing in the build opens the message window (no caller in src): it is shown with the title and content its opener gives.
+			string[] trees = Play.Run("show MessageWindow Title=Flood Content=Rising\ntree\nclick BtnConfirm\nshow MessageWindow Title=Frost Content=White\nclick ClickToHide\ntree\n").Split("> tree\n");
+			Assert.Contains("UI_MessageWindow/Title text=\"Flood\"\n", trees[1]);
+			Assert.Contains("UI_MessageWindow/Content text=\"Rising\"\n", trees[1]);
+			InOrder(trees[1], "> click BtnConfirm\nhide MessageWindow\n", "> click ClickToHide\nhide MessageWindow\n");
+			Assert.Contains("screens: MainMenu\n", trees[2]);
+		}
+
 		private static void CopyDir(string from, string to)
 		{
 			Directory.CreateDirectory(to);
