@@ -1019,7 +1019,6 @@ public partial class UI_BuildingManage : UIBase
                     inputField.textComponent.transform.localPosition = Vector2.zero;
                     inputField.transform.Find("Text Area/Caret").localPosition = Vector2.zero;
                 });
-                inputField.onEndEdit.AddListener(_ => Rename());
                 _fixedInfoRefers.CGet<TextMeshProUGUI>("BuildingName").gameObject.SetActive(false);
                 inputField.gameObject.SetActive(true);
                 if(inputField.text.IsNullOrEmpty()) inputField.Select();

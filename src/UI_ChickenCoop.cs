@@ -67,7 +67,7 @@ public partial class UI_ChickenCoop : UIBase
         _contentGroup.OnActiveToggleChange = (CToggle newTog,CToggle preTog) => ShowChickenMessage();
         // The view toggle and the chicken list are set up only once the listener id exists,
         // because feeding sends calls through Element.GameDataListenerId.
-        Element.OnListenerIdReady += ()=>
+        Element.OnListenerIdReady = ()=>
         {
             CGet<CToggleGroup>("ToggleGroup").InitPreOnToggle();
             CGet<CToggleGroup>("ToggleGroup").OnActiveToggleChange = (CToggle newTog,CToggle preTog) => Refresh();
@@ -452,8 +452,6 @@ public partial class UI_ChickenCoop : UIBase
         {//退出键
             QuickHide();
         }
-        else if (btn.name.Equals("FeedButton"))
-            FeedChicken();
     }
     public override void QuickHide()
     {

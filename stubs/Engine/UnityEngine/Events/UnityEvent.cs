@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine: UnityEngine.Events (UnityAction, UnityEvent; runtime listeners only).
+// Stand-in for the Unity engine: UnityEngine.Events (UnityAction, UnityEvent; runtime listeners, and the calls a prefab wires
+// without argument, UnityEditor.Events.UnityEventTools).
 using System;
 using System.Collections.Generic;
 
@@ -14,11 +15,13 @@ namespace UnityEngine.Events
 	public abstract class UnityEventBase
 	{
 		[NonSerialized] internal List<Delegate> listeners = new List<Delegate>();
+		/// <summary>The calls a prefab wires: RemoveAllListeners keeps them, and they come before the runtime listeners.</summary>
+		[NonSerialized] internal List<UnityAction> persistentCalls = new List<UnityAction>();
 
 		protected UnityEventBase() { }
 
 		public void RemoveAllListeners() => listeners.Clear();
-		public int GetPersistentEventCount() => 0;
+		public int GetPersistentEventCount() => persistentCalls.Count;
 		public string GetPersistentMethodName(int index) => null;
 		public Object GetPersistentTarget(int index) => null;
 		public void SetPersistentListenerState(int index, UnityEventCallState state) { }
@@ -31,8 +34,24 @@ namespace UnityEngine.Events
 
 		protected void Remove(Delegate d) => listeners.Remove(d);
 
+		protected void CallPersistent()
+		{
+			foreach (UnityAction call in persistentCalls.ToArray())
+			{
+				try
+				{
+					call();
+				}
+				catch (Exception e)
+				{
+					Debug.LogException(e);
+				}
+			}
+		}
+
 		protected void Call(params object[] args)
 		{
+			CallPersistent();
 			foreach (Delegate d in listeners.ToArray())
 			{
 				try
@@ -57,6 +76,7 @@ namespace UnityEngine.Events
 
 		public void Invoke()
 		{
+			CallPersistent();
 			foreach (Delegate d in listeners.ToArray())
 			{
 				try
@@ -79,6 +99,7 @@ namespace UnityEngine.Events
 
 		public void Invoke(T0 arg0)
 		{
+			CallPersistent();
 			foreach (Delegate d in listeners.ToArray())
 			{
 				try
