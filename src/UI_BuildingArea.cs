@@ -12,7 +12,8 @@ using UnityEngine;
 /// The building area screen of one map block: its grid of building blocks (Width by Width, by
 /// block index), from the monitored area and block data. Other screens use its way of drawing a
 /// building's icon and name, ask it for a block's neighbours, and tell it when a block changed so
-/// its cell ("Block{index}") shows the new state; a cell opens that block's building screen.
+/// its cell ("Block{index}") shows the new state (a renamed building's cell its new name); a cell
+/// opens that block's building screen.
 /// </summary>
 public class UI_BuildingArea : UIBase
 {
@@ -58,6 +59,16 @@ public class UI_BuildingArea : UIBase
 		argsBox.Get("BlockId", out _blockId);
 		_areas.Clear();
 		_blocks.Clear();
+	}
+
+	private void OnEnable() => GEvent.Add(UiEvents.BuildingCustomNameChange, OnBuildingCustomNameChange);
+
+	private void OnDisable() => GEvent.Remove(UiEvents.BuildingCustomNameChange, OnBuildingCustomNameChange);
+
+	private void OnBuildingCustomNameChange(ArgumentBox argBox)
+	{
+		argBox.Get("BuildingBlockKey", out BuildingBlockKey key);
+		RefreshCell(key);
 	}
 
 	public override void InitMonitorFieldIds()
