@@ -6,7 +6,9 @@ public partial class UI_BuildingManage
 	/// What the missing prefab holds that the code counts on: the page tabs (TogKeyInfo, TogKeyShop, TogKeyUpgrade and
 	/// TogKeyRemove: keys 0, 1, 3 and 4), the buttons whose clicks OnClick tells apart by name, on
 	/// the pages that the code finds them on, the book room's book info with two rows of page icons, five each, a
-	/// page an icon (UpdateBookCollectionRoomInfo), and the name input's end of edit wired to Rename.
+	/// page an icon, and its mending progress filling a bar of its own (UpdateBookCollectionRoomInfo), a resident's
+	/// name, age and gender in the character info hidden for an empty slot (DisplayResident), and the name input's
+	/// end of edit wired to Rename.
 	/// </summary>
 	static UI_BuildingManage()
 	{
@@ -18,6 +20,9 @@ public partial class UI_BuildingManage
 				"ConfirmBtn", "CancelBtn", "RepairBuildingBtn", "Close", "RefineEntry");
 			foreach (string button in new[] { "ShopQuickSelectBtn", "QuickCollectItemBtn", "QuickSoldCollectBtn", "QuickRecruitPeopleBtn", "FirstPageBtn", "PageUpBtn", "PageDownBtn", "LastPageBtn" })
 				NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "ShopInfoPage/" + button);
+			panel.transform.Find("ShopInfoPage/ProgressImg/ProgressImgFill");
+			foreach (string part in new[] { "Name", "Age", "Gender" })
+				panel.transform.Find("ResidentViewNew/CharInfoHolder/" + part);
 			UnityEditor.Events.UnityEventTools.AddVoidPersistentListener(panel.transform.Find("FixedBuildingInfo/CustomNameInput").GetComponent<TMPro.TMP_InputField>().onEndEdit,
 				((UI_BuildingManage)panel).Rename);
 			Transform bookInfo = panel.transform.Find("ShopInfoPage/BookInfo");
