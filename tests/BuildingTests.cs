@@ -33,8 +33,14 @@ namespace Tests
 		{
 			const string item = "UIRoot/LayerMain/UI_Legacy/LegacyScroll/Viewport/Content/scrollItem_";
 			// The build opens the legacy only to view (the resource bar's Legacy, Inherit=false); the hand-over at a leader's death is shown as its opener would.
-			string text = Run("legacy", $"show Legacy Inherit=true\nwait 1\nclick {item}2/Toggle\nclick {item}0/Toggle\nclick BtnYes\nwait 0.5\n"
+			string text = Run("legacy", $"show Legacy Inherit=true\nwait 1\ntree\nclick {item}2/Toggle\nclick {item}0/Toggle\nclick BtnYes\nwait 0.5\n"
 				+ "click ButtonConfirm\nclick BtnYes\nwait 3\n");
+			// A row shows its cost in the back for what the points afford: 100 can be had, 300 can't.
+			string tree = text.Split("> tree\n")[1];
+			Assert.Contains($"{item}0/CostBack/CostLabel text=\"100\"", tree);
+			Assert.DoesNotContain($"{item}0/CostNotEnough", tree);
+			Assert.Contains($"{item}2/CostNotEnoughBack/CostNotEnoughLabel text=\"300\"", tree);
+			Assert.DoesNotContain($"{item}2/CostLabel", tree);
 			At(text, $"{item}2/Toggle is not interactable", At(text, $"> click {item}2/Toggle\n"));
 			int at = At(text, "hide Dialog\n", At(text, "show Dialog\n", At(text, $"> click {item}0/Toggle\n")));
 			at = At(text, "hide Legacy\n", At(text, "hide Dialog\n", At(text, "show Dialog\n", At(text, "> click ButtonConfirm\n", at))));
@@ -83,10 +89,12 @@ namespace Tests
 			// Each rename (9, 73) gives the building a new text id (9, 19) and the world its text (1, 10).
 			string rename = $"click {Manage}FixedBuildingInfo/Rename\n";
 			string text = Run("manage", OpenBlock + rename + $"type {Manage}FixedBuildingInfo/CustomNameInput Smithy\nwait 0.5\n" + rename + "tree\n"
-				+ $"type {Manage}FixedBuildingInfo/CustomNameInput Forge\nwait 0.5\ntree\n");
+				+ $"type {Manage}FixedBuildingInfo/CustomNameInput Forge\nwait 0.5\ntree\nclick {Manage}Close\nwait 1\ntree\n");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{Manage}FixedBuildingInfo/CustomNameInput input=\"Smithy\"", trees[1]);
 			Assert.Contains($"{Manage}FixedBuildingInfo/BuildingName text=\"Forge\"", trees[2]);
+			// The building area's cell shows the new name too.
+			Assert.Contains("UIRoot/LayerMain/UI_BuildingArea/Block4/Name text=\"Forge\"", trees[3]);
 		}
 
 		[Fact]
@@ -154,7 +162,8 @@ namespace Tests
 		public void BookRoomShowsTheBookBeingMendedAndChangesItForABookTheItemPickerOffers()
 		{
 			string text = Run("books", OpenBlock + "click ToggleHolder/1\nwait 0.5\ntree\n"
-				+ $"click {BookPage}FixBookBtn\nwait 0.5\nclick BtnYes\nwait 0.5\ntree\nclick {ItemPicker}scrollItem_0\nwait 0.5\n");
+				+ $"click {BookPage}FixBookBtn\nwait 0.5\nclick BtnYes\nwait 0.5\ntree\nclick {ItemPicker}scrollItem_0\nwait 0.5\n"
+				+ $"click {BookPage}FixBookBtn\nwait 0.5\nclick BtnYes\nwait 0.5\nclick UIRoot/LayerPopUp/UI_SelectItem/None\nwait 0.5\ntree\n");
 			string[] trees = text.Split("> tree\n");
 			// The book on its second page (9, 21 and 6, 13): 40 of the 100 progress points, its pages shown.
 			Assert.Contains($"{BookPage}FixBookBtn/Name text=\"<SkillBook_language:1>\"", trees[1]);
@@ -165,6 +174,9 @@ namespace Tests
 			Assert.Contains($"{ItemPicker}scrollItem_0/Name text=\"<color=#40A0FF><SkillBook_language:3></color>\"", trees[2]);
 			Assert.DoesNotContain($"{ItemPicker}scrollItem_1", trees[2]);
 			At(text, Call(9, 87), At(text, "hide SelectItem\n", At(text, $"> click {ItemPicker}scrollItem_0\n")));
+			// Changed for none (9, 87), the room mends no book: its progress bar goes, its page stays with the button to start one.
+			Assert.DoesNotContain($"{BookPage}ProgressImg", trees[3]);
+			Assert.Contains($"{BookPage}FixBookBtn/Add\n", trees[3]);
 		}
 
 		[Fact]
@@ -186,14 +198,16 @@ namespace Tests
 		[Fact]
 		public void ResidenceShowsItsResidentByNameAndTakesInOnePickedFromTheVillage()
 		{
-			string text = Run("residents", OpenBlock + "tree\nclick ResidentsLayoutGroup/ResidentViewNew(Clone)/SelectCharBtn\nwait 1\ntree\n"
-				+ $"click {Picker}scrollItem_2\nclick PopupWindowBase/Confirm\nwait 1\n");
+			// Block 5, a residence of two, is seen first: its slots show block 4's one resident and an empty slot with no name.
+			string text = Run("residents", EnterGame + $"click Building\nwait 1\nclick Block5\nwait 1\nclick {Manage}Close\nwait 0.5\nclick Block4\nwait 1\n"
+				+ "tree\nclick ResidentsLayoutGroup/ResidentViewNew(Clone)/SelectCharBtn\nwait 1\ntree\n" + $"click {Picker}scrollItem_2\nclick PopupWindowBase/Confirm\nwait 1\n");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{Manage}ResidentTitleText text=\"<LK_Building_ResidentInfo>  (1/2)\"", trees[1]);
 			Assert.Equal(2, trees[1].Split('\n').Count(l => l == $"{Manage}ResidentsLayoutGroup/ResidentViewNew(Clone)"));
 			Assert.Contains($"{Manage}ResidentsLayoutGroup/ResidentViewNew(Clone)/SelectCharBack\n", trees[1]);
 			// The surname from its name id, the given name the player gave (1, 10).
-			Assert.Contains($"{Manage}ResidentsLayoutGroup/ResidentViewNew(Clone)/Name text=\"<Surname_language:3>Lan\"", trees[1]);
+			Assert.Single(trees[1].Split('\n'), l => l.StartsWith($"{Manage}ResidentsLayoutGroup/") && l.Contains("/Name text="));
+			Assert.Contains($"{Manage}ResidentsLayoutGroup/ResidentViewNew(Clone)/CharInfoHolder/Name text=\"<Surname_language:3>Lan\"", trees[1]);
 			// The picker lists "none" first, then every villager the building domain names.
 			Assert.Contains($"{Picker}scrollItem_0/Name text=\"<UI_language:2991>\"", trees[2]);
 			Assert.Contains($"{Picker}scrollItem_3 ", trees[2]);
@@ -213,6 +227,7 @@ namespace Tests
 			Assert.Equal(3, Items(trees[2]));
 		}
 			private const string Shrine = "UIRoot/LayerMain/UI_BuildingTaiwuShrine/";
+		private const string Slots = Shrine + "StudentScroll/Viewport/Content/scrollItem_0/SlotHolder/";
 		private const string OpenShrine = OpenBlock + "click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick StudentScroll/Viewport/Content/scrollItem_0\nwait 1\n";
 
 		[Fact]
@@ -225,6 +240,10 @@ namespace Tests
 			Assert.Contains($"{Shrine}AddAuthority text=\"30\"", text);
 			Assert.Contains($"{Shrine}TaiwuInfo/Health text=\"<color=#8FD18F>100/100</color>\"", text);
 			Assert.Contains($"{Shrine}StudentScroll/Viewport/Content/scrollItem_0/CharInfo/Health text=\"<color=#8FD18F>100/100</color>\"", text);
+			// The student's two fixed bonuses, then the first free slot with the authority the leader has and the bonus needs.
+			Assert.Contains($"{Slots}1/CombatSkillView/Name text=\"<CombatSkillType_language:0>+5\"", trees[1]);
+			Assert.Contains($"{Slots}2/AuthorityCost/CurrAuthorityEnough text=\"250\"", trees[1]);
+			Assert.Contains($"{Slots}2/AuthorityCost/RequireAuthority text=\"/200\"", trees[1]);
 			At(text, "show SelectSkill\n", At(text, "> click StudentScroll/Viewport/Content/scrollItem_0\n"));
 			// The picker lists the leader's life skills: the fully read one adds 3 more; the one read a page only can't be picked,
 			// the other is checked.
@@ -237,6 +256,9 @@ namespace Tests
 			int at = At(text, "hide SelectSkill\n", At(text, "hide Dialog\n", At(text, "> click BtnYes\n", At(text, "show Dialog\n", At(text, "UI_SelectSkill/Confirm\n")))));
 			At(text, Call(9, 15), at);
 			Assert.Contains($"{Shrine}StudentScroll/Viewport/Content/scrollItem_0 pos=(10,-10) on disabled\n", trees[3]);
+			// The bonus bought shows in its slot, the next slot's cost after it.
+			Assert.Contains($"{Slots}2/LifeSkillView/QualificationAdd text=\"+6\"", trees[3]);
+			Assert.Contains($"{Slots}3/AuthorityCost/RequireAuthority text=\"/300\"", trees[3]);
 		}
 
 		[Fact]
