@@ -10,7 +10,7 @@ using UnityEngine;
 /// The item picker that the combat screen opens from its use-item button: one entry per item of its "ItemList"
 /// (name and amount); picking one hands it to the "CallBack" (item, use type, body part) and closes the picker.
 /// </summary>
-public class UI_SelectItemInCombat : UIBase
+public partial class UI_SelectItemInCombat : UIBase
 {
 	private List<ItemDisplayData> _itemList;
 	private Action<ItemKey, sbyte, sbyte> _callBack;
