@@ -99,7 +99,7 @@ public class UIManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Puts the top level's screens aside (inactive, still shown) and shows this element in a new level.
+	/// Puts the top level's screens aside (their OnHide run, inactive, still shown) and shows this element in a new level.
 	/// </summary>
 	public void StackToUI(UIElement element)
 	{
@@ -113,7 +113,12 @@ public class UIManager : MonoBehaviour
 				top.Shown.Add(shown);
 			}
 			else if (shown.UiBase != null)
+			{
+				// Hidden from view: what hangs on its hiding runs, once, as on a hide.
+				shown.OnHide?.Invoke();
+				shown.OnHide = null;
 				shown.UiBase.gameObject.SetActive(false);
+			}
 		}
 		_stack.Add(top);
 		ShowUI(element);
