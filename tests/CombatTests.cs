@@ -55,7 +55,7 @@ namespace Tests
 			Assert.Contains("EnemyInfoTop/AssistSkillHolder/AssistSkillPrefab/ConstEffect\n", trees[1]);
 			Assert.Matches("CombatSkillScroll/Viewport/Content/Child0/Name .*<CombatSkill_language:11>", trees[1]);
 			Assert.Contains("CombatSkillScroll/Viewport/Content/Child0/PracticeLevel text=\"80%\"", trees[1]);
-			Assert.DoesNotContain("CombatSkillScroll/Viewport/Content/Child1", trees[1]);
+			Assert.DoesNotContain("CombatSkillScroll/Viewport/Content/Child0(Clone)", trees[1]); // a second entry, copied from the first
 			Assert.Contains("SelfInfoChar/AffectingDefendSkill/DefendDistanceIn text=\"2.0-8.0\"", trees[1]);
 			Assert.Equal(1, Lines(trees[1], "SelfInfoTop/AssistSkillHolder/AssistSkillPrefab"));
 			Assert.Contains("SelfInfoBottom/WeaponHolder/Child0/Using", trees[1]);
@@ -129,17 +129,18 @@ namespace Tests
 		[Fact]
 		public void ItemsAreUsedFromThePickerAndCharactersInspectedOnlyWhilePaused()
 		{
-			string text = Run(Begin + "click SelfInfoTop/OpenCharMenu\nclick SelfUseItem\nwait 0.5\ntree\nclick ItemHolder/Child0\nwait 0.5\n"
+			string text = Run(Begin + "click SelfInfoTop/OpenCharMenu\nclick SelfUseItem\nwait 0.5\ntree\nclick Close\nwait 0.5\ntree\nclick SelfUseItem\nwait 0.5\nclick ItemHolder/Child0\nwait 0.5\n"
 				+ "click PauseToggle\nwait 0.5\nclick SelfInfoTop/OpenCharMenu\nwait 1\ntree\n", "items.json");
 			string[] trees = Trees(text);
 			Assert.Contains("SelfInfoTop/OpenCharMenu is not interactable", trees[0]);
 			Assert.Contains("screens:  | CombatBackground, Combat, SelectItemInCombat\n", trees[1]);
 			Assert.Contains("UI_SelectItemInCombat/ItemHolder/Child0/Amount text=\"2\"", trees[1]);
-			Assert.DoesNotContain("ItemHolder/Child1", trees[1]); // the weapon can't be used in combat
+			Assert.DoesNotContain("ItemHolder/Child0(Clone)", trees[1]); // the weapon can't be used in combat
+			Assert.Contains("screens:  | CombatBackground, Combat\n", trees[2]); // the picker's Close leaves it
 			Assert.Equal(1, Calls(text, 8, 29));
-			Assert.Contains("screens:  | CombatBackground, Combat, CharacterMenu", trees[2]);
-			Assert.Contains("UI_CharacterMenu/CharacterScroll/Viewport/Content/scrollItem_1", trees[2]);
-			Assert.DoesNotContain("scrollItem_2", trees[2]);
+			Assert.Contains("screens:  | CombatBackground, Combat, CharacterMenu", trees[3]);
+			Assert.Contains("UI_CharacterMenu/CharacterScroll/Viewport/Content/scrollItem_1", trees[3]);
+			Assert.DoesNotContain("scrollItem_2", trees[3]);
 		}
 
 		[Fact]
@@ -148,7 +149,7 @@ namespace Tests
 			// A hit brings the mercy choice; sparing (8/4) ends the combat (end.json, onCall).
 			// Nothing in the build asks to quit during a combat (the window's close): the quit confirm is shown as it would be.
 			string text = Run(Begin + "show ConfirmExitGame\nwait 0.5\ntree\nclick BtnNo\nwait 0.5\ntree\n"
-				+ "click AttackButton\nwait 0.5\nclick AutoFight\ntree\nwait 3\ntree\nclick Confirm\nwait 1\ntree\n", "end.json");
+				+ "click AttackButton\nwait 0.5\nclick AutoFight\ntree\nwait 3\ntree\nclick Confirm\nwait 2\ntree\n", "end.json");
 			string[] trees = Trees(text);
 			Assert.Contains("UI_Combat/PauseToggle on\n", trees[1]);
 			Assert.Contains("UI_Combat/PauseToggle off\n", trees[2]);
@@ -161,9 +162,9 @@ namespace Tests
 			Assert.Contains("UI_CombatResult/Result text=\"<LK_Combat_Result_5>\"", trees[4]);
 			Assert.Contains("UI_CombatResult/Exp text=\"150\"", trees[4]);
 			Assert.Contains("UI_CombatResult/ItemHolder/Child0/Amount text=\"3\"", trees[4]);
-			Assert.StartsWith("screens: WorldMap", trees[5]);
-			Assert.DoesNotContain("UI_Combat/", trees[5]);
-			Assert.DoesNotContain("UI_CombatResult", trees[5]);
+			// The opening screen's end, started as the map's bar went aside, plays out over the map it returns to, and leaves it.
+			Assert.StartsWith("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList\n", trees[5]);
+			Assert.DoesNotContain("UI_Combat", trees[5]);
 		}
 
 		[Fact]
