@@ -80,7 +80,7 @@ public class UIElement
 	public static readonly UIElement Adventure = new UIElement();
 	public static readonly UIElement AdventureInfo = new UIElement { Layer = UILayer.LayerPart };
 	public static readonly UIElement AdventurePrepare = new UIElement();
-	public static readonly UIElement CombatBegin = new UIElement();
+	public static readonly UIElement CombatBegin = new UIElement { Layer = UILayer.LayerVeryTop };
 	public static readonly UIElement CombatBackground = new UIElement { Layer = UILayer.LayerBack };
 	public static readonly UIElement Combat = new UIElement();
 	public static readonly UIElement CombatResult = new UIElement { Layer = UILayer.LayerPopUp };

@@ -149,7 +149,7 @@ namespace Tests
 			// A hit brings the mercy choice; sparing (8/4) ends the combat (end.json, onCall).
 			// Nothing in the build asks to quit during a combat (the window's close): the quit confirm is shown as it would be.
 			string text = Run(Begin + "show ConfirmExitGame\nwait 0.5\ntree\nclick BtnNo\nwait 0.5\ntree\n"
-				+ "click AttackButton\nwait 0.5\nclick AutoFight\ntree\nwait 3\ntree\nclick Confirm\nwait 2\ntree\n", "end.json");
+				+ "click AttackButton\nwait 0.5\nclick AutoFight\ntree\nwait 3\ntree\nclick Confirm\nwait 1\ntree\n", "end.json");
 			string[] trees = Trees(text);
 			Assert.Contains("UI_Combat/PauseToggle on\n", trees[1]);
 			Assert.Contains("UI_Combat/PauseToggle off\n", trees[2]);
@@ -162,7 +162,7 @@ namespace Tests
 			Assert.Contains("UI_CombatResult/Result text=\"<LK_Combat_Result_5>\"", trees[4]);
 			Assert.Contains("UI_CombatResult/Exp text=\"150\"", trees[4]);
 			Assert.Contains("UI_CombatResult/ItemHolder/Child0/Amount text=\"3\"", trees[4]);
-			// The opening screen's end, started as the map's bar went aside, plays out over the map it returns to, and leaves it.
+			// The opening screen ends over the combat as the map's bar goes aside: nothing of it is left over the map.
 			Assert.StartsWith("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList\n", trees[5]);
 			Assert.DoesNotContain("UI_Combat", trees[5]);
 		}
