@@ -233,9 +233,11 @@ namespace Tests
 		public void MonthEndingUnderTheOpenReportListsTheNewMonthsNotifications()
 		{
 			// The report of the loaded month stays open: its monthly events are not yet dealt with.
-			string text = InGameWith("click AdvanceMonth\nclick BtnYes\nwait 2\ntree\n", Data("monthend.json"));
+			string text = InGameWith("click AdvanceMonth\nclick BtnYes\nwait 2\nhover NotificationScrollView/Viewport/Content/scrollItem_0/MouseTip\nwait 0.3\ntree\n", Data("monthend.json"));
 			string tree = Trees(text)[1];
 			InOrder(tree, "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n", "NotificationScrollView/Viewport/Content/scrollItem_0 ", "Content/scrollItem_1 ", "Content/scrollItem_2 ");
+			// A notification's tip: its name, then its text.
+			InOrder(tree, "MouseTipSimple/Title text=\"Harvest\"", "MouseTipSimple/Desc text=\"The fields gave 250 grain.\"");
 		}
 
 		[Fact]
