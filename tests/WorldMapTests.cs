@@ -80,11 +80,12 @@ namespace Tests
 		[Fact]
 		public void ResourceBarCountsTheVillagersAndResources()
 		{
-			string tree = Trees(InGame("wait 1\ntree\n"))[1];
+			string tree = Trees(InGame("wait 1\nhover ResourceHolder/Child0\nwait 0.3\ntree\n"))[1];
 			Assert.Equal(new[] { "4" }, Texts(tree, "/VillagerCountIdle"));
 			Assert.Equal(new[] { "9" }, Texts(tree, "/VillagerCountAdult"));
 			Assert.Equal(new[] { "12" }, Texts(tree, "/VillagerCountTotal"));
 			Assert.Equal(new[] { "1500" }, Texts(tree, "ResourceHolder/Child0"));
+			Assert.Equal(new[] { "Food" }, Texts(tree, "MouseTipResourceHolder/Title"));
 		}
 
 		[Fact]
