@@ -3,13 +3,27 @@ using UnityEngine.UI;
 
 /// <summary>
 /// Keeps joined widgets in step with the Selectable it sits under: JointSync copies that Selectable's
-/// interactable state to the widgets listed in Joints.
+/// interactable state to the widgets listed in Joints. Its Followers, parts moved out from under it (to draw under a
+/// shared root), show and hide with it.
 /// </summary>
 public class MonoJoint : MonoBehaviour
 {
 	public Selectable[] Joints = new Selectable[0];
 
+	public GameObject[] Followers = new GameObject[0];
+
 	public bool Interactable { get; private set; } = true;
+
+	private void OnEnable() => Follow(true);
+
+	private void OnDisable() => Follow(false);
+
+	private void Follow(bool active)
+	{
+		foreach (GameObject follower in Followers)
+			if (follower != null)
+				follower.SetActive(active);
+	}
 
 	public void JointSync()
 	{

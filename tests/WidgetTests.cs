@@ -21,8 +21,8 @@ namespace Tests
 		public void HoveringAMapBlockShowsItsTipWithTheAreaName()
 		{
 			string[] trees = InGame("wait 1\ntree\nhover Cell2_1\nwait 0.2\ntree\n").Split("> tree\n");
-			Assert.DoesNotContain("TipContent", trees[1]);
-			Assert.Contains("MouseTipManager/MouseTipSingleDesc/TipContent text=\"Guide Valley", trees[2]);
+			Assert.DoesNotContain("MouseTipSimple", trees[1]);
+			Play.InOrder(trees[2], "MouseTipManager/MouseTipSimple/Title text=\"Guide Valley", "MouseTipManager/MouseTipSimple/Desc text=\"Open grassland\"");
 		}
 
 		[Fact]

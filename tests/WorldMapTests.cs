@@ -162,6 +162,8 @@ namespace Tests
 			Assert.Contains("CostValue pos=(640,-166) text=\"5\"", trees[2]);
 			Assert.DoesNotContain("UI_Worldmap/Player pos=(0,166)\n", trees[2]);
 			InOrder(trees[2] + trees[3], "> wait 1.5", "hide FullScreenMask", "UI_Worldmap/Player pos=(640,-166)\n");
+			// At the end of the way no step's cost is left on the map.
+			Assert.Empty(Texts(trees[3], "/CostValue").Where(t => t.Length > 0));
 			InOrder(text, "method (2, 7)", "method (2, 8)", "method (2, 9)", "method (2, 7)", "method (2, 8)", "method (2, 9)");
 			Assert.Equal(2, text.Split('\n').Count(l => l.Contains("method (2, 7)")));
 		}
