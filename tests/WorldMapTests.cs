@@ -80,11 +80,12 @@ namespace Tests
 		[Fact]
 		public void ResourceBarCountsTheVillagersAndResources()
 		{
-			string tree = Trees(InGame("wait 1\ntree\n"))[1];
+			string tree = Trees(InGame("wait 1\nhover ResourceHolder/Child0\nwait 0.3\ntree\n"))[1];
 			Assert.Equal(new[] { "4" }, Texts(tree, "/VillagerCountIdle"));
 			Assert.Equal(new[] { "9" }, Texts(tree, "/VillagerCountAdult"));
 			Assert.Equal(new[] { "12" }, Texts(tree, "/VillagerCountTotal"));
 			Assert.Equal(new[] { "1500" }, Texts(tree, "ResourceHolder/Child0"));
+			Assert.Equal(new[] { "Food" }, Texts(tree, "MouseTipResourceHolder/Title"));
 		}
 
 		[Fact]
@@ -161,6 +162,8 @@ namespace Tests
 			Assert.Contains("CostValue pos=(640,-166) text=\"5\"", trees[2]);
 			Assert.DoesNotContain("UI_Worldmap/Player pos=(0,166)\n", trees[2]);
 			InOrder(trees[2] + trees[3], "> wait 1.5", "hide FullScreenMask", "UI_Worldmap/Player pos=(640,-166)\n");
+			// At the end of the way no step's cost is left on the map.
+			Assert.Empty(Texts(trees[3], "/CostValue").Where(t => t.Length > 0));
 			InOrder(text, "method (2, 7)", "method (2, 8)", "method (2, 9)", "method (2, 7)", "method (2, 8)", "method (2, 9)");
 			Assert.Equal(2, text.Split('\n').Count(l => l.Contains("method (2, 7)")));
 		}
@@ -233,9 +236,11 @@ namespace Tests
 		public void MonthEndingUnderTheOpenReportListsTheNewMonthsNotifications()
 		{
 			// The report of the loaded month stays open: its monthly events are not yet dealt with.
-			string text = InGameWith("click AdvanceMonth\nclick BtnYes\nwait 2\ntree\n", Data("monthend.json"));
+			string text = InGameWith("click AdvanceMonth\nclick BtnYes\nwait 2\nhover NotificationScrollView/Viewport/Content/scrollItem_0/MouseTip\nwait 0.3\ntree\n", Data("monthend.json"));
 			string tree = Trees(text)[1];
 			InOrder(tree, "screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, MonthNotify\n", "NotificationScrollView/Viewport/Content/scrollItem_0 ", "Content/scrollItem_1 ", "Content/scrollItem_2 ");
+			// A notification's tip: its name, then its text.
+			InOrder(tree, "MouseTipSimple/Title text=\"Harvest\"", "MouseTipSimple/Desc text=\"The fields gave 250 grain.\"");
 		}
 
 		[Fact]
