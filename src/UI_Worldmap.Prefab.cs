@@ -1,17 +1,26 @@
+using System.Linq;
+
 public partial class UI_Worldmap
 {
 	/// <summary>
 	/// What the missing prefab holds that the code counts on: the block tip of the map's pointer receiver (a title and a
-	/// text), and in the block info template the move cost under its joint, which shows and hides it once GetInfoRefers
-	/// has moved it out to ValueRoot.
+	/// text), and in the block info template the marks and values under their joints, which show and hide them once
+	/// GetInfoRefers has moved them out to MarkRoot and ValueRoot.
 	/// </summary>
 	static UI_Worldmap()
 	{
 		NodeProxyLibrary.PanelBinder.PlaceholderLayouts[typeof(UI_Worldmap)] = panel =>
 		{
 			panel.transform.Find("MapClickReceiver").GetComponent<MouseTipDisplayer>().Type = TipType.Simple;
-			UnityEngine.Transform moveCost = panel.transform.Find("InfoPrefab/MoveCostJoint");
-			moveCost.GetComponent<MonoJoint>().Followers = new[] { moveCost.Find("CostValue").gameObject };
+			// Each joint and its parts start hidden; the parts show and hide with it.
+			foreach (string[] joint in new[] { new[] { "MoveCostJoint", "CostValue" }, new[] { "ActorCountJoint", "ActorCount", "ActorCountValue", "EnemyCountValue" },
+				new[] { "PlaceMarkJoint", "PlaceMarkImg" }, new[] { "WorkJoint", "WorkImg" }, new[] { "StoryJoint", "StoryImg" } })
+			{
+				UnityEngine.Transform root = panel.transform.Find("InfoPrefab/" + joint[0]);
+				root.GetComponent<MonoJoint>().Followers = joint.Skip(1).Select(part => root.Find(part).gameObject).ToArray();
+				foreach (UnityEngine.GameObject part in root.GetComponent<MonoJoint>().Followers.Append(root.gameObject))
+					part.SetActive(false);
+			}
 		};
 	}
 }

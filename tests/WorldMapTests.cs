@@ -54,8 +54,10 @@ namespace Tests
 			Assert.DoesNotContain("UI_Worldmap/InfoRoot/11 ", tree);
 			Assert.DoesNotContain("UI_Worldmap/InfoRoot/15 ", tree);
 			Assert.Contains("UI_Worldmap/InfoRoot/4/PlaceMarkJoint", tree);
-			Assert.Equal(new[] { "2" }, Texts(tree, "/ActorCountValue").Where(t => t.Length > 0));
-			Assert.Equal(new[] { "1" }, Texts(tree, "/EnemyCountValue").Where(t => t.Length > 0));
+			// The marks and counts moved out to MarkRoot and ValueRoot show with their joints, and only then.
+			Assert.Single(tree.Split('\n'), l => l.Contains("/MarkRoot/PlaceMarkImg"));
+			Assert.Equal(new[] { "2", "" }, Texts(tree, "/ActorCountValue"));
+			Assert.Equal(new[] { "", "1" }, Texts(tree, "/EnemyCountValue"));
 		}
 
 		[Fact]
