@@ -78,6 +78,7 @@ namespace Tests
 			Assert.Contains($"{Manage}ProgressText text=\"3/10\"", trees[3]);
 			Assert.Contains($"{Manage}CancelBtn/CancelText text=\"<UI_language:1002>\"", trees[3]);
 			Assert.Contains($"{Manage}ToggleHolder/4 off disabled", trees[3]);
+			Assert.DoesNotMatch("ExpandManpowerHolder/Child0/.*Name text=", trees[3]); // the operator's slot, emptied, shows no name
 			Assert.Contains($"{Manage}ConfirmBtn/ConfirmText text=\"<UI_language:1006>\"", trees[4]);
 			At(text, Call(9, 73), At(text, "CustomNameInput Hall\n"));
 			Assert.Contains($"{Manage}BuildingInfoPage/DamageText text=\"0%\"", trees[5]);
