@@ -12,9 +12,7 @@ public partial class UI_Legacy
 			NodeProxyLibrary.PanelBinder.PlaceholderButtons(panel, "ButtonConfirm");
 			foreach (string cost in new[] { "Cost", "CostNotEnough" })
 				panel.transform.Find($"LegacyScroll/SrcPrefab/{cost}Back/{cost}Label");
-			int[] optionCounts = { 4, 4, 4, 4, 4, 2, 2, 4 };
-			for (int i = 0; i < optionCounts.Length; i++)
-				NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, $"SettingView/SetValueHolder{i + 1}", optionCounts[i]);
+			UI_NewGame.PlaceholderWorldSettings(panel);
 		};
 	}
 }

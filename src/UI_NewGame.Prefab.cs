@@ -28,9 +28,7 @@ public partial class UI_NewGame
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, "HomeView/HomeTypSelect", 6);
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, "HomeView/MapCells", 15, 1);
 			NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, "SettingView/SetDifficultyHolder", 5);
-			int[] optionCounts = { 4, 4, 4, 4, 4, 2, 2, 4 };
-			for (int i = 0; i < optionCounts.Length; i++)
-				NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, $"SettingView/SetValueHolder{i + 1}", optionCounts[i]);
+			PlaceholderWorldSettings(panel);
 			CSlider birthday = panel.transform.Find("FaceView/BirthdaySlider").GetComponent<CSlider>();
 			birthday.maxValue = 11;
 			birthday.wholeNumbers = true;
@@ -39,5 +37,15 @@ public partial class UI_NewGame
 			foreach (string button in new[] { "InscriptionView/Btn_SelectInscribedChar", "InscriptionView/Btn_ChangeInscribedChar" })
 				panel.transform.Find(button).GetComponent<CButton>().onClick.AddListener(newGame.OnClickOpenInscriptionWindow);
 		};
+	}
+
+	/// <summary>
+	/// The eight world settings' options under SettingView, SetValueHolder1..8 (this screen's and the legacy's).
+	/// </summary>
+	internal static void PlaceholderWorldSettings(Refers panel)
+	{
+		int[] optionCounts = { 4, 4, 4, 4, 4, 2, 2, 4 };
+		for (int i = 0; i < optionCounts.Length; i++)
+			NodeProxyLibrary.PanelBinder.PlaceholderToggles(panel, $"SettingView/SetValueHolder{i + 1}", optionCounts[i]);
 	}
 }

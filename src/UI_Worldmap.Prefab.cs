@@ -17,8 +17,9 @@ public partial class UI_Worldmap
 				new[] { "PlaceMarkJoint", "PlaceMarkImg" }, new[] { "WorkJoint", "WorkImg" }, new[] { "StoryJoint", "StoryImg" } })
 			{
 				UnityEngine.Transform root = panel.transform.Find("InfoPrefab/" + joint[0]);
-				root.GetComponent<MonoJoint>().Followers = joint.Skip(1).Select(part => root.Find(part).gameObject).ToArray();
-				foreach (UnityEngine.GameObject part in root.GetComponent<MonoJoint>().Followers.Append(root.gameObject))
+				MonoJoint monoJoint = root.GetComponent<MonoJoint>();
+				monoJoint.Followers = joint.Skip(1).Select(part => root.Find(part).gameObject).ToArray();
+				foreach (UnityEngine.GameObject part in monoJoint.Followers.Append(root.gameObject))
 					part.SetActive(false);
 			}
 		};
