@@ -382,15 +382,15 @@ public partial class UI_AdventurePrepare : UIBase
 	}
 
 	/// <summary>
-	/// Shows "had/needed". When `had` is not above `needed`, including when they are equal, `had`
-	/// is shown in bright red; e.g. needed 10, had 25 gives "25u/10u".
+	/// Shows "had/needed". When `had` is below `needed`, `had` is shown in bright red; e.g.
+	/// needed 10, had 25 gives "25u/10u".
 	/// </summary>
 	private static void UpdateCost(Refers refers, int neededValue, int hadValue, string unit)
 	{
 		TextMeshProUGUI valueText = refers.CGet<TextMeshProUGUI>("Value");
 		TextMeshProUGUI textMeshProUGUI = refers.CGet<TextMeshProUGUI>("NotEnoughValue");
 		textMeshProUGUI.gameObject.SetActive(false);
-		if (neededValue < hadValue)
+		if (neededValue <= hadValue)
 		{
 			valueText.SetText(string.Format("{0}{1}/{2}{3}", new object[]
 			{

@@ -58,6 +58,16 @@ namespace Tests
 			Assert.Contains($"{Prepare}ButtonConfirm disabled", text);
 			At(text, "ButtonConfirm is not interactable", At(text, "> click ButtonConfirm\n"));
 			Assert.DoesNotContain("hide AdventurePrepare", text);
+
+			// With just the 30 food and the 3 days it costs, neither shows short and it starts.
+			string met = Path.Combine(Play.NewDir(), "met.json");
+			File.WriteAllText(met, File.ReadAllText(Data("map/data.json")).Replace("\"Items\":[100,50,", "\"Items\":[30,50,")
+				.Replace("\"domain\":1,\"data\":1,\"type\":\"sbyte\",\"value\":9}", "\"domain\":1,\"data\":1,\"type\":\"sbyte\",\"value\":3}"));
+			text = Run(ToPrepare + "click AutoSelectItemsBtn\ntree\nclick ButtonConfirm\nwait 1\n", "map", met);
+			Assert.Contains($"{Prepare}_resourcesRefers_0/Value text=\"30/30\"", text);
+			Assert.Contains($"{Prepare}Time/Value text=\"3/3\"", text);
+			Assert.Contains($"{Prepare}ButtonConfirm\n", text);
+			At(text, "hide AdventurePrepare\n", At(text, "> click ButtonConfirm\n"));
 		}
 
 		[Fact]
