@@ -922,11 +922,11 @@ public partial class UI_Adventure:
             var arrow3 = refers.CGet<GameObject>("Arrow3");
             var arrow6 = refers.CGet<GameObject>("Arrow6");
 
-            // Port B's arrows are assigned outright, so the last edge processed for that vertex
-            // decides them.
-            arrow1.SetActive(slope < 0);
-            arrow3.SetActive(slope > 0);
-            arrow6.SetActive(coordA.Item2 == coordB.Item2);
+            // Port B's arrows are likewise only switched on, so arrows added by earlier edges of
+            // the same vertex stay visible.
+            arrow1.SetActive(arrow1.activeSelf || slope < 0);
+            arrow3.SetActive(arrow3.activeSelf || slope > 0);
+            arrow6.SetActive(arrow6.activeSelf || coordA.Item2 == coordB.Item2);
         }
     }
 

@@ -104,6 +104,13 @@ namespace Tests
 			Assert.DoesNotContain("show ButtonSheet", text.Substring(text.IndexOf("> click 2,0/InteractionDetector\n", At(text, "> click StartBtn\n"))));
 			At(text, "hide AdventureInfo\n", At(text, "hide Adventure\n", At(text, "show Dialog\n", At(text, "> click ExitBtn\n", at))));
 			Assert.StartsWith("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList", trees[4]);
+
+			// The end node fed by two edges, the level one and one from the branch node below, shows the arrow of each.
+			string fed = Path.Combine(Play.NewDir(), "fed.json");
+			File.WriteAllText(fed, File.ReadAllText(Data("map/data.json")).Replace("\"EnterRequiredVal\":30}]", "\"EnterRequiredVal\":30},{\"PortA\":131073,\"PortB\":196608,\"EnterLifeSkillType\":-1,\"EnterRequiredVal\":0}]"));
+			text = Run(ToPrepare + "click AutoSelectItemsBtn\nclick ButtonConfirm\nwait 8\ntree\n", "map", fed);
+			Assert.Contains($"{map}LayerPoint/3,0/Arrow1\n", text);
+			Assert.Contains($"{map}LayerPoint/3,0/Arrow6\n", text);
 		}
 
 		[Fact]
