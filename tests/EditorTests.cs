@@ -114,9 +114,10 @@ namespace Tests
 			Assert.Contains("AreaSummaryInfo/CombatDifficulty text=\"2\"", trees[2]);
 			Assert.Contains("AreaSummaryInfo/OpenConditionShowState text=\"<UI_language:3045>\"", trees[2]);
 			Assert.Contains("AreaOpenCondition/ResourceInput_0 input=\"250\"", trees[2]);
+			Assert.Contains("AreaOpenCondition/ResourceInput_8 input=\"70\"", trees[2]);
 			Config.AdventureItem added = Config.Adventure.Instance[0];
 			Assert.Equal(((byte)0, (short)30), added.BaseBranches[0].SkillWeights.Single());
-			Assert.Equal(250, added.ResCost[0]);
+			Assert.Equal((250, 70), (added.ResCost[0], added.ResCost[8]));
 		}
 
 		[Fact]

@@ -220,8 +220,8 @@ namespace AdventureEditor.Beta
         {
             if (Data == null)
             {
-                // Clears resource inputs 0 to 7.
-                for (int resType = 0; resType < 8; resType++)
+                // Clears resource inputs 0 to 8.
+                for (int resType = 0; resType <= 8; resType++)
                     CGet<TMPro.TMP_InputField>($"ResourceInput_{resType}").text = string.Empty;
 
                 CGet<Refers>($"Item_1")
@@ -235,8 +235,8 @@ namespace AdventureEditor.Beta
             {
                 CGet<TMPro.TextMeshProUGUI>("Title").text = LocalStringManager.GetFormat(3047, Data.Name);
 
-                // Fills resource inputs 0 to 7 from the current data.
-                for (int resType = 0; resType < 8; resType++)
+                // Fills resource inputs 0 to 8 from the current data.
+                for (int resType = 0; resType <= 8; resType++)
                     CGet<TMPro.TMP_InputField>($"ResourceInput_{resType}").text = Data.ResCost[resType].ToString();
 
                 RefreshItemCore();
