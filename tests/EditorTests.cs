@@ -19,7 +19,8 @@ namespace Tests
 			return Play.Steps(Data("data.json"), Data("Config"), null, saveDir, null, true, $"click BtnEventEdit\nanswer {Data("Mod")}\nclick BtnSelectSaveDirectory\nclick UI_EventEditor/BtnMainMenu\n" + script);
 		}
 
-		/// <summary>A save folder holding a saved adventure "Cave" (Cave.json: a start node, an end node, a base branch between them; Unlinked.json: no branch).</summary>
+		/// <summary>A save folder holding a saved adventure "Cave" (Cave.json: a start node, an end node, a base branch between them, an experience cost of 70;
+		/// Unlinked.json: no branch; ZeroWeight.json: the branch's life-skill type 1 weighs 0).</summary>
 		private static string SaveDir(string adventure = "Cave.json")
 		{
 			string dir = Play.NewDir();
@@ -85,6 +86,10 @@ namespace Tests
 			Assert.Contains("Dialog/Content text=\"分支Road的技能未配置!\"", text);
 			Assert.DoesNotContain("SetMonthlyActionWindow", text);
 			Assert.Equal(0, Config.Adventure.Instance.Count);
+			// A weight that isn't positive is named by its life-skill type.
+			text = Run(SaveDir("ZeroWeight.json"), Open + "click BtnMenu\nclick 覆盖配置\nwait 1\ntree\n");
+			Assert.Contains("Dialog/Content text=\"分支Road的技艺<LifeSkillType_language:1>权重不是正整数！\"", text);
+			Assert.DoesNotContain("SetMonthlyActionWindow", text);
 		}
 
 		[Fact]

@@ -848,7 +848,7 @@ namespace AdventureEditor.Beta
                 if (branch.SkillWeights[i].Item2 <= 0)
                 {
                     ShowDialog("测试失败",
-                        $"分支{name}的技艺{LifeSkill.Instance[(short)branch.SkillWeights[i].Item1].Name}权重不是正整数！");
+                        $"分支{name}的技艺{LifeSkillType.Instance[branch.SkillWeights[i].Item1].Name}权重不是正整数！");
                     return false;
                 }
             }
