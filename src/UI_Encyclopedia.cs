@@ -668,7 +668,7 @@ public class UI_Encyclopedia : UIBase
                         continue;
 
                     // 全文搜索
-                    if (searchType == 0 && pageData.ContentSearchString.Contains(searchKey))
+                    if (searchType == 1 && pageData.ContentSearchString.Contains(searchKey))
                         _searchResult.Add(pageData);
                 }
             }

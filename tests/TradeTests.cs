@@ -48,14 +48,18 @@ namespace Tests
 			try
 			{
 				// Nothing in the build opens the encyclopedia: it is shown.
-				text = Play.Run("wait 1\nshow Encyclopedia\nwait 2\ntree\n");
+				text = Play.Run("wait 1\nshow Encyclopedia\nwait 2\ntree\ntype SearchInput Fighting\nwait 1\ntree\ntype SearchTypeDropdown 1\nwait 1\ntree\n");
 			}
 			finally
 			{
 				EncyclopediaModel.Directory = null;
 			}
-			List<string> volumes = Lines(text.Split("> tree\n")[1], "HierarchyScroll/Viewport/Content/ListElementTemplate/Text text=");
+			string[] trees = text.Split("> tree\n");
+			List<string> volumes = Lines(trees[1], "HierarchyScroll/Viewport/Content/ListElementTemplate/Text text=");
 			Assert.Equal(new[] { "Basics", "Combat" }, volumes.Select(l => l.Split("text=\"")[1].TrimEnd('"')));
+			// A word of a page's text: keyword search (0) doesn't find it, full-text search (1) finds the page.
+			Assert.Empty(Lines(trees[2], "HierarchyScroll/Viewport/Content/ListSubElementTemplate"));
+			Assert.Contains("HierarchyScroll/Viewport/Content/ListSubElementTemplate/Text text=\"Moves\"\n", trees[3]);
 		}
 	}
 }
