@@ -362,11 +362,9 @@ public partial class UI_BuildingTaiwuShrine : global::UIBase
         GameDataBridge.AddMethodCall<int, SkillQualificationBonus>(base.Element.GameDataListenerId, 9, 15, this._studentGroupCharDataList[this._selectingSkillCharIndex].CharacterId, skillQualificationBonus);
         // Local state is updated at once so the cost shown next and the interactable state match
         // the server call just sent. The buy count must rise after the price is read for the
-        // subtraction below, since NeedAuthority reads the new count.
-        this._shrineBuyTimes += 1;
-        // NeedAuthority already uses the incremented count here, so the amount deducted is the
-        // price of the following purchase, not of the one just made.
+        // subtraction, since NeedAuthority reads the count.
         this._authority -= this.NeedAuthority;
+        this._shrineBuyTimes += 1;
         this._skillQualificationMonitorList[this._selectingSkillCharIndex].BonusesList.Add(skillQualificationBonus);
         // Every visible cell is refreshed, because the price and the remaining authority are
         // shared by all students.

@@ -253,13 +253,14 @@ namespace Tests
 			Assert.Contains(trees[2].Split('\n'), l => l.StartsWith($"{skills}scrollItem_1 pos=") && l.EndsWith(" disabled"));
 			Assert.Contains($"{skills}scrollItem_0/CheckMark\n", trees[2]);
 			Assert.DoesNotContain($"{skills}scrollItem_1/CheckMark", trees[2]);
-			// Confirmed through the dialog, the purchase (9, 15) is sent; the next one (300) is beyond the 250 authority left.
+			// Confirmed through the dialog, the purchase (9, 15) is sent; the next one (300) is beyond the 50 authority left.
 			int at = At(text, "hide SelectSkill\n", At(text, "hide Dialog\n", At(text, "> click BtnYes\n", At(text, "show Dialog\n", At(text, "UI_SelectSkill/Confirm\n")))));
 			At(text, Call(9, 15), at);
 			Assert.Contains($"{Shrine}StudentScroll/Viewport/Content/scrollItem_0 pos=(10,-10) on disabled\n", trees[3]);
-			// The bonus bought shows in its slot, the next slot's cost after it.
+			// The bonus bought shows in its slot, the next slot's cost after it, and the authority left once its price (200) is paid.
 			Assert.Contains($"{Slots}2/LifeSkillView/QualificationAdd text=\"+6\"", trees[3]);
 			Assert.Contains($"{Slots}3/AuthorityCost/RequireAuthority text=\"/300\"", trees[3]);
+			Assert.Contains($"{Slots}3/AuthorityCost/CurrAuthorityNotEnough text=\"50\"", trees[3]);
 		}
 
 		[Fact]
