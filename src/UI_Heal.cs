@@ -369,7 +369,7 @@ public partial class UI_Heal : UIBase
 
 	/// <summary>
 	/// This mirrors UpdateHealInjuryBtn but uses poison costs, the second heal count and the poison
-	/// state. Note that the icon suffix order is reversed here.
+	/// state.
 	/// </summary>
 	private void UpdateHealPoisonBtn(int leftDays = -1)
 	{
@@ -404,7 +404,7 @@ public partial class UI_Heal : UIBase
 			(flag3 ? textMeshProUGUI : textMeshProUGUI2).text = leftDays.ToString();
 			refers3.CGet<GameObject>("DayTipsEnough").SetActive(flag3);
 			refers3.CGet<GameObject>("DayTipsNotEnough").SetActive(!flag3);
-			this.CGet<CImage>("HealPoisonIcon").SetSprite(flag5 ? "heal_icon_qudu_1" : "heal_icon_qudu_0", false, null);
+			this.CGet<CImage>("HealPoisonIcon").SetSprite(flag5 ? "heal_icon_qudu_0" : "heal_icon_qudu_1", false, null);
 			component.enabled = (cbutton.interactable && (!flag4 || this._healPoisonCost.Item3 == 0));
 			if (component.enabled)
 			{

@@ -311,8 +311,10 @@ namespace Tests
 		public void DoctorTreatsTheInjuryPaidInMoneyAndPoisonBeyondTheHerbsIsRefused()
 		{
 			const string heal = "UIRoot/LayerMain/UI_Heal/";
-			// Nothing in the build opens the healing screen: it is shown with the lists its opener gives.
-			string text = Run("heal", EnterGame + "show Heal DoctorList=10, PatientList=21, NeedPay=true\nwait 1\ntree\nclick HealInjury\nwait 0.5\ntree\nclick HealPoison\n");
+			// Nothing in the build opens the healing screen: it is shown with the lists its opener gives. Its buttons' icons are sprites loaded by name.
+			Action<TextWriter> icons = output => output.WriteLine("HealPoisonIcon sprite=" + UIElement.Find("Heal").UiBase.CGet<CImage>("HealPoisonIcon").sprite.name);
+			string text = Steps(InWorld(Data(Path.Combine("heal", "data.json"))), Data(Path.Combine("heal", "Config")), Data(Path.Combine("heal", "Language", "CN")), null,
+				EnterGame + "show Heal DoctorList=10, PatientList=21, NeedPay=true\nwait 1\ntree\nclick HealInjury\nwait 0.5\ntree\n", icons, "click HealPoison\n");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{heal}CurrDoctor/HerbCount text=\"10\"", trees[1]);
 			Assert.Contains($"{heal}CurrPatient/MoneyCount text=\"1000\"", trees[1]);
@@ -323,8 +325,9 @@ namespace Tests
 			Assert.Contains($"{heal}HealInjury\n", trees[1]);
 			At(text, Call(2, 17), At(text, "> click HealInjury\n"));
 			Assert.Contains($"{heal}HealInjuryCount text=\"1\"", trees[2]);
-			// The poison treatment needs 20 herbs; the doctor has 10.
+			// The poison treatment needs 20 herbs; the doctor has 10: the button is off, and so is its icon (_1, as the injury button's when off).
 			Assert.Contains($"{heal}HealPoison disabled\n", trees[2]);
+			Assert.Contains("HealPoisonIcon sprite=heal_icon_qudu_1\n", trees[2]);
 			At(text, "HealPoison is not interactable\n", At(text, "> click HealPoison\n"));
 			Assert.DoesNotContain(Call(2, 19), text);
 		}
