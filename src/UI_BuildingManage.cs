@@ -2087,12 +2087,12 @@ public partial class UI_BuildingManage : UIBase
 
     private void UpdateShopEventBookInfo()
     {
-        // On first draw, fewer than five events means a single page, so all four arrows are
+        // On first draw, five events or fewer means a single page, so all four arrows are
         // disabled.
         if (_firstOpen)
         {
             _eventBookPageIndex = 0;
-            if (_shopEventDataList.Count / _onePageCount == 0)
+            if (_shopEventDataList.Count <= _onePageCount)
             {
                 SetPageBtnState(_firstPageBtn, "sp_jiantou_4", false);
                 SetPageBtnState(_pageUpBtn, "sp_jiantou_2", false);

@@ -156,6 +156,10 @@ namespace Tests
 			Assert.Contains($"{page}RecruitPeopleText text=\"<LK_Building_ShopRecruitPeople>  (1/2)\"", trees[5]);
 			Assert.Contains($"{page}QuickRecruitPeopleBtn\n", trees[5]);
 			At(text, Call(9, 91), At(text, "QuickRecruitPeopleBtn\n"));
+			// Its event book holds five events, one page: no next or last page.
+			Assert.Contains($"{page}PageNum text=\"1/1\"", trees[5]);
+			Assert.Contains($"{page}PageDownBtn disabled\n", trees[5]);
+			Assert.Contains($"{page}LastPageBtn disabled\n", trees[5]);
 		}
 		private const string BookPage = Manage + "ShopInfoPage/";
 
