@@ -350,6 +350,8 @@ public partial class UI_ExchangeBook : UIBase
         }
         else
         {
+            itemView.SetLocked(false);
+            itemView.GetComponent<PointerTrigger>().enabled = true;
             itemView.SetClickEvent(() =>
             {
                 PutShopItemToTrade(itemView, true);
@@ -364,6 +366,7 @@ public partial class UI_ExchangeBook : UIBase
     private void OnRenderNpcItem(ItemDisplayData itemDisplayData, ItemView itemView)
     {
         MouseTipDisplayer tipDisplayer = itemView.CGet<MouseTipDisplayer>("Tip");
+        tipDisplayer.gameObject.SetActive(true);
         // Lock reasons are checked in this order. In a favor exchange, only consummate level can
         // lock a book. In any other exchange, sect approval is checked before whether the skill
         // has been learned.

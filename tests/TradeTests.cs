@@ -15,15 +15,24 @@ namespace Tests
 		[Fact]
 		public void PickedNpcBookMovesToTheTradeAreaAndConfirmStaysOffWhenTheTaiwuLacksAuthority()
 		{
-			string text = Play.Run("click BtnRoleList\nwait 3\n"
-				+ "click UIRoot/LayerMain/UI_ExchangeBook/NpcItemScroll/Viewport/Content/scrollItem_0\nwait 1\ntree\n", File.ReadAllText(Data("eb.json")));
-			string tree = text.Split("> tree\n")[1];
+			// The Taiwu reads its second book; the NPC's second book is of a skill the Taiwu hasn't learned. Cells are reused as books move.
+			const string taiwu = "UIRoot/LayerMain/UI_ExchangeBook/TaiwuItemScroll/Viewport/Content/scrollItem_0";
+			string text = Play.Steps(Data("eb.json"), Data(Path.Combine("eb", "Config")), null, null, "click BtnRoleList\nwait 3\n"
+				+ "click UIRoot/LayerMain/UI_ExchangeBook/NpcItemScroll/Viewport/Content/scrollItem_0\nwait 1\ntree\n"
+				+ $"click {taiwu}\nclick UIRoot/LayerMain/UI_ExchangeBook/Self/TradeItemScroll/Viewport/Content/scrollItem_0\nclick {taiwu}\nwait 1\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			string tree = trees[1];
 			Assert.Single(Lines(tree, "UI_ExchangeBook/Npc/TradeItemScroll/Viewport/Content/scrollItem_0 "));
-			Assert.Empty(Lines(tree, "UI_ExchangeBook/NpcItemScroll/Viewport/Content/scrollItem_"));
+			// The locked book left takes the picked one's cell, with its lock and its tip.
+			Assert.Empty(Lines(tree, "UI_ExchangeBook/NpcItemScroll/Viewport/Content/scrollItem_1"));
+			Assert.Contains("UI_ExchangeBook/NpcItemScroll/Viewport/Content/scrollItem_0/Locked\n", tree);
+			Assert.Contains("UI_ExchangeBook/NpcItemScroll/Viewport/Content/scrollItem_0/Tip/Lable text=\"未习得\"\n", tree);
 			Assert.Contains("UI_ExchangeBook/NpcAuthority text=\"40\"\n", tree);
 			Assert.Contains("UI_ExchangeBook/TaiwuAuthority text=\"0\"\n", tree);
 			Assert.Contains("UI_ExchangeBook/TaiwuLoad text=\"<LK_Weight>：10.5/50.0\"\n", tree);
 			Assert.Contains("UI_ExchangeBook/Confirm disabled\n", tree);
+			// The unread book offered and taken back is drawn in the cell that showed the book being read: it is offered again.
+			Assert.Single(Lines(trees[2], "UI_ExchangeBook/Self/TradeItemScroll/Viewport/Content/scrollItem_0 "));
 		}
 
 		[Fact]
