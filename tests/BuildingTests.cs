@@ -156,6 +156,10 @@ namespace Tests
 			Assert.Contains($"{page}RecruitPeopleText text=\"<LK_Building_ShopRecruitPeople>  (1/2)\"", trees[5]);
 			Assert.Contains($"{page}QuickRecruitPeopleBtn\n", trees[5]);
 			At(text, Call(9, 91), At(text, "QuickRecruitPeopleBtn\n"));
+			// Its event book holds five events, one page: no next or last page.
+			Assert.Contains($"{page}PageNum text=\"1/1\"", trees[5]);
+			Assert.Contains($"{page}PageDownBtn disabled\n", trees[5]);
+			Assert.Contains($"{page}LastPageBtn disabled\n", trees[5]);
 		}
 		private const string BookPage = Manage + "ShopInfoPage/";
 
@@ -253,13 +257,14 @@ namespace Tests
 			Assert.Contains(trees[2].Split('\n'), l => l.StartsWith($"{skills}scrollItem_1 pos=") && l.EndsWith(" disabled"));
 			Assert.Contains($"{skills}scrollItem_0/CheckMark\n", trees[2]);
 			Assert.DoesNotContain($"{skills}scrollItem_1/CheckMark", trees[2]);
-			// Confirmed through the dialog, the purchase (9, 15) is sent; the next one (300) is beyond the 250 authority left.
+			// Confirmed through the dialog, the purchase (9, 15) is sent; the next one (300) is beyond the 50 authority left.
 			int at = At(text, "hide SelectSkill\n", At(text, "hide Dialog\n", At(text, "> click BtnYes\n", At(text, "show Dialog\n", At(text, "UI_SelectSkill/Confirm\n")))));
 			At(text, Call(9, 15), at);
 			Assert.Contains($"{Shrine}StudentScroll/Viewport/Content/scrollItem_0 pos=(10,-10) on disabled\n", trees[3]);
-			// The bonus bought shows in its slot, the next slot's cost after it.
+			// The bonus bought shows in its slot, the next slot's cost after it, and the authority left once its price (200) is paid.
 			Assert.Contains($"{Slots}2/LifeSkillView/QualificationAdd text=\"+6\"", trees[3]);
 			Assert.Contains($"{Slots}3/AuthorityCost/RequireAuthority text=\"/300\"", trees[3]);
+			Assert.Contains($"{Slots}3/AuthorityCost/CurrAuthorityNotEnough text=\"50\"", trees[3]);
 		}
 
 		[Fact]
@@ -310,8 +315,10 @@ namespace Tests
 		public void DoctorTreatsTheInjuryPaidInMoneyAndPoisonBeyondTheHerbsIsRefused()
 		{
 			const string heal = "UIRoot/LayerMain/UI_Heal/";
-			// Nothing in the build opens the healing screen: it is shown with the lists its opener gives.
-			string text = Run("heal", EnterGame + "show Heal DoctorList=10, PatientList=21, NeedPay=true\nwait 1\ntree\nclick HealInjury\nwait 0.5\ntree\nclick HealPoison\n");
+			// Nothing in the build opens the healing screen: it is shown with the lists its opener gives. Its buttons' icons are sprites loaded by name.
+			Action<TextWriter> icons = output => output.WriteLine("HealPoisonIcon sprite=" + UIElement.Find("Heal").UiBase.CGet<CImage>("HealPoisonIcon").sprite.name);
+			string text = Steps(InWorld(Data(Path.Combine("heal", "data.json"))), Data(Path.Combine("heal", "Config")), Data(Path.Combine("heal", "Language", "CN")), null,
+				EnterGame + "show Heal DoctorList=10, PatientList=21, NeedPay=true\nwait 1\ntree\nclick HealInjury\nwait 0.5\ntree\n", icons, "click HealPoison\n");
 			string[] trees = text.Split("> tree\n");
 			Assert.Contains($"{heal}CurrDoctor/HerbCount text=\"10\"", trees[1]);
 			Assert.Contains($"{heal}CurrPatient/MoneyCount text=\"1000\"", trees[1]);
@@ -322,8 +329,9 @@ namespace Tests
 			Assert.Contains($"{heal}HealInjury\n", trees[1]);
 			At(text, Call(2, 17), At(text, "> click HealInjury\n"));
 			Assert.Contains($"{heal}HealInjuryCount text=\"1\"", trees[2]);
-			// The poison treatment needs 20 herbs; the doctor has 10.
+			// The poison treatment needs 20 herbs; the doctor has 10: the button is off, and so is its icon (_1, as the injury button's when off).
 			Assert.Contains($"{heal}HealPoison disabled\n", trees[2]);
+			Assert.Contains("HealPoisonIcon sprite=heal_icon_qudu_1\n", trees[2]);
 			At(text, "HealPoison is not interactable\n", At(text, "> click HealPoison\n"));
 			Assert.DoesNotContain(Call(2, 19), text);
 		}
