@@ -1346,9 +1346,8 @@ public partial class UI_NewGame : UIBase
 
         bool AllowRandomTaiwuHeir = settingView.CGet<CToggleGroup>("SetValueHolder7").GetActive().Key == 0;//随机后继者
         worldCreationInfo.AllowRandomTaiwuHeir = AllowRandomTaiwuHeir;
-        // Saved as 1 when allowed, though that is key 0; SettingViewStart sets the group with this
-        // number directly.
-        creationInfoMap.Add("AllowRandomTaiwuHeir", (AllowRandomTaiwuHeir ? 1 : 0).ToString());
+        // Saved as the option's key (0 when allowed), which SettingViewStart sets the group with.
+        creationInfoMap.Add("AllowRandomTaiwuHeir", (AllowRandomTaiwuHeir ? 0 : 1).ToString());
         int populationValue = settingView.CGet<CToggleGroup>("SetValueHolder8").GetActive().Key;//世界人口
         worldCreationInfo.WorldPopulationType = (byte)populationValue;
         creationInfoMap.Add("WorldPopulation", populationValue.ToString());
@@ -1378,10 +1377,10 @@ public partial class UI_NewGame : UIBase
         creationInfoMap.Add("Gender", protagonistCreationInfo.Gender.ToString());
         short age = (short)faceView.CGet<CSlider>("AgeSlider").value;
         protagonistCreationInfo.Age = _useInscribedChar ? _inscribeCharAge : age;
-        // In inscription mode the face-view age is saved under its own key, so the Age entry from
-        // a new-character run is not overwritten.
+        // In inscription mode the inscribed character's age is saved under its own key, so the Age
+        // entry from a new-character run is not overwritten.
         if (_useInscribedChar)
-            creationInfoMap.Add("InscribedCharAge", age.ToString());
+            creationInfoMap.Add("InscribedCharAge", _inscribeCharAge.ToString());
         else
             creationInfoMap.Add("Age", age.ToString());
         protagonistCreationInfo.BirthMonth = _useInscribedChar ? InscribedCharData.BirthMonth : (sbyte) faceView.CGet<CSlider>("BirthdaySlider").value;

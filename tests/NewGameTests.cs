@@ -58,10 +58,17 @@ namespace Tests
 			InOrder(text, "show NewGame", "> click BtnStartNewGame", "BtnStartNewGame is not interactable", "> click BtnStartNewGame", "show Loading", "hide NewGame", "show WorldMap",
 				"Protagonist created", "Game state Loading -> InGame");
 			Assert.True(File.Exists(Path.Combine(dir, "Save", "CreationInfo.lua")), text);
-			text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_2\nwait 3\ntree\n", "newgame.json", dir);
+			// a custom world that allows a random heir (option key 0), with the backend's inscribed character (the picker's confirm, a screen not in this build) aged 40
+			text = Play.Steps(Data("newgame.json"), Data("Config"), null, dir, "click BtnRoleList\nwait 1\nclick RecordInfo_2\nwait 3\ntree\n"
+				+ "click SetDifficultyHolder/4\nclick SetValueHolder7/0\nclick SwitchMode/1\nclick Btn_SelectInscribedChar\n",
+				(Action)(() => UI_CheckInscription.OnConfirmClicked(null, GameData.GameDataBridge.GameDataBridge.GlobalOperations.InscribedCharacters[0])),
+				"type InscriptionView/AgeSlider 40\nclick BtnStartNewGame\nwait 3\n");
 			Assert.Contains("NameView/SurnameInputField input=\"Lu\"", text);
 			Assert.Contains("NameView/NameInputField input=\"Yue\"", text);
 			Assert.Contains("SetDifficultyHolder/2 on", text);
+			InOrder(text, "> click BtnStartNewGame", "Protagonist created", "Game state Loading -> InGame");
+			text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_2\nwait 3\ntree\n", "newgame.json", dir);
+			InOrder(text, "SwitchMode/1 on", "SetDifficultyHolder/4 on", "SetValueHolder7/0 on", "InscriptionView/AgeSlider value=40");
 		}
 
 		[Fact]
