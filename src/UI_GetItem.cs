@@ -109,8 +109,6 @@ public partial class UI_GetItem : UIBase
 	    // against it.
 	    argsBox.Get("Title", out _title);
 
-		_titleList = new Dictionary<string, int>();
-		
 		InitTitleAndBack();
 		
 	    if (!argsBox.Get("DisplayData", out _itemList))
@@ -376,8 +374,8 @@ public partial class UI_GetItem : UIBase
 
     private void InitTitleAndBack()
     {
-	    // Titles are mapped through _titleList, which Awake fills. While it is empty, nothing is
-	    // loaded or mapped.
+	    // Titles are mapped through _titleList, which Awake fills once. While it is empty (a first
+	    // show's OnInit, before Awake), nothing is loaded or mapped; Awake maps that one.
 	    if (_titleList.Count <= 0)
 	    {
 		    return;

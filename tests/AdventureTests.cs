@@ -141,6 +141,16 @@ namespace Tests
 		public void RewardPopUpShowsItemsRecruitsAChickenOrASecretAndClosesOnlyOnceItsIntroIsOver()
 		{
 			const string pop = "UIRoot/LayerPopUp/UI_GetItem/";
+			// Each pop-up takes its title's background and banner: the items', then the chicken's that the items' close report brings.
+			Action<TextWriter> banner = output =>
+			{
+				UIBase popUp = UIElement.GetItem.UiBase;
+				output.WriteLine($"banner {popUp.CGet<CImage>("Back").sprite.name} {popUp.CGet<UnityEngine.RectTransform>("Title").GetChild(0).GetComponent<CImage>().sprite.name}");
+			};
+			string banners = Play.Steps(Data(Path.Combine("getitem", "twice.json")), Data(Path.Combine("getitem", "Config")), Data(Path.Combine("getitem", "Language", "CN")), null,
+				"click BtnRoleList\nwait 2\n", banner, "key Mouse1\nwait 2\n", banner, "key Mouse1\nwait 2\n");
+			InOrder(banners, "banner acquire_bg_4_1 acquire_mingcheng_14\n", "hide GetItem", "show GetItem", "banner acquire_bg_1_1 acquire_mingcheng_4\n");
+
 			// Items arrive while the record list opens; a click skips the intro, a right click then is refused for a second.
 			string text = Run("click BtnRoleList\nwait 0.2\nkey Mouse0\nkey Mouse1\ntree\nwait 1.2\nkey Mouse1\nwait 0.3\ntree\n", "getitem", "items.json");
 			string[] trees = text.Split("> tree\n");
