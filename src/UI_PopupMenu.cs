@@ -44,9 +44,6 @@ public class UI_PopupMenu : UIBase
         //生成菜单
         RectTransform btnHolder = CGet<RectTransform>("BtnHolder");
         CButton btnPrefab = CGet<CButton>("BtnPrefab");
-        // One array is shared by every button, so each displayer that holds it sees the tip
-        // written last.
-        string[] tipParams = new string[1];
         for (int index = 0; index < btnInfos.Count; index++)
         {
             BtnData btnInfo = btnInfos[index];
@@ -90,8 +87,7 @@ public class UI_PopupMenu : UIBase
             {
                 mouseTipDisplayer.enabled = true;
                 mouseTipDisplayer.Type = TipType.SingleDesc;
-                tipParams[0] = btnInfo.TipContent;
-                mouseTipDisplayer.PresetParam = tipParams;
+                mouseTipDisplayer.PresetParam = new string[] { btnInfo.TipContent };
             }
         }
         

@@ -96,11 +96,16 @@ namespace Tests
 				Assert.Equal("Lu", confirmed);
 
 				UIElement.Find("PopupMenu").SetOnInitArgs(new ArgumentBox()
-					.SetObject("BtnInfo", new List<UI_PopupMenu.BtnData> { new UI_PopupMenu.BtnData("Rename", true, () => chosen = "Rename"), new UI_PopupMenu.BtnData("Expel", false, () => chosen = "Expel", tipContent: "not now") })
+					.SetObject("BtnInfo", new List<UI_PopupMenu.BtnData> { new UI_PopupMenu.BtnData("Rename", true, () => chosen = "Rename", tipContent: "give a new name"), new UI_PopupMenu.BtnData("Expel", false, () => chosen = "Expel", tipContent: "not now") })
 					.Set("ScreenPos", new Vector3(100, 200, 0)).Set("ItemSize", new Vector2(50, 20))
 					.SetObject("OnCancel", (Action)(() => chosen = "cancel")));
 				UIManager.Instance.ShowUI(UIElement.Find("PopupMenu"));
 				host.Execute("tree");
+				// each button its own tip: the first's, not the last's
+				host.Execute("hover BtnPrefab(Clone)");
+				host.Execute("wait 0.5");
+				host.Execute("tree");
+				Assert.Contains("MouseTipSingleDesc/TipContent text=\"give a new name\"", output.ToString());
 				host.Execute("click BtnPrefab(Clone)");
 				Assert.Equal("Rename", chosen);
 
