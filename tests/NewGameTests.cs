@@ -58,10 +58,17 @@ namespace Tests
 			InOrder(text, "show NewGame", "> click BtnStartNewGame", "BtnStartNewGame is not interactable", "> click BtnStartNewGame", "show Loading", "hide NewGame", "show WorldMap",
 				"Protagonist created", "Game state Loading -> InGame");
 			Assert.True(File.Exists(Path.Combine(dir, "Save", "CreationInfo.lua")), text);
-			text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_2\nwait 3\ntree\n", "newgame.json", dir);
+			// a custom world that allows a random heir (option key 0), with the backend's inscribed character (the picker's confirm, a screen not in this build) aged 40
+			text = Play.Steps(Data("newgame.json"), Data("Config"), null, dir, "click BtnRoleList\nwait 1\nclick RecordInfo_2\nwait 3\ntree\n"
+				+ "click SetDifficultyHolder/4\nclick SetValueHolder7/0\nclick SwitchMode/1\nclick Btn_SelectInscribedChar\n",
+				(Action)(() => UI_CheckInscription.OnConfirmClicked(null, GameData.GameDataBridge.GameDataBridge.GlobalOperations.InscribedCharacters[0])),
+				"type InscriptionView/AgeSlider 40\nclick BtnStartNewGame\nwait 3\n");
 			Assert.Contains("NameView/SurnameInputField input=\"Lu\"", text);
 			Assert.Contains("NameView/NameInputField input=\"Yue\"", text);
 			Assert.Contains("SetDifficultyHolder/2 on", text);
+			InOrder(text, "> click BtnStartNewGame", "Protagonist created", "Game state Loading -> InGame");
+			text = Run("click BtnRoleList\nwait 1\nclick RecordInfo_2\nwait 3\ntree\n", "newgame.json", dir);
+			InOrder(text, "SwitchMode/1 on", "SetDifficultyHolder/4 on", "SetValueHolder7/0 on", "InscriptionView/AgeSlider value=40");
 		}
 
 		[Fact]
@@ -89,11 +96,16 @@ namespace Tests
 				Assert.Equal("Lu", confirmed);
 
 				UIElement.Find("PopupMenu").SetOnInitArgs(new ArgumentBox()
-					.SetObject("BtnInfo", new List<UI_PopupMenu.BtnData> { new UI_PopupMenu.BtnData("Rename", true, () => chosen = "Rename"), new UI_PopupMenu.BtnData("Expel", false, () => chosen = "Expel", tipContent: "not now") })
+					.SetObject("BtnInfo", new List<UI_PopupMenu.BtnData> { new UI_PopupMenu.BtnData("Rename", true, () => chosen = "Rename", tipContent: "give a new name"), new UI_PopupMenu.BtnData("Expel", false, () => chosen = "Expel", tipContent: "not now") })
 					.Set("ScreenPos", new Vector3(100, 200, 0)).Set("ItemSize", new Vector2(50, 20))
 					.SetObject("OnCancel", (Action)(() => chosen = "cancel")));
 				UIManager.Instance.ShowUI(UIElement.Find("PopupMenu"));
 				host.Execute("tree");
+				// each button its own tip: the first's, not the last's
+				host.Execute("hover BtnPrefab(Clone)");
+				host.Execute("wait 0.5");
+				host.Execute("tree");
+				Assert.Contains("MouseTipSingleDesc/TipContent text=\"give a new name\"", output.ToString());
 				host.Execute("click BtnPrefab(Clone)");
 				Assert.Equal("Rename", chosen);
 
