@@ -896,11 +896,10 @@ public class LifeSkillBattleLogic
 				{
 					case ELifeSkillCombatEffectSubEffect.SelfGridCoverBookStatesWhenAllQuestion:
 						{
-							var turn = decrease;
+							var turn = Math.Abs(decrease);
 							var positive = decrease > 0;
-							// Covers at most `decrease` books in grade order. A positive value
-							// fakes them as cooling; a zero or negative value makes turn ≤ 0, so
-							// nothing is covered.
+							// Covers at most |decrease| books in grade order. A positive value
+							// fakes them as cooling, a negative one as ready.
 							foreach (var bookState in _Player.BookStates)
 							{
 								if (turn <= 0)

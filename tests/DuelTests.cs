@@ -14,12 +14,13 @@ namespace Tests
 	{
 		private static string Data(string name, [CallerFilePath] string source = null) => Path.Combine(Path.GetDirectoryName(source), "data", "adventures", name);
 
-		/// <summary>A side that puts its first SelectCount books off cooldown into each piece.</summary>
+		/// <summary>A side that puts its first SelectCount books off cooldown and its Cards into each piece.</summary>
 		private class Side : L.Player
 		{
 			public int SelectCount = 9;
+			public List<EffectCard> Cards = new List<EffectCard>();
 			public Side(L game, sbyte id) : base(game, id, new CharacterDisplayData(), new List<LifeSkillItem>(), 100, 50, 0) { }
-			public override IEnumerable<EffectCard> GetSelectedEffectCards() => Enumerable.Empty<EffectCard>();
+			public override IEnumerable<EffectCard> GetSelectedEffectCards() => Cards;
 			public override IEnumerable<BookState> GetSelectedBookStates() => BookStates.Where(b => !b.IsCd).Take(SelectCount);
 			public override System.Collections.IEnumerator ProcessTurn() { yield break; }
 			public override L.Player GetAdversary() => null;
@@ -42,7 +43,7 @@ namespace Tests
 
 		private static L.Operation.Question Ask(L game, L.Player player, sbyte x, sbyte y)
 		{
-			ICollection<L.Player.EffectCard> cards = new List<L.Player.EffectCard>();
+			ICollection<L.Player.EffectCard> cards = player.GetSelectedEffectCards().ToList();
 			L.Operation.Question question = new L.Operation.Question(player, new L.SByteCoordinate(x, y), player.GetSelectedBookStates().ToList(), ref cards);
 			Assert.Equal(0, game.ApplyOperation(player, question));
 			return question;
@@ -71,10 +72,14 @@ namespace Tests
 		public void AQuestionedCellCanBeAnsweredButNotQuestionedAgain()
 		{
 			L game = NewGame();
-			Side asker = new Side(game, 1), other = new Side(game, -1);
+			// The covering card of decrease -3 (effect row 5) played with the question.
+			Side asker = new Side(game, 1) { Cards = { new L.Player.EffectCard(5) } }, other = new Side(game, -1);
 			L.Operation.Question question = Ask(game, asker, 3, 0);
 			Assert.Same(question, game.GetCell(new L.SByteCoordinate(3, 0)).ActiveOperation);
 			Assert.Equal(9, asker.BookStates.Count(b => b.IsCd));
+			// It shows the first three of the books just used as ready.
+			Assert.Equal(6, asker.BookStates.Count(b => b.IsDisplayCd));
+			Assert.DoesNotContain(asker.BookStates.Take(3), b => b.IsDisplayCd);
 			List<L.Operation> ops = game.CalcUsableOperations(other, NoCards).Select(o => o.Item1).ToList();
 			Assert.Contains(ops, o => o is L.Operation.Answer a && a.Coordinate == question.Coordinate);
 			Assert.DoesNotContain(question.Coordinate, QuestionCells(game, other));
