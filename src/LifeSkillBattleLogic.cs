@@ -328,14 +328,15 @@ public class LifeSkillBattleLogic
 			cell.SetActiveOperation(null);
 		}
 
+		// EffectPoint is reset on every point first and then rebuilt, so card effects never
+		// accumulate across turns.
+		foreach (var thesis in Cells.Select(cell => cell.GetThesis()).Where(thesis => thesis != null))
+			thesis.EffectPoint = 0;
 		foreach (var cell in Cells)
 		{
 			var thesis = cell.GetThesis();
 			if (thesis == null)
 				continue;
-			// EffectPoint is reset and rebuilt on each call, so card effects never accumulate
-			// across turns.
-			thesis.EffectPoint = 0;
 			foreach (var effectCard in thesis.EffectCards)
 			{
 				var sign = effectCard.Config.SubEffectParameters[0] * thesis.PlayerId;

@@ -115,9 +115,12 @@ namespace Tests
 			List<L.SByteCoordinate> cells = QuestionCells(game, asker);
 			Assert.Contains(new L.SByteCoordinate(2, 0), cells);
 			Assert.DoesNotContain(new L.SByteCoordinate(0, 0), cells);
+			// A card lowering the points around its point by 10 (effect row 6) lowers the point at (3, 0) next to it.
+			asker.Cards.Add(new L.Player.EffectCard(6));
 			Ask(game, asker, 2, 0);
 			game.ProcessActiveCells(1);
 			Assert.Equal(1, game.CalculateScore(1));
+			Assert.Equal(-10, game.GetCell(new L.SByteCoordinate(3, 0)).GetThesis().EffectPoint);
 		}
 
 		[Fact]
