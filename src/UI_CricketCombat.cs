@@ -1220,7 +1220,7 @@ public partial class UI_CricketCombat : UIBase
 			CharacterDataMonitor.DetailInfoMonitor detailInfoMonitor = _detailInfoMonitorDict[_selfWager.CharId];
 			_selfWagerValue = _selfWager.CalcWagerValue(0, detailInfoMonitor.Fame, detailInfoMonitor.Attraction, characterDisplayData.PhysiologicalAge, characterDisplayData.AvatarRelatedData.AvatarData.Gender) / 10;
 		}
-		string hexString = ((_selfWagerValue < _wagerValueRange.Item1) ? "brightred" : "pinkyellow");
+		string hexString = ((_selfWagerValue * 10 < _wagerValueRange.Item1) ? "brightred" : "pinkyellow");
 		CGet<Refers>("SelectWager").CGet<TextMeshProUGUI>("SelectedWagerValue").text = _selfWagerValue.ToString().SetColor(hexString);
 	}
 

@@ -216,6 +216,13 @@ namespace Tests
 			Assert.Contains($"{duel}BattleState text=\"<UI_language:1256>\"", trees[1]);
 			Assert.Contains($"{duel}BattleState text=\"\"", trees[2]);
 			Assert.Single(text.Split('\n').Where(l => l == "show CricketCombatResult"));
+
+			// Stakes from a value of 500 (50 shown): the least food stake, 500 (50 shown), is in range and not in red.
+			string least = Path.Combine(Play.NewDir(), "least.json");
+			File.WriteAllText(least, File.ReadAllText(Data("cricket/data.json")).Replace("\"Item1\": 0,", "\"Item1\": 500,"));
+			text = Run("click BtnRoleList\nwait 12\nclick SetSelfWager\nwait 0.5\nclick ResourceLayout/Child1\nwait 0.5\ntree\n", "cricket", least);
+			Assert.Contains($"{duel}SelectWager/WagerValueRange text=\"50~∞\"", text);
+			Assert.Contains($"{duel}SelectWager/SelectedWagerValue text=\"<color=#F8D8A8>50</color>\"", text);
 		}
 	}
 }
