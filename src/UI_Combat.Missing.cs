@@ -172,6 +172,14 @@ public partial class UI_Combat : UIBase
 				_teammateCommandTypeDict[charId] = cmdType;
 			return;
 		}
+		case CombatCharField.AssistSkills when !isCurr:
+		{
+			// Kept for a fighter change (ChangeCombatChar shows them at once); shown and watched once it is in control.
+			List<short> skills = null;
+			Serializer.Deserialize(dataPool, valueOffset, ref skills);
+			_assistSkillDict[charId] = skills;
+			return;
+		}
 		}
 		// The rest describes the fighter in control of its side.
 		if (!isCurr)
