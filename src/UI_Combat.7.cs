@@ -399,10 +399,6 @@ public partial class UI_Combat : UIBase
         RectTransform avatarTransform = (isAlly ? _selfAvatar : _enemyAvatar).GetComponent<RectTransform>();
         TextMeshProUGUI nameText = isAlly ? _selfName : _enemyName;
         float aniTime = 0.75f;
-        // The auto-fight mark shows as active whenever the incoming fighter is not the team's main
-        // character.
-        UpdateAutoFightMark(!changeToMainChar || _autoCombat, false);
-        _selfInfoTop.CGet<CButton>("UseItem").gameObject.SetActive(false);
         _lockCamera = true;
         avatarTransform.DOAnchorPosX(isAlly ? -500f : 500f, aniTime, false);
         SetSkeletonPos(skeletonOld, skeletonX - 1500 * (isAlly ? 1 : -1), aniTime, false);
@@ -413,6 +409,10 @@ public partial class UI_Combat : UIBase
         // buttons (the first two other actions) have their tips rebuilt for the disabled state.
         if (isAlly)
         {
+            // The auto-fight mark shows as active whenever the incoming fighter is not the team's main
+            // character.
+            UpdateAutoFightMark(!changeToMainChar || _autoCombat, false);
+            _selfInfoTop.CGet<CButton>("UseItem").gameObject.SetActive(false);
             _selfInfoBottom.CGet<CButton>("ChangeTrick").interactable = false;
             for (int i = 0; i < _selfWeaponHolder.childCount; i++)
             {

@@ -141,6 +141,10 @@ namespace Tests
 			Assert.Contains("screens:  | CombatBackground, Combat, CharacterMenu", trees[3]);
 			Assert.Contains("UI_CharacterMenu/CharacterScroll/Viewport/Content/scrollItem_1", trees[3]);
 			Assert.DoesNotContain("scrollItem_2", trees[3]);
+			// The enemy has changed fighters meanwhile (items.json, onCall 8/29): our item button and auto-fight mark are left as they were.
+			Assert.Contains("UIRoot/LayerMain/UI_Combat/EnemySkeleton1\n", trees[3]);
+			Assert.Contains("UI_Combat/SelfInfoTop/SelfUseItem\n", trees[3]);
+			Assert.DoesNotContain("AutoFightTips text=\"<UI_language:604>\"", trees[3]);
 		}
 
 		[Fact]
