@@ -514,7 +514,7 @@ public partial class UI_Combat : UIBase
         _enemyPetSkeleton = _enemySkeletonList[0].GetComponent<Refers>().CGet<SkeletonAnimation>("Pet");
 
         _enemyInfoChar = CGet<Refers>("EnemyInfoChar");
-        _enemyTeammateDefendSkill = CGet<Refers>("SelfTeammateAffectingDefSkill");
+        _enemyTeammateDefendSkill = CGet<Refers>("EnemyTeammateAffectingDefSkill");
 
         _enemyInfoBottom = CGet<Refers>("EnemyInfoBottom");
         _enemyTeammateHolder = _enemyInfoBottom.CGet<RectTransform>("TeammateHolder");

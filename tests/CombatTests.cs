@@ -122,8 +122,9 @@ namespace Tests
 			Assert.Equal(1, Calls(text, 8, 33));
 			Assert.Contains("UI_Combat/Speed text=\"x2\"", text);
 			Assert.Contains("SelfInfoBottom/CancelChangeTrick\n", Trees(text)[1]);
-			// The teammate carries out its command (fight.json, onCall 8/1): its defence skill shows.
+			// The teammate carries out its command (fight.json, onCall 8/1): its defence skill shows; so does the enemy teammate's, on the enemy's side.
 			Assert.Contains("UI_Combat/SelfTeammateAffectingDefSkill/DefendDistanceIn text=\"2.0-8.0\"", Trees(text)[1]);
+			Assert.Contains("UI_Combat/EnemyTeammateAffectingDefSkill/DefendDistanceIn text=\"2.0-8.0\"", Trees(text)[1]);
 		}
 
 		[Fact]
