@@ -328,14 +328,15 @@ public class LifeSkillBattleLogic
 			cell.SetActiveOperation(null);
 		}
 
+		// EffectPoint is reset on every point first and then rebuilt, so card effects never
+		// accumulate across turns.
+		foreach (var thesis in Cells.Select(cell => cell.GetThesis()).Where(thesis => thesis != null))
+			thesis.EffectPoint = 0;
 		foreach (var cell in Cells)
 		{
 			var thesis = cell.GetThesis();
 			if (thesis == null)
 				continue;
-			// EffectPoint is reset and rebuilt on each call, so card effects never accumulate
-			// across turns.
-			thesis.EffectPoint = 0;
 			foreach (var effectCard in thesis.EffectCards)
 			{
 				var sign = effectCard.Config.SubEffectParameters[0] * thesis.PlayerId;
@@ -896,11 +897,10 @@ public class LifeSkillBattleLogic
 				{
 					case ELifeSkillCombatEffectSubEffect.SelfGridCoverBookStatesWhenAllQuestion:
 						{
-							var turn = decrease;
+							var turn = Math.Abs(decrease);
 							var positive = decrease > 0;
-							// Covers at most `decrease` books in grade order. A positive value
-							// fakes them as cooling; a zero or negative value makes turn ≤ 0, so
-							// nothing is covered.
+							// Covers at most |decrease| books in grade order. A positive value
+							// fakes them as cooling, a negative one as ready.
 							foreach (var bookState in _Player.BookStates)
 							{
 								if (turn <= 0)

@@ -122,8 +122,9 @@ namespace Tests
 			Assert.Equal(1, Calls(text, 8, 33));
 			Assert.Contains("UI_Combat/Speed text=\"x2\"", text);
 			Assert.Contains("SelfInfoBottom/CancelChangeTrick\n", Trees(text)[1]);
-			// The teammate carries out its command (fight.json, onCall 8/1): its defence skill shows.
+			// The teammate carries out its command (fight.json, onCall 8/1): its defence skill shows; so does the enemy teammate's, on the enemy's side.
 			Assert.Contains("UI_Combat/SelfTeammateAffectingDefSkill/DefendDistanceIn text=\"2.0-8.0\"", Trees(text)[1]);
+			Assert.Contains("UI_Combat/EnemyTeammateAffectingDefSkill/DefendDistanceIn text=\"2.0-8.0\"", Trees(text)[1]);
 		}
 
 		[Fact]
@@ -141,6 +142,10 @@ namespace Tests
 			Assert.Contains("screens:  | CombatBackground, Combat, CharacterMenu", trees[3]);
 			Assert.Contains("UI_CharacterMenu/CharacterScroll/Viewport/Content/scrollItem_1", trees[3]);
 			Assert.DoesNotContain("scrollItem_2", trees[3]);
+			// The enemy has changed fighters meanwhile (items.json, onCall 8/29): our item button and auto-fight mark are left as they were.
+			Assert.Contains("UIRoot/LayerMain/UI_Combat/EnemySkeleton1\n", trees[3]);
+			Assert.Contains("UI_Combat/SelfInfoTop/SelfUseItem\n", trees[3]);
+			Assert.DoesNotContain("AutoFightTips text=\"<UI_language:604>\"", trees[3]);
 		}
 
 		[Fact]
