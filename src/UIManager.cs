@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using FrameWork;
 using UnityEngine;
@@ -125,7 +126,7 @@ public class UIManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Hides the top level's screens and brings back the level below.
+	/// Hides the top level's screens (at the frame's end) and brings back the level below.
 	/// </summary>
 	public void StackBack()
 	{
@@ -137,7 +138,8 @@ public class UIManager : MonoBehaviour
 		{
 			if (shown.Layer == UILayer.LayerVeryTop)
 				continue;
-			shown.Hide(true);
+			// Hidden at the frame's end: a caller hangs what follows the closing on OnDeActive after this call.
+			StartCoroutine(HideAtFrameEnd(shown));
 			top.Shown.Remove(shown);
 		}
 		_stack.Remove(top);
@@ -146,6 +148,12 @@ public class UIManager : MonoBehaviour
 			if (shown.UiBase != null && !shown.UiBase.gameObject.activeSelf && shown.State != EUiElementState.Sleep)
 				shown.UiBase.gameObject.SetActive(true);
 		OnElementChanged();
+	}
+
+	private static IEnumerator HideAtFrameEnd(UIElement element)
+	{
+		yield return new WaitForEndOfFrame();
+		element.Hide(true);
 	}
 
 	public bool IsFocusElement(UIElement element) => element != null && FocusElement() == element;

@@ -113,8 +113,10 @@ namespace Tests
 			Assert.Contains($"{map}LayerPoint/5,0/NodeTitle text=\"Cave mouth\"", trees[1]);
 			Assert.Contains("UIRoot/LayerPart/UI_AdventureInfo/StartBtn\n", trees[1]);
 			Assert.DoesNotContain("hide Adventure\n", text.Substring(0, text.IndexOf("> click StartBtn", At(text, "> tree\n"))));
-			// Started again, the party walks the branch to its end node, which closes the map.
+			// Started again, the party walks the branch to its end node, which closes the map (ExitAdventure on 10/10); the
+			// close is reported (12/6) and the game goes on (12/2).
 			At(text, "hide AdventureInfo\n", At(text, "hide Adventure\n", At(text, "> click BtnYes\n", At(text, "> tree\n"))));
+			At(text, "backend: call (12, 2)", At(text, "backend: call (12, 6)", At(text, "backend: call (10, 10)")));
 			Assert.StartsWith("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList", trees[2]);
 		}
 
