@@ -451,7 +451,7 @@ public partial class UI_Worldmap : UIBase
 			// Cost is cumulative along the path; red when it exceeds days left this month, yellow
 			// when the time modifier raises the base cost.
 			string color = ((SingletonObject.getInstance<TimeManager>().GetLeftDaysInCurrMonth() < cost) ? "red" : ((block.MoveCost * moveTimeCostPercent / 100 > block.MoveCost) ? "yellow" : "lightblue"));
-			infoRefers.CGet<TextMeshProUGUI>("CostValue").text = cost.ToString();
+			infoRefers.CGet<TextMeshProUGUI>("CostValue").text = cost.ToString().SetColor(color);
 		}
 	}
 

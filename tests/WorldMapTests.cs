@@ -65,7 +65,8 @@ namespace Tests
 		{
 			string text = InGame("wait 1\nhover Cell2_1\nclick Cell2_1\nwait 0.5\ntree\nclick Cell2_1\nwait 1\n");
 			string tree = Trees(text)[1];
-			Assert.Equal(new[] { "3", "5", "8" }, Texts(tree, "/CostValue").Where(t => t.Length > 0));
+			// Within the month's days left, each running cost is light blue.
+			Assert.Equal(new[] { "<color=#8CC8F0>3</color>", "<color=#8CC8F0>5</color>", "<color=#8CC8F0>8</color>" }, Texts(tree, "/CostValue").Where(t => t.Length > 0));
 			Assert.Equal(new[] { "Plain" }, Texts(tree, "/BlockName"));
 			Assert.DoesNotContain("show FullScreenMask", Trees(text)[0]);
 			InOrder(tree, "> click Cell2_1", "show FullScreenMask");
@@ -76,7 +77,7 @@ namespace Tests
 		{
 			string text = InGame("wait 1\nkey D\nwait 0.5\ntree\n");
 			InOrder(text, "> key D", "show FullScreenMask");
-			Assert.Equal(new[] { "3" }, Texts(Trees(text)[1], "/CostValue").Where(t => t.Length > 0));
+			Assert.Equal(new[] { "<color=#8CC8F0>3</color>" }, Texts(Trees(text)[1], "/CostValue").Where(t => t.Length > 0));
 		}
 
 		[Fact]
@@ -96,7 +97,8 @@ namespace Tests
 			string text = InGame("wait 1\nclick Cell0_1\nclick Cell0_1\nwait 0.5\ntree\nclick BtnYes\nwait 0.5\nclick BtnYes\nwait 0.5\n"
 				+ "click AdvanceDays\nwait 0.5\ntree\nclick Decrease\ntree\nclick BtnYes\nwait 0.5\n");
 			string[] trees = Trees(text);
-			Assert.Equal(new[] { "10" }, Texts(trees[1], "/CostValue").Where(t => t.Length > 0));
+			// Past the 9 days left, the cost is red.
+			Assert.Equal(new[] { "<color=#D04040>10</color>" }, Texts(trees[1], "/CostValue").Where(t => t.Length > 0));
 			InOrder(trees[0], "> click Cell0_1", "> click Cell0_1", "show Dialog");
 			Assert.DoesNotContain("FullScreenMask", text);
 			InOrder(trees[1], "UIRoot/LayerPopUp/Dialog/Title", "> click BtnYes", "hide Dialog", "show Dialog", "> click BtnYes", "hide Dialog", "show AdvanceConfirm");
@@ -158,10 +160,10 @@ namespace Tests
 		{
 			string text = InGameWith("wait 1\nclick Cell2_0\nwait 0.2\ntree\nclick Cell2_0\nwait 0.8\ntree\nwait 1.5\ntree\n", Data("walk.json"));
 			string[] trees = Trees(text);
-			Assert.Equal(new[] { "3", "8" }, Texts(trees[1], "/CostValue").Where(t => t.Length > 0));
+			Assert.Equal(new[] { "<color=#8CC8F0>3</color>", "<color=#8CC8F0>8</color>" }, Texts(trees[1], "/CostValue").Where(t => t.Length > 0));
 			// Midway, on the second step: the 6 days left by the first (of 9) cover what is left of the way, 5.
 			Assert.Contains("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList, FullScreenMask\n", trees[2]);
-			Assert.Contains("CostValue pos=(640,-166) text=\"5\"", trees[2]);
+			Assert.Contains("CostValue pos=(640,-166) text=\"<color=#8CC8F0>5</color>\"", trees[2]);
 			Assert.DoesNotContain("UI_Worldmap/Player pos=(0,166)\n", trees[2]);
 			InOrder(trees[2] + trees[3], "> wait 1.5", "hide FullScreenMask", "UI_Worldmap/Player pos=(640,-166)\n");
 			// At the end of the way no step's cost is left on the map.
