@@ -233,9 +233,9 @@ public partial class UI_Worldmap : UIBase
 		{
 			RectTransform rectTransform = CGet<RectTransform>("CatchCricket");
 			Button component = rectTransform.GetChild(0).GetComponent<Button>();
-			// The button is always made non-interactable here; this method only decides whether it
-			// is shown, which happens only while a marker sits on the player's block.
-			component.interactable = false;
+			// The button is usable while the player holds a sweep net; it is shown only while a
+			// marker sits on the player's block.
+			component.interactable = _sweepNetAmount > 0;
 			if (_cricketTransDict.ContainsKey(PlayerAtBlock.BlockId))
 			{
 				rectTransform.gameObject.SetActive(true);

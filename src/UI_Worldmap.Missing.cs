@@ -32,6 +32,7 @@ public partial class UI_Worldmap
 				if (notification.DomainId == 4 && notification.MethodId == 20)
 				{
 					Serializer.Deserialize(pool, offset, ref _sweepNetAmount);
+					RefreshCatchCricketBtn();
 				}
 				else if (notification.DomainId == 14 && notification.MethodId == 6)
 				{

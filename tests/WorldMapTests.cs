@@ -312,6 +312,13 @@ namespace Tests
 				Assert.Contains(part, trees[2]);
 			foreach (string part in new[] { "CricketRoot/7", "CricketRoot/8", "UI_Worldmap/CatchCricket" })
 				Assert.DoesNotContain(part, trees[2]);
+			// Without a sweep net (4/20) the catch button can't be used; with one it can, and a click guesses the cricket (2/22).
+			Assert.Contains("UI_Worldmap/CatchCricket/Child0 disabled\n", trees[1]);
+			string nets = Path.Combine(Play.NewDir(), "nets.json");
+			File.WriteAllText(nets, File.ReadAllText(Data("overlays.json")).Replace("\"methods\":[", "\"methods\":[{\"domain\":4,\"method\":20,\"type\":\"int\",\"value\":1},"));
+			string text = InGameWith("wait 2\ntree\nclick UI_Worldmap/CatchCricket/Child0\nwait 0.5\n", nets);
+			Assert.Contains("LayerBack/UI_Worldmap/CatchCricket/Child0\n", Trees(text)[1]);
+			At(text, "backend: no answer listed for method (2, 22)");
 		}
 
 		[Fact]
