@@ -78,6 +78,12 @@ namespace Tests
 			string text = InGame("wait 1\nkey D\nwait 0.5\ntree\n");
 			InOrder(text, "> key D", "show FullScreenMask");
 			Assert.Equal(new[] { "<color=#8CC8F0>3</color>" }, Texts(Trees(text)[1], "/CostValue").Where(t => t.Length > 0));
+			// The step's answer shows the settlement block 5, hidden till then, which comes in sight on arrival: it is drawn
+			// opaque, and only the two blocks still hidden (11, 15) are left transparent, six vertices each.
+			List<UIVertex> drawn = null;
+			InGameSteps(Data("reveal.json"), "wait 1\nkey D\nwait 2\n", (Action)(() => drawn = new List<UIVertex>(SingletonObject.getInstance<Map.RenderSystem.MapRenderSystem>().GetVertexStream())));
+			Assert.Equal(12, drawn.Count(v => v.color.a == 0));
+			Assert.Equal(84, drawn.Count(v => v.color.a == 255));
 		}
 
 		[Fact]

@@ -185,9 +185,9 @@ namespace Map.RenderSystem
                 //重复心跳时不再继续操作
                 if (inSight != InSight)
                 {
-                    byte alpha = _uiVertexArray[0].color.a;
                     _animTweener?.Kill(true);
-                    // These start colours are read after the previous tween was completed.
+                    // The alpha and these start colours are read after the previous tween was completed.
+                    byte alpha = _uiVertexArray[0].color.a;
                     Color startColor = _uiVertexArray[0].color;
                     Color32 shadowStartColor = _shadowVertexArray[0].color;
                     Color targetColor = Color.white;
