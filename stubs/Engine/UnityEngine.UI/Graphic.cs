@@ -20,6 +20,7 @@ namespace UnityEngine.UI
 	public interface IMaterialModifier { Material GetModifiedMaterial(Material baseMaterial); }
 	public interface IMeshModifier { void ModifyMesh(VertexHelper verts); }
 
+	[RequireComponent(typeof(RectTransform))]
 	public abstract class Graphic : UIBehaviour, ICanvasElement
 	{
 		[SerializeField] protected Material m_Material;

@@ -38,6 +38,12 @@ namespace UnityEngine
 
 		public void SetParent(Transform p) => SetParent(p, true);
 
+		public void DetachChildren()
+		{
+			foreach (Transform child in children.ToArray())
+				child.SetParent(null);
+		}
+
 		public void SetParent(Transform p, bool worldPositionStays)
 		{
 			if (p == parentTransform)
