@@ -932,13 +932,13 @@ public class UI_CharacterMenuRelationShip : UI_CharacterMenuSubPageBase
             RectTransform generationTransform = GenelogyRoot.Find(generation.ToString()).GetComponent<RectTransform>();
             RectTransform charList = generationTransform.Find("List").GetComponent<RectTransform>();
 
-            // Destroy only takes effect at the end of the frame, so these old entries still sit in
-            // the list while new ones are added; FindGenelogyCharInfo could match an old entry by
-            // name until then.
+            // Destroy only takes effect at the end of the frame, so the old entries are taken out of
+            // the list at once; FindGenelogyCharInfo matches only the new ones by name.
             for (int i = 0; i < charList.childCount; i++)
             {
                 Destroy(charList.GetChild(i).gameObject);
             }
+            charList.DetachChildren();
 
             // A hidden generation keeps its row but stays empty, and its connections are never
             // drawn because the entries are not active in the hierarchy.
@@ -1241,11 +1241,9 @@ public class UI_CharacterMenuRelationShip : UI_CharacterMenuSubPageBase
         // Stops any connection drawing still running from an earlier refresh before the layout is
         // changed.
         StopAllCoroutines();
-        // The registered connections are not drawn here; MakeGenealogyConnectionsObject has to run
-        // for them, and it clears the registration list once it finishes.
-        onComplete();
-        if (showAfterRefresh)
-            Element.ShowAfterRefresh();
+        // MakeGenealogyConnectionsObject draws the registered connections, clears the registration
+        // list and then completes the refresh.
+        StartCoroutine(MakeGenealogyConnectionsObject(onComplete, showAfterRefresh));
     }
 
     private void OnContentScale(Vector3 scale)

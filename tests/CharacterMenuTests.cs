@@ -213,7 +213,7 @@ namespace Tests
 		public void RelationshipsShowEachGroupAroundTheCharacterAndTheGenealogyByGeneration()
 		{
 			string text = Run("relations.json", Open + "click TogRelationShip\nwait 0.5\ntree\nclick SubTog1\nwait 0.5\ntree\n"
-				+ "click TagToggleGroup/Parents\nwait 0.5\ntree\n");
+				+ "click TagToggleGroup/Parents\nwait 0.5\ntree\nclick TagToggleGroup/Parents\nwait 0.5\ntree\n");
 			string[] trees = Trees(text);
 			Assert.Equal("<LK_RelationShip_Parent>(2)", Text(trees[1], "GroupRoot/Parent/TextPanel/Text"));
 			Assert.Equal("2", Text(trees[1], "GroupRoot/Parent/TextPanel/AmountPanel/Amount"));
@@ -224,11 +224,22 @@ namespace Tests
 			Assert.Null(Line(trees[1], "GenelogyRoot"));
 			Assert.Equal("<UI_language:1985>", Text(trees[2], "GenelogyRoot/Parents/List/3/TextPanel/Text"));
 			Assert.Equal("<UI_language:1986>", Text(trees[2], "GenelogyRoot/Parents/List/4/TextPanel/Text"));
+			// The lines from the character up to its birth parents (a dot and a line under each parent, the bar between them,
+			// the character's own dot and line) and from its father up to his father; drawn once again, not twice, when the
+			// parents are shown again.
+			foreach (string tree in new[] { trees[2], trees[4] })
+			{
+				Assert.Equal(3, Count(tree, "GenelogyRoot/GrandParents/List/GenelogyGenerationConnection"));
+				Assert.Equal(2, Count(tree, "GenelogyRoot/Parents/List/|GenelogyGenerationConnection"));
+				Assert.Equal(5, Count(tree, "GenelogyRoot/Parents/List/GenelogyGenerationConnection"));
+				Assert.Equal(2, Count(tree, "GenelogyRoot/Silblings/List/|GenelogyGenerationConnection"));
+			}
 			Assert.NotNull(Line(trees[2], "GenelogyRoot/Silblings/List/SelfGenelogy"));
 			Assert.Null(Line(trees[2], "GroupRoot"));
 			Assert.Contains("TagToggleGroup/Parents off", trees[3]);
 			Assert.Null(Line(trees[3], "GenelogyRoot/Parents"));
 			Assert.NotNull(Line(trees[3], "GenelogyRoot/Silblings/List/SelfGenelogy"));
+			Assert.DoesNotContain("GenelogyGenerationConnection", trees[3]);
 			foreach (string call in new[] { "(4, 2)", "(4, 4)", "(4, 42)" })
 				Assert.DoesNotContain("no answer listed for method " + call, text);
 		}
