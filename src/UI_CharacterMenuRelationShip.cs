@@ -998,7 +998,7 @@ public class UI_CharacterMenuRelationShip : UI_CharacterMenuSubPageBase
                     break;
                 case EGeneration.Parents:
                     int parentCount = 0;
-                    int bioCount = 0;
+                    int bioCount = 1;
                     if (_GenealogyData.Parents != null)
                     {
                         for (int i = 0; i < _GenealogyData.Parents.Count; i++)
@@ -1018,8 +1018,7 @@ public class UI_CharacterMenuRelationShip : UI_CharacterMenuSubPageBase
                                         charInfoText.text = LocalStringManager.Get(1986); // 生母
                                         // Birth parents and adoptive mothers go leftwards from 0
                                         // (0, -1, -2, …); adoptive fathers and step-parents go
-                                        // rightwards from 0. The two counters are separate, so two
-                                        // entries can share slot 0.
+                                        // rightwards from 1.
                                         AddUnit(charInfoObject.transform as RectTransform, charList, 0 - parentCount++, ref minGroupIndex, ref maxGroupIndex, ref minGroupX, ref maxGroupX);
                                         // Each birth parent links up to that side's grandparents;
                                         // negative ids are simply not found and are skipped when

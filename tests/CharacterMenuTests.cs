@@ -224,6 +224,9 @@ namespace Tests
 			Assert.Null(Line(trees[1], "GenelogyRoot"));
 			Assert.Equal("<UI_language:1985>", Text(trees[2], "GenelogyRoot/Parents/List/3/TextPanel/Text"));
 			Assert.Equal("<UI_language:1986>", Text(trees[2], "GenelogyRoot/Parents/List/4/TextPanel/Text"));
+			// The adoptive father takes the first slot right of the birth father's.
+			Assert.Equal("<UI_language:1993>", Text(trees[2], "GenelogyRoot/Parents/List/5/TextPanel/Text"));
+			Assert.EndsWith("GenelogyRoot/Parents/List/5 pos=(208,0)", Line(trees[2], "GenelogyRoot/Parents/List/5"));
 			// The lines from the character up to its birth parents (a dot and a line under each parent, the bar between them,
 			// the character's own dot and line) and from its father up to his father; drawn once again, not twice, when the
 			// parents are shown again.
