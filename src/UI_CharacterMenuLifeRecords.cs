@@ -206,10 +206,7 @@ public class UI_CharacterMenuLifeRecords : UI_CharacterMenuSubPageBase
 			int val = YearToIndexForFive(_yearStart);
 			int val2 = YearToIndexForFive(year);
 			pageCount = val2 - val + 1;
-			// The current index here is counted from the start year, not from the bucket table, so
-			// it only matches the bucket index when the start year is the first year of its
-			// bucket.
-			curIndex = (_focusYear - _yearStart) / 5;
+			curIndex = YearToIndexForFive(_focusYear) - val;
 			initHandler = RefreshTopYearItemFive;
 		}
 		CGet<HorizontalPageSwitchController>("PageSwitchController").InitPageCount(pageCount, initHandler, SetTopYearItemSelectState, curIndex);

@@ -189,8 +189,8 @@ namespace Tests
 		public void LifeRecordsShowTheYearsOfAPageTheirRecordsInDetailAndPageBack()
 		{
 			// Its date (month 100) is past the first year: the month report opens on entering the game, then the month's events.
-			string text = Run("records.json", EnterGame + "click UI_MonthNotify/Close\nwait 1\nclick AllDefault\nwait 0.5\n" + ToMenu + "click TogLifeRecords\nwait 0.5\ntree\nclick ViewMode\nwait 0.5\ntree\n"
-				+ "click ViewMode\nwait 0.5\nclick BtnFirst\nwait 0.5\ntree\n");
+			const string records = EnterGame + "click UI_MonthNotify/Close\nwait 1\nclick AllDefault\nwait 0.5\n" + ToMenu + "click TogLifeRecords\nwait 0.5\ntree\n";
+			string text = Run("records.json", records + "click ViewMode\nwait 0.5\ntree\nclick ViewMode\nwait 0.5\nclick BtnFirst\nwait 0.5\ntree\n");
 			string[] trees = Trees(text);
 			InOrder(trees[1], "ItemRoot/Year_6 ", "ItemRoot/Year_7 ", "ItemRoot/Year_8 ", "ItemRoot/Year_9 ");
 			Assert.DoesNotContain("ItemRoot/Year_5 ", trees[1]);
@@ -207,6 +207,14 @@ namespace Tests
 			Assert.Contains("PageSwitchController/BtnFirst disabled", trees[3]);
 			// The pool of items is hidden.
 			Assert.DoesNotContain("PrefabCacheRoot", text);
+			// Born in year 3 (month 30), in year 7 (month 80): the page of the current year's five, 6-7, opens.
+			string later = Path.GetTempFileName();
+			File.WriteAllText(later, File.ReadAllText(Data("records.json")).Replace("\"value\":100}", "\"value\":80}").Replace("\"BirthDate\":5,", "\"BirthDate\":30,"));
+			string tree = Trees(Play.Steps(InWorld(later), Data("Config"), null, null, records))[1];
+			InOrder(tree, "ItemRoot/Year_6 ", "ItemRoot/Year_7 ");
+			Assert.DoesNotContain("ItemRoot/Year_5 ", tree);
+			Assert.Contains("PageSwitchController/0/Toggle off\n", tree);
+			Assert.Contains("PageSwitchController/1/Toggle on", tree);
 		}
 
 		[Fact]
