@@ -330,7 +330,7 @@ public class UI_CharacterMenuInformation : UI_CharacterMenuSubPageBase
 
                 // 剩余时长
                 secretInformationView.CGet<TextMeshProUGUI>("LifeTime").text = (config.Duration - (basicGameData.CurrDate - happenDate)).ToString();
-                secretInformationView.CGet<TextMeshProUGUI>("Date").text = LocalStringManager.GetFormat((ushort)1203, timeManager.GetYearByDate(happenDate), timeManager.GetMonthInYear(happenDate) + 1, LocalStringManager.Get(string.Format("LK_Season_{0}", timeManager.GetSeasonIndex())), LocalStringManager.Get((ushort)3016));
+                secretInformationView.CGet<TextMeshProUGUI>("Date").text = LocalStringManager.GetFormat((ushort)1203, timeManager.GetYearByDate(happenDate), timeManager.GetMonthInYear(happenDate) + 1, LocalStringManager.Get(string.Format("LK_Season_{0}", timeManager.GetSeasonIndexOfDate(happenDate))), LocalStringManager.Get((ushort)3016));
 
                 if (config.Parameters != null)
                 {

@@ -155,7 +155,7 @@ namespace Tests
 		[Fact]
 		public void InformationCardsSortByGradeAndShowSecretsByMonthOnTheTimeline()
 		{
-			string text = Run("cards.json", Open + "click TogInformations\nwait 0.5\ntree\nclick SortTypeHolder/Grade\nwait 0.2\ntree\n"
+			string text = Play.Steps(InWorld(Data("cards.json")), Data("Config"), Data(Path.Combine("Language", "CN")), null, Open + "click TogInformations\nwait 0.5\ntree\nclick SortTypeHolder/Grade\nwait 0.2\ntree\n"
 				+ "click _filterTogGroup/4\nwait 0.3\ntree\nclick PageFirst\nwait 0.2\ntree\n");
 			string[] trees = Trees(text);
 			Assert.Equal("(3)", Text(trees[1], "_filterTogGroup/0/Amount"));
@@ -169,7 +169,10 @@ namespace Tests
 			Assert.Equal("90", Text(trees[3], "ContentView/SecretInformationTemplate/LifeTime"));
 			Assert.Equal("2", Text(trees[3], "ContentView/SecretInformationTemplate/UsedCount"));
 			Assert.Null(Line(trees[3], "ContentView/SecretInformationTemplate/HolderCountRow"));
+			// A secret's date: the year, month and season of the month it happened in (30, 24), not today's season (month 0).
+			Assert.Equal("3/7 <LK_Season_2>", Text(trees[3], "ContentView/SecretInformationTemplate/Date"));
 			Assert.Equal("84", Text(trees[4], "ContentView/SecretInformationTemplate/LifeTime"));
+			Assert.Equal("3/1 <LK_Season_0>", Text(trees[4], "ContentView/SecretInformationTemplate/Date"));
 			Assert.Equal("3 / 5", Text(trees[4], "ContentView/SecretInformationTemplate/HolderCountRow/HolderCount"));
 			Assert.Equal("3", Text(trees[4], "ContentView/SecretInformationTemplate/UsedCount"));
 			Assert.Contains("PageFirst disabled", trees[4]);
