@@ -155,7 +155,7 @@ namespace Tests
 		[Fact]
 		public void InformationCardsSortByGradeAndShowSecretsByMonthOnTheTimeline()
 		{
-			string text = Run("cards.json", Open + "click TogInformations\nwait 0.5\ntree\nclick SortTypeHolder/Grade\nwait 0.2\ntree\n"
+			string text = Play.Steps(InWorld(Data("cards.json")), Data("Config"), Data(Path.Combine("Language", "CN")), null, Open + "click TogInformations\nwait 0.5\ntree\nclick SortTypeHolder/Grade\nwait 0.2\ntree\n"
 				+ "click _filterTogGroup/4\nwait 0.3\ntree\nclick PageFirst\nwait 0.2\ntree\n");
 			string[] trees = Trees(text);
 			Assert.Equal("(3)", Text(trees[1], "_filterTogGroup/0/Amount"));
@@ -169,7 +169,10 @@ namespace Tests
 			Assert.Equal("90", Text(trees[3], "ContentView/SecretInformationTemplate/LifeTime"));
 			Assert.Equal("2", Text(trees[3], "ContentView/SecretInformationTemplate/UsedCount"));
 			Assert.Null(Line(trees[3], "ContentView/SecretInformationTemplate/HolderCountRow"));
+			// A secret's date: the year, month and season of the month it happened in (30, 24), not today's season (month 0).
+			Assert.Equal("3/7 <LK_Season_2>", Text(trees[3], "ContentView/SecretInformationTemplate/Date"));
 			Assert.Equal("84", Text(trees[4], "ContentView/SecretInformationTemplate/LifeTime"));
+			Assert.Equal("3/1 <LK_Season_0>", Text(trees[4], "ContentView/SecretInformationTemplate/Date"));
 			Assert.Equal("3 / 5", Text(trees[4], "ContentView/SecretInformationTemplate/HolderCountRow/HolderCount"));
 			Assert.Equal("3", Text(trees[4], "ContentView/SecretInformationTemplate/UsedCount"));
 			Assert.Contains("PageFirst disabled", trees[4]);
@@ -189,8 +192,8 @@ namespace Tests
 		public void LifeRecordsShowTheYearsOfAPageTheirRecordsInDetailAndPageBack()
 		{
 			// Its date (month 100) is past the first year: the month report opens on entering the game, then the month's events.
-			string text = Run("records.json", EnterGame + "click UI_MonthNotify/Close\nwait 1\nclick AllDefault\nwait 0.5\n" + ToMenu + "click TogLifeRecords\nwait 0.5\ntree\nclick ViewMode\nwait 0.5\ntree\n"
-				+ "click ViewMode\nwait 0.5\nclick BtnFirst\nwait 0.5\ntree\n");
+			const string records = EnterGame + "click UI_MonthNotify/Close\nwait 1\nclick AllDefault\nwait 0.5\n" + ToMenu + "click TogLifeRecords\nwait 0.5\ntree\n";
+			string text = Run("records.json", records + "click ViewMode\nwait 0.5\ntree\nclick ViewMode\nwait 0.5\nclick BtnFirst\nwait 0.5\ntree\n");
 			string[] trees = Trees(text);
 			InOrder(trees[1], "ItemRoot/Year_6 ", "ItemRoot/Year_7 ", "ItemRoot/Year_8 ", "ItemRoot/Year_9 ");
 			Assert.DoesNotContain("ItemRoot/Year_5 ", trees[1]);
@@ -207,13 +210,21 @@ namespace Tests
 			Assert.Contains("PageSwitchController/BtnFirst disabled", trees[3]);
 			// The pool of items is hidden.
 			Assert.DoesNotContain("PrefabCacheRoot", text);
+			// Born in year 3 (month 30), in year 7 (month 80): the page of the current year's five, 6-7, opens.
+			string later = Path.GetTempFileName();
+			File.WriteAllText(later, File.ReadAllText(Data("records.json")).Replace("\"value\":100}", "\"value\":80}").Replace("\"BirthDate\":5,", "\"BirthDate\":30,"));
+			string tree = Trees(Play.Steps(InWorld(later), Data("Config"), null, null, records))[1];
+			InOrder(tree, "ItemRoot/Year_6 ", "ItemRoot/Year_7 ");
+			Assert.DoesNotContain("ItemRoot/Year_5 ", tree);
+			Assert.Contains("PageSwitchController/0/Toggle off\n", tree);
+			Assert.Contains("PageSwitchController/1/Toggle on", tree);
 		}
 
 		[Fact]
 		public void RelationshipsShowEachGroupAroundTheCharacterAndTheGenealogyByGeneration()
 		{
 			string text = Run("relations.json", Open + "click TogRelationShip\nwait 0.5\ntree\nclick SubTog1\nwait 0.5\ntree\n"
-				+ "click TagToggleGroup/Parents\nwait 0.5\ntree\n");
+				+ "click TagToggleGroup/Parents\nwait 0.5\ntree\nclick TagToggleGroup/Parents\nwait 0.5\ntree\n");
 			string[] trees = Trees(text);
 			Assert.Equal("<LK_RelationShip_Parent>(2)", Text(trees[1], "GroupRoot/Parent/TextPanel/Text"));
 			Assert.Equal("2", Text(trees[1], "GroupRoot/Parent/TextPanel/AmountPanel/Amount"));
@@ -224,11 +235,25 @@ namespace Tests
 			Assert.Null(Line(trees[1], "GenelogyRoot"));
 			Assert.Equal("<UI_language:1985>", Text(trees[2], "GenelogyRoot/Parents/List/3/TextPanel/Text"));
 			Assert.Equal("<UI_language:1986>", Text(trees[2], "GenelogyRoot/Parents/List/4/TextPanel/Text"));
+			// The adoptive father takes the first slot right of the birth father's.
+			Assert.Equal("<UI_language:1993>", Text(trees[2], "GenelogyRoot/Parents/List/5/TextPanel/Text"));
+			Assert.EndsWith("GenelogyRoot/Parents/List/5 pos=(208,0)", Line(trees[2], "GenelogyRoot/Parents/List/5"));
+			// The lines from the character up to its birth parents (a dot and a line under each parent, the bar between them,
+			// the character's own dot and line) and from its father up to his father; drawn once again, not twice, when the
+			// parents are shown again.
+			foreach (string tree in new[] { trees[2], trees[4] })
+			{
+				Assert.Equal(3, Count(tree, "GenelogyRoot/GrandParents/List/GenelogyGenerationConnection"));
+				Assert.Equal(2, Count(tree, "GenelogyRoot/Parents/List/|GenelogyGenerationConnection"));
+				Assert.Equal(5, Count(tree, "GenelogyRoot/Parents/List/GenelogyGenerationConnection"));
+				Assert.Equal(2, Count(tree, "GenelogyRoot/Silblings/List/|GenelogyGenerationConnection"));
+			}
 			Assert.NotNull(Line(trees[2], "GenelogyRoot/Silblings/List/SelfGenelogy"));
 			Assert.Null(Line(trees[2], "GroupRoot"));
 			Assert.Contains("TagToggleGroup/Parents off", trees[3]);
 			Assert.Null(Line(trees[3], "GenelogyRoot/Parents"));
 			Assert.NotNull(Line(trees[3], "GenelogyRoot/Silblings/List/SelfGenelogy"));
+			Assert.DoesNotContain("GenelogyGenerationConnection", trees[3]);
 			foreach (string call in new[] { "(4, 2)", "(4, 4)", "(4, 42)" })
 				Assert.DoesNotContain("no answer listed for method " + call, text);
 		}
