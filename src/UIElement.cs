@@ -15,7 +15,7 @@ public class UIElement
 {
 	public static readonly UIElement MainMenu = new UIElement();
 	public static readonly UIElement Loading = new UIElement { Layer = UILayer.LayerVeryTop };
-	public static readonly UIElement RecordSelect = new UIElement();
+	public static readonly UIElement RecordSelect = new UIElement { QuickHideOnCancel = true };
 	public static readonly UIElement NewGame = new UIElement();
 	public static readonly UIElement SystemSetting = new UIElement { Layer = UILayer.LayerPopUp };
 	public static readonly UIElement SystemOption = new UIElement { Layer = UILayer.LayerPopUp };
@@ -147,6 +147,10 @@ public class UIElement
 	public string Name { get; set; }
 	public UILayer Layer { get; set; } = UILayer.LayerMain;
 	public bool CanReEnter { get; set; }
+	/// <summary>
+	/// Esc or the right mouse button (the common keys' cancel) asks this screen, when focused, to QuickHide.
+	/// </summary>
+	public bool QuickHideOnCancel { get; set; }
 	public UIElement[] Children { get; }
 	public string PrefabPath => "RemakeResources/Prefab/Views/UI_" + Name;
 

@@ -52,6 +52,13 @@ public class UIManager : MonoBehaviour
 		}
 	}
 
+	private void Update()
+	{
+		UIElement focus = FocusElement();
+		if (focus != null && focus.QuickHideOnCancel && focus.UiBase != null && (CommonCommandKit.Esc.Check(focus) || CommonCommandKit.RightMouse.Check(focus)))
+			focus.UiBase.QuickHide();
+	}
+
 	private void OnDestroy()
 	{
 		if (Instance == this)
