@@ -990,7 +990,8 @@ public partial class UI_RecordSelect : UIBase
 		int pageCount = GetPageCount(index);
 
 		// Killing the tween without completing it leaves its end callbacks unrun. Everything they
-		// would have set is applied directly below instead.
+		// would have set is applied directly below instead, the collapse's lifting of the hide ban
+		// included.
 		_scrollAniSeq?.Kill();
 		_scrollAniSeq = null;
 
@@ -1025,6 +1026,7 @@ public partial class UI_RecordSelect : UIBase
 			// Clearing this marks the scroll as collapsed. HideScroll and the delete flow test it
 			// for null.
 			_expandedScroll = null;
+			_QuickHideBanned = false;
 		}
 
 		_scrollHolderBack.SetAlpha(expand ? 0 : 1);

@@ -22,7 +22,10 @@ namespace Tests
 		[Fact]
 		public void ContinueLoadsTheSlotsWorldAndEntersTheGame()
 		{
-			string text = Run("click BtnRoleList\nwait 1\ntree\nclick RecordInfo_0/BtnLayout/BtnContinue\nwait 3\ntree\n", "slots.json");
+			// The first chapter's scroll opened and shut, both tweens skipped: Esc then closes the list, opened again to continue.
+			string text = Run("click BtnRoleList\nwait 1\ntree\nclick ScrollHolder/Scroll_0\nclick SkipUiAni\nclick TaiwuScroll/Close\nclick SkipUiAni\nkey Escape\n" +
+				"click BtnRoleList\nwait 1\nclick RecordInfo_0/BtnLayout/BtnContinue\nwait 3\ntree\n", "slots.json");
+			InOrder(text, "> click ScrollHolder/Scroll_0\n> click SkipUiAni\n> click TaiwuScroll/Close\n> click SkipUiAni\n> key Escape\nhide RecordSelect\n");
 			InOrder(text, "show RecordSelect", "RecordInfo_0/Name text=\"", "Yue\"", "RecordInfo_0/Location text=\"North\"", "RecordInfo_0/Location2 text=\"Pine Town\"",
 				"> click RecordInfo_0/BtnLayout/BtnContinue", "show Loading", "hide RecordSelect", "show WorldMap", "hide Loading", "screens: ");
 			Assert.DoesNotContain("MainMenu", text.Substring(text.LastIndexOf("screens: ")).Split('\n')[0]);
