@@ -5,7 +5,8 @@ public partial class UI_RecordSelect
 	/// slot RecordInfo_0 (key 0) in the slots' group, which lets none be on (no good save, a slot deselected), with its
 	/// start and continue buttons in the button row that an empty or broken slot hides, the
 	/// scroll's three tabs, its ten chapter scrolls (the nine chapters, then the ending; each a Refers with its chapter
-	/// index in UserInt and its Boss row, the same number, in UserFloat, its highlight shown only while pointed at), and
+	/// index in UserInt and its Boss row, the same number, in UserFloat, its highlight shown only while pointed at), the
+	/// story's five pages (a chapter's four, then its ending's), and
 	/// what shows only while a scroll is expanded or its tween runs, hidden at start: the story, the close, illustration
 	/// and skip buttons and the chapter illustration (shown only for an unlock or from a chapter's scroll).
 	/// </summary>
@@ -26,6 +27,8 @@ public partial class UI_RecordSelect
 				scroll.UserFloat = i;
 				scroll.transform.Find("HighLight").gameObject.SetActive(false);
 			}
+			for (int i = 0; i < 5; i++)
+				panel.transform.Find($"TaiwuScroll/Story/PageHolder/Page_{i}").GetComponent<CRawImage>();
 			foreach (string hidden in new[] { "Story", "Close", "ShowIllustration", "SkipUiAni", "Illustration" })
 				panel.transform.Find("TaiwuScroll/" + hidden).gameObject.SetActive(false);
 		};
