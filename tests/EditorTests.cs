@@ -110,7 +110,7 @@ namespace Tests
 		public void BranchWeightsAndOpeningCostsEditedInTheirPanelsGoIntoTheLiveConfig()
 		{
 			string text = Run(SaveDir(), Open + "dclick branch-1/InfoObj\n" +
-				"wait 1\ntype LifeSkillWeightsScroll/Viewport/Content/scrollItem_0/WeightValue 30\ntree\nclick HideEdit\nwait 1\n" +
+				"wait 1\ntype LifeSkillWeightsScroll/Viewport/Content/scrollItem_0/WeightValue 30\ntype LuckStoreCountInputField\ntree\nclick HideEdit\nwait 1\n" +
 				"click BtnAdventureDetail\nwait 1\nclick SetOpenCondition\nwait 1\ntype ResourceInput_0 250\ntree\nclick AreaOpenCondition/BtnClose\nwait 1\n" +
 				"click BtnMenu\nclick 覆盖配置\nwait 1\n");
 			string[] trees = text.Split("> tree\n");

@@ -260,9 +260,10 @@ namespace AdventureEditor.Beta
 					// it.
 					valueChanged = branchKey != baseBranch.BranchKey;
 					baseBranch.BranchKey = branchKey;
-					// short.Parse throws on empty or non-numeric text, unlike the TryParse used
+					// Empty or non-numeric text keeps the stored value, like the TryParse used
 					// for the length below.
-					var luckStoreCount = short.Parse(CGet<TMP_InputField>("LuckStoreCountInputField").text);
+					if (!short.TryParse(CGet<TMP_InputField>("LuckStoreCountInputField").text, out var luckStoreCount))
+						luckStoreCount = baseBranch.LuckStoreCount;
 					valueChanged = valueChanged || luckStoreCount != baseBranch.LuckStoreCount;
 					baseBranch.LuckStoreCount = luckStoreCount;
 					var hasAdvanceBranch = CGet<CToggle>("AdvanceBranchOpenToggle").isOn;
@@ -273,7 +274,8 @@ namespace AdventureEditor.Beta
 					var enterSkillType = (sbyte)CGet<TMP_Dropdown>("EnterRequireSkillDropdown").value;
 					valueChanged = advanceBranch.EnterSkillType != enterSkillType;
 					advanceBranch.EnterSkillType = enterSkillType;
-					var enterSkillRequire = short.Parse(CGet<TMP_InputField>("EnterRequireValInput").text);
+					if (!short.TryParse(CGet<TMP_InputField>("EnterRequireValInput").text, out var enterSkillRequire))
+						enterSkillRequire = advanceBranch.EnterSkillRequire;
 					valueChanged = valueChanged || advanceBranch.EnterSkillRequire != enterSkillRequire;
 					advanceBranch.EnterSkillRequire = enterSkillRequire;
 					break;
@@ -645,8 +647,9 @@ namespace AdventureEditor.Beta
 			emptyBlockCountInput.onEndEdit.AddListener((str) =>
 			{
 				// Writes straight into the branch on end of edit, without waiting for the window
-				// to close; short.Parse throws on empty text.
-				_branchData.PersonalityContentWeights[_curPersonality].EmptyBlockWeight = short.Parse(emptyBlockCountInput.text);
+				// to close; empty or non-numeric text keeps the stored weight.
+				if (short.TryParse(emptyBlockCountInput.text, out var emptyBlockWeight))
+					_branchData.PersonalityContentWeights[_curPersonality].EmptyBlockWeight = emptyBlockWeight;
 			});
 
 			_resRewards.Clear();
