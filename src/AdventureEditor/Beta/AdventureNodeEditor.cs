@@ -112,10 +112,10 @@ namespace AdventureEditor.Beta
             else if (_nodeData is EditingAdventureEndNode)
                 CGet<TextMeshProUGUI>("Title").text = LocalStringManager.GetFormat(3056, Data.Name, _nodeData.Key);
 
-            // On an empty event id the input's object name keeps whatever id it held before;
-            // SetValues ignores it because the text is empty.
+            // On an empty event id the input's object name is cleared along with its text.
             if (string.IsNullOrEmpty(_nodeData.EventId))
             {
+                CGet<TMP_InputField>("NodeEventInputField").name = string.Empty; // 使用对象名字存储事件 Id
                 CGet<TMP_InputField>("NodeEventInputField").SetTextWithoutNotify(string.Empty);
             }
             else
