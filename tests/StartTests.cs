@@ -29,9 +29,15 @@ namespace Tests
 		[Fact]
 		public void EditorModeOpensTheEventEditorThatAsksForItsSaveFolder()
 		{
-			string text = Play.Run("click BtnEventEdit\ntree\n", editorMode: true);
+			string dir = Play.NewDir();
+			string text = Play.Run($"click BtnEventEdit\ntree\nanswer {dir}\nclick BtnSelectSaveDirectory\nanswer {dir}/code.exe\nclick BtnSelectVSCodeApp\n" +
+				"click BtnSelectSaveDirectory\nclick BtnSelectVSCodeApp\ntree\n", editorMode: true);
+			string[] trees = text.Split("> tree\n");
 			Assert.Contains("show EventEditor\n", text);
-			Assert.Contains("UI_EventEditor/SetEnvironment/SaveDirectory text=\"\"\n", text);
+			Assert.Contains("UI_EventEditor/SetEnvironment/SaveDirectory text=\"\"\n", trees[1]);
+			// Cancelled dialogs (no answer given) keep the folder and the program picked before.
+			Assert.Contains($"UI_EventEditor/SetEnvironment/SaveDirectory text=\"{dir}\"\n", trees[2]);
+			Assert.Contains($"UI_EventEditor/SetEnvironment/VSCodeExePath text=\"{dir}/code.exe\"\n", trees[2]);
 		}
 	}
 }

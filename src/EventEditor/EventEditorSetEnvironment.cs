@@ -100,6 +100,8 @@ namespace EventEditor
         private void OnSelectSaveDataPath()
         {
             string str = LocalDialog.GetUnitySaveDir("选择事件数据保存目录", "");
+            if (string.IsNullOrEmpty(str))
+                return;
             // The path is stored before the model is re-initialised and the event list is shown.
             PlayerPrefs.SetString("EventEditorSaveDataPath", str);
             CGet<TextMeshProUGUI>("SaveDirectory").text = str.PathFix();
@@ -113,6 +115,8 @@ namespace EventEditor
         private void OnSelectCustomBgPath()
         {
             string str = LocalDialog.GetUnitySaveDir("设置事件背景图库目录", "");
+            if (string.IsNullOrEmpty(str))
+                return;
             PlayerPrefs.SetString("EventEditorCustomBackgroudPath", str);
             CGet<TextMeshProUGUI>("BGDirectory").text = str.PathFix();
         }
@@ -123,6 +127,8 @@ namespace EventEditor
         private void OnSelectAvatarPresetPath()
         {
             string str = LocalDialog.GetUnitySaveDir("设置人物预设目录", "");
+            if (string.IsNullOrEmpty(str))
+                return;
             PlayerPrefs.SetString("EventEditorAvatarPresetPath", str);
             CGet<TextMeshProUGUI>("AvatarPresetDirectory").text = str.PathFix();
         }
@@ -148,6 +154,8 @@ namespace EventEditor
             openFile.title = "设置VsCode路径";
             openFile.flags = 0x00080000 | 0x00001000 | 0x00000800 | 0x00000008;
             LocalDialog.GetUnityOpenFileName(openFile);
+            if (string.IsNullOrEmpty(openFile.file) || string.IsNullOrEmpty(openFile.file.TrimEnd('\0')))
+                return;
             PlayerPrefs.SetString("EventEditorVsCodeExePath", openFile.file);
             CGet<TextMeshProUGUI>("VSCodeExePath").text = openFile.file.PathFix();
         }
