@@ -304,6 +304,7 @@ namespace FrameWork.ModSystem
             if (!string.IsNullOrEmpty(sprite))
                 ((CImage)btn.image).SetSprite(sprite);
             btn.GetComponentInChildren<TextMeshProUGUI>().SetText(text);
+            btn.GetComponentInChildren<TextMeshProUGUI>().fontSize = fontSize;
             btn.GetComponent<RectTransform>().SetRectTransInfo(parent, anchoredPos, sizeDelta, Quaternion.identity, Vector3.one);
             return btn;
         }
@@ -315,6 +316,7 @@ namespace FrameWork.ModSystem
             if (!string.IsNullOrEmpty(sprite))
                 ((CImage)btn.image).SetSprite(sprite);
             btn.GetComponentInChildren<TextMeshProUGUI>().SetText(text);
+            btn.GetComponentInChildren<TextMeshProUGUI>().fontSize = fontSize;
             btn.GetComponent<RectTransform>().SetRectTransInfo(parent, x, y, width, height);
             return btn;
         }
@@ -329,6 +331,12 @@ namespace FrameWork.ModSystem
             var gameObject = InstantiateUIElement(parent, "InputField");
             var tmpInputField = gameObject.GetComponent<TMP_InputField>();
             tmpInputField.GetComponent<RectTransform>().SetRectTransInfo(parent, anchoredPos, sizeDelta, Quaternion.identity, Vector3.one);
+            gameObject.name = name;
+            ((TMP_Text)tmpInputField.placeholder).SetText(text);
+            tmpInputField.pointSize = fontSize;
+            // A null sprite keeps the prefab's sprite.
+            if (sprite != null)
+                tmpInputField.image.sprite = sprite;
             return tmpInputField;
         }
 
@@ -340,6 +348,7 @@ namespace FrameWork.ModSystem
             var gameObject = InstantiateUIElement(parent, "Toggle");
             var cToggle = gameObject.GetComponent<CToggle>();
             cToggle.GetComponent<RectTransform>().SetRectTransInfo(parent, anchoredPos, sizeDelta, Quaternion.identity, Vector3.one);
+            cToggle.GetComponentInChildren<TextMeshProUGUI>().SetText(title);
             cToggle.isOn = isOn;
             return cToggle;
         }
