@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Text;
+using GameData.Common.Binary;
 using GameData.Common.SingleValueCollection;
 using GameData.Domains.Character;
 using GameData.Domains.Combat;
@@ -59,6 +62,36 @@ namespace Tests
 			Serializer.DeserializeModifications<int>(pool, Serializer.SerializeModifications<int>(source, pool, modifications), copy);
 			Assert.Equal(new[] { 3 }, copy.Keys);
 			Assert.Equal(1, copy[3].GetCount());
+		}
+
+		private unsafe class Block : IBinary
+		{
+			public byte[] Data;
+			public Block(string text) { Data = Encoding.ASCII.GetBytes(text); }
+			public int GetSize() => Data.Length;
+			public void CopyTo(int offset, int size, byte* pDest) { new Span<byte>(Data, offset, size).CopyTo(new Span<byte>(pDest, size)); }
+			public void Write(byte* pSrc, int offset, int size) { EnsureCapacity(offset + size); new Span<byte>(pSrc, size).CopyTo(new Span<byte>(Data, offset, size)); }
+			public void Clear() { Data = new byte[0]; }
+			public void EnsureCapacity(int capacity) { if (Data.Length < capacity) Array.Resize(ref Data, capacity); }
+			public byte[] GetRawData() => Data;
+			public void SetRawData(byte[] rawData) { Data = rawData; }
+			public ushort GetSerializedFixedSizeOfMetadata() => 0;
+			public int SerializeMetadata(byte* pData) => 0;
+			public int DeserializeMetadata(byte* pData) => 0;
+		}
+
+		[Theory]
+		[InlineData("ABxyzCDEuvFGHIJ", 0, 2, 3, 0, 8, 2)]
+		[InlineData("ABEFIJ", 2, 2, 2, 2, 4, 2)]
+		public void BinaryDiffRebuildsTheBlock(string current, sbyte type1, int offset1, int size1, sbyte type2, int offset2, int size2)
+		{
+			BinaryModificationCollection modifications = new BinaryModificationCollection(10);
+			modifications.Items.Add(new BinaryModification(type1, offset1, size1));
+			modifications.Items.Add(new BinaryModification(type2, offset2, size2));
+			Block copy = new Block("ABCDEFGHIJ");
+			RawDataPool pool = new RawDataPool();
+			Serializer.DeserializeModifications(pool, Serializer.SerializeModifications(new Block(current), pool, modifications), copy, null);
+			Assert.Equal(current, Encoding.ASCII.GetString(copy.Data, 0, current.Length));
 		}
 
 		[Fact]

@@ -1015,8 +1015,8 @@ namespace GameData.Serializer
         }
         
         /// <summary>
-        /// Chooses how to move the fragments. It returns 0 when no fragment moves toward the start,
-        /// 1 when some move toward the start and none toward the end, and 2 when both directions
+        /// Chooses how to move the fragments. It returns 0 when no fragment moves toward the end,
+        /// 1 when some move toward the end and none toward the start, and 2 when both directions
         /// occur. In case 2 the block is rebuilt in a new buffer rather than moved in place.
         /// </summary>
         private static sbyte CalcFragmentsMovingMethod(List<OriginalDataFragment> fragments)
@@ -1035,9 +1035,9 @@ namespace GameData.Serializer
                 else if (fragment.CurrOffset < fragment.OriOffset)
                     ++num2;
             }
-            if (num2 == 0)
+            if (num1 == 0)
                 return 0;
-            return num1 == 0 ? (sbyte) 1 : (sbyte) 2;
+            return num2 == 0 ? (sbyte) 1 : (sbyte) 2;
         }
 
         /// <summary>
