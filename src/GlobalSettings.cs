@@ -168,7 +168,7 @@ public class GlobalSettings
         set
         {
             _haveDoneSave = value;
-            PlayerPrefs.SetInt(HaveDoneSaveKey, 1);
+            PlayerPrefs.SetInt(HaveDoneSaveKey, value ? 1 : 0);
         }
     }
 
