@@ -159,10 +159,14 @@ public class HorizontalPageSwitchController : MonoBehaviour
 
     private void UpdateBtnInteractable()
     {
-        BtnPrevPage.interactable = CurPageIndex > 0;
-        BtnNextPage.interactable = CurPageIndex < PageCount - 1;
-        BtnFirst.interactable = CurPageIndex > 0;
-        BtnLast.interactable = CurPageIndex < PageCount - 1;
+        if (null != BtnPrevPage)
+            BtnPrevPage.interactable = CurPageIndex > 0;
+        if (null != BtnNextPage)
+            BtnNextPage.interactable = CurPageIndex < PageCount - 1;
+        if (null != BtnFirst)
+            BtnFirst.interactable = CurPageIndex > 0;
+        if (null != BtnLast)
+            BtnLast.interactable = CurPageIndex < PageCount - 1;
     }
 
     private Refers GetFreePageItem()
@@ -199,7 +203,7 @@ public class HorizontalPageSwitchController : MonoBehaviour
                 // A view is recycled only when it lies more than half a container width beyond an
                 // edge, e.g. xMin -200, xMax 200: a view spanning 450..650 is freed because 450 >
                 // 400.
-                if (maxX2 < minX - padding || x > maxX + padding)
+                if (maxX2 < minX - padding || x > maxX + padding || page.name == "expireItem")
                 {
                     page.name = "expireItem";
                     _freeItemCore.Add(page);
