@@ -24,7 +24,7 @@ public class KeepLookAt : MonoBehaviour {
     private void LateUpdate()
     {
         // With no Target, the last stored vector keeps being applied.
-        if (null != Target) _vecDir = Target.position;
+        if (null != Target) _vecDir = Target.position - transform.position;
         if (Type == KeepType.Forward)
             transform.forward = _vecDir;
         else if (Type == KeepType.Up)
