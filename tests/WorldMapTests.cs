@@ -61,6 +61,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void AreaOfOneBlockShowsWithItsBorderRoundThatBlock()
+		{
+			string data = Path.Combine(Play.NewDir(), "one.json");
+			File.WriteAllText(data, "{\"fields\":[{\"domain\":2,\"data\":1,\"subId0\":136,\"type\":\"MapBlockData[]\",\"value\":[{\"AreaId\":136,\"BlockId\":0,\"Visible\":true}]}]}");
+			string tree = Trees(InGameWith("wait 1\ntree\n", data))[1];
+			// The walk closes round the lone block: four lines, a diamond round its cell.
+			Assert.Contains("MapClickReceiver/Cells/Cell0_0 pos=(0,166)\n", tree);
+			InOrder(tree, "BorderLineRoot/BorderLinePrefab pos=(-384.69,142)\n", "BorderLinePrefab pos=(0,341.86)\n", "BorderLinePrefab pos=(384.69,142)\n", "BorderLinePrefab pos=(0,-57.86)\n");
+			Assert.Equal(4, tree.Split('\n').Count(l => l.Contains("/BorderLinePrefab ")));
+		}
+
+		[Fact]
 		public void ClickShowsThePathWithItsRunningCostAndASecondClickSetsOff()
 		{
 			string text = InGame("wait 1\nhover Cell2_1\nclick Cell2_1\nwait 0.5\ntree\nclick Cell2_1\nwait 1\n");

@@ -470,7 +470,9 @@ namespace Map.RenderSystem
         /// <summary>
         /// Walks the outer edge of a connected region of blocks and appends one corner point per
         /// step to polygon. blockDataList must not be empty, because element 0 is the starting
-        /// block, and the method empties the list as it visits blocks.
+        /// block, and the method takes blocks out of the list as it visits them. The walk ends when
+        /// the list runs out, when it steps again onto the first block it stepped onto, facing the
+        /// same way, or, on a lone block, when it has turned once round it.
         /// </summary>
         public static void InitAreaBorderPolygon(List<MapBlockData> blockDataList, Vector2 offset, List<Vector2> polygon)
         {
@@ -499,6 +501,10 @@ namespace Map.RenderSystem
             else
                 dir = MoveDirection.Down;
             bool firstLoop = false;
+            var startDir = dir;
+            MapBlockData loopBlockData = null;
+            var loopDir = dir;
+            bool closed = false;
             polygon.Clear();
             do
             {
@@ -634,10 +640,14 @@ namespace Map.RenderSystem
                     // Each visited block is taken out of the list. The first block stepped onto is
                     // put back once, so the walk has to come round to it a second time before the
                     // list can run out.
+                    if (firstLoop && curBlockData == loopBlockData && dir == loopDir)
+                        closed = true;
                     blockDataList.Remove(curBlockData);
                     if (!firstLoop)
                     {
                         blockDataList.Add(curBlockData);
+                        loopBlockData = curBlockData;
+                        loopDir = dir;
                         firstLoop = true;
                     }
                     // The neighbours are refreshed only while the walk continues. After the last
@@ -650,7 +660,9 @@ namespace Map.RenderSystem
                         downData = worldMapModel.GetNeighbor(curBlockData, MoveDirection.Down, true);
                     }
                 }
-            } while (blockDataList.Count > 0);
+                else if (!firstLoop && dir == startDir)
+                    closed = true;
+            } while (blockDataList.Count > 0 && !closed);
         }
         
         /// <summary>
