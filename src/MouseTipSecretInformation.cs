@@ -50,7 +50,7 @@ public class MouseTipSecretInformation : MouseTipBase
             BasicGameData instance = SingletonObject.getInstance<BasicGameData>();
             SecretInformationItem config = Config.SecretInformation.Instance[num2];
             //秘闻已使用次数
-            int usedCount = i.UsedCount;
+            int usedCount = SecretInformationDisplayData.UsedCount;
             //秘闻被使用次数上限
             int maxUsedCount = ((SecretInformationDisplayData.AuthorityCostWhenDisseminating == 0) ? GlobalConfig.Instance.SecretInformationInBroadcastMaxUseCount : GlobalConfig.Instance.SecretInformationInPrivateMaxUseCount);
 
