@@ -1081,13 +1081,14 @@ public partial class UI_BuildingManage : UIBase
                 break;
             case "QuickCollectItemBtn":
                 // Nothing is requested when there is nothing to collect.
-                if (_earningsData.CollectionItemList.Count == 0 && _earningsData.CollectionResourceList.Count == 0) return;
+                if (_earningsData == null || (_earningsData.CollectionItemList.Count == 0 && _earningsData.CollectionResourceList.Count == 0)) return;
                 GameDataBridge.AddMethodCall(-1, DomainIds.Building, BuildingDomain.CollectAllItems, _blockKey);
                 ShowGetItemAnimation();
                 break;
             case "QuickSoldCollectBtn":
                 bool canCollect = false;
                 // Collects only when at least one slot holds an earning; -1 marks an empty slot.
+                if (_earningsData == null) return;
                 foreach (var earn in _earningsData.ShopSoldItemEarnList)
                 {
                     if (earn.First != -1)
@@ -2429,7 +2430,7 @@ public partial class UI_BuildingManage : UIBase
         resourceName.SetText(Config.ResourceType.Instance[resourceType].Name);
         AsynchMethodCall<BuildingBlockKey>(DomainIds.Building, (ushort)BuildingDomain.GetUncollectResourceAmount, _blockKey, (_, dataPool) => {
             Dictionary<BuildingBlockKey, Dictionary<sbyte, int>> earning = new ();
-            Serializer.Deserialize(dataPool, 0, ref earning);
+            Serializer.Deserialize(dataPool, _, ref earning);
             earning.TryGetValue(_blockKey, out Dictionary<sbyte, int> tmpEarning);
             if (tmpEarning != null)
             {

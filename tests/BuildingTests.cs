@@ -161,6 +161,17 @@ namespace Tests
 			Assert.Contains($"{page}PageDownBtn disabled\n", trees[5]);
 			Assert.Contains($"{page}LastPageBtn disabled\n", trees[5]);
 		}
+		[Fact]
+		public void ShopWhoseEarningsAreNotSentCollectsNothing()
+		{
+			// The earnings (9, 21) hold no entry of block 5: its quick collect buttons send nothing.
+			string page = Manage + "ShopInfoPage/";
+			string text = Run("shop", EnterGame + $"click Building\nwait 1\nclick Block5\nwait 1\nclick ToggleHolder/1\nwait 0.5\nclick {page}QuickSoldCollectBtn\nclick {page}QuickCollectItemBtn\nwait 0.5\n",
+				data => Regex.Replace(data, "(\"BuildingBlockIndex\": )5(\\s*\\},\\s*\\{\\s*\"CollectionItemList)", "${1}6$2"));
+			At(text, "> click " + page + "QuickCollectItemBtn\n", At(text, "> click " + page + "QuickSoldCollectBtn\n"));
+			Assert.DoesNotContain(Call(9, 90), text);
+			Assert.DoesNotContain(Call(9, 89), text);
+		}
 		private const string BookPage = Manage + "ShopInfoPage/";
 
 		[Fact]
