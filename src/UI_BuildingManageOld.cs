@@ -425,7 +425,7 @@ public partial class UI_BuildingManageOld : UIBase
 
                             for (int j = 0, maxj = _shopBootyHolder.transform.childCount; j < maxj; j++)
                             {
-                                UnityEngine.Object.DestroyImmediate(_shopBootyHolder.transform.GetChild(j).gameObject);
+                                UnityEngine.Object.DestroyImmediate(_shopBootyHolder.transform.GetChild(0).gameObject);
                             }
 
                             if (_configData.IsCollectResourceBuilding)
