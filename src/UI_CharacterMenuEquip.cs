@@ -763,7 +763,7 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
         // move to equip slot
         if (destSlot >= 0)
         {
-            if (_equipItems[destSlot].Key.IsValid())
+            if (srcSlot < 0 && _equipItems[destSlot].Key.IsValid())
                 _inventoryItems.Find(data => data.Key.Equals(_equipItems[destSlot].Key)).UsingType = ItemDisplayData.ItemUsingType.Invalid;
 
             // set icons
