@@ -85,7 +85,7 @@ public class UI_CharacterMenuInformation : UI_CharacterMenuSubPageBase
                     // template's size; four columns are used.
                     layout.cellSize = informationView.rect.size;
                     layout.constraintCount = 4;
-                    RefreshNormalInformationView(informationObject.GetComponent<Refers>(), item);
+                    RefreshNormalInformationView(informationObject.GetComponent<Refers>(), item, CharacterMenu.CurCharacterId);
                     noneContent = false;
                 }
             }

@@ -179,6 +179,15 @@ namespace Tests
 		}
 
 		[Fact]
+		public void InformationCardsAskTheUsesLeftOfTheCharacterShown()
+		{
+			// The menu shows character 2, not the leader (1): each card's uses left (18, 3) are asked for 2.
+			string text = Run("cards.json", Open + "click TogInformations\nwait 0.5\n");
+			Assert.Contains("backend: call (18, 3) 0x02000000", text);
+			Assert.DoesNotContain("backend: call (18, 3) 0x01000000", text);
+		}
+
+		[Fact]
 		public void PointingAtASecretShowsItsTip()
 		{
 			string text = Run("cards.json", Open + "click TogInformations\nwait 0.5\nclick _filterTogGroup/4\nwait 0.3\nhover ContentView/SecretInformationTemplate/TipsTrigger\nwait 0.3\ntree\n");
