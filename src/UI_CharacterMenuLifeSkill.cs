@@ -193,7 +193,7 @@ public class UI_CharacterMenuLifeSkill : UI_CharacterMenuSubPageBase
 		Refers component = trans.GetChild(index).GetComponent<Refers>();
 		component.CGet<TextMeshProUGUI>("TypeName").text = skillTypeName;
 		// ClearAndAddListener stops listeners from stacking if the viewer is set up again. The
-		// captured index itself is ignored by OnClickSkillType.
+		// captured index selects the type opened by OnClickSkillType.
 		component.CGet<CButton>("Button").ClearAndAddListener(delegate
 		{
 			OnClickSkillType(index);
@@ -538,6 +538,7 @@ public class UI_CharacterMenuLifeSkill : UI_CharacterMenuSubPageBase
 
 	private void OnClickSkillType(int index)
 	{
+		_overviewTypeTogGroup.Set(index, invokeOnToggle: true, useSound: false);
 		CharacterMenu.SetCurPageSubpage(1);
 	}
 
@@ -696,9 +697,9 @@ public class UI_CharacterMenuLifeSkill : UI_CharacterMenuSubPageBase
 			// index is -1, and every use of it is guarded by that check.
 			int num = _dataMonitor.LearnedLifeSkills.FindIndex((GameData.Domains.Character.LifeSkillItem skillItem) => skillItem.SkillTemplateId == skillTemplateId);
 			GameData.Domains.Character.LifeSkillItem lifeSkillItem2 = ((num >= 0) ? _dataMonitor.LearnedLifeSkills[num] : default(GameData.Domains.Character.LifeSkillItem));
-			// Detail-tab bonus is pages read times position plus one. For example, 3 pages on the
-			// second book (i = 1) give 6%.
-			int num2 = ((num >= 0) ? (lifeSkillItem2.GetReadPagesCount() * (i + 1)) : 0);
+			// Detail-tab bonus is pages read times (4 + position), as in the overview. For example,
+			// 3 pages on the second book (i = 1) give 15%.
+			int num2 = ((num >= 0) ? (lifeSkillItem2.GetReadPagesCount() * (4 + i)) : 0);
 			Refers component = _skillHolder.GetChild(i).GetComponent<Refers>();
 			RectTransform rectTransform = component.CGet<RectTransform>("PageHolder");
 			component.CGet<TextMeshProUGUI>("Name").text = bookItem.Name;

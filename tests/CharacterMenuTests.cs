@@ -102,6 +102,21 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ClickingALifeSkillTypeOpensItsBooksWithTheOverviewsBonus()
+		{
+			// Two books of type 3 (its skills 27 and 28): three pages of the first read, four of the second.
+			string data = Path.GetTempFileName();
+			File.WriteAllText(data, File.ReadAllText(Data("life.json")).Replace("\"SkillTemplateId\":0,\"ReadingState\":7}", "\"SkillTemplateId\":27,\"ReadingState\":14}")
+				.Replace("\"SkillTemplateId\":1,\"ReadingState\":31}", "\"SkillTemplateId\":28,\"ReadingState\":30}"));
+			string tree = Trees(Play.Steps(InWorld(data), Data("Config"), null, null, Open + "click TogLifeSkill\nwait 0.5\nclick SubTog0\nwait 0.3\nclick MidViewSkillTypeHolder/Child3/Button\nwait 0.5\ntree\n"))[1];
+			Assert.Contains("SubPageTogGroup/SubTog1 on", tree);
+			Assert.Contains("Detail/SkillTypeTogGroup/3 on", tree);
+			// Pages read times (4 + the book's place), as the overview shows it.
+			Assert.Equal("<UI_language:1342>+12%", Text(tree, "Detail/SkillHolder/Child0/AddAttainment"));
+			Assert.Equal("<UI_language:1342>+20%", Text(tree, "Detail/SkillHolder/Child1/AddAttainment"));
+		}
+
+		[Fact]
 		public void CharacterPickerLocksACompletelyInfectedCharacterAndConfirmsAnother()
 		{
 			// The building of block 4 picks its upgrade's operator among the villagers, the best in its skill first.
