@@ -224,9 +224,9 @@ public partial class UI_ChickenCoop : UIBase
     {
         CToggle select = _contentGroup.GetActive();
         Refers refers = select.gameObject.GetComponent<Refers>();
-        // A change of 10 or more counts as happy. Anything lower, including small gains, plays the
+        // Any positive change counts as happy. Anything else plays the
         // sad effect.
-        if(_returnFavor >= 10)
+        if(_returnFavor > 0)
         {//好感度增加
             refers.CGet<ParticleSystem>("Happy").gameObject.SetActive(true);
             refers.CGet<ParticleSystem>("Happy").Play(true);
@@ -319,9 +319,9 @@ public partial class UI_ChickenCoop : UIBase
         blue.gameObject.SetActive(false);
         
         (ChickenItem,int) prechicken = _chickens[_selectChicken];
-        // Affection is capped at 100 after feeding; with no floor, a negative change can push it
-        // below zero. Example: 95 + 10 gives 100, and 40 + (-5) gives 35.
-        int favorBuffer = Math.Min(100,_chickens[_selectChicken].Item2 + _returnFavor);
+        // Affection is kept between 0 and 100 after feeding.
+        // Example: 95 + 10 gives 100, and 40 + (-5) gives 35.
+        int favorBuffer = Math.Max(0, Math.Min(100,_chickens[_selectChicken].Item2 + _returnFavor));
         favor.text = $"{favorBuffer}";
         EditFontSize(favorBuffer, favor);
         bigFavor.text = $"{favorBuffer}";//大小图通用

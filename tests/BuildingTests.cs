@@ -322,6 +322,24 @@ namespace Tests
 			Assert.Contains($"{cells}scrollItem_0/Num text=\"52\"", trees[3]);
 			Assert.Contains($"{coop}FeedButton\n", trees[3]);
 		}
+
+		[Fact]
+		public void ChickenFedASmallGainIsHappyAndALossStopsAtNoAffection()
+		{
+			const string cell = "UIRoot/LayerMain/UI_ChickenCoop/ChickenScrollView/Viewport/Content/scrollItem_0/";
+			string feed = OpenBlock + $"click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick ToggleGroup/1\nwait 0.5\nclick UIRoot/LayerMain/UI_ChickenCoop/FeedButton\nwait 0.5\n"
+				+ $"click {ItemPicker}scrollItem_0\nwait 1\ntree\nwait 4\ntree\n";
+			// A gain of 7 (9, 84) on 40: the happy effect, then 47.
+			string[] trees = Run("coop", feed, data => data.Replace("\"value\": 12", "\"value\": 7")).Split("> tree\n");
+			Assert.Contains($"{cell}Happy\n", trees[1]);
+			Assert.DoesNotContain($"{cell}Sad", trees[1]);
+			Assert.Contains($"{cell}SmallNum text=\"47\"", trees[2]);
+			// A loss of 50 on 40: the sad effect, and the affection stops at 0.
+			trees = Run("coop", feed, data => data.Replace("\"value\": 12", "\"value\": -50")).Split("> tree\n");
+			Assert.Contains($"{cell}Sad\n", trees[1]);
+			Assert.Contains($"{cell}SmallNum text=\"0\"", trees[2]);
+			Assert.Contains($"{cell}Num text=\"0\"", trees[2]);
+		}
 			[Fact]
 		public void DoctorTreatsTheInjuryPaidInMoneyAndPoisonBeyondTheHerbsIsRefused()
 		{
