@@ -555,7 +555,10 @@ public partial class UI_Combat : UIBase
 	private void ApplyCombatSkillResource(CombatSkillAsset skillAsset, CombatSkillItem combatSkillConfig, bool isAttackSkill)
 	{
 		// Every loaded skill feeds the background parse queue, whatever kind of skill it is.
-		_needReadDataAssetList.Add((skillAsset.SkeletonData, skillAsset.SkeletonData.skeletonJSON.text, new AtlasAttachmentLoader(skillAsset.SkeletonData.GetAtlasArray())));
+		lock (this)
+		{
+			_needReadDataAssetList.Add((skillAsset.SkeletonData, skillAsset.SkeletonData.skeletonJSON.text, new AtlasAttachmentLoader(skillAsset.SkeletonData.GetAtlasArray())));
+		}
 		// When the enemy boss uses this skill as its player-fail asset, every animation in it is
 		// registered under its own name instead of the cast/prepare names.
 		if (_enemyBossConfig != null && _enemyBossConfig.FailPlayerAssetSkill == combatSkillConfig.TemplateId)
@@ -650,10 +653,16 @@ public partial class UI_Combat : UIBase
 		{
 			if (_loadedSkeletonDataList.Count > 0)
 			{
-				(SkeletonDataAsset, SkeletonData) tuple = _loadedSkeletonDataList[0];
+				(SkeletonDataAsset, SkeletonData) tuple;
+				// The reader thread adds to this list under the lock, so the take-and-remove is
+				// done under it too.
+				lock (this)
+				{
+					tuple = _loadedSkeletonDataList[0];
+					_loadedSkeletonDataList.RemoveAt(0);
+					_loadedDataAssetCount++;
+				}
 				tuple.Item1.InitializeWithData(tuple.Item2);
-				_loadedSkeletonDataList.RemoveAt(0);
-				_loadedDataAssetCount++;
 			}
 			yield return null;
 		}
