@@ -241,7 +241,7 @@ public partial class UI_Combat : UIBase
     {
         var textTipsTransform = PoolManager.GetObject<RectTransform>(TextTipsPrefabKey);
         textTipsTransform.GetComponent<TextMeshProUGUI>().text = tips;
-        DoDropTipsAni(charId, textTipsTransform, false);
+        DoDropTipsAni(charId, textTipsTransform, true);
     }
 
     private void ShowIconTips(int charId, string iconSprite, string tips = "")
@@ -298,7 +298,7 @@ public partial class UI_Combat : UIBase
             tipsText.alpha = 1f;
             // The tip fades to 0.3 alpha over 1.5 s after a 1.5 s delay, so it lives about 3 s
             // before going back to the pool.
-            DOTweenModuleUI.DOFade(tipsText, .3f, 1.5f).SetDelay(1.5f).OnComplete(() => PoolManager.Destroy(IconTipsPrefab, tipsTransform.gameObject));
+            DOTweenModuleUI.DOFade(tipsText, .3f, 1.5f).SetDelay(1.5f).OnComplete(() => PoolManager.Destroy(TextTipsPrefabKey, tipsTransform.gameObject));
         }
         else
         {
