@@ -195,11 +195,11 @@ public partial class UI_Combat : UIBase
 
 		private void OnDragChangeTrick(float angle)
 		{
-			// Maps the wheel's current z angle back to a move slot, assuming 60 degrees per slot
-			// and six slots. The 30 degree shift puts slot boundaries halfway between slots.
-			// Example: with 6 children and z = 300, round((300 - 30) / 60) = round(4.5) = 4
-			// (Mathf.Round rounds halves to even), and (6 - 4) % 6 = 2.
-			int index = (int)(_selfWeaponTrickHolder.childCount - Mathf.Round((_selfWeaponTrickHolder.localEulerAngles.z - 30f) / 60f)) % 6;
+			// Maps the wheel's current z angle back to a move slot: slot i sits at -60 * i degrees
+			// (SetCurrTrickIndex), six slots, whatever number of icons the wheel holds. Rounding
+			// puts slot boundaries halfway between slots.
+			// Example: z = 300, round(300 / 60) = 5, and (6 - 5) % 6 = 1.
+			int index = (int)(6 - Mathf.Round(_selfWeaponTrickHolder.localEulerAngles.z / 60f)) % 6;
 			// C# % keeps the sign of the dividend, so a negative result is wrapped back into 0..5.
 			if (index < 0)
 			{

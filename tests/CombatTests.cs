@@ -128,6 +128,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void DraggingTheTrickWheelWithoutTurningItKeepsTheMoveItRestsOn()
+		{
+			// The weapon's moves; the current move is 0, then 1 (on the inner ratio's call): the wheel turns to slot 1 (-60 degrees).
+			string data = Path.GetTempFileName();
+			File.WriteAllText(data, File.ReadAllText(Data("fight.json")).Replace("\"fields\": [", "\"fields\": [{\"domain\": 8, \"data\": 16, \"subId0\": 1, \"subId1\": 44, \"type\": \"sbyte[]\", \"value\": [0, 1, 2, 0, 1, 2]}, "
+				+ "{\"domain\": 8, \"data\": 16, \"subId0\": 1, \"subId1\": 33, \"type\": \"int\", \"value\": 0}, {\"domain\": 8, \"data\": 16, \"subId0\": 1, \"subId1\": 33, \"type\": \"int\", \"value\": 1, \"onCall\": {\"domain\": 8, \"method\": 34}}, "));
+			string text = Run(Begin + "type InnerRatioSlider 40\nwait 0.5\nclick ChangeTrick\nwait 0.5\ndrag SelfInfoBottom/WeaponTrickHolder 5 5\nwait 1\nclick ConfirmChangeTrick\nwait 0.5\n", data);
+			// Confirming the move the wheel still rests on sends no change.
+			Assert.Equal(0, Calls(text, 8, 33));
+		}
+
+		[Fact]
 		public void ItemsAreUsedFromThePickerAndCharactersInspectedOnlyWhilePaused()
 		{
 			string text = Run(Begin + "click SelfInfoTop/OpenCharMenu\nclick SelfUseItem\nwait 0.5\ntree\nclick Close\nwait 0.5\ntree\nclick SelfUseItem\nwait 0.5\nclick ItemHolder/Child0\nwait 0.5\n"
