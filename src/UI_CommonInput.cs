@@ -78,6 +78,7 @@ public class UI_CommonInput : UIBase
 
     private void OnDisable()
     {
-        UnityEngine.Object.Destroy(this._input.gameObject);
+        if (this._input != null)
+            UnityEngine.Object.Destroy(this._input.gameObject);
     }
 }
