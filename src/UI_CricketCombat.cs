@@ -1742,7 +1742,7 @@ public partial class UI_CricketCombat : UIBase
 			bool counterDefend = Utils_Random.RandomCheck(attacker.Defence);
 			// Counter strikes alternate Strength and Bite by depth. Each further counter lowers
 			// the next counter chance by 5 points, so the chain ends.
-			int counterDamage = ((counterTimes % 2 == 0) ? defender.Strength : defender.Bite) + (critical ? defender.Damage : 0);
+			int counterDamage = ((counterTimes % 2 == 0) ? defender.Strength : defender.Bite) + (counterCritical ? defender.Damage : 0);
 			canCounter = Utils_Random.RandomCheck(attacker.Counter - counterTimes * 5);
 			if (counterDefend)
 			{
@@ -1751,7 +1751,7 @@ public partial class UI_CricketCombat : UIBase
 			seq.AppendCallback(delegate
 			{
 				defender.PlayAnimation((counterTimes % 2 == 0) ? ECricketAnim.Attack : ECricketAnim.Attack2, loop: false);
-				if (defend)
+				if (counterDefend)
 				{
 					attacker.PlayAnimation(ECricketAnim.Def, loop: false);
 				}

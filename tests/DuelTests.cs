@@ -154,6 +154,23 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ACricketsCounterAddsTheDamageOfItsOwnCriticalStrike()
+		{
+			// counter.json: ours (colour 2) never strike hard, defend or counter; theirs (colour 3) always defend, counter and
+			// strike hard (+250). Each exchange costs ours 260 for their strike and 500 + 250 for the counter to our strike, and
+			// one durability for each; ours loses its tenth durability after five exchanges: 10000 - 5 * (260 + 750).
+			string cricket = Data("cricket");
+			const string pick = "click UI_SelectItem/ItemScroll/Viewport/Content/scrollItem_0\n";
+			string text = Play.Steps(Path.Combine(cricket, "counter.json"), Path.Combine(cricket, "Config"), Path.Combine(cricket, "Language", "CN"), null,
+				"click BtnRoleList\nwait 12\nclick BtnPrepareOK\nclick BtnStartCombat\nclick SelfCricketHolder/Jar0\nwait 0.5\n" + pick + "click SelfCricketHolder/Jar1\n" + pick
+				+ "click SelfCricketHolder/Jar2\n" + pick + "click SetSelfWager\nwait 0.5\nclick ResourceLayout/Child1\nwait 0.5\nclick MainWindow/Confirm\nwait 0.5\n"
+				+ "click BtnPrepareOK\nwait 3\nclick BtnStartCombat\nwait 60\ntree\n");
+			string tree = text.Split("> tree\n")[1];
+			Assert.Contains("UI_CricketCombat/SelfCricketHolder/Jar0/Lose\n", tree);
+			Assert.Contains("UI_CricketCombat/SelfBattleInfo/Hp text=\"4950\"", tree);
+		}
+
+		[Fact]
 		public void DuelScreenOpensOnTheOwnTurnOfferingTheEdgeCells()
 		{
 			string tree = Debate("tree\n").Split("> tree\n")[1];
