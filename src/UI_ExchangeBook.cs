@@ -839,6 +839,10 @@ public partial class UI_ExchangeBook : UIBase
                 }
                 _npcItemScroll.SetItemList(ref _npcItems);
                 CGet<CButton>("Confirm").interactable = false;
+                _exchangeTaiwuList.Clear();
+                _exchangeNpcList.Clear();
+                _exchangeTaiwuScroll.SetItemList(ref _exchangeTaiwuList);
+                _exchangeNpcScroll.SetItemList(ref _exchangeNpcList);
                 UpdateExchangeAreaDisplay();
                 UpdateContentHeight(true);
                 UpdateContentHeight(false);

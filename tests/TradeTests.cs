@@ -50,6 +50,19 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ATradedBookLeavesTheTradeArea()
+		{
+			// The Taiwu has 50 authority; one book is taken and the trade confirmed: the backend answers the trade's calls (5/55, 5/54) with no books.
+			string data = File.ReadAllText(Data("ebstack.json")).Replace("\"Amount\": 3", "\"Amount\": 1")
+				.Replace("\"fields\": [", "\"fields\": [{\"domain\": 4, \"data\": 0, \"subId0\": 1, \"subId1\": 34, \"type\": \"ResourceInts\", \"value\": {\"Items\": [0, 0, 0, 0, 0, 0, 0, 50]}}, ")
+				.Replace("\"methods\": [", "\"methods\": [{\"domain\": 5, \"method\": 54, \"type\": \"List<ItemDisplayData>\", \"value\": []}, {\"domain\": 5, \"method\": 55, \"type\": \"List<ItemDisplayData>\", \"value\": []}, ");
+			string text = Play.Run("click BtnRoleList\nwait 3\nclick UIRoot/LayerMain/UI_ExchangeBook/NpcItemScroll/Viewport/Content/scrollItem_0\nwait 0.5\nclick UI_ExchangeBook/Confirm\nwait 1\ntree\n", data);
+			string tree = text.Split("> tree\n")[1];
+			Assert.Contains("UI_ExchangeBook/Npc/NoPick\n", tree);
+			Assert.DoesNotContain("UI_ExchangeBook/Npc/TradeItemScroll/Viewport/Content/scrollItem_0 ", tree);
+		}
+
+		[Fact]
 		public void EncyclopediaListsEveryVolumeOfItsFolder()
 		{
 			EncyclopediaModel.Directory = Data("Encyclopedia");
