@@ -81,6 +81,7 @@ public partial class UI_Legacy : UIBase
         // Start off screen so MoveInAnim can slide the window in once the listener id is ready.
         CGet<RectTransform>("MainWindow").localPosition = MoveOutPosition;
         _selectedLegacyIndices.Clear();
+        _featureMutexGroupIds.Clear();
         _emptyBuildingBlockCount = -1;
 
         CGet<SkeletonGraphic>("Animation").gameObject.SetActive(_inherit);

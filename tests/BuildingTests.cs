@@ -48,6 +48,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ALegacyBoughtAtOneHandOverLocksNoLegacyAtTheNext()
+		{
+			const string item = "UIRoot/LayerMain/UI_Legacy/LegacyScroll/Viewport/Content/scrollItem_";
+			// Legacies 507 and 508 add features of one mutex group (Config/CharacterFeature.json): 507 is bought, then the next hand-over opens.
+			string text = Run("legacy", $"show Legacy Inherit=true\nwait 1\nclick {item}0/Toggle\nclick BtnYes\nwait 0.5\nclick ButtonConfirm\nclick BtnYes\nwait 3\n"
+				+ "show Legacy Inherit=true\nwait 1\ntree\n", d => d.Replace("[101, 9, 10]", "[507, 508]"));
+			string tree = text.Split("> tree\n")[1];
+			Assert.Contains($"{item}0/Toggle off\n", tree);
+			Assert.Contains($"{item}1/Toggle off\n", tree);
+		}
+
+		[Fact]
 		public void VillagersSortByAgeOpenTheirMenuAndAreExpelledThroughTheDialog()
 		{
 			const string content = "UIRoot/LayerMain/UI_TaiwuVillagers/VerticalScrollView/Viewport/Content/";
