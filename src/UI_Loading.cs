@@ -30,6 +30,7 @@ public class UI_Loading : UIBase
     private int _nowProgress;
 
     private bool _autoAdd;
+    private bool _loadingFinished;
 
     /// <summary>
     /// Inclusive upper bound, so cricket tips draw template ids 0 through 27.
@@ -47,6 +48,7 @@ public class UI_Loading : UIBase
         _nowProgress = 0;
 
         _autoAdd = true;
+        _loadingFinished = false;
 
         if (argsBox != null)
         {
@@ -289,7 +291,7 @@ public class UI_Loading : UIBase
 
     private void LateUpdate()
     {
-        if (_autoAdd && _nowProgress < _progressTopLimit)
+        if (_autoAdd && !_loadingFinished && (_nowProgress < _progressTopLimit || _progressTopLimit >= 100))
         {
             if (Time.frameCount % AutoAddFrame == 0)
             {
@@ -300,6 +302,7 @@ public class UI_Loading : UIBase
                 // waits for the next progress event.
                 if (_progressTopLimit >= 100 && _nowProgress >= _progressTopLimit)
                 {
+                    _loadingFinished = true;
                     _onLoadingFinish?.Invoke();
                     if (_cricketTempImage != null)
                     {
