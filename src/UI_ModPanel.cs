@@ -251,8 +251,8 @@ public partial class UI_ModPanel : UIBase
 		bool isUpToDate = ModManager.IsModUpToDate(modInfo.ModId);
 		bool isModEnabled = ModManager.IsModEnabled(modInfo.ModId);
 
-		CGet<CButton>("EnableBtn").gameObject.SetActive(isDownloaded && !isModEnabled);
-		CGet<CButton>("DisableBtn").gameObject.SetActive(isDownloaded && isModEnabled);
+		CGet<CButton>("EnableBtn").gameObject.SetActive(!IsInGame && isDownloaded && !isModEnabled);
+		CGet<CButton>("DisableBtn").gameObject.SetActive(!IsInGame && isDownloaded && isModEnabled);
 		CGet<CButton>("DownloadBtn").gameObject.SetActive(!isDownloaded);
 		CGet<CButton>("UpdateBtn").gameObject.SetActive(!isUpToDate);
 		CGet<CButton>("RemoveBtn").gameObject.SetActive(isDownloaded);
