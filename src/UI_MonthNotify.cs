@@ -460,6 +460,8 @@ public partial class UI_MonthNotify : UIBase
         AsynchMethodCall(18, 4, TaiwuReceivedSecretInformationInMonth, delegate(int offset, RawDataPool dataPool)
         {
             SecretInformationDisplayPackage secretInformationPackage = null;
+            if (_showDataList == null)
+                return;
             Serializer.Deserialize(dataPool, offset, ref secretInformationPackage);
             for (int j = 0; j < secretInformationPackage.SecretInformationDisplayDataList.Count; j++)
             {
@@ -473,6 +475,9 @@ public partial class UI_MonthNotify : UIBase
                 notificationItem.RenderedArgumentCollection = new RenderedArgumentCollection();
                 _showDataList.Add(notificationItem);
             }
+            // Before the names are in, RefreshNotificationScroll lays these out with the rest.
+            if (_notificationNameDataReadyCount >= 3)
+                CGet<InfinityScroll>("NotificationScrollView").SetDataCount(_showDataList.Count);
             CGet<InfinityScroll>("NotificationScrollView").ReRender();
         });
     }

@@ -266,6 +266,17 @@ namespace Tests
 		}
 
 		[Fact]
+		public void MonthEndingListsTheSecretInformationHeardThatMonthAfterItsNotifications()
+		{
+			// The month's secret information (18/1) is named by a later answer (18/4), once the report's list is laid out.
+			string secret = Path.Combine(Play.NewDir(), "secret.json");
+			File.WriteAllText(secret, File.ReadAllText(Data("monthend.json")).Replace("\"fields\": [", "\"fields\": [{\"domain\":18,\"data\":1,\"type\":\"List<int>\",\"value\":[5]},")
+				.Replace("\"methods\": [", "\"methods\": [{\"domain\":18,\"method\":4,\"type\":\"SecretInformationDisplayPackage\",\"value\":{\"SecretInformationDisplayDataList\":[{\"SecretInformationTemplateId\":0}]}},"));
+			string tree = Trees(InGameWith("click AdvanceMonth\nclick BtnYes\nwait 2\nhover NotificationScrollView/Viewport/Content/scrollItem_3/MouseTip\nwait 0.3\ntree\n", secret))[1];
+			InOrder(tree, "MouseTipSimple/Title text=\"Secret\"", "MouseTipSimple/Desc text=\"Heard of <SecretInformation_language:0>.\"");
+		}
+
+		[Fact]
 		public void CaravanOfAShownAreaDrawsItsRouteWhenClickedUntilTheViewGoesBack()
 		{
 			string text = InGameSteps(Data("stations.json"), "wait 1\ntree\n", ShowArea(1), "wait 0.5\ntree\nclick CaravanRoot/7\nwait 0.2\ntree\n", ShowArea(0), "wait 0.5\ntree\n");
