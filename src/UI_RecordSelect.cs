@@ -595,6 +595,7 @@ public partial class UI_RecordSelect : UIBase
 							}
 
 							HideScroll();
+							_scrollAniSeq.Complete(true);
 							if (_expandedScroll != null)
 							{
 								CollapseScroll(true);

@@ -52,6 +52,14 @@ namespace Tests
 		}
 
 		[Fact]
+		public void DeletingTheSlotWhoseChapterScrollIsOpenShutsTheScrollOnce()
+		{
+			// The chapter scroll's collapse finishes before the list is redrawn: no second collapse is left running on it.
+			string text = Run("click BtnRoleList\nwait 1\nclick ScrollHolder/Scroll_0\nclick SkipUiAni\nclick RecordInfo_0/BtnDelete\nclick BtnYes\nwait 3\nkey Escape\n", "slots.json");
+			InOrder(text, "> click BtnYes", "hide Dialog", "> key Escape\nhide RecordSelect\n");
+		}
+
+		[Fact]
 		public void NewGameRefusesAnEmptyNameCreatesTheProtagonistAndOffersItAgainAtTheNextStart()
 		{
 			string dir = Play.NewDir();
