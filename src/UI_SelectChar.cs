@@ -270,14 +270,14 @@ public class UI_SelectChar : UIBase
         // setting isOn would run the handler for whichever character the cell showed before.
         toggle.onValueChanged.RemoveAllListeners();
         toggle.isOn = _selectedCharIdList.Contains(charId);
-        // A completely infected character can never be picked. A cell that is already selected is
-        // locked, so clicking it again does nothing.
-        toggle.interactable = !isCompletelyInfected && !toggle.isOn;
+        // A completely infected character can never be picked. In single-select, a cell that is
+        // already selected is locked, so clicking it again does nothing.
+        toggle.interactable = !isCompletelyInfected && !(toggle.isOn && _selectCount == 1);
         toggle.onValueChanged.AddListener((isOn) =>
         {
             if (isOn)
             {
-                toggle.interactable = false;
+                toggle.interactable = _selectCount != 1;
                 if(charId < 0)
                 {
                     // "None" replaces any other selection. Every cell is redrawn so the other
@@ -305,6 +305,8 @@ public class UI_SelectChar : UIBase
                 }
                 else
                 {
+                    if (_selectedCharIdList.Remove(-1))
+                        _charScroll.RefreshCell(_canSelectCharIdList.IndexOf(-1));
                     if (_selectedCharIdList.Count < _selectCount)
                     {
                         _selectedCharIdList.Add(charId);

@@ -146,6 +146,21 @@ namespace Tests
 		}
 
 		[Fact]
+		public void CharacterPickerForSeveralDropsNoneAtTheFirstPickAndLetsAPickBeUndone()
+		{
+			Action<TextWriter> open = output =>
+			{
+				UIElement.SelectChar.SetOnInitArgs(new ArgumentBox().SetObject("charIdList", new List<int> { 3, 4, 5 }).Set("selectCount", (sbyte)2).Set("ShowNone", true)
+					.SetObject("onMultiSelect", new Action<int[]>(ids => output.WriteLine("selected " + string.Join(",", ids)))));
+				UIManager.Instance.ShowUI(UIElement.SelectChar);
+			};
+			// None (item 0) starts picked; 3 and 4 are picked, 5 is refused while two are, 3 is taken back and 5 picked.
+			string text = Run("selectchar.json", open, "wait 0.3\nclick scrollItem_1\nclick scrollItem_2\nclick scrollItem_3\nclick scrollItem_1\nclick scrollItem_3\nclick Confirm\nwait 0.2\n");
+			Assert.DoesNotContain("not interactable", text);
+			InOrder(text, "> click Confirm", "selected 4,5", "hide SelectChar");
+		}
+
+		[Fact]
 		public void CombatSkillsShowTheOverviewAndThePickerPicksASkill()
 		{
 			// The shrine (block 4) opens its leader's menu, and its student's bonus through the skill picker: a combat skill is picked.
