@@ -275,14 +275,14 @@ public partial class UI_SelectResident : UIBase
         // would fire a closure bound to another character.
         toggle.onValueChanged.RemoveAllListeners();
         toggle.isOn = _selectedCharIdList.Contains(charId);
-        // A toggle that is on cannot be clicked, so it can't be turned off directly; it is cleared
-        // by picking "none", by a new pick in single mode, or by a redraw.
-        toggle.interactable = !isInfected && !toggle.isOn;
+        // In single mode a toggle that is on cannot be clicked, so it can't be turned off directly;
+        // it is cleared by picking "none", by a new pick, or by a redraw.
+        toggle.interactable = !isInfected && !(toggle.isOn && _selectCount == 1);
         toggle.onValueChanged.AddListener(isOn =>
         {
             if (isOn)
             {
-                toggle.interactable = false;
+                toggle.interactable = _selectCount != 1;
                 if (charId < 0)
                 {
                     // Choosing "none" drops every other pick, and ReRender clears the other
@@ -310,6 +310,8 @@ public partial class UI_SelectResident : UIBase
                 }
                 else
                 {
+                    if (_selectedCharIdList.Remove(-1))
+                        _charScroll.RefreshCell(_canSelectCharIdList.IndexOf(-1));
                     if (_selectedCharIdList.Count < _selectCount)
                     {
                         _selectedCharIdList.Add(charId);
