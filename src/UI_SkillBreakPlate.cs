@@ -188,7 +188,7 @@ public class UI_SkillBreakPlate : UIBase
 					CGet<TextMeshProUGUI>("ExpCostValue").text = $"{value}/{_costExp}";
 					// The experience warning stays hidden while the injury overload message is
 					// shown, so only one blocking message appears at a time.
-					CGet<GameObject>("ExpNotEnough").SetActive(!_plate.Finished && !_plate.Failed && value < _costExp && !CGet<GameObject>("InjuryOverload").activeSelf);
+					CGet<GameObject>("ExpNotEnough").SetActive((_plate == null || !_plate.Finished && !_plate.Failed) && value < _costExp && !CGet<GameObject>("InjuryOverload").activeSelf);
 				}
 
 				break;
@@ -833,8 +833,9 @@ public class UI_SkillBreakPlate : UIBase
 	{
 		TextMeshProUGUI textMeshProUGUI = CGet<TextMeshProUGUI>("InjuryOverloadText");
 		GameObject gameObject = CGet<GameObject>("InjuryOverload");
-		// Once the plate has a result, the overload message is always hidden.
-		if (!_plate.Finished && !_plate.Failed)
+		// Once the plate has a result, the overload message is always hidden. Before the plate
+		// arrives (OnEnable cleared it) it is judged as one still in progress.
+		if (_plate == null || !_plate.Finished && !_plate.Failed)
 		{
 			if (_injuryPoisonMonitor.Init)
 			{

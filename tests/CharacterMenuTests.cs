@@ -353,6 +353,12 @@ namespace Tests
 			string tree = Trees(Break(failed))[3];
 			Assert.Equal("突破失败！", Text(tree, "CombatSkillItem/BreakInfo"));
 			Assert.NotNull(Line(tree, "CombatSkillItem/BreakFalse"));
+			// The Taiwu's disorder of qi, over the limit, comes before the plate: its warning shows and no grid can be picked.
+			string qi = Path.GetTempFileName();
+			File.WriteAllText(qi, File.ReadAllText(Data("practice.json")).Replace("\"subId1\": 92,", "\"subId1\": 46,\n   \"type\": \"short\",\n   \"value\": 8000\n  },\n  {\n   \"domain\": 4,\n   \"data\": 0,\n   \"subId0\": 1,\n   \"subId1\": 92,"));
+			tree = Trees(Break(qi))[2];
+			Assert.Equal("<LK_Inject_Turbulence_2>", Text(tree, "UI_SkillBreakPlate/InjuryOverloadText"));
+			Assert.EndsWith("NodeInteractRoot/Grid_0_1 pos=(144,-55) disabled", Line(tree, "NodeInteractRoot/Grid_0_1"));
 		}
 	}
 }
