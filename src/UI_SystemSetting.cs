@@ -167,6 +167,7 @@ public partial class UI_SystemSetting : UIBase
         {
             HideConflictNotice();
 
+            _onConflictCancelAction = null;
             _onConflictConfirmOverrideAction?.Invoke();
         }
         else if (curBtnName == "Cancel")
@@ -174,6 +175,7 @@ public partial class UI_SystemSetting : UIBase
             HideConflictNotice();
             
             _onConflictCancelAction?.Invoke();
+            _onConflictCancelAction = null;
         }
         else if (curBtnName == "Focus" || curBtnName == "UIMask")
         {

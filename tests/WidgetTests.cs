@@ -38,6 +38,13 @@ namespace Tests
 		}
 
 		[Fact]
+		public void AConflictConfirmedStaysWhenAnotherRowsCaptureIsLeftByTheMask()
+		{
+			string tree = Play.Run("click BtnSettings\nclick HotKeyAreaLayout/6/Toggle\nkey A\nclick Confirm\nclick HotKeyAreaLayout/10/Toggle\nclick UIMask\nclick Close\nclick BtnSettings\ntree\n").Split("> tree\n")[1];
+			Assert.Contains("HotKeyAreaLayout/6/Key text=\"A\"", tree);
+		}
+
+		[Fact]
 		public void ALongListShowsAPageOfCellsAndScrollingToTheEndShowsTheLast()
 		{
 			// A saved game past its first months: the month report opens on entering, and the pending events once it is closed.
