@@ -464,12 +464,8 @@ public partial class UI_Worldmap : UIBase
 		}
 		FrameWork.EasyPool.Free(blockDataList);
 		_mapBlockInitFinished = true;
+		// RefreshMapUi, started beside this, runs OnMapInitFinish once the blocks are loaded.
 		WorldMapModel.MapBlockLoadFinish = true;
-		// OnMapInitFinish runs here only if the UI part has already finished loading.
-		if (WorldMapModel.MapBlockUiLoadFinish)
-		{
-			_mapModel.OnMapInitFinish();
-		}
 		_ResetClickReceiverOffset();
 		StartCoroutine(_RefreshCoroutine = _ResetMapRenderer());
 		_RefreshCoroutine = null;

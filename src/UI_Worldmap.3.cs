@@ -172,16 +172,16 @@ public partial class UI_Worldmap : UIBase
 		}
 		SetPlayerLocation(playerLocation);
 		WorldMapModel.MapBlockUiLoadFinish = true;
-		// Init finish fires here only if block loading already completed; otherwise the other
-		// loader is expected to fire it.
+		// Init finish fires here, once: at once if block loading already completed, else (when
+		// asked to wait) as soon as it completes. The block loaders only set MapBlockLoadFinish.
 		if (WorldMapModel.MapBlockLoadFinish)
 		{
 			_mapModel.OnMapInitFinish();
 		}
-		if (waitingForBlocksReady)
+		else if (waitingForBlocksReady)
         {
-			// Loops while MapBlockLoadFinish is true, then calls OnMapInitFinish.
-			while (WorldMapModel.MapBlockLoadFinish)
+			// Loops while MapBlockLoadFinish is false, then calls OnMapInitFinish.
+			while (!WorldMapModel.MapBlockLoadFinish)
 			{
 				yield return null;
 			}

@@ -321,6 +321,13 @@ namespace Tests
 		}
 
 		[Fact]
+		public void MapOpenedAsksForTheCaravansOnceItsBlocksAndTheirMarkersAreLoaded()
+		{
+			// The markers' caravans are asked for when both halves of the map are loaded, once.
+			Assert.Equal(1, InGameWith("wait 2\n", Data("stations.json")).Split("backend: call (14, 6)").Length - 1);
+		}
+
+		[Fact]
 		public void CaravanShowsOnItsBlockWithItsWaitAndDestination()
 		{
 			string tree = Trees(InGameWith("wait 2\ntree\n", Data("overlays.json")))[1];
