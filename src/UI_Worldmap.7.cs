@@ -125,8 +125,10 @@ public partial class UI_Worldmap : UIBase
 		internal void ClampCaravanIndex()
 		{
 			// Keeps a shared index inside the caravan count: index 4 with 3 caravans gives 1. Only
-			// called when there is at least one caravan.
+			// called when there is at least one caravan. The group is forgotten, so the next group
+			// hovered starts again at its first member.
 			currentIndex %= context.blockCaravans.Length;
+			currentGroup = null;
 		}
 
 		internal void RefreshCaravanAvatar()

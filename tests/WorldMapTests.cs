@@ -328,6 +328,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void GroupHoveredAgainAfterTheCaravansOfItsBlockWereSteppedThroughShowsItsFirst()
+		{
+			// The caravan of overlays.json, three times on block 2, beside its special group of two.
+			string json = File.ReadAllText(Data("overlays.json")).Replace("\"BlockId\":13},{\"AreaId\":136,\"BlockId\":14}", "\"BlockId\":2},{\"AreaId\":136,\"BlockId\":14}");
+			int at = json.IndexOf("{\"CaravanId\"");
+			string caravan = json.Substring(at, json.IndexOf("\"MoveWaitDays\":3}}", at) + 18 - at), data = Path.GetTempFileName();
+			File.WriteAllText(data, json.Insert(at, caravan + "," + caravan + ","));
+			string tree = Trees(InGameWith("wait 2\nclick InfoRoot/2/CharacterInfo/Caraval\nclick InfoRoot/2/CharacterInfo/Caraval\nhover InfoRoot/2/CharacterInfo/Special\ntree\n", data))[1];
+			InOrder(tree, "InfoRoot/2/CharacterInfo\n", "NumberBack/Current text=\"1\"", "NumberBack/Max text=\"2\"", "CharacterInfo/Special\n");
+		}
+
+		[Fact]
 		public void CaravanShowsOnItsBlockWithItsWaitAndDestination()
 		{
 			string tree = Trees(InGameWith("wait 2\ntree\n", Data("overlays.json")))[1];
