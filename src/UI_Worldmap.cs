@@ -86,14 +86,14 @@ public partial class UI_Worldmap : UIBase
 		_pathMoving = false;
 		_curSelectBlockId = -1;
 		_lastBlockId = _mapModel.CurrentBlockId;
-		_playerAtBlockInited = true;
+		_playerAtBlockInited = false;
 		TaiwuGender = -1;
 		TaiwuCarrierTemplateId = -1;
 		_carrierDataInited = false;
 		_quickTravelInfo = null;
-		// Runs the full map setup only while _playerAtBlockInited is false, then sets the flag, so
-		// later listener-ready calls skip setup. ShowAfterRefresh runs on every call, whether or
-		// not setup ran.
+		// Runs the full map setup only while _playerAtBlockInited is false, then sets the flag.
+		// The flag is cleared above, so every opening (a game entered again from the main menu
+		// too) sets the map up once. ShowAfterRefresh runs on every call, whether or not setup ran.
 		Element.OnListenerIdReady += delegate
 		{
 			if (!_playerAtBlockInited)
@@ -264,7 +264,7 @@ public partial class UI_Worldmap : UIBase
 				// back to the area name.
 				if (blockData.BlockSubType != EMapBlockSubType.SwordTomb)
 				{
-					stringBuilder.Append((blockData.BelongBlockId >= 0 && blockData.TemplateId != 37) ? this._mapModel.GetBlockName(this._mapModel.CurrentAreaId, blockData.BelongBlockId, this._mapModel.GetBlockData(location).TemplateId, -1) : this._mapModel.GetAreaName(blockData.AreaId));
+					stringBuilder.Append((blockData.BelongBlockId >= 0 && blockData.TemplateId != 37) ? this._mapModel.GetBlockName(this._mapModel.CurrentAreaId, blockData.BelongBlockId, this._mapModel.GetBlockData(new Location(blockData.AreaId, blockData.BelongBlockId)).TemplateId, -1) : this._mapModel.GetAreaName(blockData.AreaId));
 				}
 				stringBuilder.Append(LocalStringManager.GetFormat(410, new object[]
 				{

@@ -340,6 +340,16 @@ namespace Tests
 		}
 
 		[Fact]
+		public void GameLoadedAgainFromTheMainMenuShowsItsMapWithThePlayerWhereThatGameHasHim()
+		{
+			// The first load puts the player on block 0 of area 0, the second on block 1 of area 2.
+			string data = Path.GetTempFileName(), at = "{\"domain\":2,\"data\":2,\"type\":\"Location\",\"onCall\":{\"domain\":0,\"method\":1},\"value\":{\"AreaId\":";
+			File.WriteAllText(data, File.ReadAllText(Data("stations.json")).Replace("\"fields\":[", "\"fields\":[" + at + "0,\"BlockId\":0}}," + at + "2,\"BlockId\":1}},"));
+			string tree = Trees(InGameWith("click SystemOption\nclick ReturnToMainMenu\nclick BtnYes\nwait 2\n" + EnterGame + "tree\n", data))[1];
+			Assert.Contains("UI_Worldmap/Player pos=(22720,-11620)", tree);
+		}
+
+		[Fact]
 		public void CaravanShowsOnItsBlockWithItsWaitAndDestination()
 		{
 			string tree = Trees(InGameWith("wait 2\ntree\n", Data("overlays.json")))[1];
