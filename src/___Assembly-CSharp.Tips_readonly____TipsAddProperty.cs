@@ -28,7 +28,7 @@ public class TipsAddProperty : Refers
         bool flag = (value >= 0) || showBuffColor;
         this.CGet<CImage>("PropertyIcon").SetSprite(tipIcon, false, null);
         ((TMPro.TMP_Text)this.CGet<TMPro.TextMeshProUGUI>("PropertyName")).text = isRecover ? (name + LocalStringManager.Get(0x85c)) : name;
-        ((TMPro.TMP_Text)this.CGet<TMPro.TextMeshProUGUI>("AddValue")).text = flag ? $"+{value}{str2}" : "";
+        ((TMPro.TMP_Text)this.CGet<TMPro.TextMeshProUGUI>("AddValue")).text = flag ? $"{((value >= 0) ? "+" : "")}{value}{str2}" : "";
         ((TMPro.TMP_Text)this.CGet<TMPro.TextMeshProUGUI>("ReduceValue")).text = flag ? "" : value.ToString();
     }
 }
