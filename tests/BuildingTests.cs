@@ -48,6 +48,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ALegacyBoughtAtOneHandOverLocksNoLegacyAtTheNext()
+		{
+			const string item = "UIRoot/LayerMain/UI_Legacy/LegacyScroll/Viewport/Content/scrollItem_";
+			// Legacies 507 and 508 add features of one mutex group (Config/CharacterFeature.json): 507 is bought, then the next hand-over opens.
+			string text = Run("legacy", $"show Legacy Inherit=true\nwait 1\nclick {item}0/Toggle\nclick BtnYes\nwait 0.5\nclick ButtonConfirm\nclick BtnYes\nwait 3\n"
+				+ "show Legacy Inherit=true\nwait 1\ntree\n", d => d.Replace("[101, 9, 10]", "[507, 508]"));
+			string tree = text.Split("> tree\n")[1];
+			Assert.Contains($"{item}0/Toggle off\n", tree);
+			Assert.Contains($"{item}1/Toggle off\n", tree);
+		}
+
+		[Fact]
 		public void VillagersSortByAgeOpenTheirMenuAndAreExpelledThroughTheDialog()
 		{
 			const string content = "UIRoot/LayerMain/UI_TaiwuVillagers/VerticalScrollView/Viewport/Content/";
@@ -160,6 +172,17 @@ namespace Tests
 			Assert.Contains($"{page}PageNum text=\"1/1\"", trees[5]);
 			Assert.Contains($"{page}PageDownBtn disabled\n", trees[5]);
 			Assert.Contains($"{page}LastPageBtn disabled\n", trees[5]);
+		}
+		[Fact]
+		public void ShopWhoseEarningsAreNotSentCollectsNothing()
+		{
+			// The earnings (9, 21) hold no entry of block 5: its quick collect buttons send nothing.
+			string page = Manage + "ShopInfoPage/";
+			string text = Run("shop", EnterGame + $"click Building\nwait 1\nclick Block5\nwait 1\nclick ToggleHolder/1\nwait 0.5\nclick {page}QuickSoldCollectBtn\nclick {page}QuickCollectItemBtn\nwait 0.5\n",
+				data => Regex.Replace(data, "(\"BuildingBlockIndex\": )5(\\s*\\},\\s*\\{\\s*\"CollectionItemList)", "${1}6$2"));
+			At(text, "> click " + page + "QuickCollectItemBtn\n", At(text, "> click " + page + "QuickSoldCollectBtn\n"));
+			Assert.DoesNotContain(Call(9, 90), text);
+			Assert.DoesNotContain(Call(9, 89), text);
 		}
 		private const string BookPage = Manage + "ShopInfoPage/";
 
@@ -310,6 +333,24 @@ namespace Tests
 			Assert.Contains($"{cells}scrollItem_0/SmallNum text=\"52\"", trees[3]);
 			Assert.Contains($"{cells}scrollItem_0/Num text=\"52\"", trees[3]);
 			Assert.Contains($"{coop}FeedButton\n", trees[3]);
+		}
+
+		[Fact]
+		public void ChickenFedASmallGainIsHappyAndALossStopsAtNoAffection()
+		{
+			const string cell = "UIRoot/LayerMain/UI_ChickenCoop/ChickenScrollView/Viewport/Content/scrollItem_0/";
+			string feed = OpenBlock + $"click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick ToggleGroup/1\nwait 0.5\nclick UIRoot/LayerMain/UI_ChickenCoop/FeedButton\nwait 0.5\n"
+				+ $"click {ItemPicker}scrollItem_0\nwait 1\ntree\nwait 4\ntree\n";
+			// A gain of 7 (9, 84) on 40: the happy effect, then 47.
+			string[] trees = Run("coop", feed, data => data.Replace("\"value\": 12", "\"value\": 7")).Split("> tree\n");
+			Assert.Contains($"{cell}Happy\n", trees[1]);
+			Assert.DoesNotContain($"{cell}Sad", trees[1]);
+			Assert.Contains($"{cell}SmallNum text=\"47\"", trees[2]);
+			// A loss of 50 on 40: the sad effect, and the affection stops at 0.
+			trees = Run("coop", feed, data => data.Replace("\"value\": 12", "\"value\": -50")).Split("> tree\n");
+			Assert.Contains($"{cell}Sad\n", trees[1]);
+			Assert.Contains($"{cell}SmallNum text=\"0\"", trees[2]);
+			Assert.Contains($"{cell}Num text=\"0\"", trees[2]);
 		}
 			[Fact]
 		public void DoctorTreatsTheInjuryPaidInMoneyAndPoisonBeyondTheHerbsIsRefused()

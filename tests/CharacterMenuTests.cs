@@ -102,6 +102,21 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ClickingALifeSkillTypeOpensItsBooksWithTheOverviewsBonus()
+		{
+			// Two books of type 3 (its skills 27 and 28): three pages of the first read, four of the second.
+			string data = Path.GetTempFileName();
+			File.WriteAllText(data, File.ReadAllText(Data("life.json")).Replace("\"SkillTemplateId\":0,\"ReadingState\":7}", "\"SkillTemplateId\":27,\"ReadingState\":14}")
+				.Replace("\"SkillTemplateId\":1,\"ReadingState\":31}", "\"SkillTemplateId\":28,\"ReadingState\":30}"));
+			string tree = Trees(Play.Steps(InWorld(data), Data("Config"), null, null, Open + "click TogLifeSkill\nwait 0.5\nclick SubTog0\nwait 0.3\nclick MidViewSkillTypeHolder/Child3/Button\nwait 0.5\ntree\n"))[1];
+			Assert.Contains("SubPageTogGroup/SubTog1 on", tree);
+			Assert.Contains("Detail/SkillTypeTogGroup/3 on", tree);
+			// Pages read times (4 + the book's place), as the overview shows it.
+			Assert.Equal("<UI_language:1342>+12%", Text(tree, "Detail/SkillHolder/Child0/AddAttainment"));
+			Assert.Equal("<UI_language:1342>+20%", Text(tree, "Detail/SkillHolder/Child1/AddAttainment"));
+		}
+
+		[Fact]
 		public void CharacterPickerLocksACompletelyInfectedCharacterAndConfirmsAnother()
 		{
 			// The building of block 4 picks its upgrade's operator among the villagers, the best in its skill first.
@@ -128,6 +143,21 @@ namespace Tests
 			};
 			string text = Run("selectchar.json", open, "wait 0.3\nclick scrollItem_0\nclick Confirm\nclick scrollItem_1\nclick Confirm\nwait 0.2\n");
 			InOrder(text, "> click scrollItem_0", "> click Confirm", "Confirm is not interactable", "> click scrollItem_1", "> click Confirm", "selected 3,4", "hide SelectChar");
+		}
+
+		[Fact]
+		public void CharacterPickerForSeveralDropsNoneAtTheFirstPickAndLetsAPickBeUndone()
+		{
+			Action<TextWriter> open = output =>
+			{
+				UIElement.SelectChar.SetOnInitArgs(new ArgumentBox().SetObject("charIdList", new List<int> { 3, 4, 5 }).Set("selectCount", (sbyte)2).Set("ShowNone", true)
+					.SetObject("onMultiSelect", new Action<int[]>(ids => output.WriteLine("selected " + string.Join(",", ids)))));
+				UIManager.Instance.ShowUI(UIElement.SelectChar);
+			};
+			// None (item 0) starts picked; 3 and 4 are picked, 5 is refused while two are, 3 is taken back and 5 picked.
+			string text = Run("selectchar.json", open, "wait 0.3\nclick scrollItem_1\nclick scrollItem_2\nclick scrollItem_3\nclick scrollItem_1\nclick scrollItem_3\nclick Confirm\nwait 0.2\n");
+			Assert.DoesNotContain("not interactable", text);
+			InOrder(text, "> click Confirm", "selected 4,5", "hide SelectChar");
 		}
 
 		[Fact]
@@ -176,6 +206,15 @@ namespace Tests
 			Assert.Equal("3 / 5", Text(trees[4], "ContentView/SecretInformationTemplate/HolderCountRow/HolderCount"));
 			Assert.Equal("3", Text(trees[4], "ContentView/SecretInformationTemplate/UsedCount"));
 			Assert.Contains("PageFirst disabled", trees[4]);
+		}
+
+		[Fact]
+		public void InformationCardsAskTheUsesLeftOfTheCharacterShown()
+		{
+			// The menu shows character 2, not the leader (1): each card's uses left (18, 3) are asked for 2.
+			string text = Run("cards.json", Open + "click TogInformations\nwait 0.5\n");
+			Assert.Contains("backend: call (18, 3) 0x02000000", text);
+			Assert.DoesNotContain("backend: call (18, 3) 0x01000000", text);
 		}
 
 		[Fact]
@@ -314,6 +353,12 @@ namespace Tests
 			string tree = Trees(Break(failed))[3];
 			Assert.Equal("突破失败！", Text(tree, "CombatSkillItem/BreakInfo"));
 			Assert.NotNull(Line(tree, "CombatSkillItem/BreakFalse"));
+			// The Taiwu's disorder of qi, over the limit, comes before the plate: its warning shows and no grid can be picked.
+			string qi = Path.GetTempFileName();
+			File.WriteAllText(qi, File.ReadAllText(Data("practice.json")).Replace("\"subId1\": 92,", "\"subId1\": 46,\n   \"type\": \"short\",\n   \"value\": 8000\n  },\n  {\n   \"domain\": 4,\n   \"data\": 0,\n   \"subId0\": 1,\n   \"subId1\": 92,"));
+			tree = Trees(Break(qi))[2];
+			Assert.Equal("<LK_Inject_Turbulence_2>", Text(tree, "UI_SkillBreakPlate/InjuryOverloadText"));
+			Assert.EndsWith("NodeInteractRoot/Grid_0_1 pos=(144,-55) disabled", Line(tree, "NodeInteractRoot/Grid_0_1"));
 		}
 	}
 }

@@ -61,6 +61,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void AreaOfOneBlockShowsWithItsBorderRoundThatBlock()
+		{
+			string data = Path.Combine(Play.NewDir(), "one.json");
+			File.WriteAllText(data, "{\"fields\":[{\"domain\":2,\"data\":1,\"subId0\":136,\"type\":\"MapBlockData[]\",\"value\":[{\"AreaId\":136,\"BlockId\":0,\"Visible\":true}]}]}");
+			string tree = Trees(InGameWith("wait 1\ntree\n", data))[1];
+			// The walk closes round the lone block: four lines, a diamond round its cell.
+			Assert.Contains("MapClickReceiver/Cells/Cell0_0 pos=(0,166)\n", tree);
+			InOrder(tree, "BorderLineRoot/BorderLinePrefab pos=(-384.69,142)\n", "BorderLinePrefab pos=(0,341.86)\n", "BorderLinePrefab pos=(384.69,142)\n", "BorderLinePrefab pos=(0,-57.86)\n");
+			Assert.Equal(4, tree.Split('\n').Count(l => l.Contains("/BorderLinePrefab ")));
+		}
+
+		[Fact]
 		public void ClickShowsThePathWithItsRunningCostAndASecondClickSetsOff()
 		{
 			string text = InGame("wait 1\nhover Cell2_1\nclick Cell2_1\nwait 0.5\ntree\nclick Cell2_1\nwait 1\n");
@@ -254,6 +266,17 @@ namespace Tests
 		}
 
 		[Fact]
+		public void MonthEndingListsTheSecretInformationHeardThatMonthAfterItsNotifications()
+		{
+			// The month's secret information (18/1) is named by a later answer (18/4), once the report's list is laid out.
+			string secret = Path.Combine(Play.NewDir(), "secret.json");
+			File.WriteAllText(secret, File.ReadAllText(Data("monthend.json")).Replace("\"fields\": [", "\"fields\": [{\"domain\":18,\"data\":1,\"type\":\"List<int>\",\"value\":[5]},")
+				.Replace("\"methods\": [", "\"methods\": [{\"domain\":18,\"method\":4,\"type\":\"SecretInformationDisplayPackage\",\"value\":{\"SecretInformationDisplayDataList\":[{\"SecretInformationTemplateId\":0}]}},"));
+			string tree = Trees(InGameWith("click AdvanceMonth\nclick BtnYes\nwait 2\nhover NotificationScrollView/Viewport/Content/scrollItem_3/MouseTip\nwait 0.3\ntree\n", secret))[1];
+			InOrder(tree, "MouseTipSimple/Title text=\"Secret\"", "MouseTipSimple/Desc text=\"Heard of <SecretInformation_language:0>.\"");
+		}
+
+		[Fact]
 		public void CaravanOfAShownAreaDrawsItsRouteWhenClickedUntilTheViewGoesBack()
 		{
 			string text = InGameSteps(Data("stations.json"), "wait 1\ntree\n", ShowArea(1), "wait 0.5\ntree\nclick CaravanRoot/7\nwait 0.2\ntree\n", ShowArea(0), "wait 0.5\ntree\n");
@@ -295,6 +318,35 @@ namespace Tests
 			InOrder(trees[2], "InfoRoot/2/CharacterInfo\n", "NumberBack/Current text=\"2\"", "NumberBack/Max text=\"2\"");
 			InOrder(trees[3], "InfoRoot/2/CharacterInfo\n", "NumberBack/Current text=\"<Surname_language:0><GivenName_language:0>\"", "NumberBack/Max text=\"1\"");
 			Assert.DoesNotContain("InfoRoot/5/CharacterInfo", trees[1]);
+		}
+
+		[Fact]
+		public void MapOpenedAsksForTheCaravansOnceItsBlocksAndTheirMarkersAreLoaded()
+		{
+			// The markers' caravans are asked for when both halves of the map are loaded, once.
+			Assert.Equal(1, InGameWith("wait 2\n", Data("stations.json")).Split("backend: call (14, 6)").Length - 1);
+		}
+
+		[Fact]
+		public void GroupHoveredAgainAfterTheCaravansOfItsBlockWereSteppedThroughShowsItsFirst()
+		{
+			// The caravan of overlays.json, three times on block 2, beside its special group of two.
+			string json = File.ReadAllText(Data("overlays.json")).Replace("\"BlockId\":13},{\"AreaId\":136,\"BlockId\":14}", "\"BlockId\":2},{\"AreaId\":136,\"BlockId\":14}");
+			int at = json.IndexOf("{\"CaravanId\"");
+			string caravan = json.Substring(at, json.IndexOf("\"MoveWaitDays\":3}}", at) + 18 - at), data = Path.GetTempFileName();
+			File.WriteAllText(data, json.Insert(at, caravan + "," + caravan + ","));
+			string tree = Trees(InGameWith("wait 2\nclick InfoRoot/2/CharacterInfo/Caraval\nclick InfoRoot/2/CharacterInfo/Caraval\nhover InfoRoot/2/CharacterInfo/Special\ntree\n", data))[1];
+			InOrder(tree, "InfoRoot/2/CharacterInfo\n", "NumberBack/Current text=\"1\"", "NumberBack/Max text=\"2\"", "CharacterInfo/Special\n");
+		}
+
+		[Fact]
+		public void GameLoadedAgainFromTheMainMenuShowsItsMapWithThePlayerWhereThatGameHasHim()
+		{
+			// The first load puts the player on block 0 of area 0, the second on block 1 of area 2.
+			string data = Path.GetTempFileName(), at = "{\"domain\":2,\"data\":2,\"type\":\"Location\",\"onCall\":{\"domain\":0,\"method\":1},\"value\":{\"AreaId\":";
+			File.WriteAllText(data, File.ReadAllText(Data("stations.json")).Replace("\"fields\":[", "\"fields\":[" + at + "0,\"BlockId\":0}}," + at + "2,\"BlockId\":1}},"));
+			string tree = Trees(InGameWith("click SystemOption\nclick ReturnToMainMenu\nclick BtnYes\nwait 2\n" + EnterGame + "tree\n", data))[1];
+			Assert.Contains("UI_Worldmap/Player pos=(22720,-11620)", tree);
 		}
 
 		[Fact]
