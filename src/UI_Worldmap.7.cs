@@ -43,7 +43,7 @@ public partial class UI_Worldmap : UIBase
 			GameData.Serializer.Serializer.Deserialize(dataPool, offset, ref characters);
 			// The Taiwu character is dropped before grouping, so it never appears in any group or
 			// count.
-			characters.RemoveAll(gny ?? (gny = new Predicate<CharacterDisplayData>(IsTaiwuCharacter)));
+			characters.RemoveAll(isTaiwuCharacterFilter ?? (isTaiwuCharacterFilter = new Predicate<CharacterDisplayData>(IsTaiwuCharacter)));
 			// One state is shared by every group button and the caravan button of this spot, so
 			// the position starts at the first entry.
 			state.currentGroup = null;
@@ -52,9 +52,9 @@ public partial class UI_Worldmap : UIBase
 			// is applied while that group is shown.
 			List<(string, CharacterDisplayData[], string)> groups = new List<(string, CharacterDisplayData[], string)>
 			{
-				("Xiangshu", characters.Where(UI_Worldmap.akj.ghl ?? (UI_Worldmap.akj.ghl = new Func<CharacterDisplayData, bool>(UI_Worldmap.akj.gha.ghz))).ToArray(), "map_touxiangjiantou_1"),
-				("Zizhu", characters.Where(UI_Worldmap.akj.ghm ?? (UI_Worldmap.akj.ghm = new Func<CharacterDisplayData, bool>(UI_Worldmap.akj.gha.gia))).ToArray(), "map_touxiangjiantou_0"),
-				("Special", characters.Where(UI_Worldmap.akj.ghn ?? (UI_Worldmap.akj.ghn = new Func<CharacterDisplayData, bool>(UI_Worldmap.akj.gha.gib))).ToArray(), "map_touxiangjiantou_0")
+				("Xiangshu", characters.Where(UI_Worldmap.CharacterGroupRules.XiangshuFilter ?? (UI_Worldmap.CharacterGroupRules.XiangshuFilter = new Func<CharacterDisplayData, bool>(UI_Worldmap.CharacterGroupRules.Instance.IsXiangshu))).ToArray(), "map_touxiangjiantou_1"),
+				("Zizhu", characters.Where(UI_Worldmap.CharacterGroupRules.ZizhuFilter ?? (UI_Worldmap.CharacterGroupRules.ZizhuFilter = new Func<CharacterDisplayData, bool>(UI_Worldmap.CharacterGroupRules.Instance.IsZizhu))).ToArray(), "map_touxiangjiantou_0"),
+				("Special", characters.Where(UI_Worldmap.CharacterGroupRules.SpecialFilter ?? (UI_Worldmap.CharacterGroupRules.SpecialFilter = new Func<CharacterDisplayData, bool>(UI_Worldmap.CharacterGroupRules.Instance.IsSpecial))).ToArray(), "map_touxiangjiantou_0")
 			};
 			foreach ((string, CharacterDisplayData[], string) pair in groups)
 			{

@@ -202,23 +202,23 @@ public partial class UI_Worldmap
 	/// The rules that sort the characters on a block's marker (UI_Worldmap.7.cs OnUpdateBlockCharacter) into the
 	/// Xiangshu (infected), Zizhu and special groups, with the delegates that it keeps of them.
 	/// </summary>
-	private sealed class akj
+	private sealed class CharacterGroupRules
 	{
 		public const sbyte ZizhuOrgTemplateId = 16;
 
-		public static readonly akj gha = new akj();
+		public static readonly CharacterGroupRules Instance = new CharacterGroupRules();
 
-		public static Func<CharacterDisplayData, bool> ghl;
+		public static Func<CharacterDisplayData, bool> XiangshuFilter;
 
-		public static Func<CharacterDisplayData, bool> ghm;
+		public static Func<CharacterDisplayData, bool> ZizhuFilter;
 
-		public static Func<CharacterDisplayData, bool> ghn;
+		public static Func<CharacterDisplayData, bool> SpecialFilter;
 
-		internal bool ghz(CharacterDisplayData character) => character.CompletelyInfected;
+		internal bool IsXiangshu(CharacterDisplayData character) => character.CompletelyInfected;
 
-		internal bool gia(CharacterDisplayData character) => !ghz(character) && character.OrgInfo.OrgTemplateId == ZizhuOrgTemplateId;
+		internal bool IsZizhu(CharacterDisplayData character) => !IsXiangshu(character) && character.OrgInfo.OrgTemplateId == ZizhuOrgTemplateId;
 
-		internal bool gib(CharacterDisplayData character) => !ghz(character) && !gia(character);
+		internal bool IsSpecial(CharacterDisplayData character) => !IsXiangshu(character) && !IsZizhu(character);
 	}
 
 	/// <summary>
@@ -234,6 +234,6 @@ public partial class UI_Worldmap
 
 		public int taiwuCharId;
 
-		private Predicate<CharacterDisplayData> gny;
+		private Predicate<CharacterDisplayData> isTaiwuCharacterFilter;
 	}
 }
