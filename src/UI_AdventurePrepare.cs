@@ -234,11 +234,11 @@ public partial class UI_AdventurePrepare : UIBase
 			refers2.gameObject.SetActive(true);
 			valid.SetActive(true);
 			invalid.SetActive(false);
-			itemIcon.gameObject.SetActive(itemKey.ItemType != 11);
-			cricketView.gameObject.SetActive(itemKey.ItemType == 11);
+			itemIcon.gameObject.SetActive(itemKey.ItemType != ItemType.Cricket);
+			cricketView.gameObject.SetActive(itemKey.ItemType == ItemType.Cricket);
 			// Crickets are drawn with CricketView and take their grade from colour and part, not
 			// from the template; their tooltip argument box is returned to the pool.
-			if (itemKey.ItemType == 11)
+			if (itemKey.ItemType == ItemType.Cricket)
 			{
 				// First throws if the key is not in this slot's list, so keys passed here must
 				// come from _selectableItems[index].
@@ -261,7 +261,7 @@ public partial class UI_AdventurePrepare : UIBase
 				ItemDisplayData itemDisplayData2 = this._selectableItems[index].First((ItemDisplayData item) => item.Key.Equals(itemKey));
 				component.Type = MouseTipManager.ItemTypeToTipType[itemKey.ItemType];
 				component.RuntimeParam.SetObject("ItemData", itemDisplayData2);
-				component.RuntimeParam.Set("ShowPageInfo", itemKey.ItemType == 10);
+				component.RuntimeParam.Set("ShowPageInfo", itemKey.ItemType == ItemType.SkillBook);
 			}
 		}
 		this.RefreshStartButton();
@@ -482,7 +482,7 @@ public partial class UI_AdventurePrepare : UIBase
 					{
 						ItemKey key = matchedItems[k].Key;
 						sbyte bossId;
-						if (key.ItemType == 12 && swordFragmentToBossId.TryGetValue(key.TemplateId, out bossId) && this._juniorXiangshuLocations[(int)bossId].IsValid())
+						if (key.ItemType == ItemType.Misc && swordFragmentToBossId.TryGetValue(key.TemplateId, out bossId) && this._juniorXiangshuLocations[(int)bossId].IsValid())
 						{
 							matchedItems.RemoveAt(k);
 						}

@@ -375,8 +375,8 @@ public partial class UI_Combat : UIBase
     private void OnUseItem(ItemKey itemKey, sbyte useType, sbyte bodyPart)
     {
         // The local item list is decremented here, and the entry removed at zero. This is skipped
-        // for item type 12 unless its template id is within 73..81.
-        if (itemKey.ItemType != 12 || (itemKey.TemplateId >= 73 && itemKey.TemplateId <= 81))
+        // for Misc items unless the template id is within 73..81.
+        if (itemKey.ItemType != ItemType.Misc || (itemKey.TemplateId >= 73 && itemKey.TemplateId <= 81))
         {
             ItemDisplayData itemData = _selfItemList.Find(data => data.Key.Equals(itemKey));
             itemData.Amount--;

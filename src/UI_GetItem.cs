@@ -573,7 +573,7 @@ public partial class UI_GetItem : UIBase
 
 		// Type 11 takes its name from the cricket view filled by SetData. Every other type uses
 		// the template name.
-		string str = (itemDisplayData.Key.ItemType == (sbyte)11) ? itemView.CGet<CricketView>("CricketView").Name : ItemTemplateHelper.GetName(itemDisplayData.Key.ItemType, itemDisplayData.Key.TemplateId);
+		string str = (itemDisplayData.Key.ItemType == ItemType.Cricket) ? itemView.CGet<CricketView>("CricketView").Name : ItemTemplateHelper.GetName(itemDisplayData.Key.ItemType, itemDisplayData.Key.TemplateId);
 		sbyte grade = ItemTemplateHelper.GetGrade(itemDisplayData.Key.ItemType, itemDisplayData.Key.TemplateId);
 		// The name colour is indexed by grade, so the grade must be a valid index into
 		// GradeColors.

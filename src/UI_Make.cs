@@ -519,7 +519,7 @@ public partial class UI_Make : UIBase
             
             // A repair tool passed in when opening is preselected once the item lists arrive.
             if (_curTab == UIMakeTab.Repair &&
-                _repairToolKey.ItemType == 6)
+                _repairToolKey.ItemType == ItemType.CraftTool)
             {
                 var itemData = allItems.Find(d => d.Key.Id == _repairToolKey.Id);
                 ChangeCurrentTarget(null);
@@ -664,7 +664,7 @@ public partial class UI_Make : UIBase
         // 刷新工具列表
         _itemCacheTools.Clear();
         // Tool list keeps type-6 items whose CraftTool config lists the current life skill.
-        _itemCacheTools.AddRange(_inventoryItems.Where(d => d != _currentTool && d.Key.ItemType == 6 &&
+        _itemCacheTools.AddRange(_inventoryItems.Where(d => d != _currentTool && d.Key.ItemType == ItemType.CraftTool &&
                                                             CraftTool.Instance[d.Key.TemplateId].RequiredLifeSkillTypes.Contains(_curLifeSkillType)));
         _itemViewTools.SetItemList(ref _itemCacheTools, false);
         _itemViewTools.ReRender();
@@ -766,7 +766,7 @@ public partial class UI_Make : UIBase
 
         _itemCacheTools.Clear();
         _itemCacheTools.AddRange(_inventoryItems.Where(d => (target == null || !d.Key.Equals(target.Key)) && 
-                                                            d.Key.ItemType == 6 &&
+                                                            d.Key.ItemType == ItemType.CraftTool &&
                                                             CraftTool.Instance[d.Key.TemplateId].RequiredLifeSkillTypes.Contains(_curLifeSkillType)));
         
         _itemViewTools.SetItemList(ref _itemCacheTools, false);
@@ -869,7 +869,7 @@ public partial class UI_Make : UIBase
         _itemCacheSlot.Clear();
         // The refine material list is rebuilt from inventory, so earlier slot counts are discarded
         // here.
-        _itemCacheSlot.AddRange(_inventoryItems.Where(d => d.Key.ItemType == 5 && // Material type is 5
+        _itemCacheSlot.AddRange(_inventoryItems.Where(d => d.Key.ItemType == ItemType.Material &&
                                                            Config.Material.Instance[d.Key.TemplateId].RefiningEffect >= 0));
         _itemViewSlot.SetItemList(ref _itemCacheSlot);
         _itemViewSlot.ReRender();
@@ -902,7 +902,7 @@ public partial class UI_Make : UIBase
         // the current skill.
         _itemCacheTargets.AddRange(_inventoryItems.Where(d =>
             (target == null || !d.Key.Equals(target.Key)) &&
-                                                         (d.Key.ItemType == 5 &&
+                                                         (d.Key.ItemType == ItemType.Material &&
                                                           Config.Material.Instance[d.Key.TemplateId].CraftableItemTypes.Count > 0
                                                           && ItemTemplateHelper.GetCraftRequiredLifeSkillType(d.Key.ItemType, d.Key.TemplateId) == _curLifeSkillType)));
         
@@ -1025,7 +1025,7 @@ public partial class UI_Make : UIBase
                     _currentTarget.PoisonEffects.GetMedicineTemplateIdAt(
                         i)) continue; // 不能触动已经存在器械上的毒素
                 // Each removed medicine is returned to the slot scroll list as one unit.
-                RemoveSlotItem((sbyte)8, itemTemplateKey); // Medicine type is 8
+                RemoveSlotItem(ItemType.Medicine, itemTemplateKey);
             }
         }
         
@@ -2159,7 +2159,7 @@ public partial class UI_Make
         _itemCacheSlot.Clear();
         _itemCacheSlot.AddRange(_inventoryItems.Where(d =>
         {
-            if (d.Key.ItemType != 8) return false; // Medicine type is 8
+            if (d.Key.ItemType != ItemType.Medicine) return false;
             MedicineItem config = Medicine.Instance[d.Key.TemplateId];
             // Adding lists medicines with instant effect type 6, removing lists type 4.
             sbyte key = isAdd ? (sbyte)6 : (sbyte)4;
@@ -2182,7 +2182,7 @@ public partial class UI_Make
         _buttonConfirm.interactable = false;
         // A medicine of slot 0's template must be in inventory; its key is sent with the request.
         var poisonItemTemplateKey = _inventoryItems.First(d =>
-            d.Key.TemplateId == _currentSlotTemplateIds[0] && d.Key.ItemType == 8).Key;
+            d.Key.TemplateId == _currentSlotTemplateIds[0] && d.Key.ItemType == ItemType.Medicine).Key;
 
         AsynchMethodCall(9, 29,
             taiwuCharId, _currentTool.Key, _currentTarget.Key, poisonItemTemplateKey, BuildingBlockKey.Invalid, (offset, dataPool) =>
@@ -2231,7 +2231,7 @@ public partial class UI_Make
     {
         _buttonConfirm.interactable = false;
         var medicineItemKey = _inventoryItems.First(d =>
-            d.Key.TemplateId == _currentSlotTemplateIds[0] && d.Key.ItemType == 8).Key;
+            d.Key.TemplateId == _currentSlotTemplateIds[0] && d.Key.ItemType == ItemType.Medicine).Key;
         AsynchMethodCall(9, 31,
                 taiwuCharId, _currentTool.Key, _currentTarget.Key, medicineItemKey, BuildingBlockKey.Invalid,
                 (offset, dataPool) =>
