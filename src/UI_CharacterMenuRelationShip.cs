@@ -195,7 +195,7 @@ public class UI_CharacterMenuRelationShip : UI_CharacterMenuSubPageBase
             // One group panel, chain and toggle is made per EGroup, each named after the enum
             // value; GetTransform, GetChainSprite and ChangeDisplayPage find them again by that
             // name.
-            GameObject tmp = (GameObject)Instantiate(GroupTemplate.gameObject, GroupRoot);
+            GameObject tmp = Instantiate(GroupTemplate.gameObject, GroupRoot);
             tmp.name = i.ToString();
             string groupName = LocalStringManager.Get("LK_RelationShip_" + tmp.name);
             if (i == EGroup.Faction)
@@ -211,11 +211,11 @@ public class UI_CharacterMenuRelationShip : UI_CharacterMenuSubPageBase
                 continue;
             }
 
-            tmp = (GameObject)Instantiate(GroupChainTemplate.gameObject, GroupChainTemplate.parent);
+            tmp = Instantiate(GroupChainTemplate.gameObject, GroupChainTemplate.parent);
             tmp.name = i.ToString();
 
 
-            CToggle toggle = ((GameObject)Instantiate(GroupSwitchTemplate.gameObject, GroupSwitchTemplate.parent)).GetComponent<CToggle>();
+            CToggle toggle = Instantiate(GroupSwitchTemplate.gameObject, GroupSwitchTemplate.parent).GetComponent<CToggle>();
             toggle.name = i.ToString();
             toggle.GetComponentInChildren<TextMeshProUGUI>().text = groupName;
             toggle.Key = (int)i;
@@ -224,7 +224,7 @@ public class UI_CharacterMenuRelationShip : UI_CharacterMenuSubPageBase
 
         for (EGeneration i = EGeneration.GrandParents; i < EGeneration.Count; ++i)
         {
-            var toggel = ((GameObject)Instantiate(GroupSwitchTemplate.gameObject, GroupSwitchTemplate.parent)).GetComponent<CToggle>();
+            var toggel = Instantiate(GroupSwitchTemplate.gameObject, GroupSwitchTemplate.parent).GetComponent<CToggle>();
             toggel.name = i.ToString();
             toggel.GetComponentInChildren<TextMeshProUGUI>().text = LocalStringManager.Get("LK_RelationShipGeneration_" + toggel.name);
             // Every generation toggle starts on, so the full tree shows by default; changing one

@@ -351,12 +351,12 @@ public partial class UI_Combat : UIBase{
         // The localisation key is built from _combatType, so every combat type value needs a
         // matching key.
         beginTips.text = LocalStringManager.Get($"LK_Combat_Begin_Tips_{_combatType}");
-        ((TMP_Text)beginTips).alpha = 1f;
+        beginTips.alpha = 1f;
         combatBeginTips.alpha = 1f;
         ((TweenerCore<Color, Color, ColorOptions>)DOTweenModuleUI.DOFade((Graphic)(object)beginTips, 0f, 0.5f).SetDelay(2f)).OnComplete((TweenCallback)delegate
         {
-            ((TMP_Text)beginTips).text = LocalStringManager.Get((_firstMoveType == 0) ? "LK_Combat_Ally" : "LK_Combat_Enemy") + LocalStringManager.Get("LK_Combat_First_Move");
-            ((TMP_Text)beginTips).alpha = 1f;
+            beginTips.text = LocalStringManager.Get((_firstMoveType == 0) ? "LK_Combat_Ally" : "LK_Combat_Enemy") + LocalStringManager.Get("LK_Combat_First_Move");
+            beginTips.alpha = 1f;
             ((TweenerCore<float, float, FloatOptions>)combatBeginTips.DOFade(0f, 0.5f).SetDelay(1f)).OnComplete((TweenCallback)delegate
             {
                 // The game logic is told to start only once both fades finish. If either tween is

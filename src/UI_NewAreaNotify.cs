@@ -37,19 +37,19 @@ public class UI_NewAreaNotify : UIBase
             //清空原动画效果
             (backRect).DOKill(false);
             (stickerRect).DOKill(false);
-            ((Graphic)back).DOKill(false);
-            ((Graphic)sticker).DOKill(false);
+            back.DOKill(false);
+            sticker.DOKill(false);
             (nameLabel).DOKill(false);
 
             {
                 // Every phase lasts one second: slide and fade in, then the label fades in while
                 // the banner holds for showTime, then all fade out.
                 float preTime = 1;
-                ((Graphic)back).color = ((Graphic)back).color.SetAlpha(0);
-                ((Graphic)sticker).color = ((Graphic)sticker).color.SetAlpha(0);
-                ((Graphic)nameLabel).color = ((Graphic)nameLabel).color.SetAlpha(0);
-                ((Graphic)back).rectTransform.localPosition = _originBack + Vector3.left * ((Graphic)back).rectTransform.rect.size.x * 0.5f;
-                ((Graphic)sticker).rectTransform.localPosition = _originSticker + Vector3.right * ((Graphic)back).rectTransform.rect.size.x * 1f;
+                back.color = back.color.SetAlpha(0);
+                sticker.color = sticker.color.SetAlpha(0);
+                nameLabel.color = nameLabel.color.SetAlpha(0);
+                back.rectTransform.localPosition = _originBack + Vector3.left * back.rectTransform.rect.size.x * 0.5f;
+                sticker.rectTransform.localPosition = _originSticker + Vector3.right * back.rectTransform.rect.size.x * 1f;
 
                 (backRect).DOLocalMove(_originBack, preTime);
                 (stickerRect).DOLocalMove(_originSticker, preTime);

@@ -494,7 +494,7 @@ public partial class UI_NewGame : UIBase
             int key = SliderValueToGoodnessToggleKey((int)newValue);
             CGet<Refers>("NameView").CGet<CImage>("GoodnessIcon").SetSprite(_goodnessSmallIcons[key]);
             CGet<Refers>("NameView").CGet<TextMeshProUGUI>("Behavior").text = LocalStringManager.Get(_goodnessName[key]).ColorReplace();
-            CGet<Refers>("NameView").CGet<TextMeshProUGUI>("GoodnessMassageText").text = (LocalStringManager.Get(_goodnessDescKeys[key]) as string).ColorReplace();
+            CGet<Refers>("NameView").CGet<TextMeshProUGUI>("GoodnessMassageText").text = LocalStringManager.Get(_goodnessDescKeys[key]).ColorReplace();
             // Setting the group fires OnGoodnessToggleGroupValueChange, which calls
             // UpdateGoodnessImage itself, so it is only called directly when the band has not
             // changed.
@@ -530,7 +530,7 @@ public partial class UI_NewGame : UIBase
         {
             CGet<Refers>("NameView").CGet<CImage>("GoodnessIcon").SetSprite(_goodnessSmallIcons[newOnToggle.Key]);
             CGet<Refers>("NameView").CGet<TextMeshProUGUI>("Behavior").text = LocalStringManager.Get(_goodnessName[newOnToggle.Key]).ColorReplace();
-            CGet<Refers>("NameView").CGet<TextMeshProUGUI>("GoodnessMassageText").text = (LocalStringManager.Get(_goodnessDescKeys[newOnToggle.Key]) as string).ColorReplace();
+            CGet<Refers>("NameView").CGet<TextMeshProUGUI>("GoodnessMassageText").text = LocalStringManager.Get(_goodnessDescKeys[newOnToggle.Key]).ColorReplace();
             preOnToggle.GetComponent<Refers>().CGet<TextMeshProUGUI>("DescText").transform.parent.gameObject.SetActive(false);
             int sliderValueToKey = SliderValueToGoodnessToggleKey((int) CGet<Refers>("NameView").CGet<CSlider>("GoodnessSlider").value);
             // The slider is moved to the band centre only when the click picked a different band,

@@ -9,8 +9,8 @@ public class TipsRefiningEffect : Refers
     public void SetData(sbyte equipType, sbyte propertyType, int value)
     {
         this.CGet<CImage>("EffectIcon").SetSprite(RefiningIconName[equipType][propertyType], false, null);
-        ((TMPro.TMP_Text)this.CGet<TMPro.TextMeshProUGUI>("Name")).text = RefiningPropertyName[equipType][propertyType];
-        ((TMPro.TMP_Text)this.CGet<TMPro.TextMeshProUGUI>("Value")).text = (value >= 0) ? $"+{value}" : value.ToString();
+        this.CGet<TMPro.TextMeshProUGUI>("Name").text = RefiningPropertyName[equipType][propertyType];
+        this.CGet<TMPro.TextMeshProUGUI>("Value").text = (value >= 0) ? $"+{value}" : value.ToString();
     }
 
     private static readonly string[][] RefiningPropertyName;
