@@ -199,7 +199,7 @@ public partial class UI_Worldmap
 	}
 
 	/// <summary>
-	/// The rules that sort the characters on a block's marker (UI_Worldmap.7.cs OnUpdateBlockCharacter) into the
+	/// The rules that sort the characters on a block's marker (UI_Worldmap.CharacterGroups.cs OnUpdateBlockCharacter) into the
 	/// Xiangshu (infected), Zizhu and special groups, with the delegates that it keeps of them.
 	/// </summary>
 	private sealed class CharacterGroupRules
@@ -222,7 +222,7 @@ public partial class UI_Worldmap
 	}
 
 	/// <summary>
-	/// What a block's character marker needs once its characters arrive (UI_Worldmap.3.cs UpdateBlockRefers fills it).
+	/// What a block's character marker needs once its characters arrive (UI_Worldmap.MapBlocks.cs UpdateBlockRefers fills it).
 	/// </summary>
 	private sealed partial class UpdateBlockCharacterCoroutineParams
 	{
