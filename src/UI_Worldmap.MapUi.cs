@@ -24,7 +24,6 @@ public partial class UI_Worldmap : UIBase
 			yield break;
 		}
 		float quakeValue = 50f;
-		UI_Worldmap wm = this;
 		// Input stays blocked for the whole sequence and is only released at the end, so an
 		// exception or a stopped coroutine leaves it blocked.
 		UIElement.BlockInteract.Show();
@@ -33,7 +32,7 @@ public partial class UI_Worldmap : UIBase
 		// second wait covers both.
 		DOVirtual.Float(1f, 0.25f, 1.5f, delegate(float value)
 		{
-			wm.ScaleView(value);
+			ScaleView(value);
 		}).OnComplete(delegate
 		{
 			CGet<RectTransform>("MoveRoot").DOShakeAnchorPos(3f, quakeValue, 10);
