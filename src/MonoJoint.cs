@@ -4,7 +4,7 @@ using UnityEngine.UI;
 /// <summary>
 /// Keeps joined widgets in step with the Selectable it sits under: JointSync copies that Selectable's
 /// interactable state to the widgets listed in Joints. Its Followers, parts moved out from under it (to draw under a
-/// shared root), show and hide with it.
+/// shared root), show and hide with it and stay where it is.
 /// </summary>
 public class MonoJoint : MonoBehaviour
 {
@@ -15,6 +15,16 @@ public class MonoJoint : MonoBehaviour
 	public bool Interactable { get; private set; } = true;
 
 	private void OnEnable() => Follow(true);
+
+	private void LateUpdate()
+	{
+		foreach (GameObject follower in Followers)
+			if (follower != null)
+			{
+				follower.SetActive(true);
+				follower.transform.position = transform.position;
+			}
+	}
 
 	private void OnDisable() => Follow(false);
 

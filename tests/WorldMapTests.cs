@@ -44,7 +44,7 @@ namespace Tests
 		[Fact]
 		public void MapShowsEveryCellAndTheVisibleBlocksWithWhoIsThere()
 		{
-			string text = InGame("wait 2\ntree\n");
+			string text = InGame("wait 2\ntree\nclick SystemOption\nclick ReturnToMainMenu\nclick BtnYes\nwait 2\n" + EnterGame + "tree\n");
 			string tree = Trees(text)[1];
 			Assert.Contains("screens: WorldMap, ResourceBar, Bottom, MapBlockCharList\n", tree);
 			for (int y = 0; y < 4; y++)
@@ -58,6 +58,9 @@ namespace Tests
 			Assert.Single(tree.Split('\n'), l => l.Contains("/MarkRoot/PlaceMarkImg"));
 			Assert.Equal(new[] { "2", "" }, Texts(tree, "/ActorCountValue"));
 			Assert.Equal(new[] { "", "1" }, Texts(tree, "/EnemyCountValue"));
+			// The game entered again from the main menu: the markers, reused, bring them to their new blocks, 2 on block 6, 1 on block 9.
+			foreach (string part in new[] { "ValueRoot/ActorCountValue pos=(960,0) text=\"2\"", "ValueRoot/EnemyCountValue pos=(960,332) text=\"1\"", "MarkRoot/PlaceMarkImg pos=(320,332)" })
+				Assert.Contains(part, Trees(text)[2]);
 		}
 
 		[Fact]
