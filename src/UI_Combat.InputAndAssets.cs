@@ -365,7 +365,7 @@ public partial class UI_Combat : UIBase
 			teammateAvatarList[i - 1].CharacterId = -1;
 			teammateAvatarList[i - 1].CharacterId = team[i];
 			component2.UserInt = team[i];
-			((TMP_Text)component2.CGet<TextMeshProUGUI>("Name")).text = NameCenter.GetCharMonasticTitleOrNameByDisplayData(_charDisplayDataDict[team[i]], false, false);
+			component2.CGet<TextMeshProUGUI>("Name").text = NameCenter.GetCharMonasticTitleOrNameByDisplayData(_charDisplayDataDict[team[i]], false, false);
 			component2.gameObject.SetActive(value: true);
 		}
 		// Slots after the last teammate are cleared. With a team of 3, slots 2 and up of the
@@ -423,7 +423,7 @@ public partial class UI_Combat : UIBase
 		}
 		mainCharAvatar.CharacterId = -1;
 		mainCharAvatar.CharacterId = num;
-		((TMP_Text)nameText).text = NameCenter.GetCharMonasticTitleOrNameByDisplayData(_charDisplayDataDict[num], isAlly, false);
+		nameText.text = NameCenter.GetCharMonasticTitleOrNameByDisplayData(_charDisplayDataDict[num], isAlly, false);
 		if (!isAlly)
 		{
 			// Music is chosen only while setting up the enemy side. It falls back to a random

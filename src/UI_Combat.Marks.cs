@@ -612,7 +612,7 @@ public partial class UI_Combat : UIBase
     if ((userObject = (Sequence) skillView.UserObject) != null)
       TweenExtensions.Kill((Tween) userObject);
     skillView.UserObject = (object) null;
-    ((TMP_Text) skillView.CGet<TextMeshProUGUI>("Name")).rectTransform.anchoredPosition = Vector2.zero;
+    skillView.CGet<TextMeshProUGUI>("Name").rectTransform.anchoredPosition = Vector2.zero;
     pointerTrigger.EnterEvent.RemoveAllListeners();
     pointerTrigger.ExitEvent.RemoveAllListeners();
     // Names longer than five characters scroll on hover. The layout is read one frame later so
@@ -621,7 +621,7 @@ public partial class UI_Combat : UIBase
     {
       SingletonObject.getInstance<YieldHelper>().DelayFrameDo(1U, (Action) (() =>
       {
-        RectTransform rectTransform1 = ((TMP_Text) skillView.CGet<TextMeshProUGUI>("Name")).rectTransform;
+        RectTransform rectTransform1 = skillView.CGet<TextMeshProUGUI>("Name").rectTransform;
         RectTransform component1 = ((Component) ((Transform) rectTransform1).parent).GetComponent<RectTransform>();
         // Moves the name so that its left edge sits 4 units inside the parent. The tween then
         // slides it to the mirror position, taking one second per extra character.
