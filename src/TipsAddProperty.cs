@@ -13,22 +13,22 @@ public class TipsAddProperty : Refers
         // 42 reads combat skill property 2.
         if (type < Config.CharacterPropertyReferenced.Instance.Count)
         {
-            Config.CharacterPropertyDisplayItem item = Config.CharacterPropertyDisplay.Instance[Config.CharacterPropertyReferenced.Instance[(int)type].DisplayType];
-            name = item.Name;
-            tipIcon = item.TipsIcon;
+            Config.CharacterPropertyDisplayItem propertyDisplay = Config.CharacterPropertyDisplay.Instance[Config.CharacterPropertyReferenced.Instance[type].DisplayType];
+            name = propertyDisplay.Name;
+            tipIcon = propertyDisplay.TipsIcon;
         }
         else
         {
-            Config.CombatSkillPropertyItem item2 = Config.CombatSkillProperty.Instance[type - Config.CharacterPropertyReferenced.Instance.Count];
-            name = item2.Name;
+            Config.CombatSkillPropertyItem combatSkillProperty = Config.CombatSkillProperty.Instance[type - Config.CharacterPropertyReferenced.Instance.Count];
+            name = combatSkillProperty.Name;
             // Combat skill properties have no tip icon.
             tipIcon = null;
         }
-        string str2 = percent ? "%" : "";
-        bool flag = (value >= 0) || showBuffColor;
+        string unit = percent ? "%" : "";
+        bool showAsAdd = (value >= 0) || showBuffColor;
         this.CGet<CImage>("PropertyIcon").SetSprite(tipIcon, false, null);
-        ((TMPro.TMP_Text)this.CGet<TMPro.TextMeshProUGUI>("PropertyName")).text = isRecover ? (name + LocalStringManager.Get(0x85c)) : name;
-        ((TMPro.TMP_Text)this.CGet<TMPro.TextMeshProUGUI>("AddValue")).text = flag ? $"{((value >= 0) ? "+" : "")}{value}{str2}" : "";
-        ((TMPro.TMP_Text)this.CGet<TMPro.TextMeshProUGUI>("ReduceValue")).text = flag ? "" : value.ToString();
+        this.CGet<TMPro.TextMeshProUGUI>("PropertyName").text = isRecover ? (name + LocalStringManager.Get(0x85c)) : name;
+        this.CGet<TMPro.TextMeshProUGUI>("AddValue").text = showAsAdd ? $"{((value >= 0) ? "+" : "")}{value}{unit}" : "";
+        this.CGet<TMPro.TextMeshProUGUI>("ReduceValue").text = showAsAdd ? "" : value.ToString();
     }
 }
