@@ -449,7 +449,7 @@ public class InfinityScroll : MonoBehaviour
 
         // The offset's sign depends on direction. When content fits inside the viewport, the
         // offset is forced to 0.
-        v = Mathf.Clamp(v, 0, (height2 - height) * flag);
+        v = Mathf.Clamp(v * flag, 0, height2 - height) * flag;
         if (height2 <= height) v = 0;
         if (Axis == Axis.Horizontal)
         {

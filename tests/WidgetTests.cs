@@ -62,6 +62,23 @@ namespace Tests
 			Assert.DoesNotContain("1000", last);
 		}
 
+		[Fact]
+		public void ScrollingAListToItsEndShowsTheLast()
+		{
+			// Nothing in the build scrolls a list by index: the pending events' list (a left-to-right scroll) is scrolled to its end from code.
+			StringBuilder data = new StringBuilder("{\"fields\":[{\"domain\":1,\"data\":0,\"type\":\"int\",\"value\":20}],\"methods\":[{\"domain\":12,\"method\":12,\"type\":\"List<TaiwuEventSummaryDisplayData>\",\"value\":[");
+			for (int i = 0; i < 60; i++)
+				data.Append(i == 0 ? "" : ",").Append($"{{\"CharacterId\":{1000 + i},\"EventGuid\":\"e\"}}");
+			data.Append("]}]}");
+			string path = Path.GetTempFileName();
+			File.WriteAllText(path, data.ToString());
+			string[] trees = Play.Steps(Play.InWorld(path), null, null, null, Play.EnterGame + "click UI_MonthNotify/Close\nwait 1\n",
+				(Action)(() => UIElement.Find("ProcessingRegularEvents").UiBase.CGet<InfinityScroll>("CharacterScroll").ScrollToEnd()), "wait 0.5\ntree\n").Split("> tree\n");
+			string[] last = Cells(trees[1]);
+			Assert.Contains("1059", last);
+			Assert.DoesNotContain("1000", last);
+		}
+
 		private static string[] Cells(string tree) => tree.Split('\n').Where(l => l.Contains("/CharacterScroll/Viewport/Content/"))
 			.Select(l => l.Split("/Content/")[1].Split(' ', '/')[0]).Distinct().ToArray();
 	}
