@@ -490,7 +490,7 @@ public class InfinityScroll : MonoBehaviour
             return false;
         });
         PoolManager.RemoveData(_prefabKey);
-        SrcPrefab = srcPrefab;
+        if (null != srcPrefab) SrcPrefab = srcPrefab;
         Direction = dir;
         LineCount = lineCount;
         Gap = gap;
@@ -501,8 +501,8 @@ public class InfinityScroll : MonoBehaviour
 
     System.Collections.IEnumerator DelayUpdateStyle()
     {
-        // Only runs on an active object; otherwise the new style is not applied here.
-        if (!gameObject.activeSelf) yield break;
+        // Only runs on an active object; an inactive one gets the new style once it is active again.
+        while (!gameObject.activeSelf) yield return null;
         // Waits a frame so the new prefab and viewport rects hold their layout sizes before
         // measuring.
         yield return new WaitForEndOfFrame();

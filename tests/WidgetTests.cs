@@ -66,18 +66,44 @@ namespace Tests
 		public void ScrollingAListToItsEndShowsTheLast()
 		{
 			// Nothing in the build scrolls a list by index: the pending events' list (a left-to-right scroll) is scrolled to its end from code.
+			string[] trees = Play.Steps(Play.InWorld(SixtyEvents()), null, null, null, Play.EnterGame + "click UI_MonthNotify/Close\nwait 1\n",
+				(Action)(() => EventScroll().ScrollToEnd()), "wait 0.5\ntree\n").Split("> tree\n");
+			string[] last = Cells(trees[1]);
+			Assert.Contains("1059", last);
+			Assert.DoesNotContain("1000", last);
+		}
+
+		[Fact]
+		public void AListRestyledWithoutANewCellOrWhileHiddenStillScrollsThroughItsCells()
+		{
+			// The only caller (the chicken coop) restyles a shown list with a new cell: the pending events' list is restyled from code,
+			// once keeping its cell, once while the list itself is hidden; after each the user sets the scrollbar (to the end, then back).
+			Action keepCell = () => EventScroll().UpdateStyle(InfinityScroll.ScrollDirection.FromLeft, 1, EventScroll().Gap, EventScroll().Padding);
+			Action hidden = () =>
+			{
+				EventScroll().gameObject.SetActive(false);
+				keepCell();
+				EventScroll().gameObject.SetActive(true);
+			};
+			string[] trees = Play.Steps(Play.InWorld(SixtyEvents()), null, null, null, Play.EnterGame + "click UI_MonthNotify/Close\nwait 1\n",
+				keepCell, "wait 0.5\ntype CharacterScroll/Scrollbar 1\nwait 0.5\ntree\n", hidden, "wait 0.5\ntype CharacterScroll/Scrollbar 0\nwait 0.5\ntree\n").Split("> tree\n");
+			Assert.Contains("1059", Cells(trees[1]));
+			Assert.Contains("1000", Cells(trees[2]));
+		}
+
+		/// <summary>A data file: a saved game past its first months, with 60 pending events (characters 1000-1059) shown once the month report is closed.</summary>
+		private static string SixtyEvents()
+		{
 			StringBuilder data = new StringBuilder("{\"fields\":[{\"domain\":1,\"data\":0,\"type\":\"int\",\"value\":20}],\"methods\":[{\"domain\":12,\"method\":12,\"type\":\"List<TaiwuEventSummaryDisplayData>\",\"value\":[");
 			for (int i = 0; i < 60; i++)
 				data.Append(i == 0 ? "" : ",").Append($"{{\"CharacterId\":{1000 + i},\"EventGuid\":\"e\"}}");
 			data.Append("]}]}");
 			string path = Path.GetTempFileName();
 			File.WriteAllText(path, data.ToString());
-			string[] trees = Play.Steps(Play.InWorld(path), null, null, null, Play.EnterGame + "click UI_MonthNotify/Close\nwait 1\n",
-				(Action)(() => UIElement.Find("ProcessingRegularEvents").UiBase.CGet<InfinityScroll>("CharacterScroll").ScrollToEnd()), "wait 0.5\ntree\n").Split("> tree\n");
-			string[] last = Cells(trees[1]);
-			Assert.Contains("1059", last);
-			Assert.DoesNotContain("1000", last);
+			return path;
 		}
+
+		private static InfinityScroll EventScroll() => UIElement.Find("ProcessingRegularEvents").UiBase.CGet<InfinityScroll>("CharacterScroll");
 
 		private static string[] Cells(string tree) => tree.Split('\n').Where(l => l.Contains("/CharacterScroll/Viewport/Content/"))
 			.Select(l => l.Split("/Content/")[1].Split(' ', '/')[0]).Distinct().ToArray();
