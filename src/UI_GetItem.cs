@@ -329,7 +329,8 @@ public partial class UI_GetItem : UIBase
         }
         else if (_kidnapId.Count > 0)
         {
-	        // Captives are drawn only when the character reply arrives, so nothing is shown here.
+	        // Captives are requested here and drawn only when the character reply arrives (RenderKidnap).
+	        GameDataBridge.AddMethodCall(Element.GameDataListenerId, (ushort)4, (ushort)38, _kidnapId);
 	        return;
         }
         else if (_title.Equals(LocalStringManager.Get(2112)))
@@ -659,6 +660,7 @@ public partial class UI_GetItem : UIBase
 	private void RenderKidnap()
 	{
 		var kidnap = CGet<Refers>("Kidnap");
+		kidnap.gameObject.SetActive(true);
 		
 		UICommon.Character.Avatar.Avatar avatar = kidnap.CGet<UICommon.Character.Avatar.Avatar>("Avatar");
 		// Only the first character in the reply is shown.

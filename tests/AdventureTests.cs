@@ -186,6 +186,11 @@ namespace Tests
 			Assert.Contains($"{pop}CharacterScrollView/Viewport/Content/scrollItem_1/Age text=\"31岁\"", text);
 			Assert.Contains($"{pop}CharacterScrollView/Viewport/Content/scrollItem_1/Born text=\"<Month_language:7>\"", text);
 
+			// A captive (nothing in the build opens this one): its character is asked for and shown once the reply is in.
+			text = Run("show GetItem KidnapId=101, Title=关押人物\nwait 2\ntree\n", "getitem", "people.json");
+			Assert.Contains("backend: call (4, 38)", text);
+			Assert.Contains($"{pop}Kidnap/Name text=\"<Surname_language:0><GivenName_language:0>\"", text);
+
 			text = Run("click BtnRoleList\nwait 2\ntree\n", "getitem", "chicken.json");
 			Assert.Contains($"{pop}ChickenName text=\"· Crested Gold\"", text);
 			Assert.Contains($"{pop}ChickenDesc text=\" - Lays at dawn\"", text);
