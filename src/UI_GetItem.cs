@@ -95,7 +95,7 @@ public partial class UI_GetItem : UIBase
     /// </summary>
     public override void OnInit(ArgumentBox argsBox)
     {
-	    if (UIElement.CombatBegin.Exist)
+	    if (UIElement.CombatBegin.Exist && argsBox != null)
 	    {
 		    _box = argsBox;
 	    }
@@ -180,9 +180,9 @@ public partial class UI_GetItem : UIBase
 		    _information = new NormalInformation();
 	    }
 
-	    // Every field is copied out before the box is cleared. A box cached for combat is cleared
-	    // as well, and only its already-read values survive.
-	    argsBox.Clear();
+	    // Every field is copied out before the box is cleared. A box cached for combat is kept
+	    // whole, for a later call with null.
+	    if (argsBox != _box) argsBox.Clear();
 	    
 	    _isShowAll = false;
 	    
