@@ -388,7 +388,7 @@ public class UI_CharacterMenuRelationShip : UI_CharacterMenuSubPageBase
         RefreshSelf();
 
         // Both requests run asynchronously and may finish in either order; the relationship reply
-        // is what starts the first build.
+        // is what starts the first build, and the genealogy's rebuilds a genealogy page shown.
         this.AsynchMethodCall<int>((ushort)4, (ushort)4, CharacterMenu.CurCharacterId,
                 (offset, dataPool) =>
                 {
@@ -421,7 +421,8 @@ public class UI_CharacterMenuRelationShip : UI_CharacterMenuSubPageBase
                     charIds.RemoveAll(id => id < 0);
 
                     // This nested request fills _GenealogyChars asynchronously, so the genealogy
-                    // view can be built before this data arrives.
+                    // view can be built before this data arrives; a genealogy page already shown is
+                    // built again once it has.
                     this.AsynchMethodCall<List<int>>((ushort)4,
                         (ushort)42, charIds, (offset2, dataPool2) =>
                         {
@@ -431,6 +432,8 @@ public class UI_CharacterMenuRelationShip : UI_CharacterMenuSubPageBase
                             {
                                 _GenealogyChars[x.CharacterId] = x;
                             }
+                            if (GenelogyRoot.gameObject.activeSelf)
+                                RefreshContent();
                         });
                 });
 
@@ -1004,9 +1007,8 @@ public class UI_CharacterMenuRelationShip : UI_CharacterMenuSubPageBase
                         for (int i = 0; i < _GenealogyData.Parents.Count; i++)
                         {
                             var parentInfo = _GenealogyData.Parents[i];
-                            // Reads by indexer rather than TryGetValue, so this throws if a
-                            // parent's display data has not arrived yet.
-                            var charDisplayData = _GenealogyChars[parentInfo.CharId];
+                            if (!_GenealogyChars.TryGetValue(parentInfo.CharId, out var charDisplayData))
+                                continue;
                             GameObject charInfoObject = CreateGenealogyCharInfo(charDisplayData);
                             TextMeshProUGUI charInfoText = charInfoObject.transform.Find("TextPanel/Text").GetComponent<TextMeshProUGUI>();
 

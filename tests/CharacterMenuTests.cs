@@ -295,6 +295,13 @@ namespace Tests
 			Assert.DoesNotContain("GenelogyGenerationConnection", trees[3]);
 			foreach (string call in new[] { "(4, 2)", "(4, 4)", "(4, 42)" })
 				Assert.DoesNotContain("no answer listed for method " + call, text);
+			// Its relatives all dead, none listed among its relations: the menu opened again on the genealogy shows the parents once their data comes.
+			string dead = Path.GetTempFileName();
+			File.WriteAllText(dead, File.ReadAllText(Data("relations.json")).Replace("\"Parents\":{\"_collection\":[3,4]},", ""));
+			string again = Trees(Play.Steps(InWorld(dead), Data("Config"), null, null, Open + "click TogRelationShip\nwait 0.5\nclick SubTog1\nwait 0.5\nclick Close\nwait 0.3\n"
+				+ "click ShowMainCharacterMenu\nwait 0.5\nclick TogRelationShip\nwait 0.5\ntree\n"))[1];
+			Assert.Equal("<UI_language:1985>", Text(again, "GenelogyRoot/Parents/List/3/TextPanel/Text"));
+			Assert.Equal("<UI_language:1987>", Text(again, "GenelogyRoot/GrandParents/List/6/TextPanel/Text"));
 		}
 
 		[Fact]
