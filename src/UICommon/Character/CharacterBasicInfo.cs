@@ -59,6 +59,7 @@ public class CharacterBasicInfo : CharacterUIElement
         // for favorability below.
         if (null != genderIcon || null != gender) _genderElement = new CharacterGender(genderIcon, gender, genderMouseTip);
         if (null != favorabilityIcon || null != favorability) _favorElement = new CharacterFavorability(favorabilityIcon, favorability, favorMouseTip, null);
+        if (null != titles0 || null != titles1) _titleElement = new CharacterTitleElement(titles0, titles1);
     }
 
     /// <summary>
