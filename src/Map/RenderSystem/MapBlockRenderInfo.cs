@@ -95,10 +95,11 @@ namespace Map.RenderSystem
         //设置地块可见
         public void SetBlockVisible(bool visible, bool isAnim = true)
         {
-            // During map init or without animation, only the alpha changes, and it changes at
-            // once.
+            // During map init or without animation, a running tween is completed first, so it
+            // can't change the alpha later; then only the alpha changes, and it changes at once.
             if (_renderSystem.IsInitMap || !isAnim)
             {
+                _animTweener?.Kill(true);
                 byte alpha = visible ? byte.MaxValue : byte.MinValue;
                 for (int i = 0; i < _uiVertexArray.Length; i++)
                 {
