@@ -220,9 +220,12 @@ public class UI_Encyclopedia : UIBase
                         RefreshVolRefers(volRefers);
 
                         // When the volume is already unfolded, its page rows are laid out directly
-                        // after it, so the next sibling is its first page.
-                        Refers childPageRefers = _hierarchyScroll.Content.GetChild(volRefers.transform.GetSiblingIndex() + 1).GetComponent<Refers>();
-                        OpenPage(childPageRefers);
+                        // after it, so the next sibling is its first page. An empty volume opens no page.
+                        if (volData.PageDataList.CheckIndex(0))
+                        {
+                            Refers childPageRefers = _hierarchyScroll.Content.GetChild(volRefers.transform.GetSiblingIndex() + 1).GetComponent<Refers>();
+                            OpenPage(childPageRefers);
+                        }
                     }
                 });
 

@@ -101,6 +101,28 @@ namespace Tests
 			Assert.Contains("screens: MainMenu\n", trees[2]);
 		}
 
+		[Fact]
+		public void AnUnfoldedEncyclopediaVolumeWithNoPageClickedKeepsTheOpenPage()
+		{
+			// A volume folder with no page (Aaa, the first row) before one with a page.
+			string dir = Play.NewDir();
+			Directory.CreateDirectory(Path.Combine(dir, "Volumes", "Aaa"));
+			Directory.CreateDirectory(Path.Combine(dir, "Volumes", "Basics"));
+			File.WriteAllText(Path.Combine(dir, "Volumes", "Basics", "Start.txt"), "First line of the basics.");
+			EncyclopediaModel.Directory = dir;
+			string text;
+			try
+			{
+				// Nothing in the build opens the encyclopedia: it is shown; every volume unfolded, the page opened, then the empty volume clicked.
+				text = Play.Run("wait 1\nshow Encyclopedia\nwait 2\nclick ButtonAllOpen\nwait 1\nclick ListSubElementTemplate/Button\nwait 1\nclick ListElementTemplate/Button\nwait 1\ntree\n");
+			}
+			finally
+			{
+				EncyclopediaModel.Directory = null;
+			}
+			Assert.Contains("UI_Encyclopedia/Content/TextBlock text=\"First line of the basics.\"\n", text.Split("> tree\n")[1]);
+		}
+
 		private static void CopyDir(string from, string to)
 		{
 			Directory.CreateDirectory(to);
