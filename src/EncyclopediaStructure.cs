@@ -33,19 +33,35 @@ public class EncyclopediaStructure
 		public TextAsset PageDataAsset;
 
 		/// <summary>
-		/// Loads the page text; its non-empty lines are the learning assistant's tips.
+		/// Loads the page text. A line "Simple: NAME|DESC" adds a Simple_N link's tip, a line "SingleDesc: DESC" a
+		/// SingleDesc_N link's (N counting such lines in file order); the other lines are the page, and its non-empty
+		/// ones the learning assistant's tips.
 		/// </summary>
 		public void Init()
 		{
 			if (PageDataAsset != null)
 				return;
 			string text = File.Exists(FilePath) ? File.ReadAllText(FilePath) : string.Empty;
-			PageDataAsset = new TextAsset(text);
 			ContentSearchString = text;
 			LearningAssistantTextList.Clear();
+			List<string> pageLines = new List<string>();
 			foreach (string line in text.Split('\n'))
-				if (!string.IsNullOrWhiteSpace(line))
-					LearningAssistantTextList.Add(line.Trim());
+			{
+				if (line.StartsWith("Simple: "))
+				{
+					string[] tip = line.Substring(8).Trim().Split('|', 2);
+					SimpleTipsList.Add((tip[0], tip.Length > 1 ? tip[1] : string.Empty));
+				}
+				else if (line.StartsWith("SingleDesc: "))
+					SingleDescTipsList.Add(line.Substring(12).Trim());
+				else
+				{
+					pageLines.Add(line);
+					if (!string.IsNullOrWhiteSpace(line))
+						LearningAssistantTextList.Add(line.Trim());
+				}
+			}
+			PageDataAsset = new TextAsset(string.Join("\n", pageLines));
 			if (LearningAssistantTextList.Count == 0)
 				LearningAssistantTextList.Add(DisplayName);
 		}

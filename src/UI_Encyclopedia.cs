@@ -855,9 +855,9 @@ public class UI_Encyclopedia : UIBase
                     {
                         string[] parms = arg.Substring(1).Split('_');
                     }
+                    else if (int.TryParse(arg, out int index))
+                        arg = curPageData.SingleDescTipsList[index];
                 }
-                else if (int.TryParse(arg, out int index))
-                    arg = curPageData.SingleDescTipsList[index];
                 argBox.Set("arg0", arg);
                 return TipType.SingleDesc;
             default: //一般配置表直接关联

@@ -70,7 +70,8 @@ namespace Tests
 			try
 			{
 				// Nothing in the build opens the encyclopedia: it is shown.
-				text = Play.Run("wait 1\nshow Encyclopedia\nwait 2\ntree\ntype SearchInput Fighting\nwait 1\ntree\ntype SearchTypeDropdown 1\nwait 1\ntree\n");
+				text = Play.Run("wait 1\nshow Encyclopedia\nwait 2\ntree\ntype SearchInput Fighting\nwait 1\ntree\ntype SearchTypeDropdown 1\nwait 1\ntree\n"
+					+ "type SearchTypeDropdown 0\ntype SearchInput Start\nwait 1\nclick ListSubElementTemplate/Button\nwait 1\nhover Simple_0\nwait 0.3\ntree\nhover SingleDesc_0\nwait 0.3\ntree\n");
 			}
 			finally
 			{
@@ -82,6 +83,10 @@ namespace Tests
 			// A word of a page's text: keyword search (0) doesn't find it, full-text search (1) finds the page.
 			Assert.Empty(Lines(trees[2], "HierarchyScroll/Viewport/Content/ListSubElementTemplate"));
 			Assert.Contains("HierarchyScroll/Viewport/Content/ListSubElementTemplate/Text text=\"Moves\"\n", trees[3]);
+			// The page's links show the tips of its tip lines, which the page doesn't show.
+			Assert.Contains("MouseTipManager/MouseTipSimple/Title text=\"Start\"\nMouseTipManager/MouseTipSimple/Desc text=\"Where a game begins.\"\n", trees[4]);
+			Assert.Contains("MouseTipManager/MouseTipSingleDesc/TipContent text=\"The first page to read.\"\n", trees[5]);
+			Assert.Contains("UI_Encyclopedia/Content/TextBlock text=\"First line of the basics.\\nSee <link=\\\"Simple_0\\\">this</link>.\\nAnd <link=\\\"SingleDesc_0\\\">that</link>.\\n\"\n", trees[5]);
 		}
 	}
 }
