@@ -313,26 +313,28 @@ namespace Tests
 		public void ChickenCoopListsTheVillageChickensWithTheirAffectionAndIsFedThroughTheItemPicker()
 		{
 			const string coop = "UIRoot/LayerMain/UI_ChickenCoop/", cells = coop + "ChickenScrollView/Viewport/Content/";
-			string text = Run("coop", OpenBlock + $"click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\nclick ToggleGroup/1\nwait 0.5\ntree\nclick {coop}FeedButton\nwait 0.5\ntree\n"
+			string text = Run("coop", OpenBlock + $"click ButtonLayoutGroup/BtnTemplate(Clone)/BtnTemplate\nwait 1\ntree\nclick ToggleGroup/1\nwait 0.5\ntree\nclick {coop}FeedButton\nwait 0.5\ntree\n"
 				+ $"click {ItemPicker}scrollItem_0\nwait 5\ntree\n");
 			string[] trees = text.Split("> tree\n");
 			At(text, "show ChickenCoop\n", At(text, "BtnTemplate\n"));
-			Assert.Contains($"{coop}Text text=\"<LK_Chicken_Name>(2/3)\"", trees[1]);
-			Assert.Contains($"{cells}scrollItem_0/SmallNum text=\"40\"", trees[1]);
-			Assert.Contains($"{cells}scrollItem_1/SmallName text=\"<Chicken_language:3>\"", trees[1]);
-			Assert.Contains($"{cells}scrollItem_1/SmallNum text=\"75\"", trees[1]);
+			// The coop opens on its big cells, the first chicken's filled.
+			Assert.Contains($"{cells}scrollItem_0/BigNum text=\"40\"", trees[1]);
+			Assert.Contains($"{coop}Text text=\"<LK_Chicken_Name>(2/3)\"", trees[2]);
+			Assert.Contains($"{cells}scrollItem_0/SmallNum text=\"40\"", trees[2]);
+			Assert.Contains($"{cells}scrollItem_1/SmallName text=\"<Chicken_language:3>\"", trees[2]);
+			Assert.Contains($"{cells}scrollItem_1/SmallNum text=\"75\"", trees[2]);
 			// The first chicken is selected: its details, and the feature its template gives.
-			Assert.Contains($"{cells}scrollItem_0 pos=(10,-10) on\n", trees[1]);
-			Assert.Contains($"{cells}scrollItem_0/FeatureInfo text=\"<CharacterFeature_language:10>\"", trees[1]);
+			Assert.Contains($"{cells}scrollItem_0 pos=(10,-10) on\n", trees[2]);
+			Assert.Contains($"{cells}scrollItem_0/FeatureInfo text=\"<CharacterFeature_language:10>\"", trees[2]);
 			// Feeding offers the inventory's food in the item picker: the material, not the craft tool.
 			At(text, "show SelectItem\n", At(text, "FeedButton\n"));
-			Assert.Contains($"{ItemPicker}scrollItem_0/Name text=\"<color=#E8E8E8><Material_language:1></color>\"", trees[2]);
-			Assert.DoesNotContain($"{ItemPicker}scrollItem_1", trees[2]);
+			Assert.Contains($"{ItemPicker}scrollItem_0/Name text=\"<color=#E8E8E8><Material_language:1></color>\"", trees[3]);
+			Assert.DoesNotContain($"{ItemPicker}scrollItem_1", trees[3]);
 			// The feed (9, 84) answers an affection gain of 12, shown once the animation is over.
 			At(text, "hide SelectItem\n", At(text, $"> click {ItemPicker}scrollItem_0\n"));
-			Assert.Contains($"{cells}scrollItem_0/SmallNum text=\"52\"", trees[3]);
-			Assert.Contains($"{cells}scrollItem_0/Num text=\"52\"", trees[3]);
-			Assert.Contains($"{coop}FeedButton\n", trees[3]);
+			Assert.Contains($"{cells}scrollItem_0/SmallNum text=\"52\"", trees[4]);
+			Assert.Contains($"{cells}scrollItem_0/Num text=\"52\"", trees[4]);
+			Assert.Contains($"{coop}FeedButton\n", trees[4]);
 		}
 
 		[Fact]

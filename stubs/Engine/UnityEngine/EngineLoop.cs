@@ -54,6 +54,7 @@ namespace UnityEngine
 			foreach (MonoBehaviour mb in current)
 				if (mb.started && Live(mb))
 					Messages.Send(mb, "LateUpdate");
+			DestroyMarked(false);
 			Canvas.FrameRendered();
 			Input.BeginGui();
 			foreach (MonoBehaviour mb in current)
@@ -72,7 +73,6 @@ namespace UnityEngine
 			{
 				Debug.LogException(e);
 			}
-			DestroyMarked(false);
 			Input.EndFrame();
 		}
 
