@@ -1,6 +1,8 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Tests
@@ -12,15 +14,16 @@ namespace Tests
 		/// <summary>
 		/// Starts the program in editor mode on data/editor (its config rows and backend data) with saveDir as the save
 		/// folder; the event editor is first given the mod whose events the adventure's nodes name, as its save folder
-		/// through the system's folder dialog; then the script. What it printed.
+		/// through the system's folder dialog; then the steps (command lines, or calls made between them). What it printed.
 		/// </summary>
-		private static string Run(string saveDir, string script)
+		private static string Run(string saveDir, params object[] steps)
 		{
-			return Play.Steps(Data("data.json"), Data("Config"), null, saveDir, null, true, $"click BtnEventEdit\nanswer {Data("Mod")}\nclick BtnSelectSaveDirectory\nclick UI_EventEditor/BtnMainMenu\n" + script);
+			return Play.Steps(Data("data.json"), Data("Config"), null, saveDir, null, true, new object[] { $"click BtnEventEdit\nanswer {Data("Mod")}\nclick BtnSelectSaveDirectory\nclick UI_EventEditor/BtnMainMenu\n" }.Concat(steps).ToArray());
 		}
 
 		/// <summary>A save folder holding a saved adventure "Cave" (Cave.json: a start node, an end node, a base branch between them, an experience cost of 70;
-		/// Unlinked.json: no branch; ZeroWeight.json: the branch's life-skill type 1 weighs 0).</summary>
+		/// Unlinked.json: no branch; ZeroWeight.json: the branch's life-skill type 1 weighs 0; NullContents.json and NoContents.json:
+		/// a transfer node with a second branch "Path" to the end node, and the first branch's contents of personality 2 null, or none listed).</summary>
 		private static string SaveDir(string adventure = "Cave.json")
 		{
 			string dir = Play.NewDir();
@@ -145,6 +148,31 @@ namespace Tests
 			// No: the adventure as last saved, without the new transfer node.
 			Assert.Contains("TransferNodeDropdown value=0\n", trees[3]);
 			Assert.Contains("StartNodeDropdown value=0 option=\"StartNode_Gate\"", trees[3]);
+		}
+
+		[Fact]
+		public void PersonalityContentsMissingFromASavedBranchShowAsUnsetAndAreEditedAndSaved()
+		{
+			// Nothing in the build wires the branch editor's personality entries (the prefab's) to the contents window: it is opened.
+			Action showContents = () => AdventureEditor.Beta.AdventureBranchEditor.Instance.ShowEditSevenElementContents(2);
+			foreach (var (adventure, unset, firstUnset, weights) in new[]
+			{
+				("NullContents.json", "<color=#FFEB04><Personality_language:2>对应内容未配置", 2, new[] { 5, 5, 7, 5, 5 }),
+				("NoContents.json", "<color=#FF0000>七元对应内容未配置", 0, new[] { 0, 0, 7, 0, 0 })
+			})
+			{
+				string saveDir = SaveDir(adventure);
+				// The first branch's settings are pasted into the second.
+				string text = Run(saveDir, Open + "rclick branch-1/InfoObj\nclick <UI_language:3066>\nrclick branch-2/InfoObj\nclick <UI_language:3067>\ntree\nclick BtnMenu\nclick 覆盖配置\nwait 1\ntree\nclick BtnYes\nwait 1\ndclick branch-1/InfoObj\nwait 1\n", showContents,
+					"wait 1\ntype EmptyBlockCountInputField 7\nkey LeftControl+S\n");
+				string[] trees = text.Split("> tree\n");
+				Assert.Contains($"branch-1/SummaryInfo text=\"Branch_Road\\n长度: 5\\n{unset}\\n</color>\"", trees[1]);
+				Assert.Contains($"branch-2/SummaryInfo text=\"Branch_Path\\n长度: 5\\n{unset}\\n</color>\"", trees[1]);
+				Assert.Contains($"Dialog/Content text=\"分支Road的地形<AdventureTerrain_language:1>配置了七元<Personality_language:{firstUnset}>，但该七元没有配置内容\"", trees[2]);
+				// The contents window's empty-cell weight of personality 2 went into the saved file, beside the other personalities.
+				JToken saved = JObject.Parse(File.ReadAllText(Path.Combine(saveDir, "AdventureEditor", "Cave.json")))["BaseBranches"][0]["PersonalityContentWeights"];
+				Assert.Equal(weights, saved.Select(e => (int)e["EmptyBlockWeight"]));
+			}
 		}
 	}
 }

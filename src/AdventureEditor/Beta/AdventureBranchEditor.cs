@@ -640,8 +640,12 @@ namespace AdventureEditor.Beta
 				LocalStringManager.GetFormat(3068, DisplayConfig.Personality.Instance[personality].Name);
 
 			var emptyBlockCountInput = editSevenElementContents.CGet<TMP_InputField>("EmptyBlockCountInputField");
-			// Unlike the summary, this indexes the personality entry directly, so it needs a
-			// non-null entry for the current personality.
+			// An empty array or a null entry, which the summary shows as nothing set, gets its
+			// entries here, so the window has the current personality's entry to show and fill.
+			if (_branchData.PersonalityContentWeights.Length == 0)
+				_branchData.PersonalityContentWeights = Enumerable.Range(0, EditingAdventureBranch.PersonalityCount).Select(_ => new EditingAdventurePersonalityContentWeights()).ToArray();
+			if (_branchData.PersonalityContentWeights[_curPersonality] == null)
+				_branchData.PersonalityContentWeights[_curPersonality] = new EditingAdventurePersonalityContentWeights();
 			emptyBlockCountInput.SetTextWithoutNotify(_branchData.PersonalityContentWeights[_curPersonality].EmptyBlockWeight.ToString());
 			emptyBlockCountInput.onEndEdit.RemoveAllListeners();
 			emptyBlockCountInput.onEndEdit.AddListener((str) =>

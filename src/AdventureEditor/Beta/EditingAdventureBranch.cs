@@ -59,7 +59,7 @@ namespace AdventureEditor.Beta
             target.GlobalEvent = GlobalEvent;
             target.SkillWeights = new List<(byte, short)>(SkillWeights);
             target.TerrainPersonalityWeights = TerrainPersonalityWeights.ConvertAll(e => (e.Item1, e.Item2, (short[])e.Item3?.Clone()));
-            target.PersonalityContentWeights = PersonalityContentWeights.Select(e => e.Clone()).ToArray();
+            target.PersonalityContentWeights = PersonalityContentWeights.Select(e => e?.Clone()).ToArray();
             target.SetDirty();
         }
 
@@ -80,7 +80,7 @@ namespace AdventureEditor.Beta
 
         protected Config.AdventurePersonalityContentWeights[] ConfigContentWeights()
         {
-            return PersonalityContentWeights.Select(e => e.ToConfig()).ToArray();
+            return PersonalityContentWeights.Select(e => (e ?? new EditingAdventurePersonalityContentWeights()).ToConfig()).ToArray();
         }
     }
 }

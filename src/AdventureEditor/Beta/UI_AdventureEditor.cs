@@ -883,7 +883,8 @@ namespace AdventureEditor.Beta
                     // Only personalities with a positive weight need content. Zero or negative
                     // weights are skipped.
                     if (personalityWeight <= 0) continue;
-                    if (!branch.PersonalityContentWeights[i]
+                    if (i >= branch.PersonalityContentWeights.Length ||
+                        !branch.PersonalityContentWeights[i]
                             .ContentTypeWeights.Exist(typeWeight => typeWeight > 0))
                     {
                         ShowDialog("测试失败",
@@ -1609,10 +1610,10 @@ namespace AdventureEditor.Beta
 
             // Missing content is reported per personality only when some are configured. If none
             // are, a single red line covers them all.
-            if (branchData.PersonalityContentWeights.Any(t => t.IsConfigured()))
+            if (branchData.PersonalityContentWeights.Any(t => t != null && t.IsConfigured()))
             {
                 for (var i = 0; i < branchData.PersonalityContentWeights.Length; ++i)
-                    if (!branchData.PersonalityContentWeights[i].IsConfigured())
+                    if (branchData.PersonalityContentWeights[i]?.IsConfigured() != true)
                         sb.AppendFormat("{0}对应内容未配置\n".SetColor(Color.yellow), DisplayConfig.Personality.Instance[i].Name);
             }
             else
