@@ -1366,9 +1366,9 @@ namespace AdventureEditor.Beta
             {
                 refers = PoolManager.GetObject<Refers>(BranchPrefabKey);
                 refers.transform.SetParent(CGet<RectTransform>("BranchRoot"), false);
+                _branchRefersList.Add(refers);
             }
 
-            _branchRefersList.Add(refers);
             RefreshBaseBranch(baseBranchData, refers);
         }
 
