@@ -73,6 +73,15 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SaveButtonSavesTheOpenedAdventureAndNothingWithoutOne()
+		{
+			string text = Run(SaveDir(), "show AdventureEditor\nclick BtnSaveAdventure\ntree\n" + Open + "click BtnSaveAdventure\ntree\n");
+			string[] trees = text.Split("> tree\n");
+			Assert.DoesNotContain("UI_AdventureEditor/SaveMessage\n", trees[1]);
+			Assert.Contains("UI_AdventureEditor/SaveMessage\n", trees[2]);
+		}
+
+		[Fact]
 		public void TestRunNeedsASelectedStartNode()
 		{
 			string text = Run(SaveDir(), Open + "click BtnMenu\nclick 测试奇遇\nwait 1\nshow AdventureTestTools StartingNodeIndex=0\nwait 1\ntree\n");

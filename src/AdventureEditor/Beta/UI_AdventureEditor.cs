@@ -599,6 +599,7 @@ namespace AdventureEditor.Beta
         /// </summary>
         public void SaveAdventure()
         {
+            if (Data == null) return;
             // The model receives the name from before this save, so a rename since the last save
             // can be matched to the old entry. Afterwards the current name becomes the reference
             // for the next save.
