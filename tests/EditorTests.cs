@@ -82,6 +82,16 @@ namespace Tests
 		}
 
 		[Fact]
+		public void QuickSaveWithTheSummaryShownSavesItsEdits()
+		{
+			string saveDir = SaveDir();
+			Run(saveDir, Open + "click BtnAdventureDetail\nwait 1\ntype AdventureNameInputField Grotto\ntype DefKeyInputField grotto\nkey LeftControl+S\nwait 1\n");
+			// The renamed adventure is saved under its new name, and the old file goes.
+			Assert.Equal(new[] { "Grotto.json" }, Directory.GetFiles(Path.Combine(saveDir, "AdventureEditor")).Select(Path.GetFileName));
+			Assert.Contains("\"DefKey\": \"grotto\"", File.ReadAllText(Path.Combine(saveDir, "AdventureEditor", "Grotto.json")));
+		}
+
+		[Fact]
 		public void TestRunNeedsASelectedStartNode()
 		{
 			string text = Run(SaveDir(), Open + "click BtnMenu\nclick 测试奇遇\nwait 1\nshow AdventureTestTools StartingNodeIndex=0\nwait 1\ntree\n");
