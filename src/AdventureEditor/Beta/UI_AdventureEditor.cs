@@ -599,6 +599,7 @@ namespace AdventureEditor.Beta
         /// </summary>
         public void SaveAdventure()
         {
+            if (Data == null) return;
             // The model receives the name from before this save, so a rename since the last save
             // can be matched to the old entry. Afterwards the current name becomes the reference
             // for the next save.
@@ -883,7 +884,8 @@ namespace AdventureEditor.Beta
                     // Only personalities with a positive weight need content. Zero or negative
                     // weights are skipped.
                     if (personalityWeight <= 0) continue;
-                    if (!branch.PersonalityContentWeights[i]
+                    if (i >= branch.PersonalityContentWeights.Length ||
+                        !branch.PersonalityContentWeights[i]
                             .ContentTypeWeights.Exist(typeWeight => typeWeight > 0))
                     {
                         ShowDialog("测试失败",
@@ -1365,9 +1367,9 @@ namespace AdventureEditor.Beta
             {
                 refers = PoolManager.GetObject<Refers>(BranchPrefabKey);
                 refers.transform.SetParent(CGet<RectTransform>("BranchRoot"), false);
+                _branchRefersList.Add(refers);
             }
 
-            _branchRefersList.Add(refers);
             RefreshBaseBranch(baseBranchData, refers);
         }
 
@@ -1609,10 +1611,10 @@ namespace AdventureEditor.Beta
 
             // Missing content is reported per personality only when some are configured. If none
             // are, a single red line covers them all.
-            if (branchData.PersonalityContentWeights.Any(t => t.IsConfigured()))
+            if (branchData.PersonalityContentWeights.Any(t => t != null && t.IsConfigured()))
             {
                 for (var i = 0; i < branchData.PersonalityContentWeights.Length; ++i)
-                    if (!branchData.PersonalityContentWeights[i].IsConfigured())
+                    if (branchData.PersonalityContentWeights[i]?.IsConfigured() != true)
                         sb.AppendFormat("{0}对应内容未配置\n".SetColor(Color.yellow), DisplayConfig.Personality.Instance[i].Name);
             }
             else
