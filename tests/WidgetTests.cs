@@ -47,14 +47,7 @@ namespace Tests
 		[Fact]
 		public void ALongListShowsAPageOfCellsAndScrollingToTheEndShowsTheLast()
 		{
-			// A saved game past its first months: the month report opens on entering, and the pending events once it is closed.
-			StringBuilder data = new StringBuilder("{\"fields\":[{\"domain\":1,\"data\":0,\"type\":\"int\",\"value\":20}],\"methods\":[{\"domain\":12,\"method\":12,\"type\":\"List<TaiwuEventSummaryDisplayData>\",\"value\":[");
-			for (int i = 0; i < 60; i++)
-				data.Append(i == 0 ? "" : ",").Append($"{{\"CharacterId\":{1000 + i},\"EventGuid\":\"e\"}}");
-			data.Append("]}]}");
-			string path = Path.GetTempFileName();
-			File.WriteAllText(path, data.ToString());
-			string[] trees = Play.Steps(Play.InWorld(path), null, null, null, Play.EnterGame + "click UI_MonthNotify/Close\nwait 1\ntree\ntype CharacterScroll/Scrollbar 1\nwait 0.5\ntree\n").Split("> tree\n");
+			string[] trees = Play.Steps(Play.InWorld(SixtyEvents()), null, null, null, Play.EnterGame + "click UI_MonthNotify/Close\nwait 1\ntree\ntype CharacterScroll/Scrollbar 1\nwait 0.5\ntree\n").Split("> tree\n");
 			string[] first = Cells(trees[1]), last = Cells(trees[2]);
 			Assert.Contains("1000", first);
 			Assert.InRange(first.Length, 1, 10);
@@ -91,7 +84,8 @@ namespace Tests
 			Assert.Contains("1000", Cells(trees[2]));
 		}
 
-		/// <summary>A data file: a saved game past its first months, with 60 pending events (characters 1000-1059) shown once the month report is closed.</summary>
+		/// <summary>A data file: a saved game past its first months, with 60 pending events (characters 1000-1059): the month report opens on
+		/// entering, and the pending events once it is closed.</summary>
 		private static string SixtyEvents()
 		{
 			StringBuilder data = new StringBuilder("{\"fields\":[{\"domain\":1,\"data\":0,\"type\":\"int\",\"value\":20}],\"methods\":[{\"domain\":12,\"method\":12,\"type\":\"List<TaiwuEventSummaryDisplayData>\",\"value\":[");
