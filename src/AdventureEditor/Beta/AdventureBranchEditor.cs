@@ -643,7 +643,7 @@ namespace AdventureEditor.Beta
 			// An empty array or a null entry, which the summary shows as nothing set, gets its
 			// entries here, so the window has the current personality's entry to show and fill.
 			if (_branchData.PersonalityContentWeights.Length == 0)
-				_branchData.PersonalityContentWeights = Enumerable.Range(0, EditingAdventureBranch.PersonalityCount).Select(_ => new EditingAdventurePersonalityContentWeights()).ToArray();
+				_branchData.PersonalityContentWeights = EditingAdventureBranch.NewPersonalityContentWeights();
 			if (_branchData.PersonalityContentWeights[_curPersonality] == null)
 				_branchData.PersonalityContentWeights[_curPersonality] = new EditingAdventurePersonalityContentWeights();
 			emptyBlockCountInput.SetTextWithoutNotify(_branchData.PersonalityContentWeights[_curPersonality].EmptyBlockWeight.ToString());

@@ -21,7 +21,12 @@ namespace AdventureEditor.Beta
 
         public List<(byte, short, short[])> TerrainPersonalityWeights = new List<(byte, short, short[])>();
 
-        public EditingAdventurePersonalityContentWeights[] PersonalityContentWeights =
+        public EditingAdventurePersonalityContentWeights[] PersonalityContentWeights = NewPersonalityContentWeights();
+
+        /// <summary>
+        /// Empty contents for each of the five personalities.
+        /// </summary>
+        public static EditingAdventurePersonalityContentWeights[] NewPersonalityContentWeights() =>
             Enumerable.Range(0, PersonalityCount).Select(_ => new EditingAdventurePersonalityContentWeights()).ToArray();
 
         /// <summary>
